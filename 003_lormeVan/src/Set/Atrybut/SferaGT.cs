@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+namespace lormeVan.Set.Atrybut {
+    /// <summary>
+    /// Holds no state or behaviour; the constructor does nothing.
+    /// </summary>
+    class SferaGT {
+        public SferaGT() {
+        }
+    }
+}

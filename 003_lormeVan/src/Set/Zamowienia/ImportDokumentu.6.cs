@@ -1,0 +1,8 @@
+using System;
+
+namespace lormeVan.Set.Zamowienia
+{
+  public partial class ImportDokumentu : IDisposable
+  {
+	}
+}

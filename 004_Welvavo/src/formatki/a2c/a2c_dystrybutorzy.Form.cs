@@ -1,0 +1,36 @@
+using emoToolKit.Data.A2C;
+using System;
+using System.Windows.Forms;
+using System.Data.Entity;
+using emoToolKit.Data.emo;
+using Telerik.WinControls.UI;
+using Telerik.WinControls.UI.Docking;
+using lormeVan;
+using emo.Core;
+using emo.Connection;
+using Telerik.WinControls;
+using Telerik.WinControls.Data;
+using luna;
+
+namespace Welvavo.formatki.a2c
+{
+    public partial class a2c_dystrybutorzy : Form
+    {
+        /// <summary>
+        /// Plain record for one distributor product; string members start as null until assigned.
+        /// </summary>
+        public class Product
+        {
+            public int Id { get; set; }
+            public string Symbol { get; set; }
+            public string SymbolDostawcy { get; set; }
+            public string NazwaProduktu { get; set; }
+            public string Dystrybutor { get; set; }
+            /// <summary>
+            /// A non-nullable DateTime, so an unset value reads as DateTime.MinValue rather than
+            /// null.
+            /// </summary>
+            public DateTime Modyfikacja { get; set; }
+        }
+    }
+}

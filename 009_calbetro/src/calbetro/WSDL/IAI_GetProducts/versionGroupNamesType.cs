@@ -1,0 +1,36 @@
+namespace calbetro.WSDL.IAI_GetProducts
+{
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="ApiProducts")]
+    public partial class versionGroupNamesType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private versionGroupNameLangDataType[] versionGroupNamesLangDataField;
+        
+        public versionGroupNameLangDataType[] versionGroupNamesLangData {
+            get {
+                return this.versionGroupNamesLangDataField;
+            }
+            set {
+                this.versionGroupNamesLangDataField = value;
+                this.RaisePropertyChanged("versionGroupNamesLangData");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
