@@ -1,0 +1,8 @@
+#!/usr/bin/env bash
+# Builds and starts the program under Mono (inside Xvfb when there is no display).
+set -euo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+dotnet build Welvavo.csproj -v q -nologo
+if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a mono bin/Debug/net48/Welvavo.exe "$@"; fi
+exec mono bin/Debug/net48/Welvavo.exe "$@"
