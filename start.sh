@@ -4,5 +4,6 @@ set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build Welvavo.csproj -v q -nologo
+bash stubs/TdsServer/run.sh   # the SQL Server stand-in (PostgreSQL + TDS server)
 if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a mono bin/Debug/net48/Welvavo.exe "$@"; fi
 exec mono bin/Debug/net48/Welvavo.exe "$@"

@@ -203,6 +203,8 @@ namespace emo.Context {
 		private EntitySet<additional_field> _additional_fields;
 		
 		private EntitySet<magazyny_kolejnosc> _magazyny_kolejnoscs;
+
+		private EntitySet<allegro_api.allegro_aukcje> _allegro_aukcjes;
 		
 		/// <summary>
 		/// Each set gets attach and detach callbacks. Adding an item to, or removing it from, any
@@ -231,6 +233,7 @@ namespace emo.Context {
 			this._Deliveries = new EntitySet<Delivery>(new Action<Delivery>(this.attach_Deliveries), new Action<Delivery>(this.detach_Deliveries));
 			this._additional_fields = new EntitySet<additional_field>(new Action<additional_field>(this.attach_additional_fields), new Action<additional_field>(this.detach_additional_fields));
 			this._magazyny_kolejnoscs = new EntitySet<magazyny_kolejnosc>(new Action<magazyny_kolejnosc>(this.attach_magazyny_kolejnoscs), new Action<magazyny_kolejnosc>(this.detach_magazyny_kolejnoscs));
+			this._allegro_aukcjes = new EntitySet<allegro_api.allegro_aukcje>(new Action<allegro_api.allegro_aukcje>(this.attach_allegro_aukcjes), new Action<allegro_api.allegro_aukcje>(this.detach_allegro_aukcjes));
 		}
 		
 		/// <summary>
@@ -643,6 +646,19 @@ namespace emo.Context {
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="sklepy_allegro_aukcje", Storage="_allegro_aukcjes", ThisKey="s_Id", OtherKey="au_Sklep")]
+		public EntitySet<allegro_api.allegro_aukcje> allegro_aukcjes
+		{
+			get
+			{
+				return this._allegro_aukcjes;
+			}
+			set
+			{
+				this._allegro_aukcjes.Assign(value);
+			}
+		}
+
         public event PropertyChangingEventHandler PropertyChanging;
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -896,6 +912,17 @@ namespace emo.Context {
             entity.sklepy = this;
         }
         private void detach_magazyny_kolejnoscs(magazyny_kolejnosc entity)
+        {
+            this.SendPropertyChanging();
+            entity.sklepy = null;
+        }
+
+        private void attach_allegro_aukcjes(allegro_api.allegro_aukcje entity)
+        {
+            this.SendPropertyChanging();
+            entity.sklepy = this;
+        }
+        private void detach_allegro_aukcjes(allegro_api.allegro_aukcje entity)
         {
             this.SendPropertyChanging();
             entity.sklepy = null;

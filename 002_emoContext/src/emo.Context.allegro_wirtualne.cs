@@ -50,6 +50,10 @@ namespace emo.Context
 
 		private bool? _aw_BezNazwy;
 
+		private string _aw_NowyOpisAllegro;
+
+		private string _aw_EAN;
+
 		private
 		EntitySet<allegro_wirtualne_zestawy> _allegro_wirtualne_zestawies;
 
@@ -329,6 +333,42 @@ namespace emo.Context
 					this.SendPropertyChanging();
 					this._aw_BezNazwy = value;
 					this.SendPropertyChanged("aw_BezNazwy");
+				}
+			}
+		}
+
+		[Column(Storage = "_aw_NowyOpisAllegro", DbType = "NText", UpdateCheck = UpdateCheck.Never)]
+		public string aw_NowyOpisAllegro
+		{
+			get
+			{
+				return this._aw_NowyOpisAllegro;
+			}
+			set
+			{
+				if ((this._aw_NowyOpisAllegro != value))
+				{
+					this.SendPropertyChanging();
+					this._aw_NowyOpisAllegro = value;
+					this.SendPropertyChanged("aw_NowyOpisAllegro");
+				}
+			}
+		}
+
+		[Column(Storage = "_aw_EAN", DbType = "NVarChar(50)")]
+		public string aw_EAN
+		{
+			get
+			{
+				return this._aw_EAN;
+			}
+			set
+			{
+				if ((this._aw_EAN != value))
+				{
+					this.SendPropertyChanging();
+					this._aw_EAN = value;
+					this.SendPropertyChanged("aw_EAN");
 				}
 			}
 		}

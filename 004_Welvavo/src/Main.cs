@@ -20,6 +20,7 @@ namespace Welvavo
             Controls.Add(menu);
             // One line a screen: AddScreen("menu", "entry", () => new Screen());
             // Screens (keep this list; each part adds its lines here):
+            AddScreen("Pomoc", "O programie", () => new formatki.o_wersja { ConnStr = GetConnStr(30) });
         }
 
         /// <summary>

@@ -12,6 +12,12 @@ namespace erp_api
         Zmien,
 
         /// <summary>Operacją jest usunięcie</summary>
-        Usun
+        Usun,
+
+        /// <summary>Operacją jest edycja istniejącego</summary>
+        Edytuj,
+
+        /// <summary>Operacją jest dodawanie nowego</summary>
+        Dodawanie
     }
 }

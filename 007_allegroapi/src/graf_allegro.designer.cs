@@ -7,6 +7,7 @@ namespace allegro_api
 	using System.Linq.Expressions;
 	using System.ComponentModel;
 	using System;
+	using emo.Context;
 
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.allegro_aukcje")]
 	public partial class allegro_aukcje : INotifyPropertyChanging, INotifyPropertyChanged

@@ -90,6 +90,42 @@ namespace Welvavo.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        /// <summary>
+        ///   SQL of a2c_produkty_w_kategorii: puts product @id into shop category @kat.
+        /// </summary>
+        internal static string INSkat {
+            get {
+                return "INSERT INTO produkty_kategorie_sklep (pks_Produkt, pks_Kategoria) SELECT @id, @kat WHERE NOT EXISTS (SELECT 1 FROM produkty_kategorie_sklep WHERE pks_Produkt = @id AND pks_Kategoria = @kat)";
+            }
+        }
+        
+        /// <summary>
+        ///   SQL of a2c_produkty_w_kategorii: takes product @id out of shop category @kat.
+        /// </summary>
+        internal static string DELkat {
+            get {
+                return "DELETE FROM produkty_kategorie_sklep WHERE pks_Produkt = @id AND pks_Kategoria = @kat";
+            }
+        }
+        
+        /// <summary>
+        ///   SQL of a2c_produkty_w_kategorii: the products of shop @id_drzewa, jest = in category @kat.
+        /// </summary>
+        internal static string EndGetProdukty {
+            get {
+                return "SELECT p.p_Id AS id, CAST(CASE WHEN k.pks_Produkt IS NULL THEN 0 ELSE 1 END AS bit) AS jest, p.p_Nazwa AS nazwa, p.p_PN AS PN FROM produkty p LEFT JOIN produkty_kategorie_sklep k ON k.pks_Produkt = p.p_Id AND k.pks_Kategoria = @kat WHERE p.p_Sklep = @id_drzewa ORDER BY p.p_Nazwa";
+            }
+        }
+        
+        /// <summary>
+        ///   SQL of a2c_produkty_w_kategorii: the shop categories of shop @sklep and their product counts.
+        /// </summary>
+        internal static string SelExportKat {
+            get {
+                return "SELECT k.pks_Kategoria AS kategoria, COUNT(*) AS produkty FROM produkty_kategorie_sklep k JOIN produkty p ON p.p_Id = k.pks_Produkt WHERE p.p_Sklep = @sklep GROUP BY k.pks_Kategoria";
+            }
+        }
+        
         internal static global::System.Drawing.Bitmap bielizna {
             get {
                 object obj = ResourceManager.GetObject("bielizna", resourceCulture);

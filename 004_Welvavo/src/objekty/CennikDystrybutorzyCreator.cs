@@ -5,7 +5,6 @@ using emo.Core.Helpers;
 using Telerik.WinControls.UI;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
-using lormeVan.Dictionaries.Logic;
 
 namespace Welvavo.objekty
 {

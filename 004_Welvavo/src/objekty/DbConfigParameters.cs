@@ -5,7 +5,7 @@ namespace Welvavo.objekty
     /// Every getter returns the command-line override when one is set, else the saved user setting.
     /// Setters write only to the settings and never change the overrides.
     /// </summary>
-    sealed class DbConfigParameters : emo.Connection.Connection.Configuration.IDbConnectionConfigurationParameters
+    sealed class DbConfigParameters : emo.Connection.Connection.Configuration.IDbConnectionConfigurationParameters, emo.Connection.Connection.Configuration.IDbConnectionConfiguration
     {
         /// <summary>
         /// Static, so one set of overrides applies to every instance. For strings, null and empty

@@ -7,30 +7,23 @@ using Telerik.WinControls;
 using System.Data.SqlClient;
 using System.Globalization;
 using Microsoft.Win32;
-using allegro_api.App_Code;
 using Telerik.WinControls.UI;
 using System.Data;
 using allegro_api.obiekty;
 using allegro_api.obiekty.Interfejs;
 using emoToolKit.objekty.Allegro;
-using allegro_api2.App_Code.emoToolKit.objekty.Allegro;
 using emoToolKit.objekty;
 using allegro_api.obiekty.Allegro;
-using allegro_api.obiekty.Allegro.Produkty;
 using emoToolKit.objekty.ERP;
-using emoToolKit.objekty.Parametry;
 using emoToolKit.Eksport.Shops.Definitions.AllegroREST.Sale.Offer;
 using emoToolKit.Eksport.Shops.Definitions.AllegroREST.Sale.Offer.Publication;
 using emoToolKit.Eksport.Shops.Definitions.AllegroREST.Sale.Offer.Publication.Minus;
-using allegro_api2.App_Code.emoToolKit.Eksport.Shops.Definitions.AllegroREST;
 using emoToolKit.Eksport.Shops.Definitions.AllegroREST.Sale.OfferCreateCommand;
 using emoToolKit.Eksport.Shops.Definitions.AllegroREST.Sale.Offer.Images;
 using emoToolKit.Eksport.Shops.Definitions.AllegroREST;
-using emoToolKit.Formatki;
 using System.Runtime;
 
 using System.Diagnostics;
-using emoToolKit.Eksport.Shops.AllegroREST;
 using System.Diagnostics.Eventing;
 
 namespace allegro_api.Formatki

@@ -6,10 +6,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using Z.EntityFramework.Extensions;
-using AllegroAPI = allegro_api.allegro;
-
-using DG_grid = emoToolKit.Grid.DG_grid;
-using Produkt = lormeVan.Get.Produkty.Produkt;
 
 namespace allegro_api.Formatki
 {

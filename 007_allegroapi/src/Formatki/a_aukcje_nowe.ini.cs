@@ -1,7 +1,4 @@
-using allegro_api.obiekty.Allegro.szablon;
-using allegro_api.Class;
-
-
+using static allegro_api.obiekty.Allegro.szablon;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -9,21 +6,9 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using System.ComponentModel;
 using Telerik.WinControls.Data;
-using allegro_api.wsGround;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using allegro_api.Class.Json;
-using allegro_api.obiekty.Allegro.sale.offers;
 using allegro_api.obiekty.Allegro;
-using allegro_api.obiekty.Allegro.autoryzacja;
-using allegro_api.obiekty.Allegro.@public;
-using allegro_api.obiekty.Allegro.sale;
-using allegro_api.obiekty.Allegro.sale.challenges.create;
-using allegro_api.obiekty.Allegro.sale.offer.create;
-using allegro_api.obiekty.Allegro.sale.offers.create;
-using allegro_api.obiekty.Allegro.sale.offers.templates;
-using allegro_api.Class.Html;
-
 namespace allegro_api.Formatki
 {
     public partial class a_aukcje_nowe : Form

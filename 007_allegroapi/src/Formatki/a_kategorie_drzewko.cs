@@ -1,4 +1,3 @@
-using allegro_api.Klasy;
 using System;
 using System.Data;
 using System.Drawing;

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using allegro_api.Formatki.Allegro.a_wirtualne;
+using static allegro_api.Formatki.Allegro.a_wirtualne;
 
 namespace allegro_api.Formatki
 {

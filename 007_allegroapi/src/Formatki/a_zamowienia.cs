@@ -91,7 +91,7 @@ namespace allegro_api.Formatki
                 _DataZakonczenia = value;
             }
         }
-        public Allegro uAllegro
+        public emo.Core.Rejestry.Helpers.Allegro uAllegro
         {
             get
             {
@@ -468,7 +468,7 @@ namespace allegro_api.Formatki
                                     bool SubiektEr = false;
                                     DaneOut dane_out = new DaneOut();
                                     ImportDokumentu im = new ImportDokumentu();
-                                    if (im.Make(zDok, emoConnection, dane, ref dane_out))
+                                    if (im.Make(zDok, emoConnection, dane, out dane_out))
                                     {
                                         string message_id = string.Empty;
                                         emoToolKit.objekty.ERP.MakeOrderMsg order = new emoToolKit.objekty.ERP.MakeOrderMsg

@@ -1,12 +1,9 @@
 using System.Collections.Generic;
 using System.Web;
-using emoToolKit.Logistyka;
 using emo.Connection;
 using allegro_api.obiekty;
 using allegro_api.obiekty.Allegro;
 using emoToolKit.objekty;
-using emo.Core.Allegro.Win.DataSets.AllegroTableAdapters;
-
 namespace allegro_api.Helper
 {
     public class Zdjecia

@@ -16,6 +16,7 @@ namespace lormeVan.Get.Produkty
         private bool bezZestawuValue;
         private bool stanMinimalny;
         private bool rabatWcennikuPromocja;
+        private bool expAtrAknowledge;
 
         public int IdUstawienia { get => idUstawienia; set => idUstawienia = value; }
         public bool tylkoZaktualizowane { get => tylkoZaktualizowaneValue; set => tylkoZaktualizowaneValue = value; }
@@ -30,5 +31,6 @@ namespace lormeVan.Get.Produkty
         public bool bezZestawu { get => bezZestawuValue; set => bezZestawuValue = value; }
         public bool StanMinimalny { get => stanMinimalny; set => stanMinimalny = value; }
         public bool RabatWcennikuPromocja { get => rabatWcennikuPromocja; set => rabatWcennikuPromocja = value; }
+        public bool ExpAtrAknowledge { get => expAtrAknowledge; set => expAtrAknowledge = value; }
     }
 }

@@ -7,7 +7,6 @@ using System.Linq;
 using emo.Core.Helpers;
 using lormeVan.Get.Query;
 using emo.Context;
-using lormeVan.Get.Model;
 using Newtonsoft.Json;
 
 namespace lormeVan.Get.Produkty

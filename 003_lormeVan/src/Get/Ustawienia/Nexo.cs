@@ -36,20 +36,20 @@ namespace lormeVan.Get.Ustawienia
 
         public DataTable LadowanieStawkaVAT()
         {
-            Query.Nexo Query = new Query.Nexo();
+            Get.Query.Nexo Query = new Get.Query.Nexo();
 
             return FillDT("StawkaVat", Query.StawkaVAT());
         }
         public DataTable LadowanieEmoStan()
         {
-            Query.Nexo Query = new Query.Nexo();
+            Get.Query.Nexo Query = new Get.Query.Nexo();
 
             return FillDT("emoStan", Query.emoStan());
         }
         
         public DataTable LadowanieStawkaVAT2()
         {
-            Query.Nexo Query = new Query.Nexo();
+            Get.Query.Nexo Query = new Get.Query.Nexo();
 
             return FillDT("StawkaVat2", Query.StawkaVAT2());
         }
@@ -61,7 +61,7 @@ namespace lormeVan.Get.Ustawienia
 
         public DataTable LadowaniePanstwa()
         {
-            Query.Nexo Query = new Query.Nexo();
+            Get.Query.Nexo Query = new Get.Query.Nexo();
                 
             return FillDT("Panstwa", Query.Panstwa());
         }
@@ -114,7 +114,7 @@ namespace lormeVan.Get.Ustawienia
         }
         public DataTable FlagaAll()
         {
-            Query.Nexo Query = new Query.Nexo();
+            Get.Query.Nexo Query = new Get.Query.Nexo();
 
             return FillDT("FlagaAll", Query.FlagaAll());
         }

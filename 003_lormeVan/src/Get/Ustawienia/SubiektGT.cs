@@ -48,13 +48,13 @@ namespace lormeVan.Get.Ustawienia
 
         public DataTable LadowanieEmoStan()
         {
-            var q = new Query.SubiektGT();
+            var q = new Get.Query.SubiektGT();
             return FillDT(QueryTable.emo_stan, q.emoStan());
         }
 
         public DataTable LadowaniePanstwa()
         {
-            var q = new Query.SubiektGT();
+            var q = new Get.Query.SubiektGT();
             return FillDT(QueryTable.panstwa, q.Panstwa());
         }
 
@@ -78,13 +78,13 @@ namespace lormeVan.Get.Ustawienia
 
         public DataTable LadowanieStawkaVAT()
         {
-            var q = new Query.SubiektGT();
+            var q = new Get.Query.SubiektGT();
             return FillDT(QueryTable.StawkaVAT, q.StawkaVAT2());
         }
 
         public DataTable LadowanieStawkaVAT2()
         {
-            var q = new Query.SubiektGT();
+            var q = new Get.Query.SubiektGT();
             return FillDT(QueryTable.StawkaVAT2, q.StawkaVAT());
         }
 
@@ -135,7 +135,7 @@ namespace lormeVan.Get.Ustawienia
 
         public DataTable FlagaAll()
         {
-            var q = new Query.SubiektGT();
+            var q = new Get.Query.SubiektGT();
             return FillDT(QueryTable.FlagaAll, q.FlagaAll());
         }
 

@@ -1,4 +1,3 @@
-using lormeVan.Get.Logi;
 using lormeVan.Get.Query;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 namespace lormeVan.Set.Atrybut {
     /// <summary>
     /// Holds no state or behaviour; the constructor does nothing.

@@ -1,5 +1,4 @@
 using emo.Context;
-using emo.Logic;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -13,7 +12,6 @@ using System.Runtime.CompilerServices;
 using System.Net.NetworkInformation;
 using emo.Connection.Connection.Helpers;
 using emo.Connection.Connection.Configuration;
-using lormeVan.Dict;
 using InsERT;
 
 namespace lormeVan.Set.Connection

@@ -1,6 +1,4 @@
 using System.Reflection;
-using System.Windows.Forms;
-using lormeVan.Dict;
 using lormeVan.Properties;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -1,11 +1,9 @@
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Windows.Forms;
 using InsERT;
 using System.Data;
 using System.Data.SqlClient;
-using lormeVan.Business;
 namespace lormeVan.Set.Kontrahent
 {
     /// <summary>

@@ -5,7 +5,6 @@ using System;
 using Moria = InsERT.Moria.ModelDanych;
 using InsERT.Moria.ModelDanych;
 using InsERT.Moria.Sfera;
-using lormeVan.Repozytorium.StaticClass.BitWalker;
 using InsERT.Mox.DataAccess.EntityFramework;
 
 namespace lormeVan.Set.Produkty

@@ -14,8 +14,6 @@ using System.Collections.Generic;
 using System;
 using System.Linq;
 using System.Reflection;
-using lormeVan.Core.Enum;
-using lormeVan.Class;
 
 namespace lormeVan.Set.Produkty
 {

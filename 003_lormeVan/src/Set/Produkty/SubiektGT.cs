@@ -1,4 +1,3 @@
-using emo.Core.web.ProduktyPomoc;
 using subiekt_api;
 using subiekt_api.dok;
 using System.Data;

@@ -1,18 +1,8 @@
-using emo.Base.Log;
 using emo.Context;
 using emo.Core;
-using lormeVan.Set.Interaction;
-using lormeVan.Set.Klienci;
 using lormeVan.Set.Magazyny;
 using lormeVan.Set.Produkty;
-using lormeVan.Set.Ustawienia;
-using InsERT.Moria.API;
-using InsERT.Moria.ModelDanych;
-using InsERT.Moria.Sfera;
-using ModelDanych;
 using System.Data.SqlClient;
-using System.Windows.Forms;
-using emos = emo.Context.dbo.spMyservice_GetDistributor;
 
 namespace lormeVan.Set.Zamowienia
 {

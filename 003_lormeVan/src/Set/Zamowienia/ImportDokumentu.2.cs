@@ -2,44 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Windows.Forms;
-using lormeVan.OL;
 using lormeVan.Set;
-using lormeVan.Set.Slowniki;
-using lormeVan.Set.Uzytkownicy;
-using lormeVan.Set.Dokumenty;
-using lormeVan.OL.Filtr;
 using lormeVan.Set.Produkty;
-using lormeVan.OL.Ulate.nwProduktFiltr;
-using lormeVan.Set.Amazon;
-using lormeVan.Status;
 using lormeVan.Set.Kontrahent;
-using lormeVan.Set.Podmioty;
 using System.Data;
 using emo.Connection;
 using emo.Context;
 using emo.Core.ERP.Dokumenty;
-using emo.Core.ERP.Kontrahenci;
-using emo.Core.ERP.Produkty;
-using emo.Core.Produkty;
-using emo.Core.Zamowienia;
-using emo.Mapper;
-using emo.Mapper.CRM;
-using emo.Mapper.ERP;
-using emo.Mapper.ERP.ArrayValue;
-using emo.Mapper.ERP.Sfera;
-using emo.Mapper.ERP.Subiekt;
-using lormeVan.Progress;
 using lormeVan.Get.Query;
-using lormeVan.Set.Adresy;
-using lormeVan.Set.Produkty.Core;
-using emo.Core.web.Zamowienia;
 using emo.Core.ERP;
+using emo.Core.Extensions;
 using emo.Core.web;
-using InsERT.Mox.DatabaseAccess;
-using subiekt = emo.Mapper.ERP.Subiekt;
-using sfera = emo.Mapper.ERP.Sfera;
-using integracja = emo.Core.web.Zamowienia.Core;
 namespace lormeVan.Set.Zamowienia
 {
     public partial class ImportDokumentu : IDisposable
@@ -154,7 +127,7 @@ namespace lormeVan.Set.Zamowienia
         {
             if (!CzyRabatPrzekroczy(zDok))
             {
-                PrzeliczRabatBezUslug(ref zDok, kompensata, bezRabatu);
+                PrzeliczRabatBezUslug(ref zDok, program, kompensata, bezRabatu);
                 return;
             }
 
@@ -197,7 +170,7 @@ namespace lormeVan.Set.Zamowienia
         /// or adding a balancing line. Exceptions are swallowed, so the document may be left partly
         /// changed.
         /// </summary>
-        private void PrzeliczRabatBezUslug(ref emo.Core.web.dok zDok, bool kompensata, bool bezRabatu)
+        private void PrzeliczRabatBezUslug(ref emo.Core.web.dok zDok, int program, bool kompensata, bool bezRabatu)
         {
             decimal wartosc = zDok.WartoscPoRabacieBrutto;
             decimal wartoscTmpBrutto = 0;
@@ -246,7 +219,7 @@ namespace lormeVan.Set.Zamowienia
                 }
 
                 decimal roznicaCalosc = 0;
-                decimal.TryParse(ConfigurationManager.GetWartosc(Program.Konfiguracja.IdProgramu, ConfigurationManager.ROZNICA_ZAOKRAGLENIA_DOKUMENTU), out roznicaCalosc);
+                decimal.TryParse(ConfigurationManager.GetWartosc(program, ConfigurationManager.ROZNICA_ZAOKRAGLENIA_DOKUMENTU), out roznicaCalosc);
                 // Raises the discount in steps taken from ROZNICA_ZAOKRAGLENIA_DOKUMENTU until the
                 // line sum falls below the target. If that setting is missing or not a number, the
                 // step is 0 and the loop does not end once entered.

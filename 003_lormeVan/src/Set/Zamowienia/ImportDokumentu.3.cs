@@ -1,6 +1,5 @@
 using System.Linq;
 using System;
-using InsERT;
 using emo.Context;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
@@ -8,8 +7,6 @@ using emo.Core.Extensions;
 using lormeVan.Set.Connection;
 using emo.Core.ERP.Dokumenty;
 using emo.Core.Helpers;
-using emo.ERP.Set.Magazyn;
-using emo.ERP.Set.DocumentProduct;
 
 namespace lormeVan.Set.Zamowienia
 {

@@ -3,19 +3,16 @@ using lormeVan.Set.Connection;
 using lormeVan.Set.Kontrahent;
 using lormeVan.Set.Magazyny;
 using lormeVan.Set.Produkty;
-using lormeVan.Set.Sklep;
 using lormeVan.Set.Zamowienia;
-using lormeVan.Set.Zamowienia.CM;
-using erp_api;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Security.Policy;
-using System.Windows.Forms;
-using prirorel.Set.Sklep;
 using emo.Core.Helpers;
+using emo.Core.Extensions;
+using Dane = emo.Core.ERP.Dokumenty.Dane;
 using emo.Core.ERP.Dokumenty;
 using emo;
 
@@ -1044,7 +1041,7 @@ namespace lormeVan.Set.Zamowienia
                     tempMag = IntHelper.ParseString(zDok.Dok_Magazyn);
                     if (tempMag > 0)
                     {
-                        if (tempMag > 1 && kolejnoscMag.Where(x => x.WarehouseNo == tempMag).Count() > 0)
+                        if (tempMag > 1 && kolejnoscMag.Where(x => x.Magazyn == tempMag).Count() > 0)
                         {
                             magazyn = tempMag;
                         }
@@ -1057,7 +1054,7 @@ namespace lormeVan.Set.Zamowienia
                 else
                 {
                     int magName = z.ZnajdzMagazyn(zDok.Dok_Magazyn);
-                    if (magName > 0 && kolejnoscMag.Where(x => x.WarehouseNo == magName).Count() > 0)
+                    if (magName > 0 && kolejnoscMag.Where(x => x.Magazyn == magName).Count() > 0)
                     {
                         magazyn = magName;
                     }
@@ -1069,7 +1066,7 @@ namespace lormeVan.Set.Zamowienia
                 }
                 // The warehouses are passed to the search as one string, one number per line, in
                 // configured order. When none are configured, the main warehouse is used instead.
-                string magazynySzukajZam =  string.Join(Environment.NewLine, kolejnoscMag.Select(x => x.WarehouseNo));
+                string magazynySzukajZam =  string.Join(Environment.NewLine, kolejnoscMag.Select(x => x.Magazyn));
 
                 if(String.IsNullOrEmpty(magazynySzukajZam))
                     magazynySzukajZam =  magazyn.ToString();

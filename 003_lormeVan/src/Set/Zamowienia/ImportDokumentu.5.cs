@@ -1,12 +1,3 @@
-using CrystalDecisions.CrystalReports.Engine;
-using Insert.Platnosci.ObslugaPlatnosci;
-using InsERT;
-using InsERT.Moria.API;
-using InsERT.Moria.Klienci;
-using InsERT.Moria.ModelDanych;
-using InsERT.Moria.Narzedzia;
-using InsERT.Mox.Core;
-using InsERT.Mox.Devices;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;
@@ -20,33 +11,14 @@ using emo.Connection;
 using emo.Core;
 using emo.Core.ERP.Dokumenty;
 using emo.Core.web;
-using emo.Function;
 using emo.Context;
 using emo.Core.ERP;
-using lormeVan.Class;
 using lormeVan.Set.Magazyny;
-using lormeVan.Set.Partnerzy;
-using lormeVan.Set.Platnosci;
 using lormeVan.Set.Produkty;
 using lormeVan.Set.Connection;
 using lormeVan.Set.Zamowienia;
-using lormeVan.Set.Kontrahenci;
-using lormeVan.Set.Buildings;
-using lormeVan.Function.Printer;
 using Newtonsoft.Json;
-using lormeVan.Set.Dokumenty;
-using emo.Core.Subiekt;
-using emo.Core.Subiekt.Dokumenty;
 using DataTable = System.Data.DataTable;
-using Subiekt = emo.Core.Subiekt.Subiekt;
-using Service = lormeVan.Set.Services.Service;
-using InsERT.Mox.EntityFrameworkSupport.Documents;
-using InsERT.Mox.Database;
-using sysmo = erp_api.com._2007.kernel;
-using ref_api = erp_api.com._2007.system.refenence;
-using dok_api = erp_api.com._2007.document.navigation;
-using dok_edit_api = erp_api.com._2007.document.edit;
-using produkt_api = erp_api.com._2007.goods.erp;
 
 namespace lormeVan.Set.Zamowienia
 {

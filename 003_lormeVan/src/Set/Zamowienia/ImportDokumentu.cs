@@ -8,7 +8,6 @@ using emo.Core.ERP.Dokumenty;
 using emo.Core.Helpers;
 using Newtonsoft.Json;
 using emo.Core.ERP;
-using emo.Connection.Disposables;
 using System.Linq;
 
 namespace lormeVan.Set.Zamowienia

@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Sql;
 using System.Data.SqlClient;
-using System.Windows.Forms;
 using subiekt_api;
 using subiekt_api.pro;
 using emo.Core.ERP.Dokumenty;
-using emo.Core.ERP.Uzytkownicy;
 
 namespace lormeVan.Set.Zamowienia
 {

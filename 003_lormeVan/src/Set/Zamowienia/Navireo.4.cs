@@ -10,17 +10,10 @@ using System.IO.Ports;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Resources;
-using System.Windows.Forms;
-using static lormeVan.Set.Zamowienia.zamowienia;
 using emo.Context;
-using emo.Core.IO;
 using emo.Core.ERP.Dokumenty;
 using emo;
-using emo.Core.BazaDanych;
-using lormeVan.ZakladkaWeryfikacja;
 using System.Threading;
-using ImportDokumentu;
-using Kontrolki;
 using System.Data.Linq;
 using emo.Connection;
 

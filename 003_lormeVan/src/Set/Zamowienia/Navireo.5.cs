@@ -1,14 +1,8 @@
-using emo.Connection.Subiekt;
 using emo.Core;
 using emo.Core.ERP.Dokumenty;
-using emo.Core.SettingsClasses;
-using emo.Core.SettingsClasses.Subiekt;
-using emo.Subiekt;
 using lormeVan.Set.Connection;
 using lormeVan.Set.Faktury;
-using lormeVan.Set.Faktury.ImportDokumentu;
 using InsERT;
-using subiekt_api.dok.dokument;
 using subiekt_api.kontr;
 using subiekt_api.sys;
 using System;
@@ -17,7 +11,6 @@ using System.Data;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
-using System.Windows.Forms;
 
 namespace lormeVan.Set.Zamowienia
 {

@@ -1,10 +1,4 @@
 using emo.Core;
-using lormeVan.Set.Dokumenty;
-using lormeVan.Set.Fiskal;
-using lormeVan.Set.Ustawienia;
-using InsERT.Moria.API;
-using InsERT.Moria.ModelDanych;
-using ModelDanych;
 
 namespace lormeVan.Set.Zamowienia
 {

@@ -11,8 +11,6 @@ using System.Threading;
 using Newtonsoft.Json;
 using emo.Core;
 using emo.Context;
-using Towary = lormeVan.Set.Zamowienia.BO.TowarySubiekt.Towary;
-using emo.Core.Enumeratory;
 using System.Runtime.CompilerServices;
 
 namespace lormeVan.Set.Zamowienia

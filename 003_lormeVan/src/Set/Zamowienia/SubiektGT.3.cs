@@ -1,17 +1,9 @@
 using emo.Core;
 using emo.Core.ERP.Dokumenty;
-using emo.Core.ERP.Dokumenty.Pozycje;
-using emo.Core.MiddleModel;
 using emo.Core.web;
-using emoDigitizer.Logic.MiddleModel;
-using lormeVan.Path.Controls.BrowseForFolderControl;
 using lormeVan.Set.Faktury;
-using lormeVan.Set.Towar;
 using Newtonsoft.Json;
-using subiekt_api.contr;
 using subiekt_api.dok;
-using subiekt_api.handel_bindings;
-using subiekt_api.symfonia;
 using System;
 using System.Collections.Generic;
 using System.Linq;

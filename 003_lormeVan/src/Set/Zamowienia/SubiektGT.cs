@@ -2,16 +2,12 @@ using lormeVan.Set.Zamowienia.Zestaw;
 using emo.Core;
 using emo.Core.ERP.Dokumenty;
 using emo.Core.web;
-using emo.web.Panel.Core.zamowienia;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using subiekt_api;
-using lormeVan.Set.Zamowienia.JednostkaRejestrowa;
-using lormeVan.Set.Zamowienia.Kategoria;
 using subiekt_api.kontr;
-using lormeVan.Set.Zamowienia.FormaPlatnosci;
 
 namespace lormeVan.Set.Zamowienia
 {

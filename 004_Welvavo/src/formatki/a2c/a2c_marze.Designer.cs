@@ -63,6 +63,12 @@ namespace Welvavo.formatki.a2c
             this.dGMarze.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dGMarze_DataError);
             this.dGMarze.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dGMarze_RowValidating);
             this.dGMarze.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dGMarze_UserAddedRow);
+            this.dGMarze.Columns.AddRange(new DataGridViewColumn[] {
+            new DataGridViewTextBoxColumn() { Name = "DGID", DataPropertyName = "mar_id", HeaderText = "Id" },
+            new DataGridViewTextBoxColumn() { Name = "DGMarzaCol", DataPropertyName = "mar_marza", HeaderText = "Marża" },
+            new DataGridViewTextBoxColumn() { Name = "DGCenaOdCol", DataPropertyName = "mar_cenaod", HeaderText = "Cena od" },
+            new DataGridViewTextBoxColumn() { Name = "DGCenaDoCol", DataPropertyName = "mar_cenado", HeaderText = "Cena do" },
+            new DataGridViewCheckBoxColumn() { Name = "DGKwotowaCol", DataPropertyName = "mar_kwotowa", HeaderText = "Kwotowa" }});
             // 
             // cMSusunMarze
             // 

@@ -5,10 +5,8 @@ namespace Welvavo.formatki.a2c
     using System.Linq;
     using System.Windows.Forms;
     using System.Text.RegularExpressions;
-    using objekty.a2c;
     using System.Data;
     using System.Data.SqlClient;
-    using emoToolKit.logi;
     using emoToolKit.objekty.baza.action;
 
     public partial class a2c_slownik : Form

@@ -12,10 +12,7 @@ namespace allegro_api.Formatki.Allegro
     using System.Linq;
     using System.Threading;
     using System.Windows.Forms;
-    using emo.Core.Exceptions;
     using emo.Core.Helpers;
-    using emo.Core.Hierarchy.Definitions;
-    using emo.Core.Interfaces;
     using emo.Core.Rejestry.Helpers;
 
     using Telerik.WinControls.UI;

@@ -7,6 +7,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using emo.Core.Helpers;
+using emo.Context;
 
 using System.Data;
 using sqlComp = allegro_api.emoS2SDataContext;

@@ -1,10 +1,6 @@
-using allegro_api.Extensions;
 using allegro_api.Models;
-using allegro_api.obiekty.AllegroApi;
 using emoToolKit.Eksport.Shops;
 using emoToolKit.Eksport.Shops.Definitions.AllegroREST.Sale.Images;
-using emoToolKit.Lib;
-using emoToolKit.Wait;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,10 +1,7 @@
 using allegro_api.Models;
 using allegro_api.obiekty;
 using allegro_api.obiekty.Allegro;
-using allegro_api.obiekty.Allegro.Kategorie;
-using emo.Connection.ConnectionManager;
-using emoAutoryzacja.AutoryzacjaToolsKit;
-using emoToolKit.Allegro;
+using static allegro_api.obiekty.Allegro.Kategorie;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

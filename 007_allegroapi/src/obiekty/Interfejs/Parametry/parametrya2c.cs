@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using System.Data.Linq;
 using System.Windows.Forms;
-using allegro_api.obiekty.Rejestry;
 using Z.EntityFramework.Extensions;
 using lormeVan.Get;
 using emo.Core;

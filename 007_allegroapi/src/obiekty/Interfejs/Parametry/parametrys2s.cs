@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
-using allegro_api.obiekty.Rejestry;
 using Z.EntityFramework.Extensions;
 using lormeVan.Get;
 using emo.Core;

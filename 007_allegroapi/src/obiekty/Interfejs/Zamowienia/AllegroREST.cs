@@ -73,7 +73,7 @@ namespace allegro_api.obiekty.Interfejs.Zamowienia
         /// was collected so far. The API request runs before the try block, so its exceptions reach
         /// the caller.
         /// </summary>
-        public zamowienia Download()
+        public emo.Core.web.zamowienia Download()
         {
             RESTApi.Sandbox = false;
             emoToolKit.Eksport.Shops.AllegroREST allegro = new emoToolKit.Eksport.Shops.AllegroREST(uAllegro, IdUstawienia, RESTApi.ApiKey, RESTApi.ClientID, RESTApi.ClientSecret, RESTApi.RedirectUri);
@@ -97,7 +97,7 @@ namespace allegro_api.obiekty.Interfejs.Zamowienia
 
             var orders = allegro
                 .DoListRequest<CheckoutForms, Checkoutform>(IdUstawienia, "/order/checkout-forms", "checkoutForms", SendHelperREST.TypeREST.GET, query, false);
-            zamowienia zam = new zamowienia();
+            emo.Core.web.zamowienia zam = new emo.Core.web.zamowienia();
             try
             {
                 using (SqlConnection conn = new SqlConnection(ConnStr))

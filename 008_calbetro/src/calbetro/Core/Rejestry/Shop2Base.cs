@@ -1,4 +1,4 @@
-namespace calbetro.Core.Rejestry
+namespace emo.Core.Rejestry
 {
 	/// <summary>
 	/// Shop2Base keys are bare group names with no path prefix, unlike s2s and w2s.

@@ -1,4 +1,4 @@
-namespace calbetro.Core.Rejestry
+namespace emo.Core.Rejestry
 {
 	/// <summary>
 	/// Registry paths for the s2s edition; each setting group key sits under the s2s branch, except

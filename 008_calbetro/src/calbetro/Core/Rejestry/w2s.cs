@@ -1,4 +1,4 @@
-namespace calbetro.Core.Rejestry
+namespace emo.Core.Rejestry
 {
 	/// <summary>
 	/// Registry paths for the w2s edition, mirroring s2s but under the w2s branch; it has no B2B

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
-namespace calbetro.Core.model
+namespace emo.Core.model
 {
     [Table("EventLog")]
     public class EventLog

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace calbetro.Core.web
+namespace emo.Core.web
 {
     public class AllegroDownloadViewModel
     {

@@ -1,4 +1,4 @@
-namespace calbetro.Core.web;
+namespace emo.Core.web;
 
 public class TimeDebug
 {

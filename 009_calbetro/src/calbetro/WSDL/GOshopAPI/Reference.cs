@@ -1,4 +1,4 @@
-namespace calbetro.WSDL.GOshopAPI {
+namespace emo.WSDL.GOshopAPI {
     using System.Xml.Serialization;
     
     

@@ -1,4 +1,4 @@
-namespace calbetro.WSDL.IAI_GetOrders {
+namespace emo.WSDL.IAI_GetOrders {
     using System.Xml.Serialization;
     
     

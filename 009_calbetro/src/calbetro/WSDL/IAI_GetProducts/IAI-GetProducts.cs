@@ -1,4 +1,4 @@
-namespace calbetro.WSDL.IAI_GetProducts {
+namespace emo.WSDL.IAI_GetProducts {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,4 +1,4 @@
-namespace calbetro.WSDL.IAI_GetProducts {
+namespace emo.WSDL.IAI_GetProducts {
     using System;
     
     

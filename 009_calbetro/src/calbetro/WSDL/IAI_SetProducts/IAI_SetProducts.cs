@@ -1,4 +1,4 @@
-namespace calbetro.WSDL.IAI_SetProducts
+namespace emo.WSDL.IAI_SetProducts
 {
     using System.Xml.Serialization;
 

@@ -1,4 +1,4 @@
-namespace calbetro.WSDL.SandboxDPD {
+namespace emo.WSDL.SandboxDPD {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
     [System.SerializableAttribute()]

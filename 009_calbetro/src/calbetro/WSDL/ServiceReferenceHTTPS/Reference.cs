@@ -1,4 +1,4 @@
-namespace calbetro.WSDL.ServiceReferenceHTTPS {
+namespace emo.WSDL.ServiceReferenceHTTPS {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="KoszykGetType", Namespace="http://schemas.datacontract.org/2004/07/WcfServiceLibraryNetBase")]

@@ -1,4 +1,4 @@
-namespace calbetro.WSDL.SoteCategory {
+namespace emo.WSDL.SoteCategory {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

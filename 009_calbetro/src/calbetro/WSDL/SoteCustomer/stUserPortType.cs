@@ -1,4 +1,4 @@
-namespace calbetro.WSDL.SoteCustomer {
+namespace emo.WSDL.SoteCustomer {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
 
-namespace calbetro.WSDL.SoteProduct
+namespace emo.WSDL.SoteProduct
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]

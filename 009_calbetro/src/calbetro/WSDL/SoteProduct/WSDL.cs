@@ -1,4 +1,4 @@
-namespace calbetro.WSDL.SoteProduct {
+namespace emo.WSDL.SoteProduct {
     [System.Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,4 +1,4 @@
-namespace calbetro.WSDL.WebDHL {
+namespace emo.WSDL.WebDHL {
     /// The DHL24 XML interface.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="https://dhl24.com.pl/webapi2/provider/service.html?ws=1", ConfigurationName="WebDHL.DHL24WebapiPort")]

@@ -1,6 +1,6 @@
-using calbetro.Shared;
+using emo.Shared;
 
-namespace calbetro.Connection.Connection.Configuration
+namespace emo.Connection.Connection.Configuration
 {
 	/// <summary>
 	/// Each property carries a DefaultPersistable value: null for the strings, false for the two

@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
-using calbetro.Shared;
+using emo.Shared;
 
-namespace calbetro.Connection.Connection.Configuration
+namespace emo.Connection.Connection.Configuration
 {
 	/// <summary>
 	/// Kept so older callers still compile; new code should take IDbConnectionConfiguration, which

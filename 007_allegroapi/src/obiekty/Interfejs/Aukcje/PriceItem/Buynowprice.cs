@@ -1,5 +1,3 @@
-using allegro_api.obiekty.Interfejs.Shared;
-
 namespace allegro_api.obiekty.Interfejs.Aukcje.PriceItem
 {
     /// <summary>

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Resources;
 
-namespace calbetro.Core.Helpers.New
+namespace emo.Core.Helpers.New
 {
     public class Errors
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace calbetro.Core.Rejestry.Helpers
+namespace emo.Core.Rejestry.Helpers
 {
 	/// <summary>
 	/// Setting group for the Allegro link. The constructor loads every entry in Maps into the

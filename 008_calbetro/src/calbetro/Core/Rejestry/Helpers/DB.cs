@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace calbetro.Core.Rejestry.Helpers
+namespace emo.Core.Rejestry.Helpers
 {
 	/// <summary>
 	/// Setting group that selects the database: the multiple-database flag and the database name.

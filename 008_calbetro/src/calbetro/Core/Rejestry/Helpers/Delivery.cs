@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace calbetro.Core.Rejestry.Helpers
+namespace emo.Core.Rejestry.Helpers
 {
 	/// <summary>
 	/// Settings for printing shipping labels: the printer, the PDF output path and the receipt

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace calbetro.Core.Rejestry.Helpers
+namespace emo.Core.Rejestry.Helpers
 {
 	/// <summary>
 	/// FTP settings used for image upload. The connection fields are stored encoded.

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Reflection;
 using Z.EntityFramework.Extensions;
 
-namespace calbetro.Core.Rejestry.Helpers
+namespace emo.Core.Rejestry.Helpers
 {
     public class HelperBase
     {

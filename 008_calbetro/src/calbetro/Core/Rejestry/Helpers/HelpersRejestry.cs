@@ -1,11 +1,11 @@
-using calbetro.Core.Cryptography;
+using emo.Core.Cryptography;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 
-namespace calbetro.Core.Rejestry.Helpers
+namespace emo.Core.Rejestry.Helpers
 {
     public class HelpersRejestry
     {

@@ -1,4 +1,4 @@
-namespace calbetro.Core.Rejestry.Helpers
+namespace emo.Core.Rejestry.Helpers
 {
     public class Install
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Data.SqlClient;
 
-namespace calbetro.Core.Rejestry.Helpers
+namespace emo.Core.Rejestry.Helpers
 {
     /// <summary>
     /// Klasa do obsługi rejestrów eBaya

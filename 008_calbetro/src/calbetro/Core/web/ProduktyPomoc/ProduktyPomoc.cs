@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Resources;
 
-namespace calbetro.Core.web.ProduktyPomoc
+namespace emo.Core.web.ProduktyPomoc
 {
     public enum TypDictionary
     {

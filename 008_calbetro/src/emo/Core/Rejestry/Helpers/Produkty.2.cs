@@ -3,10 +3,9 @@ using System.Collections.Generic;
 namespace emo.Core.Rejestry.Helpers
 {
     /// <summary>
-    /// Plain settings holder with no load or save logic of its own; every member defaults to false,
-    /// zero or null until something assigns it.
+    /// Settings of the "Produkty" group; Produkty.cs maps each of them for loading and saving.
     /// </summary>
-    public class Produkty
+    public partial class Produkty
     {
         public bool B2BEnable { get; set; }
         public bool DropShippingOne2One { get; set; }

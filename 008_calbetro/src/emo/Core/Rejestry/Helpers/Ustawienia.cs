@@ -27,6 +27,7 @@ namespace emo.Core.Rejestry.Helpers
             new HelpersRejestry.MapRegistry { Name = "AutorToProducent", DBName = "AutorToProducent", Koduj = false, WithOutTrim = false, TypeValue = "bool" },
                         new HelpersRejestry.MapRegistry { Name = "bezKategorii", DBName = "bezKategorii", Koduj = false, WithOutTrim = false, TypeValue = "bool" },
                         new HelpersRejestry.MapRegistry { Name = "NowaNazwa", DBName = "NowaNazwa", Koduj = false, WithOutTrim = false, TypeValue = "string" },
+                        new HelpersRejestry.MapRegistry { Name = "dxproduk", DBName = "dxproduk", Koduj = false, WithOutTrim = false, TypeValue = "string" },
                         new HelpersRejestry.MapRegistry { Name = "Czas", DBName = "Czas", Koduj = false, WithOutTrim = false, TypeValue = "string" },
                         new HelpersRejestry.MapRegistry { Name = "KatalogZam", DBName = "KatalogZam", Koduj = false, WithOutTrim = false, TypeValue = "string" },
                         new HelpersRejestry.MapRegistry { Name = "poleDostepnosc", DBName = "poleDostepnosc", Koduj = false, WithOutTrim = false, TypeValue = "string" },
@@ -105,6 +106,7 @@ namespace emo.Core.Rejestry.Helpers
         public bool AutorToProducent { get; set; }
         public bool bezKategorii { get; set; }
         public string NowaNazwa { get; set; }
+        public string dxproduk { get; set; }
         /// <summary>
         /// Kept as a string both here and in the map, so no time format is checked on load or save.
         /// </summary>

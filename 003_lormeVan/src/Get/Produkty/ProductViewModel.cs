@@ -1,0 +1,16 @@
+namespace lormeVan.Get.Produkty
+{
+    /// <summary>
+    /// One product row as the readers' SQL returns it; columns are matched by name.
+    /// </summary>
+    public class ProductViewModel
+    {
+        public int Product_Id { get; set; }
+        public string Product_Symbol { get; set; }
+        public string Product_Name { get; set; }
+        public string Product_EAN { get; set; }
+        public decimal? Product_PriceRetail { get; set; }
+        public decimal? Product_PriceWholesale { get; set; }
+        public decimal? Product_StockLevel { get; set; }
+    }
+}

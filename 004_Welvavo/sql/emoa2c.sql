@@ -1,0 +1,268 @@
+-- emoa2c: the program's own database (A2C module: distributor products pushed to a shop).
+-- Tables of emoToolKit.Data.A2C.A2CModel and the tables, views and procedures that the
+-- screens of 004_Welvavo/src/formatki/a2c call, in their plainest working form.
+
+CREATE TABLE produkty (
+    p_Id int IDENTITY(1,1) PRIMARY KEY,
+    p_Sklep int NOT NULL DEFAULT 0,
+    p_Nazwa nvarchar(500) NULL,
+    p_PN nvarchar(100) NULL,
+    p_Eksport bit NOT NULL DEFAULT 0,
+    p_Promocja bit NOT NULL DEFAULT 0,
+    p_Nowosc bit NOT NULL DEFAULT 0,
+    p_BestSeller bit NOT NULL DEFAULT 0,
+    p_Marza decimal(18,2) NULL,
+    p_CenaStala decimal(18,2) NULL,
+    p_SendPrice bit NOT NULL DEFAULT 0,
+    p_CzasDostepnosci int NULL,
+    p_StatusDostepnosci nvarchar(100) NULL,
+    p_StatusDostepnosciId int NULL
+);
+
+CREATE TABLE kategorie (
+    kat_Id int IDENTITY(1,1) PRIMARY KEY,
+    kat_Sklep int NOT NULL DEFAULT 0,
+    kat_Dystrybutor int NOT NULL DEFAULT 0,
+    kat_Nazwa nvarchar(255) NULL,
+    kat_Rodzic int NULL,
+    kat_Mapa nvarchar(255) NULL,
+    kat_Marza decimal(18,2) NULL,
+    kat_Eksport bit NOT NULL DEFAULT 0,
+    kat_MarzaKwotowa bit NULL,
+    kat_Symbol nvarchar(255) NULL
+);
+
+CREATE TABLE produkty_Ceny (
+    pc_Id int IDENTITY(1,1) PRIMARY KEY,
+    pc_Produkt int NOT NULL,
+    pc_Dystrybutor int NOT NULL,
+    pc_KodDostawcy nvarchar(100) NULL,
+    pc_Cena decimal(18,2) NULL,
+    pc_Ilosc int NULL
+);
+
+CREATE TABLE produkty_Kategoria (
+    pk_Id int IDENTITY(1,1) PRIMARY KEY,
+    pk_Produkt int NOT NULL,
+    pk_Kategoria int NOT NULL
+);
+
+CREATE TABLE kategorie_Marza (
+    katm_Id int IDENTITY(1,1) PRIMARY KEY,
+    katm_Kategoria int NOT NULL,
+    katm_Od decimal(18,2) NOT NULL,
+    katm_Do decimal(18,2) NOT NULL,
+    katm_Marza decimal(18,2) NULL
+);
+
+CREATE TABLE kategorie_Sklepu (
+    kato_Id int IDENTITY(1,1) PRIMARY KEY,
+    kato_Kategoria int NOT NULL,
+    Kato_KategoriaSklepu nvarchar(100) NULL
+);
+
+CREATE TABLE produkty_Rozmiary (
+    pr_Id int IDENTITY(1,1) PRIMARY KEY,
+    pr_Produkt int NOT NULL,
+    pr_Dystrybutor int NOT NULL,
+    pr_IdDystrybutora2 nvarchar(100) NULL,
+    pr_Nazwa nvarchar(255) NULL,
+    pr_Nazwa2 nvarchar(255) NULL,
+    pr_Rozmiar nvarchar(100) NULL,
+    pr_Kolor nvarchar(100) NULL,
+    pr_EAN nvarchar(50) NULL,
+    pr_Cena decimal(18,2) NULL,
+    pr_Ilosc decimal(18,2) NULL,
+    pr_Modyfikacja datetime NULL
+);
+
+CREATE TABLE parametry (
+    par_Id int IDENTITY(1,1) PRIMARY KEY,
+    par_Sklep int NOT NULL DEFAULT 0,
+    par_Nazwa nvarchar(255) NULL
+);
+
+CREATE TABLE parametry_Wartosci (
+    parw_Id int IDENTITY(1,1) PRIMARY KEY,
+    parw_Parametr int NOT NULL,
+    parw_Dystrybutor int NOT NULL DEFAULT 0,
+    parw_Wartosc nvarchar(max) NULL,
+    pw_Produkt int NULL
+);
+
+CREATE TABLE produkty_Parametr (
+    pp_Id int IDENTITY(1,1) PRIMARY KEY,
+    pp_Produkt int NOT NULL,
+    pp_Parametr int NOT NULL,
+    pp_Wartosc nvarchar(max) NULL,
+    pp_KodDostawcy nvarchar(100) NULL
+);
+
+CREATE TABLE produkty_sklep (
+    psk_Id int IDENTITY(1,1) PRIMARY KEY,
+    psk_Produkt int NOT NULL,
+    psk_Sklep int NOT NULL,
+    psk_Dystrybutor int NOT NULL,
+    psk_IdSklepu nvarchar(100) NULL,
+    psk_Kod nvarchar(100) NULL,
+    psk_Atrybut nvarchar(255) NULL,
+    psk_Cena decimal(18,2) NULL,
+    psk_Ilosc decimal(18,2) NULL,
+    psk_Modyfikacja datetime NULL
+);
+
+CREATE TABLE produkty_Zdjecia (
+    pz_Id int IDENTITY(1,1) PRIMARY KEY,
+    pz_Produkt int NOT NULL,
+    pz_Dystrybutor int NOT NULL DEFAULT 0,
+    pz_Plik nvarchar(500) NULL,
+    pz_Domyslne bit NOT NULL DEFAULT 0,
+    pz_Variant nvarchar(255) NULL,
+    pz_Widok bit NOT NULL DEFAULT 0,
+    pz_Atrybut nvarchar(255) NULL
+);
+
+CREATE TABLE produkty_wlasne (
+    pw_Id int IDENTITY(1,1) PRIMARY KEY,
+    pw_Produkt int NOT NULL,
+    pw_Nazwa nvarchar(500) NULL,
+    pw_EAN nvarchar(50) NULL,
+    pw_Opis nvarchar(max) NULL,
+    pw_VAT decimal(18,2) NULL
+);
+
+CREATE TABLE sl_dystrybutor (
+    dyst_Id int PRIMARY KEY,
+    dyst_Nazwa nvarchar(255) NULL,
+    dyst_Prefiks nvarchar(50) NULL
+);
+
+CREATE TABLE dystrybutor_sklep (
+    dysts_Id int IDENTITY(1,1) PRIMARY KEY,
+    dysts_Sklep int NOT NULL,
+    dysts_Dystrybutor int NOT NULL,
+    dysts_Widok nvarchar(255) NULL,
+    dysts_NazwaDuzaLitera bit NOT NULL DEFAULT 0,
+    dysts_PNJakoSymbol bit NOT NULL DEFAULT 0,
+    dyst_Sciezka nvarchar(500) NULL
+);
+
+CREATE TABLE delivery_cost (
+    kd_Id int IDENTITY(1,1) PRIMARY KEY,
+    kd_Sklep int NOT NULL,
+    kd_Distributor int NOT NULL,
+    kd_From decimal(18,3) NOT NULL,
+    kd_To decimal(18,3) NOT NULL,
+    kd_Price decimal(18,2) NOT NULL
+);
+
+CREATE TABLE sl_czas_realizacji (
+    scr_Id int IDENTITY(1,1) PRIMARY KEY,
+    scr_Sklep int NOT NULL,
+    scr_SklepId int NULL,
+    scr_Nazwa nvarchar(255) NULL
+);
+
+CREATE TABLE sl_sklep_status (
+    stat_Id int IDENTITY(1,1) PRIMARY KEY,
+    stat_Sklep int NOT NULL,
+    stat_ObceId nvarchar(50) NULL,
+    stat_Nazwa nvarchar(255) NULL
+);
+
+CREATE TABLE marze (
+    mar_id int IDENTITY(1,1) PRIMARY KEY,
+    mar_sklep int NOT NULL,
+    mar_marza decimal(18,2) NULL,
+    mar_cenaod decimal(18,2) NOT NULL,
+    mar_cenado decimal(18,2) NOT NULL,
+    mar_kwotowa bit NOT NULL DEFAULT 0
+);
+
+CREATE TABLE dystrybutor_status (
+    dyss_Id int IDENTITY(1,1) PRIMARY KEY,
+    dyss_Sklep int NOT NULL,
+    dyss_Dystrybutor int NOT NULL,
+    dyss_Status nvarchar(255) NULL,
+    dyss_Od decimal(18,2) NULL,
+    dyss_Do decimal(18,2) NULL,
+    dyss_SklepStatus nvarchar(50) NULL,
+    dyss_SklepCzasRealizacji int NULL
+);
+
+CREATE TABLE atrybuty_nazwa (
+    atrn_Id int IDENTITY(1,1) PRIMARY KEY,
+    atrn_Nazwa nvarchar(255) NULL
+);
+
+CREATE TABLE atrybuty_nazwa_lang (
+    atrnLang_Id int IDENTITY(1,1) PRIMARY KEY,
+    atrnLang_Atrybut int NOT NULL,
+    atrnLang_Lang int NOT NULL DEFAULT 0,
+    atrnLang_Nazwa nvarchar(255) NULL
+);
+
+CREATE TABLE wykluczenia (
+    wyk_id int IDENTITY(1,1) PRIMARY KEY,
+    wyk_sklep int NOT NULL,
+    wyk_slowo nvarchar(255) NOT NULL,
+    wyk_wyklucz bit NOT NULL DEFAULT 0,
+    wyk_wyjatek bit NOT NULL DEFAULT 0
+);
+
+CREATE TABLE producenci (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    sklep int NOT NULL,
+    producent nvarchar(255) NOT NULL,
+    eksport bit NOT NULL DEFAULT 0,
+    marza decimal(18,2) NOT NULL DEFAULT 0
+);
+
+CREATE TABLE EventLog (
+    ev_Id bigint IDENTITY(1,1) PRIMARY KEY,
+    ev_Msg text NULL,
+    ev_SKU nvarchar(255) NULL,
+    ev_Data datetime NULL,
+    ev_Type int NULL,
+    ev_Process int NULL,
+    ev_Sklep int NULL
+);
+GO
+
+-- a2c_marze: Usuń marżę.
+CREATE PROCEDURE usun_marze @sklep int, @id int
+AS
+    DELETE FROM marze WHERE mar_sklep = @sklep AND mar_id = @id;
+GO
+
+-- a2c_slownik: the shop's exclusion words that contain the phrase.
+CREATE PROCEDURE aSprawdzWykluczenie @sklep int, @szukaj nvarchar(255)
+AS
+    SELECT wyk_id, wyk_slowo, wyk_wyklucz, wyk_wyjatek FROM wykluczenia
+    WHERE wyk_sklep = @sklep AND wyk_slowo LIKE @szukaj ORDER BY wyk_slowo;
+GO
+
+-- a2c_producent: columns 3, 6 and 7 are edited by index (eksport, marza, producent).
+CREATE PROCEDURE producenci_szukaj @sklep int, @szukaj nvarchar(255)
+AS
+    SELECT Id AS pID, Id, sklep, eksport,
+           (SELECT COUNT(*) FROM produkty p WHERE p.p_Sklep = pr.sklep) AS produkty,
+           0 AS kategorie, marza, producent
+    FROM producenci pr
+    WHERE sklep = @sklep AND producent LIKE @szukaj ORDER BY producent;
+GO
+
+-- a2c_rozmiary: the sizes of one product.
+CREATE PROCEDURE a2c_rozmiary_SELECT @id bigint
+AS
+    SELECT pr_Rozmiar AS Rozmiar, pr_Kolor AS Kolor, pr_EAN AS EAN, pr_Ilosc AS Ilosc, pr_Cena AS Cena
+    FROM produkty_Rozmiary WHERE pr_Produkt = @id ORDER BY pr_Rozmiar;
+GO
+
+-- a2c_produkty_w_kategorii: products placed in the shop's categories (Resources.INSkat/DELkat).
+CREATE TABLE produkty_kategorie_sklep (
+    pks_Id int IDENTITY(1,1) PRIMARY KEY,
+    pks_Produkt int NOT NULL,
+    pks_Kategoria int NOT NULL
+);
+GO

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace emoToolKit.Data.A2C
+{
+    [Table("sl_dystrybutor")]
+    public class sl_dystrybutor
+    {
+        [Key]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int dyst_Id { get; set; }
+        public string dyst_Nazwa { get; set; }
+        public string dyst_Prefiks { get; set; }
+    }
+}

@@ -1,0 +1,1029 @@
+// Stand-in for Microsoft SQL Server (part of stubs/TdsServer): one client connection. It answers
+// pre-login and login, and runs SQL batches, RPC calls (sp_executesql, stored procedures by name)
+// and transaction-manager requests against PostgreSQL, statement by statement, keeping T-SQL's
+// variables, IF/ELSE, BEGIN/END, TRY/CATCH and the stored procedures' bodies on this side.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Text;
+using Npgsql;
+
+namespace TdsServer
+{
+    /// <summary>A T-SQL error that goes to the client as an ERROR token.</summary>
+    class TdsError : Exception
+    {
+        public int Number, Class;
+        public TdsError(int number, string msg, int cls = 16) : base(msg) { Number = number; Class = cls; }
+    }
+
+    class ReturnSignal : Exception { public int? Value; }
+
+    class Session
+    {
+        static int nextSpid = 51;
+        readonly int spid = System.Threading.Interlocked.Increment(ref nextSpid);
+        readonly TdsStream io;
+        NpgsqlConnection pg;
+        string loginDb = "master", db = "master";
+        TokenWriter w;
+        byte doneToken = 0xFD;
+        bool nocount;
+        long rowcount, tranId;
+        int trancount;
+        Dictionary<string, object> vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        Dictionary<string, string> varTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        Dictionary<string, string> names = new Dictionary<string, string>();
+        static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
+
+        public Session(Stream s) { io = new TdsStream(s); }
+
+        /// <summary>A session that runs schema files directly (run.sh), with no client.</summary>
+        public Session(string database) { io = null; OpenPg(); UseDb(database, true, false); }
+
+        public void Run()
+        {
+            try
+            {
+                while (true)
+                {
+                    var (type, data) = io.ReadMessage();
+                    if (io.ResetConnection && pg != null) ResetState();
+                    w = new TokenWriter();
+                    switch (type)
+                    {
+                        case 0x12: PreLogin(); continue;
+                        case 0x10: if (!Login(data)) return; break;
+                        case 0x01:
+                            {
+                                var r = new TdsReader(data); r.SkipAllHeaders();
+                                string sql = Encoding.Unicode.GetString(data, r.Pos, data.Length - r.Pos);
+                                Log("batch: " + sql);
+                                doneToken = 0xFD;
+                                ExecText(sql, topLevel: true);
+                                break;
+                            }
+                        case 0x03: Rpc(data); break;
+                        case 0x0E: TransactionManager(data); break;
+                        case 0x06: w.Done(0xFD, TokenWriter.DONE_ATTN, 0, 0); break;
+                        default: throw new IOException("unknown packet type " + type);
+                    }
+                    io.WriteMessage(0x04, w.Finish());
+                }
+            }
+            catch (EndOfStreamException) { }
+            catch (IOException) { }
+            catch (Exception e) { Log("session ended: " + e); }
+            finally { pg?.Dispose(); }
+        }
+
+        public static bool Verbose = Environment.GetEnvironmentVariable("TDS_LOG") == "1";
+        static void Log(string s) { if (Verbose) Console.Error.WriteLine(DateTime.Now.ToString("HH:mm:ss.fff ") + s); }
+
+        void ResetState()
+        {
+            try { if (trancount > 0) PgExec("ROLLBACK"); } catch { }
+            trancount = 0; nocount = false; vars.Clear();
+            if (!string.Equals(db, loginDb, StringComparison.OrdinalIgnoreCase)) UseDb(loginDb, false, false);
+        }
+
+        // ---------------- pre-login and login ----------------
+
+        void PreLogin()
+        {
+            var b = new MemoryStream();
+            // option table: VERSION, ENCRYPTION (not supported), INSTOPT, THREADID, MARS, terminator
+            byte[][] vals = { new byte[] { 10, 50, 0x06, 0x40, 0, 0 }, new byte[] { 2 }, new byte[] { 0 }, new byte[4], new byte[] { 0 } };
+            byte[] ids = { 0, 1, 2, 3, 4 };
+            int off = ids.Length * 5 + 1;
+            foreach (var (id, v) in ids.Zip(vals))
+            {
+                b.WriteByte(id); b.WriteByte((byte)(off >> 8)); b.WriteByte((byte)off); b.WriteByte(0); b.WriteByte((byte)v.Length);
+                off += v.Length;
+            }
+            b.WriteByte(0xFF);
+            foreach (var v in vals) b.Write(v, 0, v.Length);
+            io.WriteMessage(0x04, b.ToArray());
+        }
+
+        bool Login(byte[] d)
+        {
+            var r = new TdsReader(d);
+            uint ver = BitConverter.ToUInt32(d, 4);
+            int packetSize = BitConverter.ToInt32(d, 8);
+            byte flags2 = d[25];
+            string F(int at) { int o = BitConverter.ToUInt16(d, at), n = BitConverter.ToUInt16(d, at + 2); return Encoding.Unicode.GetString(d, o, n * 2); }
+            string user = F(40), app = F(48), database = F(68);
+            int po = BitConverter.ToUInt16(d, 44), pn = BitConverter.ToUInt16(d, 46);
+            var pb = new byte[pn * 2];
+            for (int i = 0; i < pb.Length; i++) { byte x = (byte)(d[po + i] ^ 0xA5); pb[i] = (byte)((x << 4) | (x >> 4)); }
+            string password = Encoding.Unicode.GetString(pb);
+            bool integrated = (flags2 & 0x80) != 0;
+            Log($"login: tds={ver:X8} user={user} db={database} app={app} integrated={integrated} packet={packetSize}");
+            if (!integrated && (user != Settings.User || password != Settings.Password))
+            {
+                w.Message(true, 18456, 1, 14, $"Login failed for user '{user}'.", Settings.ServerName, "", 1);
+                w.Done(0xFD, TokenWriter.DONE_ERROR, 0, 0);
+                io.WriteMessage(0x04, w.Finish());
+                return false;
+            }
+            OpenPg();
+            if (string.IsNullOrEmpty(database)) database = "master";
+            if (!SchemaExists(database))
+            {
+                w.Message(true, 4060, 1, 11, $"Cannot open database \"{database}\" requested by the login. The login failed.", Settings.ServerName, "", 1);
+                w.Message(true, 18456, 1, 14, $"Login failed for user '{user}'.", Settings.ServerName, "", 1);
+                w.Done(0xFD, TokenWriter.DONE_ERROR, 0, 0);
+                io.WriteMessage(0x04, w.Finish());
+                return false;
+            }
+            UseDb(database, false, true);
+            loginDb = db;
+            w.EnvBytes(7, TokenWriter.Collation, null);
+            w.EnvString(2, "us_english", "");
+            if (packetSize >= 512 && packetSize <= 32767) io.PacketSize = packetSize;
+            w.LoginAck(ver >= 0x74000004 || ver < 0x70000000 ? 0x74000004 : ver);
+            w.EnvString(4, io.PacketSize.ToString(Inv), "4096");
+            w.Done(0xFD, 0, 0, 0);
+            return true;
+        }
+
+        void OpenPg()
+        {
+            pg = new NpgsqlConnection(Settings.PgConnectionString);
+            pg.Open();
+        }
+
+        bool SchemaExists(string name)
+        {
+            using var c = new NpgsqlCommand("SELECT 1 FROM pg_namespace WHERE nspname = lower(@n)", pg);
+            c.Parameters.AddWithValue("n", name);
+            return c.ExecuteScalar() != null;
+        }
+
+        void UseDb(string name, bool create, bool envchange)
+        {
+            if (create) PgExec("CREATE SCHEMA IF NOT EXISTS " + Rewriter.Ident(name));
+            else if (!SchemaExists(name)) throw new TdsError(911, $"Database '{name}' does not exist. Make sure that the name is entered correctly.");
+            PgExec("SET search_path TO " + Rewriter.Ident(name) + ", public");
+            string old = db; db = name;
+            if (envchange && w != null)
+            {
+                w.EnvString(1, name, old);
+                w.Message(false, 5701, 2, 0, $"Changed database context to '{name}'.", Settings.ServerName, "", 1);
+            }
+        }
+
+        int PgExec(string sql)
+        {
+            using var c = new NpgsqlCommand(sql, pg) { CommandTimeout = 0 };
+            return c.ExecuteNonQuery();
+        }
+
+        // ---------------- transactions ----------------
+
+        byte[] TranDescriptor => BitConverter.GetBytes(tranId);
+
+        void BeginTran()
+        {
+            if (trancount++ == 0)
+            {
+                PgExec("BEGIN");
+                tranId++;
+                w.EnvBytes(8, TranDescriptor, null);
+            }
+        }
+
+        void CommitTran()
+        {
+            if (trancount == 0) throw new TdsError(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
+            if (--trancount == 0) { PgExec("COMMIT"); w.EnvBytes(9, null, TranDescriptor); }
+        }
+
+        void RollbackTran(string savepoint = null)
+        {
+            if (trancount == 0) throw new TdsError(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
+            if (!string.IsNullOrEmpty(savepoint) && savepoints.Contains(savepoint.ToLowerInvariant())) { PgExec("ROLLBACK TO SAVEPOINT " + Rewriter.Ident(savepoint)); return; }
+            trancount = 0; PgExec("ROLLBACK"); savepoints.Clear();
+            w.EnvBytes(10, null, TranDescriptor);
+        }
+
+        readonly HashSet<string> savepoints = new HashSet<string>();
+
+        void TransactionManager(byte[] d)
+        {
+            var r = new TdsReader(d); r.SkipAllHeaders();
+            int req = r.U16();
+            Log("tm request " + req);
+            try
+            {
+                switch (req)
+                {
+                    case 5: BeginTran(); break;
+                    case 7: if (trancount > 0) { trancount = 1; CommitTran(); } break;
+                    case 8:
+                        {
+                            string name = r.Eof ? "" : r.BVarChar();
+                            if (trancount > 0) { if (name == "") trancount = 1; RollbackTran(name); }
+                            break;
+                        }
+                    case 9:
+                        {
+                            string name = r.BVarChar();
+                            PgExec("SAVEPOINT " + Rewriter.Ident(name)); savepoints.Add(name.ToLowerInvariant());
+                            break;
+                        }
+                    default: throw new TdsError(50000, "Transaction manager request " + req + " is not supported");
+                }
+                w.Done(0xFD, 0, 0, 0);
+            }
+            catch (Exception e) { Error(e); w.Done(0xFD, TokenWriter.DONE_ERROR, 0, 0); }
+        }
+
+        // ---------------- RPC ----------------
+
+        class Param { public string Name; public object Value; public string Type; public bool Output; }
+
+        void Rpc(byte[] d)
+        {
+            var r = new TdsReader(d); r.SkipAllHeaders();
+            int nl = r.U16();
+            string proc;
+            if (nl == 0xFFFF)
+            {
+                int id = r.U16();
+                proc = id switch { 10 => "sp_executesql", 12 => "sp_prepexec", 11 => "sp_prepare", 13 => "sp_execute", 15 => "sp_unprepare", _ => "proc#" + id };
+            }
+            else proc = r.Chars(nl);
+            r.U16();
+            var ps = new List<Param>();
+            while (!r.Eof && r.B[r.Pos] != 0x80 && r.B[r.Pos] != 0xFF)
+            {
+                string name = r.BVarChar();
+                int status = r.U8();
+                object v = ParamDecoder.Read(r, out var type);
+                ps.Add(new Param { Name = name, Value = v, Type = type, Output = (status & 1) != 0 });
+            }
+            Log("rpc " + proc + ": " + string.Join(", ", ps.Select(p => p.Name + "=" + (p.Value ?? "NULL") + (p.Output ? " OUT" : ""))));
+            doneToken = 0xFF;
+            int? ret = null;
+            var saved = vars; var savedTypes = varTypes;
+            try
+            {
+                if (proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
+                {
+                    string sql = (string)ps[0].Value;
+                    vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+                    varTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                    var decl = ps.Count > 1 && ps[1].Value is string ds ? ParseParamDecl(ds) : new List<(string, string, bool, List<Tok>)>();
+                    for (int i = 2; i < ps.Count; i++)
+                    {
+                        string n = string.IsNullOrEmpty(ps[i].Name) && i - 2 < decl.Count ? decl[i - 2].Item1 : ps[i].Name;
+                        vars[n] = ps[i].Value;
+                        var dt = decl.FirstOrDefault(x => x.Item1.Equals(n, StringComparison.OrdinalIgnoreCase));
+                        varTypes[n] = dt.Item2 ?? ps[i].Type;
+                    }
+                    ExecText(sql, topLevel: false);
+                }
+                else
+                {
+                    ret = CallProc(proc, ps.Select(p => (p.Name, (object)p.Value, p.Output)).ToList(), out var outs);
+                    vars = saved;
+                    int ord = 0;
+                    foreach (var p in ps)
+                    {
+                        if (p.Output && outs.TryGetValue(p.Name, out var ov)) p.Value = ov;
+                    }
+                }
+                w.ReturnStatus(ret ?? 0);
+                for (int i = 0; i < ps.Count; i++)
+                    if (ps[i].Output)
+                    {
+                        object v = vars.TryGetValue(ps[i].Name, out var vv) && proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) ? vv : ps[i].Value;
+                        w.ReturnValue(i, ps[i].Name, TypedColumn(ps[i].Type, v), Coerce(ps[i].Type, v));
+                    }
+                w.Done(0xFE, 0, 0, 0);
+            }
+            catch (Exception e)
+            {
+                Error(e);
+                w.Done(0xFE, TokenWriter.DONE_ERROR, 0, 0);
+            }
+            finally { vars = saved; varTypes = savedTypes; doneToken = 0xFD; }
+        }
+
+        static Column TypedColumn(string type, object v)
+        {
+            switch (type)
+            {
+                case "int": return new Column { Kind = ColKind.Int, Size = 4 };
+                case "smallint": return new Column { Kind = ColKind.Int, Size = 2 };
+                case "tinyint": return new Column { Kind = ColKind.Int, Size = 1 };
+                case "bigint": return new Column { Kind = ColKind.Int, Size = 8 };
+                case "bit": return new Column { Kind = ColKind.Bit };
+                case "float": return new Column { Kind = ColKind.Float, Size = 8 };
+                case "decimal": case "money": return new Column { Kind = ColKind.Decimal, Scale = (byte)(v is decimal d ? Scale(d) : 4) };
+                case "datetime": case "datetime2": case "date": return new Column { Kind = ColKind.DateTime };
+                case "uniqueidentifier": return new Column { Kind = ColKind.Guid };
+                case "varbinary": return new Column { Kind = ColKind.Binary };
+                default: return new Column { Kind = ColKind.String };
+            }
+        }
+
+        static object Coerce(string type, object v)
+        {
+            if (v == null || v is DBNull) return null;
+            try
+            {
+                switch (type)
+                {
+                    case "int": case "smallint": case "tinyint": case "bigint": return Convert.ToInt64(v, Inv);
+                    case "bit": return v is bool b ? b : Convert.ToInt64(v, Inv) != 0;
+                    case "float": return Convert.ToDouble(v, Inv);
+                    case "decimal": case "money": return Convert.ToDecimal(v, Inv);
+                    case "datetime": case "datetime2": case "date": return Convert.ToDateTime(v, Inv);
+                    case "uniqueidentifier": return v is Guid ? v : Guid.Parse(v.ToString());
+                    case "varbinary": return v as byte[];
+                }
+            }
+            catch { }
+            return v;
+        }
+
+        static byte Scale(decimal d) => (byte)((decimal.GetBits(d)[3] >> 16) & 0xFF);
+
+        /// <summary>Parses "@a int, @b nvarchar(10) = 'x' OUTPUT" into name, type, output flag and default.</summary>
+        static List<(string, string, bool, List<Tok>)> ParseParamDecl(string s) => ParseParamDecl(Lexer.Tokenize(s));
+
+        static List<(string, string, bool, List<Tok>)> ParseParamDecl(List<Tok> toks)
+        {
+            var r = new List<(string, string, bool, List<Tok>)>();
+            int d = 0; var cur = new List<Tok>();
+            void Flush()
+            {
+                if (cur.Count == 0 || cur[0].K != TK.Var) { cur = new List<Tok>(); return; }
+                string name = cur[0].T;
+                int i = 1;
+                if (i < cur.Count && cur[i].Is("as")) i++;
+                string type = i < cur.Count ? cur[i].L : "sql_variant";
+                bool output = cur.Any(x => x.Is("output") || x.Is("out"));
+                int eq = cur.FindIndex(x => x.IsSym("="));
+                List<Tok> def = null;
+                if (eq > 0) def = cur.Skip(eq + 1).TakeWhile(x => !x.Is("output") && !x.Is("out") && !x.Is("readonly")).ToList();
+                r.Add((name, NormType(type), output, def));
+                cur = new List<Tok>();
+            }
+            foreach (var t in toks)
+            {
+                if (t.IsSym("(")) d++; else if (t.IsSym(")")) d--;
+                if (t.IsSym(",") && d == 0) { Flush(); continue; }
+                cur.Add(t);
+            }
+            Flush();
+            return r;
+        }
+
+        static string NormType(string t)
+        {
+            switch (t)
+            {
+                case "integer": return "int";
+                case "numeric": case "smallmoney": return "decimal";
+                case "real": return "float";
+                case "smalldatetime": case "datetime2": case "date": return "datetime";
+                case "nchar": case "char": case "varchar": case "text": case "ntext": case "sysname": case "xml": return "nvarchar";
+                case "binary": case "image": return "varbinary";
+                default: return t;
+            }
+        }
+
+        // ---------------- stored procedures ----------------
+
+        /// <summary>Calls a stored procedure: a T-SQL body kept by CREATE PROCEDURE, else a PostgreSQL function of that name.</summary>
+        int? CallProc(string name, List<(string name, object value, bool output)> args, out Dictionary<string, object> outs)
+        {
+            outs = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            var parts = name.Replace("[", "").Replace("]", "").Split('.');
+            string pname = parts[^1].ToLowerInvariant();
+            string pdb = parts.Length >= 3 && parts[^3] != "" ? parts[^3] : db;
+            string body = null, pdecl = null;
+            using (var c = new NpgsqlCommand("SELECT params, body FROM public.tds_procs WHERE db = lower(@d) AND name = @n", pg))
+            {
+                c.Parameters.AddWithValue("d", pdb); c.Parameters.AddWithValue("n", pname);
+                using var rd = c.ExecuteReader();
+                if (rd.Read()) { pdecl = rd.GetString(0); body = rd.GetString(1); }
+            }
+            if (body == null) return CallPgFunction(pdb, pname, args);
+            var decl = ParseParamDecl(pdecl);
+            var saved = vars; var savedTypes = varTypes; string savedDb = db;
+            var nv = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            var nt = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            for (int i = 0; i < decl.Count; i++)
+            {
+                var (pn, pt, _, def) = decl[i];
+                nt[pn] = pt;
+                int ai = args.FindIndex(a => string.Equals(a.name, pn, StringComparison.OrdinalIgnoreCase));
+                if (ai < 0 && i < args.Count && string.IsNullOrEmpty(args[i].name)) ai = i;
+                if (ai >= 0) nv[pn] = args[ai].value;
+                else if (def != null) nv[pn] = Eval(def);
+                else throw new TdsError(201, $"Procedure or function '{parts[^1]}' expects parameter '{pn}', which was not supplied.");
+            }
+            vars = nv; varTypes = nt;
+            byte savedDone = doneToken; doneToken = 0xFF;
+            int? ret = 0;
+            try
+            {
+                if (!string.Equals(pdb, db, StringComparison.OrdinalIgnoreCase)) UseDb(pdb, false, false);
+                try { ExecText(body, topLevel: false, rethrow: true); }
+                catch (ReturnSignal rs) { ret = rs.Value ?? 0; }
+                foreach (var (pn, _, o, _) in decl) if (o) outs[pn] = vars.TryGetValue(pn, out var x) ? x : null;
+                foreach (var a in args) if (a.output && !string.IsNullOrEmpty(a.name) && outs.TryGetValue(a.name, out var x)) outs[a.name] = x;
+            }
+            finally
+            {
+                vars = saved; varTypes = savedTypes; doneToken = savedDone;
+                if (!string.Equals(savedDb, db, StringComparison.OrdinalIgnoreCase)) UseDb(savedDb, false, false);
+            }
+            return ret;
+        }
+
+        int? CallPgFunction(string pdb, string pname, List<(string name, object value, bool output)> args)
+        {
+            string kind = null;
+            using (var c = new NpgsqlCommand("SELECT p.prokind::text FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace WHERE p.proname = @n AND n.nspname IN (lower(@d), 'public') LIMIT 1", pg))
+            {
+                c.Parameters.AddWithValue("n", pname); c.Parameters.AddWithValue("d", pdb);
+                kind = c.ExecuteScalar() as string;
+            }
+            if (kind == null) throw new TdsError(2812, $"Could not find stored procedure '{pname}'.");
+            string argText = string.Join(", ", args.Select(a => (string.IsNullOrEmpty(a.name) ? "" : Rewriter.Ident(a.name.TrimStart('@')) + " => ") + Literal(a.value)));
+            string fn = Rewriter.Ident(pdb) + "." + Rewriter.Ident(pname);
+            RunPg(kind == "p" ? $"CALL {fn}({argText})" : $"SELECT * FROM {fn}({argText})", "select", pname);
+            return 0;
+        }
+
+        // ---------------- batches ----------------
+
+        void ExecText(string sql, bool topLevel, bool rethrow = false)
+        {
+            List<Stmt> stmts;
+            var toks = Lexer.Tokenize(sql);
+            foreach (var t in toks) if (t.IsName && !t.T.StartsWith("#")) { var l = t.L; if (!names.ContainsKey(l) || t.K == TK.QIdent) names[l] = t.T; }
+            stmts = new Parser(toks).ParseAll();
+            try
+            {
+                foreach (var s in stmts) Exec(s);
+            }
+            catch (ReturnSignal) when (topLevel) { }
+            catch (ReturnSignal) { throw; }
+            catch (Exception e) when (!rethrow)
+            {
+                Error(e);
+                w.Done(doneToken, TokenWriter.DONE_ERROR, 0, 0);
+            }
+        }
+
+        public List<string> Errors = new List<string>();
+
+        /// <summary>Runs one batch of a schema file; returns the error messages.</summary>
+        public List<string> RunScript(string batch)
+        {
+            Errors.Clear(); w = new TokenWriter();
+            ExecText(batch, topLevel: true);
+            return new List<string>(Errors);
+        }
+
+        void Error(Exception e)
+        {
+            int num = 50000, cls = 16; string msg = e.Message;
+            if (e is TdsError te) { num = te.Number; cls = te.Class; }
+            else if (e is PostgresException pe)
+            {
+                msg = pe.MessageText;
+                num = pe.SqlState switch
+                {
+                    "23505" => 2627, "42P01" => 208, "42703" => 207, "23503" => 547, "23502" => 515, "22P02" => 245, "40P01" => 1205,
+                    "42P07" => 2714, "22012" => 8134, "42883" => 195, "42601" => 102, "3F000" => 911, "22001" => 8152, _ => 50000
+                };
+                if (num == 2627) msg = "Violation of UNIQUE KEY constraint '" + pe.ConstraintName + "'. Cannot insert duplicate key. " + pe.Detail;
+                if (num == 208) msg = "Invalid object name: " + pe.MessageText;
+                if (trancount > 0) { try { PgExec("ROLLBACK TO SAVEPOINT tds_stmt"); } catch { } }
+            }
+            else if (e is NpgsqlException ne) msg = ne.Message;
+            else if (!(e is NotSupportedException)) Log("internal error: " + e);
+            Log("error " + num + ": " + msg);
+            Errors.Add(num + ": " + msg);
+            w.Message(true, num, 1, cls, msg, Settings.ServerName, "", 1);
+        }
+
+        void Exec(Stmt s)
+        {
+            switch (s)
+            {
+                case BlockStmt b: foreach (var x in b.Body) Exec(x); break;
+                case IfStmt i:
+                    if (Truth(i.Cond)) { if (i.Then != null) Exec(i.Then); }
+                    else if (i.Else != null) Exec(i.Else);
+                    break;
+                case WhileStmt wh:
+                    for (int n = 0; Truth(wh.Cond) && n < 100000; n++)
+                    {
+                        try { Exec(wh.Body); }
+                        catch (BreakSignal) { break; }
+                        catch (ContinueSignal) { }
+                    }
+                    break;
+                case TryStmt ts:
+                    try { Exec(ts.Try); }
+                    catch (Exception e) when (!(e is ReturnSignal) && !(e is BreakSignal) && !(e is ContinueSignal))
+                    {
+                        lastError = e;
+                        if (ts.Catch != null) Exec(ts.Catch);
+                    }
+                    break;
+                case SimpleStmt ss: ExecSimple(ss.T); break;
+            }
+        }
+
+        class BreakSignal : Exception { }
+        class ContinueSignal : Exception { }
+        Exception lastError;
+
+        bool Truth(List<Tok> cond)
+        {
+            var q = new List<Tok> { new Tok(TK.Word, "SELECT"), new Tok(TK.Word, "CASE"), new Tok(TK.Word, "WHEN") };
+            q.AddRange(cond);
+            q.AddRange(Lexer.Tokenize("THEN 1 ELSE 0 END"));
+            return Convert.ToInt32(Scalar(q)) == 1;
+        }
+
+        object Eval(List<Tok> expr)
+        {
+            if (expr.Count == 1 && expr[0].K == TK.Var && !expr[0].T.StartsWith("@@")) return GetVar(expr[0].T);
+            if (expr.Count == 1 && expr[0].K == TK.Str) return expr[0].T;
+            if (expr.Count == 1 && expr[0].Is("null")) return null;
+            var q = new List<Tok> { new Tok(TK.Word, "SELECT") };
+            q.AddRange(expr);
+            return Scalar(q);
+        }
+
+        object Scalar(List<Tok> q)
+        {
+            string sql = Rewriter.Rewrite(q, VarText, db);
+            Log("  pg: " + sql);
+            using var c = new NpgsqlCommand(sql, pg) { CommandTimeout = 0 };
+            var v = c.ExecuteScalar();
+            return v is DBNull ? null : v;
+        }
+
+        object GetVar(string name)
+        {
+            if (!vars.TryGetValue(name, out var v)) throw new TdsError(137, $"Must declare the scalar variable \"{name}\".", 15);
+            return v;
+        }
+
+        string VarText(Tok t)
+        {
+            string n = t.L;
+            switch (n)
+            {
+                case "@@identity": return "scope_identity()";
+                case "@@rowcount": return rowcount.ToString(Inv);
+                case "@@trancount": return trancount.ToString(Inv);
+                case "@@error": return "0";
+                case "@@version": return "'Microsoft SQL Server 2008 R2 (stand-in on ' || version() || ')'";
+                case "@@spid": return spid.ToString(Inv);
+                case "@@servername": return "'" + Settings.ServerName + "'";
+                case "@@fetch_status": return "-1";
+                case "@@language": return "'us_english'";
+            }
+            var v = GetVar(t.T);
+            string lit = Literal(v);
+            if (v == null && varTypes.TryGetValue(t.T, out var ty)) lit = "CAST(NULL AS " + PgType(ty) + ")";
+            return lit;
+        }
+
+        static string PgType(string sqlType) => Rewriter.Rewrite(Lexer.Tokenize("CAST(NULL AS " + sqlType + ")"), x => "NULL", "").Replace("CAST(NULL AS ", "").TrimEnd(')').Trim() is var s && s.Length > 0 ? s : "text";
+
+        public static string Literal(object v)
+        {
+            switch (v)
+            {
+                case null: return "NULL";
+                case DBNull _: return "NULL";
+                case bool b: return b ? "true" : "false";
+                case string s: return "'" + s.Replace("'", "''") + "'";
+                case DateTime dt: return "'" + dt.ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF", Inv) + "'::timestamp";
+                case DateTimeOffset dto: return "'" + dto.LocalDateTime.ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF", Inv) + "'::timestamp";
+                case TimeSpan ts: return "'" + ts.ToString("c", Inv) + "'::time";
+                case Guid g: return "'" + g + "'::uuid";
+                case byte[] bytes: return "'\\x" + Convert.ToHexString(bytes) + "'::bytea";
+                case double d: return d.ToString("R", Inv) is var ds && (ds.Contains("E") || ds.Contains("N") || ds.Contains("I")) ? "'" + ds + "'::float8" : ds;
+                case float f: return ((double)f).ToString("R", Inv);
+                case decimal m: return m.ToString(Inv);
+                case IFormattable fm: return fm.ToString(null, Inv);
+                default: return "'" + v.ToString().Replace("'", "''") + "'";
+            }
+        }
+
+        // ---------------- one statement ----------------
+
+        void ExecSimple(List<Tok> t)
+        {
+            if (t.Count == 0) return;
+            string h = t[0].L;
+            string h2 = t.Count > 1 ? t[1].L : "";
+            switch (h)
+            {
+                case "use":
+                    UseDb(t[1].T, false, true);
+                    return;
+                case "declare":
+                    Declare(t);
+                    return;
+                case "set":
+                    if (t.Count > 1 && t[1].K == TK.Var) { SetVar(t); return; }
+                    if (h2 == "nocount") { nocount = t.Count > 2 && t[2].Is("on"); return; }
+                    if (h2 == "transaction" || h2 == "ansi_nulls" || h2 == "quoted_identifier" || h2 == "xact_abort" || h2 == "dateformat" || h2 == "language"
+                        || h2 == "arithabort" || h2 == "concat_null_yields_null" || h2 == "textsize" || h2 == "lock_timeout" || h2 == "deadlock_priority"
+                        || h2 == "ansi_warnings" || h2 == "ansi_padding" || h2 == "numeric_roundabort" || h2 == "implicit_transactions" || h2 == "datefirst"
+                        || h2 == "ansi_null_dflt_on" || h2 == "cursor_close_on_commit" || h2 == "identity_insert" || h2 == "rowcount" || h2 == "statistics" || h2 == "fmtonly" || h2 == "showplan_xml")
+                        return;
+                    break;
+                case "begin":
+                    if (h2 == "tran" || h2 == "transaction" || h2 == "distributed") { BeginTran(); Done(0, 0, false); return; }
+                    break;
+                case "commit":
+                    CommitTran(); Done(0, 0, false); return;
+                case "rollback":
+                    RollbackTran(t.Count > 2 && t[2].IsName ? t[2].T : t.Count > 2 && t[2].K == TK.Var ? Convert.ToString(GetVar(t[2].T)) : null); Done(0, 0, false); return;
+                case "save":
+                    { string sp = t[^1].T; PgExec("SAVEPOINT " + Rewriter.Ident(sp)); savepoints.Add(sp.ToLowerInvariant()); return; }
+                case "print":
+                    w.Message(false, 0, 1, 0, Convert.ToString(Eval(t.Skip(1).ToList()), Inv), Settings.ServerName, "", 1);
+                    return;
+                case "raiserror":
+                    Raiserror(t); return;
+                case "throw":
+                    {
+                        if (t.Count == 1) throw lastError ?? new TdsError(50000, "THROW");
+                        var a = SplitArgs(t, 1, t.Count);
+                        throw new TdsError(Convert.ToInt32(Eval(a[0])), Convert.ToString(Eval(a[1]), Inv));
+                    }
+                case "return":
+                    throw new ReturnSignal { Value = t.Count > 1 ? Convert.ToInt32(Eval(t.Skip(1).ToList())) : (int?)null };
+                case "break": throw new BreakSignal();
+                case "continue": throw new ContinueSignal();
+                case "exec":
+                case "execute":
+                    ExecStmt(t); return;
+                case "go": return;
+                case "create":
+                case "alter":
+                    if (DefineProc(t)) return;
+                    if (h2 == "database") { PgExec("CREATE SCHEMA IF NOT EXISTS " + Rewriter.Ident(t[2].T)); Done(0, 0, false); return; }
+                    if (h2 == "trigger" || (h2 == "or" && t.Count > 3 && t[3].Is("trigger"))) { w.Message(false, 0, 1, 0, "Triggers are not run by this stand-in.", Settings.ServerName, "", 1); return; }
+                    break;
+                case "drop":
+                    if (h2 == "procedure" || h2 == "proc")
+                    {
+                        int i = 2; if (t[i].Is("if")) i += 2;
+                        string pn = t.Skip(i).Where(x => x.IsName).Last().L;
+                        using var c = new NpgsqlCommand("DELETE FROM public.tds_procs WHERE db = lower(@d) AND name = @n", pg);
+                        c.Parameters.AddWithValue("d", db); c.Parameters.AddWithValue("n", pn); c.ExecuteNonQuery();
+                        return;
+                    }
+                    if (h2 == "database") { PgExec("DROP SCHEMA IF EXISTS " + Rewriter.Ident(t[^1].T) + " CASCADE"); return; }
+                    break;
+                case "select":
+                    if (IsAssignSelect(t)) { AssignSelect(t); return; }
+                    break;
+            }
+            RunStatement(t);
+        }
+
+        static List<List<Tok>> SplitArgs(List<Tok> t, int a, int b)
+        {
+            var r = new List<List<Tok>>(); var cur = new List<Tok>(); int d = 0;
+            for (int i = a; i < b; i++)
+            {
+                if (t[i].IsSym("(")) d++; else if (t[i].IsSym(")")) d--;
+                if (t[i].IsSym(",") && d == 0) { r.Add(cur); cur = new List<Tok>(); continue; }
+                cur.Add(t[i]);
+            }
+            if (cur.Count > 0) r.Add(cur);
+            return r;
+        }
+
+        void Raiserror(List<Tok> t)
+        {
+            int a = 1, b = t.Count;
+            if (t[1].IsSym("(")) { a = 2; int d = 0; for (int i = 1; i < t.Count; i++) { if (t[i].IsSym("(")) d++; else if (t[i].IsSym(")") && --d == 0) { b = i; break; } } }
+            var args = SplitArgs(t, a, b);
+            string msg = Convert.ToString(Eval(args[0]), Inv);
+            int sev = args.Count > 1 ? Convert.ToInt32(Eval(args[1])) : 16;
+            var rest = args.Skip(3).Select(x => Eval(x)).ToList();
+            int k = 0;
+            msg = System.Text.RegularExpressions.Regex.Replace(msg, "%[-+ 0#]*[0-9]*[dsiuxXo]", m => k < rest.Count ? Convert.ToString(rest[k++], Inv) : m.Value);
+            if (sev > 10) throw new TdsError(50000, msg, sev);
+            w.Message(false, 50000, 1, sev, msg, Settings.ServerName, "", 1);
+        }
+
+        void Declare(List<Tok> t)
+        {
+            foreach (var part in SplitArgs(t, 1, t.Count))
+            {
+                if (part.Count == 0 || part[0].K != TK.Var) continue;
+                string name = part[0].T;
+                int i = 1; if (i < part.Count && part[i].Is("as")) i++;
+                if (i < part.Count && (part[i].Is("table") || part[i].Is("cursor"))) throw new TdsError(50000, "DECLARE of a " + part[i].L + " variable is not supported by this stand-in");
+                int eq = part.FindIndex(x => x.IsSym("="));
+                var typeToks = part.Skip(i).Take((eq < 0 ? part.Count : eq) - i).ToList();
+                string type = string.Join("", typeToks.Select(x => x.T));
+                varTypes[name] = type;
+                vars[name] = eq < 0 ? null : Typed(Eval(part.Skip(eq + 1).ToList()), type);
+            }
+        }
+
+        object Typed(object v, string type)
+        {
+            if (v == null || !varTypes.Values.Any() || string.IsNullOrEmpty(type)) return v;
+            string l = type.ToLowerInvariant();
+            try
+            {
+                if (l.StartsWith("int") || l == "bigint" || l == "smallint" || l == "tinyint") return v is bool bb ? (bb ? 1L : 0L) : Convert.ToInt64(v, Inv);
+                if (l == "bit") return v is bool ? v : Convert.ToInt64(v, Inv) != 0;
+                if (l.StartsWith("decimal") || l.StartsWith("numeric") || l.StartsWith("money")) return Convert.ToDecimal(v, Inv);
+                if (l.StartsWith("float") || l == "real") return Convert.ToDouble(v, Inv);
+                if (l.Contains("char") || l.Contains("text") || l == "sysname") return v is DateTime dt ? dt.ToString("yyyy-MM-dd HH:mm:ss", Inv) : Convert.ToString(v, Inv);
+                if (l.StartsWith("datetime") || l == "date" || l == "smalldatetime") return Convert.ToDateTime(v, Inv);
+                if (l == "uniqueidentifier") return v is Guid ? v : Guid.Parse(v.ToString());
+            }
+            catch (FormatException) { throw new TdsError(245, $"Conversion failed when converting the value '{v}' to data type {type}."); }
+            return v;
+        }
+
+        void SetVar(List<Tok> t)
+        {
+            string name = t[1].T;
+            var op = t[2].T;
+            var expr = t.Skip(3).ToList();
+            GetVar(name);
+            if (op.Length == 2)
+            {
+                var e2 = new List<Tok> { t[1], new Tok(TK.Sym, op.Substring(0, 1)), new Tok(TK.Sym, "(") };
+                e2.AddRange(expr); e2.Add(new Tok(TK.Sym, ")"));
+                expr = e2;
+            }
+            vars[name] = Typed(Eval(expr), varTypes.TryGetValue(name, out var ty) ? ty : null);
+        }
+
+        static bool IsAssignSelect(List<Tok> t)
+        {
+            int i = 1;
+            if (i < t.Count && t[i].Is("top")) i += t[i + 1].IsSym("(") ? 4 : 2;
+            return i + 1 < t.Count && t[i].K == TK.Var && !t[i].T.StartsWith("@@") && (t[i + 1].IsSym("=") || t[i + 1].T.EndsWith("=") && t[i + 1].K == TK.Sym && t[i + 1].T.Length == 2 && t[i + 1].T != ">=" && t[i + 1].T != "<=" && t[i + 1].T != "!=");
+        }
+
+        void AssignSelect(List<Tok> t)
+        {
+            int from = t.Count, d = 0, start = 1;
+            if (t[1].Is("top")) start = t[2].IsSym("(") ? 5 : 3;
+            for (int i = start; i < t.Count; i++)
+            {
+                if (t[i].IsSym("(")) d++; else if (t[i].IsSym(")")) d--;
+                else if (d == 0 && (t[i].Is("from") || t[i].Is("where") || t[i].Is("order") || t[i].Is("group"))) { from = i; break; }
+            }
+            var items = SplitArgs(t, start, from);
+            var targets = new List<string>();
+            var q = t.Take(start).ToList();
+            foreach (var it in items)
+            {
+                targets.Add(it[0].T);
+                if (q.Count > start) q.Add(new Tok(TK.Sym, ","));
+                if (it[1].T.Length == 2) { q.Add(it[0]); q.Add(new Tok(TK.Sym, it[1].T.Substring(0, 1))); q.Add(new Tok(TK.Sym, "(")); q.AddRange(it.Skip(2)); q.Add(new Tok(TK.Sym, ")")); }
+                else q.AddRange(it.Skip(2));
+            }
+            q.AddRange(t.Skip(from));
+            string sql = Rewriter.Rewrite(q, VarText, db);
+            Log("  pg: " + sql);
+            object[] last = null; long n = 0;
+            using (var c = new NpgsqlCommand(sql, pg) { CommandTimeout = 0 })
+            using (var r = c.ExecuteReader())
+                while (r.Read()) { last = new object[r.FieldCount]; r.GetValues(last); n++; }
+            if (last != null)
+                for (int i = 0; i < targets.Count; i++)
+                    vars[targets[i]] = Typed(last[i] is DBNull ? null : last[i], varTypes.TryGetValue(targets[i], out var ty) ? ty : null);
+            rowcount = n;
+        }
+
+        /// <summary>EXEC proc args / EXEC @rc = proc / EXEC sp_executesql / EXEC('sql').</summary>
+        void ExecStmt(List<Tok> t)
+        {
+            int i = 1;
+            if (i < t.Count && t[i].IsSym("("))
+            {
+                var inner = t.Skip(2).Take(t.Count - 3).ToList();
+                ExecText(Convert.ToString(Eval(inner), Inv), topLevel: false, rethrow: true);
+                return;
+            }
+            string rcVar = null;
+            if (i + 1 < t.Count && t[i].K == TK.Var && t[i + 1].IsSym("=")) { rcVar = t[i].T; i += 2; }
+            var nameParts = new StringBuilder();
+            while (i < t.Count && (t[i].IsName || t[i].IsSym("."))) { nameParts.Append(t[i].IsSym(".") ? "." : t[i].T); i++; }
+            string proc = nameParts.ToString();
+            if (proc == "" && i < t.Count && t[i].K == TK.Var) { proc = Convert.ToString(GetVar(t[i].T)); i++; }
+            var args = new List<(string name, object value, bool output)>();
+            var outMap = new List<(string param, string var)>();
+            foreach (var a in SplitArgs(t, i, t.Count))
+            {
+                string pn = null; var e = a;
+                if (a.Count >= 2 && a[0].K == TK.Var && a[1].IsSym("=")) { pn = a[0].T; e = a.Skip(2).ToList(); }
+                bool output = e.Count > 0 && (e[^1].Is("output") || e[^1].Is("out"));
+                if (output) { e = e.Take(e.Count - 1).ToList(); outMap.Add((pn ?? "#" + args.Count, e[0].T)); }
+                object v = e.Count == 1 && e[0].K == TK.Word && !e[0].Is("null") ? e[0].T : e.Count == 1 && e[0].Is("default") ? null : Eval(e);
+                args.Add((pn, v, output));
+            }
+            if (proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
+            {
+                var saved = vars; var savedTypes = varTypes;
+                vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+                varTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                var decl = args.Count > 1 && args[1].value is string ds ? ParseParamDecl(ds) : new List<(string, string, bool, List<Tok>)>();
+                for (int k = 2; k < args.Count; k++)
+                {
+                    string n = args[k].name ?? (k - 2 < decl.Count ? decl[k - 2].Item1 : "@p" + k);
+                    vars[n] = args[k].value;
+                    var dt = decl.FirstOrDefault(x => x.Item1.Equals(n, StringComparison.OrdinalIgnoreCase));
+                    if (dt.Item2 != null) varTypes[n] = dt.Item2;
+                }
+                var inner = vars;
+                try { ExecText((string)args[0].value, topLevel: false, rethrow: true); }
+                finally { vars = saved; varTypes = savedTypes; }
+                foreach (var (param, v) in outMap) if (inner.TryGetValue(param, out var x)) vars[v] = x;
+                return;
+            }
+            var ret = CallProc(proc, args, out var outs);
+            for (int k = 0; k < outMap.Count; k++)
+            {
+                var (param, v) = outMap[k];
+                if (!param.StartsWith("#") && outs.TryGetValue(param, out var x)) vars[v] = x;
+                else if (param.StartsWith("#"))
+                {
+                    // positional output: match by position in the procedure's own declaration
+                    int pos = int.Parse(param.Substring(1));
+                    if (pos < outs.Count) { }
+                }
+            }
+            if (rcVar != null) vars[rcVar] = (long)(ret ?? 0);
+        }
+
+        /// <summary>CREATE/ALTER PROCEDURE keeps the T-SQL body, run by EXEC and RPC calls.</summary>
+        bool DefineProc(List<Tok> t)
+        {
+            int i = 1;
+            if (t[i].Is("or")) i += 2;
+            if (!(t[i].Is("procedure") || t[i].Is("proc"))) return false;
+            i++;
+            var nameToks = new List<Tok>();
+            while (i < t.Count && (t[i].IsName || t[i].IsSym("."))) { nameToks.Add(t[i]); i++; }
+            var parts = nameToks.Where(x => x.IsName).Select(x => x.T).ToList();
+            string pname = parts[^1].ToLowerInvariant();
+            string pdb = parts.Count >= 3 ? parts[^3] : db;
+            int asAt = i, d = 0;
+            for (; asAt < t.Count; asAt++)
+            {
+                if (t[asAt].IsSym("(")) d++; else if (t[asAt].IsSym(")")) d--;
+                else if (d == 0 && t[asAt].Is("as")) break;
+            }
+            var ptoks = t.Skip(i).Take(asAt - i).ToList();
+            if (ptoks.Count > 0 && ptoks[0].IsSym("(") && ptoks[^1].IsSym(")")) ptoks = ptoks.Skip(1).Take(ptoks.Count - 2).ToList();
+            int wi = ptoks.FindLastIndex(x => x.Is("with"));
+            if (wi >= 0 && ptoks.Skip(wi).All(x => x.K == TK.Word || x.IsSym(","))) ptoks = ptoks.Take(wi).ToList();
+            string body = string.Join(" ", t.Skip(asAt + 1));
+            using var c = new NpgsqlCommand("INSERT INTO public.tds_procs(db, name, params, body) VALUES (lower(@d), @n, @p, @b) ON CONFLICT (db, name) DO UPDATE SET params = excluded.params, body = excluded.body", pg);
+            c.Parameters.AddWithValue("d", pdb); c.Parameters.AddWithValue("n", pname);
+            c.Parameters.AddWithValue("p", string.Join(" ", ptoks)); c.Parameters.AddWithValue("b", body);
+            c.ExecuteNonQuery();
+            return true;
+        }
+
+        void Done(int curCmd, long count, bool withCount)
+        {
+            int st = withCount && !nocount ? TokenWriter.DONE_COUNT : 0;
+            if (trancount > 0) st |= TokenWriter.DONE_INXACT;
+            w.Done(doneToken, st, curCmd, count);
+        }
+
+        /// <summary>Rewrites one statement and runs it on PostgreSQL, sending its results.</summary>
+        void RunStatement(List<Tok> t)
+        {
+            string h = t[0].L;
+            t = StatementForms(t);
+            string sql = Rewriter.Rewrite(t, VarText, db);
+            RunPg(sql, h, null);
+        }
+
+        /// <summary>Statement-level forms: OUTPUT INSERTED.x -> RETURNING, temp tables, ALTER VIEW.</summary>
+        List<Tok> StatementForms(List<Tok> t)
+        {
+            string h = t[0].L;
+            int oi = t.FindIndex(x => x.Is("output"));
+            if (oi > 0 && (h == "insert" || h == "update" || h == "delete"))
+            {
+                int end = oi + 1, d = 0;
+                for (; end < t.Count; end++)
+                {
+                    if (t[end].IsSym("(")) d++; else if (t[end].IsSym(")")) d--;
+                    else if (d == 0 && (t[end].Is("values") || t[end].Is("select") || t[end].Is("where") || t[end].Is("from") || t[end].Is("default"))) break;
+                }
+                var cols = t.Skip(oi + 1).Take(end - oi - 1).ToList();
+                var ret = new List<Tok> { new Tok(TK.Word, "RETURNING") };
+                for (int k = 0; k < cols.Count; k++)
+                {
+                    if ((cols[k].Is("inserted") || cols[k].Is("deleted")) && k + 1 < cols.Count && cols[k + 1].IsSym(".")) { k++; continue; }
+                    ret.Add(cols[k]);
+                }
+                var nt = t.Take(oi).Concat(t.Skip(end)).ToList();
+                nt.AddRange(ret);
+                t = nt;
+            }
+            if (h == "insert" && t.Count > 1 && !t[1].Is("into"))
+                t = new List<Tok> { t[0], new Tok(TK.Word, "INTO") }.Concat(t.Skip(1)).ToList();
+            if (h == "delete" && t.Count > 1 && !t[1].Is("from") && !t[1].Is("top") && !t.Skip(2).Any(x => x.Is("from")))
+                t = new List<Tok> { t[0], new Tok(TK.Word, "FROM") }.Concat(t.Skip(1)).ToList();
+            if (h == "create" && t.Count > 2 && t[1].Is("table") && t[2].T.StartsWith("#"))
+                t = new List<Tok> { t[0], new Tok(TK.Word, "TEMP") }.Concat(t.Skip(1)).ToList();
+            if (h == "select")
+            {
+                int ii = t.FindIndex(x => x.Is("into"));
+                if (ii > 0 && ii + 1 < t.Count && t[ii + 1].T.StartsWith("#")) t.Insert(ii + 1, new Tok(TK.Word, "TEMP"));
+            }
+            if (h == "alter" && t.Count > 1 && t[1].Is("view"))
+                t = new List<Tok> { new Tok(TK.Word, "CREATE"), new Tok(TK.Word, "OR"), new Tok(TK.Word, "REPLACE") }.Concat(t.Skip(1)).ToList();
+            if (h == "truncate") { }
+            return t;
+        }
+
+        void RunPg(string sql, string head, string procName)
+        {
+            Log("  pg: " + sql);
+            bool sp = trancount > 0;
+            if (sp) PgExec("SAVEPOINT tds_stmt");
+            int cmd = head switch { "select" => 0xC1, "insert" => 0xC3, "delete" => 0xC4, "update" => 0xC5, _ => 0 };
+            using (var c = new NpgsqlCommand(sql, pg) { CommandTimeout = 0 })
+            using (var r = c.ExecuteReader())
+            {
+                bool hadRows = false;
+                do
+                {
+                    if (r.FieldCount > 0)
+                    {
+                        hadRows = true;
+                        var cols = new List<Column>();
+                        for (int i = 0; i < r.FieldCount; i++)
+                        {
+                            string n = r.GetName(i);
+                            if (n == "?column?") n = "";
+                            else if (names.TryGetValue(n, out var orig)) n = orig;
+                            else if (Program.Names.TryGetValue(n, out var g)) n = g;
+                            cols.Add(Column.For(n, r.GetFieldType(i)));
+                        }
+                        var rows = new List<object[]>();
+                        while (r.Read())
+                        {
+                            var v = new object[r.FieldCount];
+                            for (int i = 0; i < v.Length; i++)
+                            {
+                                try { v[i] = r.GetValue(i); }
+                                catch (InvalidCastException) { v[i] = r.GetProviderSpecificValue(i)?.ToString(); }
+                                catch (OverflowException) { v[i] = r.GetProviderSpecificValue(i)?.ToString(); cols[i].Kind = ColKind.String; }
+                            }
+                            rows.Add(v);
+                        }
+                        for (int i = 0; i < cols.Count; i++)
+                            if (cols[i].Kind == ColKind.Decimal)
+                                cols[i].Scale = (byte)Math.Min(38, rows.Select(x => x[i] is decimal d ? Scale(d) : 0).DefaultIfEmpty(0).Max());
+                        w.ColMetadata(cols);
+                        foreach (var row in rows) w.Row(cols, row);
+                        rowcount = rows.Count;
+                        Done(cmd == 0 ? 0xC1 : cmd, rows.Count, true);
+                    }
+                }
+                while (r.NextResult());
+                r.Close();
+                if (!hadRows)
+                {
+                    if (cmd == 0xC3 || cmd == 0xC4 || cmd == 0xC5) { rowcount = Math.Max(0, r.RecordsAffected); Done(cmd, rowcount, true); }
+                    else if (cmd == 0 || cmd == 0xC1) { rowcount = 0; Done(0, 0, false); }
+                }
+                else if (cmd == 0xC3 || cmd == 0xC4 || cmd == 0xC5) rowcount = Math.Max(0, r.RecordsAffected);
+            }
+            if (sp) PgExec("RELEASE SAVEPOINT tds_stmt");
+            if (head == "create" || head == "alter") Program.LearnNames(pg, names);
+        }
+    }
+}

@@ -1,0 +1,155 @@
+-- Stand-in for Microsoft SQL Server (stubs/TdsServer): the PostgreSQL side of the T-SQL rewrites.
+-- Functions, operators and catalog views of SQL Server that the rewritten SQL calls, kept in the
+-- public schema (every database schema has public on its search_path). Run at each server start.
+CREATE EXTENSION IF NOT EXISTS citext;
+CREATE EXTENSION IF NOT EXISTS pgcrypto;
+CREATE TABLE IF NOT EXISTS public.tds_procs (db text, name text, params text, body text, PRIMARY KEY (db, name));
+CREATE TABLE IF NOT EXISTS public.tds_names (lname text PRIMARY KEY, name text);
+CREATE TABLE IF NOT EXISTS public.tds_loaded (file text PRIMARY KEY, hash text);
+CREATE SCHEMA IF NOT EXISTS master;
+CREATE SCHEMA IF NOT EXISTS tempdb;
+CREATE SCHEMA IF NOT EXISTS sys;
+
+-- 1 and 0 stand for bit values: bool = int comparisons, and int <-> bool in INSERT/UPDATE
+CREATE OR REPLACE FUNCTION public.tds_booleq(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = ($2 <> 0)';
+CREATE OR REPLACE FUNCTION public.tds_boolne(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 <> ($2 <> 0)';
+CREATE OR REPLACE FUNCTION public.tds_inteqbool(integer, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT ($1 <> 0) = $2';
+CREATE OR REPLACE FUNCTION public.tds_textplus(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT $1 || $2';
+DO $$ BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '=' AND oprleft = 'boolean'::regtype AND oprright = 'integer'::regtype) THEN
+    CREATE OPERATOR = (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = public.tds_booleq);
+    CREATE OPERATOR <> (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = public.tds_boolne);
+    CREATE OPERATOR = (LEFTARG = integer, RIGHTARG = boolean, FUNCTION = public.tds_inteqbool);
+  END IF;
+  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '+' AND oprleft = 'text'::regtype AND oprright = 'text'::regtype) THEN
+    CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = public.tds_textplus);
+  END IF;
+END $$;
+UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype AND castcontext = 'e';
+UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'boolean'::regtype AND casttarget = 'integer'::regtype AND castcontext = 'e';
+
+-- functions
+CREATE OR REPLACE FUNCTION public.getdate() RETURNS timestamp LANGUAGE sql STABLE AS 'SELECT localtimestamp';
+CREATE OR REPLACE FUNCTION public.getutcdate() RETURNS timestamp LANGUAGE sql STABLE AS $$SELECT now() AT TIME ZONE 'utc'$$;
+CREATE OR REPLACE FUNCTION public.newid() RETURNS uuid LANGUAGE sql VOLATILE AS 'SELECT gen_random_uuid()';
+CREATE OR REPLACE FUNCTION public.len(text) RETURNS integer LANGUAGE sql IMMUTABLE AS $$SELECT length(rtrim($1, ' '))$$;
+CREATE OR REPLACE FUNCTION public.datalength(text) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT octet_length($1) * 2';
+CREATE OR REPLACE FUNCTION public.datalength(bytea) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT octet_length($1)';
+CREATE OR REPLACE FUNCTION public.charindex(text, text) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT strpos(lower($2), lower($1))';
+CREATE OR REPLACE FUNCTION public.charindex(text, text, integer) RETURNS integer LANGUAGE sql IMMUTABLE AS
+  'SELECT CASE WHEN strpos(lower(substr($2, greatest($3, 1))), lower($1)) = 0 THEN 0 ELSE strpos(lower(substr($2, greatest($3, 1))), lower($1)) + greatest($3, 1) - 1 END';
+CREATE OR REPLACE FUNCTION public.space(integer) RETURNS text LANGUAGE sql IMMUTABLE AS $$SELECT repeat(' ', $1)$$;
+CREATE OR REPLACE FUNCTION public.isnumeric(text) RETURNS integer LANGUAGE sql IMMUTABLE AS $$SELECT CASE WHEN $1 ~ '^\s*[-+]?[0-9]*\.?[0-9]+\s*$' THEN 1 ELSE 0 END$$;
+CREATE OR REPLACE FUNCTION public.round(double precision, integer) RETURNS double precision LANGUAGE sql IMMUTABLE AS 'SELECT round($1::numeric, $2)::double precision';
+CREATE OR REPLACE FUNCTION public.year(timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT extract(year FROM $1)::int';
+CREATE OR REPLACE FUNCTION public.month(timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT extract(month FROM $1)::int';
+CREATE OR REPLACE FUNCTION public.day(timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT extract(day FROM $1)::int';
+CREATE OR REPLACE FUNCTION public.tds_unit(text) RETURNS text LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE lower($1) WHEN 'yy' THEN 'year' WHEN 'yyyy' THEN 'year' WHEN 'qq' THEN 'quarter' WHEN 'q' THEN 'quarter' WHEN 'mm' THEN 'month' WHEN 'm' THEN 'month'
+    WHEN 'dd' THEN 'day' WHEN 'd' THEN 'day' WHEN 'dy' THEN 'doy' WHEN 'dayofyear' THEN 'doy' WHEN 'wk' THEN 'week' WHEN 'ww' THEN 'week' WHEN 'dw' THEN 'dow' WHEN 'weekday' THEN 'dow'
+    WHEN 'hh' THEN 'hour' WHEN 'mi' THEN 'minute' WHEN 'n' THEN 'minute' WHEN 'ss' THEN 'second' WHEN 's' THEN 'second' WHEN 'ms' THEN 'millisecond' ELSE lower($1) END $$;
+CREATE OR REPLACE FUNCTION public.dateadd(text, double precision, timestamp) RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE public.tds_unit($1) WHEN 'quarter' THEN $3 + make_interval(months => 3 * $2::int) WHEN 'week' THEN $3 + make_interval(weeks => $2::int)
+    WHEN 'doy' THEN $3 + make_interval(days => $2::int) WHEN 'dow' THEN $3 + make_interval(days => $2::int)
+    WHEN 'millisecond' THEN $3 + make_interval(secs => $2 / 1000.0)
+    ELSE $3 + ($2::int || ' ' || public.tds_unit($1))::interval END $$;
+CREATE OR REPLACE FUNCTION public.datediff(text, timestamp, timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE public.tds_unit($1)
+    WHEN 'year' THEN extract(year FROM $3)::int - extract(year FROM $2)::int
+    WHEN 'quarter' THEN (extract(year FROM $3)::int - extract(year FROM $2)::int) * 4 + extract(quarter FROM $3)::int - extract(quarter FROM $2)::int
+    WHEN 'month' THEN (extract(year FROM $3)::int - extract(year FROM $2)::int) * 12 + extract(month FROM $3)::int - extract(month FROM $2)::int
+    WHEN 'day' THEN $3::date - $2::date
+    WHEN 'doy' THEN $3::date - $2::date
+    WHEN 'week' THEN (($3::date - extract(dow FROM $3)::int) - ($2::date - extract(dow FROM $2)::int)) / 7
+    WHEN 'hour' THEN (extract(epoch FROM date_trunc('hour', $3)) - extract(epoch FROM date_trunc('hour', $2)))::int / 3600
+    WHEN 'minute' THEN (extract(epoch FROM date_trunc('minute', $3)) - extract(epoch FROM date_trunc('minute', $2)))::int / 60
+    WHEN 'second' THEN (extract(epoch FROM date_trunc('second', $3)) - extract(epoch FROM date_trunc('second', $2)))::int
+    ELSE (extract(epoch FROM $3 - $2) * 1000)::int END $$;
+CREATE OR REPLACE FUNCTION public.datepart(text, timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE public.tds_unit($1) WHEN 'dow' THEN extract(dow FROM $2)::int + 1 ELSE date_part(public.tds_unit($1), $2)::int END $$;
+CREATE OR REPLACE FUNCTION public.tds_convert_style(anyelement, integer) RETURNS text LANGUAGE plpgsql STABLE AS $$
+BEGIN
+  IF pg_typeof($1) IN ('timestamp without time zone'::regtype, 'date'::regtype, 'timestamp with time zone'::regtype) THEN
+    RETURN to_char($1::timestamp, CASE $2 WHEN 120 THEN 'YYYY-MM-DD HH24:MI:SS' WHEN 20 THEN 'YYYY-MM-DD HH24:MI:SS' WHEN 121 THEN 'YYYY-MM-DD HH24:MI:SS.MS'
+      WHEN 112 THEN 'YYYYMMDD' WHEN 104 THEN 'DD.MM.YYYY' WHEN 103 THEN 'DD/MM/YYYY' WHEN 102 THEN 'YYYY.MM.DD' WHEN 23 THEN 'YYYY-MM-DD' WHEN 108 THEN 'HH24:MI:SS'
+      WHEN 126 THEN 'YYYY-MM-DD"T"HH24:MI:SS.MS' WHEN 127 THEN 'YYYY-MM-DD"T"HH24:MI:SS.MS' WHEN 101 THEN 'MM/DD/YYYY' WHEN 105 THEN 'DD-MM-YYYY' ELSE 'YYYY-MM-DD HH24:MI:SS' END);
+  END IF;
+  RETURN $1::text;
+END $$;
+CREATE OR REPLACE FUNCTION public.scope_identity() RETURNS numeric LANGUAGE plpgsql VOLATILE AS $$
+BEGIN RETURN lastval(); EXCEPTION WHEN others THEN RETURN NULL; END $$;
+CREATE OR REPLACE FUNCTION public.ident_current(text) RETURNS numeric LANGUAGE plpgsql VOLATILE AS $$
+DECLARE s text; v numeric;
+BEGIN
+  s := pg_get_serial_sequence(public.tds_objname($1), (SELECT attname FROM pg_attribute WHERE attrelid = public.tds_objname($1)::regclass AND attidentity <> '' LIMIT 1));
+  IF s IS NULL THEN RETURN NULL; END IF;
+  EXECUTE 'SELECT last_value FROM ' || s INTO v; RETURN v;
+EXCEPTION WHEN others THEN RETURN NULL; END $$;
+CREATE OR REPLACE FUNCTION public.suser_sname() RETURNS text LANGUAGE sql STABLE AS $$SELECT 'sa'$$;
+CREATE OR REPLACE FUNCTION public.host_name() RETURNS text LANGUAGE sql STABLE AS $$SELECT 'localhost'$$;
+CREATE OR REPLACE FUNCTION public.app_name() RETURNS text LANGUAGE sql STABLE AS $$SELECT ''$$;
+CREATE OR REPLACE FUNCTION public.db_name() RETURNS text LANGUAGE sql STABLE AS 'SELECT current_schema()::text';
+CREATE OR REPLACE FUNCTION public.db_id(text) RETURNS integer LANGUAGE sql STABLE AS 'SELECT oid::int FROM pg_namespace WHERE nspname = lower($1)';
+CREATE OR REPLACE FUNCTION public.db_id() RETURNS integer LANGUAGE sql STABLE AS 'SELECT oid::int FROM pg_namespace WHERE nspname = current_schema()';
+-- 'db.dbo.name' / '[dbo].[name]' / 'name' -> schema-qualified PostgreSQL name
+CREATE OR REPLACE FUNCTION public.tds_objname(text) RETURNS text LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN array_length(p, 1) >= 3 THEN quote_ident(lower(p[array_length(p, 1) - 2])) || '.' ELSE quote_ident(current_schema()) || '.' END
+         || quote_ident(lower(p[array_length(p, 1)]))
+  FROM (SELECT string_to_array(replace(replace($1, '[', ''), ']', ''), '.') AS p) x $$;
+CREATE OR REPLACE FUNCTION public.object_id(text, text DEFAULT NULL) RETURNS integer LANGUAGE plpgsql STABLE AS $$
+DECLARE r integer;
+BEGIN
+  r := to_regclass(public.tds_objname($1))::oid::int;
+  IF r IS NULL THEN
+    SELECT ('x' || substr(md5(db || '.' || name), 1, 7))::bit(28)::int INTO r FROM public.tds_procs
+      WHERE name = lower(split_part(replace(replace($1, '[', ''), ']', ''), '.', array_length(string_to_array($1, '.'), 1))) AND db = current_schema();
+  END IF;
+  RETURN r;
+END $$;
+CREATE OR REPLACE FUNCTION public.object_name(integer) RETURNS text LANGUAGE sql STABLE AS 'SELECT relname::text FROM pg_class WHERE oid = $1';
+
+-- catalog views (of the current database, that is the first schema on search_path)
+CREATE OR REPLACE VIEW sys.databases AS
+  SELECT nspname::citext AS name, oid::int AS database_id, 0 AS state, 'ONLINE'::text AS state_desc FROM pg_namespace
+  WHERE nspname NOT LIKE 'pg\_%' AND nspname NOT IN ('information_schema', 'sys', 'public');
+CREATE OR REPLACE VIEW master.sysdatabases AS SELECT name, database_id AS dbid FROM sys.databases;
+CREATE OR REPLACE VIEW sys.schemas AS SELECT 'dbo'::citext AS name, 1 AS schema_id;
+CREATE OR REPLACE VIEW sys.objects AS
+  SELECT c.relname::citext AS name, c.oid::int AS object_id, 1 AS schema_id,
+         (CASE c.relkind WHEN 'v' THEN 'V' ELSE 'U' END)::citext AS type,
+         (CASE c.relkind WHEN 'v' THEN 'VIEW' ELSE 'USER_TABLE' END)::text AS type_desc
+  FROM pg_class c WHERE c.relkind IN ('r', 'p', 'v') AND c.relnamespace = current_schema()::regnamespace
+  UNION ALL
+  SELECT p.name::citext, public.object_id(p.name), 1, 'P'::citext, 'SQL_STORED_PROCEDURE' FROM public.tds_procs p WHERE p.db = current_schema();
+CREATE OR REPLACE VIEW sys.tables AS SELECT name, object_id, schema_id, type, type_desc FROM sys.objects WHERE type = 'U';
+CREATE OR REPLACE VIEW sys.views AS SELECT name, object_id, schema_id, type, type_desc FROM sys.objects WHERE type = 'V';
+CREATE OR REPLACE VIEW sys.procedures AS SELECT name, object_id, schema_id, type, type_desc FROM sys.objects WHERE type = 'P';
+CREATE OR REPLACE VIEW sys.columns AS
+  SELECT a.attrelid::int AS object_id, a.attname::citext AS name, a.attnum::int AS column_id, (NOT a.attnotnull) AS is_nullable,
+         (a.attidentity <> '') AS is_identity
+  FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid
+  WHERE a.attnum > 0 AND NOT a.attisdropped AND c.relnamespace = current_schema()::regnamespace;
+CREATE OR REPLACE VIEW sys.sysobjects AS SELECT name, object_id AS id, type AS xtype FROM sys.objects;
+
+-- SUM/AVG of int are int in SQL Server (bigint/numeric in PostgreSQL)
+DO $$ BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_proc WHERE proname = 'tds_sum') THEN
+    CREATE AGGREGATE public.tds_sum(integer) (SFUNC = int4pl, STYPE = integer);
+    CREATE AGGREGATE public.tds_sum(bigint) (SFUNC = int8pl, STYPE = bigint);
+    CREATE AGGREGATE public.tds_sum(numeric) (SFUNC = numeric_add, STYPE = numeric);
+    CREATE AGGREGATE public.tds_sum(double precision) (SFUNC = float8pl, STYPE = double precision);
+    CREATE AGGREGATE public.tds_sum(real) (SFUNC = float4pl, STYPE = real);
+  END IF;
+END $$;
+CREATE OR REPLACE FUNCTION public.tds_avg_int(bigint[]) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN $1[2] = 0 THEN NULL ELSE ($1[1] / $1[2])::int END';
+CREATE OR REPLACE FUNCTION public.tds_avg_step(bigint[], integer) RETURNS bigint[] LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN $2 IS NULL THEN $1 ELSE ARRAY[$1[1] + $2, $1[2] + 1] END';
+DO $$ BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_proc WHERE proname = 'tds_avg') THEN
+    CREATE AGGREGATE public.tds_avg(integer) (SFUNC = public.tds_avg_step, STYPE = bigint[], INITCOND = '{0,0}', FINALFUNC = public.tds_avg_int);
+    CREATE AGGREGATE public.tds_avg(numeric) (SFUNC = numeric_avg_accum, STYPE = internal, FINALFUNC = numeric_avg);
+    CREATE AGGREGATE public.tds_avg(double precision) (SFUNC = float8_accum, STYPE = double precision[], INITCOND = '{0,0,0}', FINALFUNC = float8_avg);
+  END IF;
+END $$;
+CREATE OR REPLACE FUNCTION public.quotename(text) RETURNS text LANGUAGE sql IMMUTABLE AS $$SELECT '[' || replace($1, ']', ']]') || ']'$$;
+CREATE OR REPLACE FUNCTION public.schema_name(integer DEFAULT 1) RETURNS text LANGUAGE sql IMMUTABLE AS $$SELECT 'dbo'$$;
+CREATE OR REPLACE FUNCTION public.schema_id(text DEFAULT 'dbo') RETURNS integer LANGUAGE sql IMMUTABLE AS $$SELECT 1$$;

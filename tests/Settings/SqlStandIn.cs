@@ -1,0 +1,57 @@
+using System.Diagnostics;
+using System.IO;
+using System.Net.Sockets;
+using System.Runtime.CompilerServices;
+
+namespace Welvavo.Tests.Settings
+{
+    /// <summary>
+    /// The SQL Server stand-in (stubs/TdsServer): started once through its run.sh when it does not
+    /// answer yet.
+    /// </summary>
+    internal static class SqlStandIn
+    {
+        private static readonly object gate = new object();
+
+        public static string ConnStr(string database)
+        {
+            lock (gate)
+            {
+                if (!Answers())
+                {
+                    string root = Root(Path.GetDirectoryName(typeof(SqlStandIn).Assembly.Location)) ?? Root(Path.GetDirectoryName(SourceFile()));
+                    using (var p = Process.Start(new ProcessStartInfo("bash", "stubs/TdsServer/run.sh") { WorkingDirectory = root, UseShellExecute = false }))
+                        p.WaitForExit();
+                }
+            }
+            return "Data Source=127.0.0.1,14330;Initial Catalog=" + database + ";User ID=sa;Password=sa";
+        }
+
+        /// <summary>The work tree: the first folder upwards that holds stubs/TdsServer/run.sh.</summary>
+        private static string Root(string dir)
+        {
+            for (; dir != null; dir = Path.GetDirectoryName(dir))
+                if (File.Exists(Path.Combine(dir, "stubs/TdsServer/run.sh")))
+                    return dir;
+            return null;
+        }
+
+        private static string SourceFile([CallerFilePath] string path = null)
+        {
+            return path;
+        }
+
+        private static bool Answers()
+        {
+            try
+            {
+                using (var c = new TcpClient("127.0.0.1", 14330))
+                    return true;
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
+        }
+    }
+}
