@@ -141,7 +141,7 @@ CREATE TABLE dystrybutor_sklep (
     dysts_Id int IDENTITY(1,1) PRIMARY KEY,
     dysts_Sklep int NOT NULL,
     dysts_Dystrybutor int NOT NULL,
-    dysts_Widok nvarchar(255) NULL,
+    dysts_Widok bit NOT NULL DEFAULT 0,
     dysts_NazwaDuzaLitera bit NOT NULL DEFAULT 0,
     dysts_PNJakoSymbol bit NOT NULL DEFAULT 0,
     dyst_Sciezka nvarchar(500) NULL
@@ -150,7 +150,7 @@ CREATE TABLE dystrybutor_sklep (
 CREATE TABLE delivery_cost (
     kd_Id int IDENTITY(1,1) PRIMARY KEY,
     kd_Sklep int NOT NULL,
-    kd_Distributor int NOT NULL,
+    kd_Distributor int NULL,
     kd_From decimal(18,3) NOT NULL,
     kd_To decimal(18,3) NOT NULL,
     kd_Price decimal(18,2) NOT NULL

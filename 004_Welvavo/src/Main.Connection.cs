@@ -19,9 +19,13 @@ namespace Welvavo
             return new ConnectionStringHelper(config, app).BuildConnectionString(emo.Core.Programy.bazy.emoa2c, timeout);
         }
 
-        public static SqlConnectionStringBuilder GetConnemoDB()
+        /// <summary>
+        /// A new (closed) connection to the program's own database; its callers read its
+        /// ConnectionString or open it.
+        /// </summary>
+        public static SqlConnection GetConnemoDB()
         {
-            return new SqlConnectionStringBuilder(GetConnStr(0));
+            return new SqlConnection(GetConnStr(0));
         }
     }
 }

@@ -21,6 +21,7 @@ namespace Welvavo
             // One line a screen: AddScreen("menu", "entry", () => new Screen());
             // Screens (keep this list; each part adds its lines here):
             AddScreen("Pomoc", "O programie", () => new formatki.o_wersja { ConnStr = GetConnStr(30) });
+            AddScreen("Automat", "Harmonogram zadań", () => new formatki.automat.TaskScheduler { ConnStr = GetConnStr(30), NazwaUstawienia = appGlobal.programName });
         }
 
         /// <summary>

@@ -60,6 +60,15 @@ namespace TdsServer
             LearnNames(pg, null);
         }
 
+        static DateTime namesRead;
+
+        /// <summary>Reads the names again (schema files are loaded while the server runs).</summary>
+        public static void RefreshNames(NpgsqlConnection pg)
+        {
+            if ((DateTime.Now - namesRead).TotalSeconds < 2) return;
+            LearnNames(pg, null);
+        }
+
         public static void LearnNames(NpgsqlConnection pg, Dictionary<string, string> session)
         {
             if (session != null)
@@ -74,6 +83,7 @@ namespace TdsServer
             using (var c = new NpgsqlCommand("SELECT lname, name FROM public.tds_names", pg))
             using (var r = c.ExecuteReader()) while (r.Read()) d[r.GetString(0)] = r.GetString(1);
             Names = d;
+            namesRead = DateTime.Now;
         }
 
         /// <summary>Runs a T-SQL file, batch by batch (GO lines), into one database; errors are reported, not fatal.</summary>

@@ -86,7 +86,7 @@ namespace TdsServer
         void ResetState()
         {
             try { if (trancount > 0) PgExec("ROLLBACK"); } catch { }
-            trancount = 0; nocount = false; vars.Clear();
+            trancount = 0; nocount = false; browse = fmtonly = false; vars.Clear();
             if (!string.Equals(db, loginDb, StringComparison.OrdinalIgnoreCase)) UseDb(loginDb, false, false);
         }
 
@@ -142,6 +142,7 @@ namespace TdsServer
             }
             UseDb(database, false, true);
             loginDb = db;
+            Program.RefreshNames(pg);
             w.EnvBytes(7, TokenWriter.Collation, null);
             w.EnvString(2, "us_english", "");
             if (packetSize >= 512 && packetSize <= 32767) io.PacketSize = packetSize;
@@ -433,6 +434,7 @@ namespace TdsServer
             }
             vars = nv; varTypes = nt;
             byte savedDone = doneToken; doneToken = 0xFF;
+            bool savedNocount = nocount;
             int? ret = 0;
             try
             {
@@ -444,7 +446,7 @@ namespace TdsServer
             }
             finally
             {
-                vars = saved; varTypes = savedTypes; doneToken = savedDone;
+                vars = saved; varTypes = savedTypes; doneToken = savedDone; nocount = savedNocount;
                 if (!string.Equals(savedDb, db, StringComparison.OrdinalIgnoreCase)) UseDb(savedDb, false, false);
             }
             return ret;
@@ -471,7 +473,11 @@ namespace TdsServer
         {
             List<Stmt> stmts;
             var toks = Lexer.Tokenize(sql);
-            foreach (var t in toks) if (t.IsName && !t.T.StartsWith("#")) { var l = t.L; if (!names.ContainsKey(l) || t.K == TK.QIdent) names[l] = t.T; }
+            for (int i = 0; i < toks.Count; i++)
+            {
+                var t = toks[i];
+                if (t.IsName && !t.T.StartsWith("#") || t.K == TK.Str && i > 0 && toks[i - 1].Is("as")) { var l = t.L; if (!names.ContainsKey(l) || t.K != TK.Word) names[l] = t.T; }
+            }
             stmts = new Parser(toks).ParseAll();
             try
             {
@@ -483,6 +489,14 @@ namespace TdsServer
             {
                 Error(e);
                 w.Done(doneToken, TokenWriter.DONE_ERROR, 0, 0);
+            }
+            finally
+            {
+                if (topLevel)
+                {
+                    foreach (var tv in tableVars) try { PgExec("DROP TABLE IF EXISTS pg_temp." + Rewriter.Ident(tv)); } catch { }
+                    tableVars.Clear(); cursors.Clear();
+                }
             }
         }
 
@@ -509,8 +523,9 @@ namespace TdsServer
                     "42P07" => 2714, "22012" => 8134, "42883" => 195, "42601" => 102, "3F000" => 911, "22001" => 8152, _ => 50000
                 };
                 if (num == 2627) msg = "Violation of UNIQUE KEY constraint '" + pe.ConstraintName + "'. Cannot insert duplicate key. " + pe.Detail;
-                if (num == 208) msg = "Invalid object name: " + pe.MessageText;
-                if (trancount > 0) { try { PgExec("ROLLBACK TO SAVEPOINT tds_stmt"); } catch { } }
+                var q = System.Text.RegularExpressions.Regex.Match(pe.MessageText, "\"([^\"]+)\"");
+                if (num == 208 && q.Success) msg = $"Invalid object name '{q.Groups[1].Value}'.";
+                if (num == 207 && q.Success) msg = $"Invalid column name '{q.Groups[1].Value}'.";
             }
             else if (e is NpgsqlException ne) msg = ne.Message;
             else if (!(e is NotSupportedException)) Log("internal error: " + e);
@@ -597,9 +612,10 @@ namespace TdsServer
                 case "@@version": return "'Microsoft SQL Server 2008 R2 (stand-in on ' || version() || ')'";
                 case "@@spid": return spid.ToString(Inv);
                 case "@@servername": return "'" + Settings.ServerName + "'";
-                case "@@fetch_status": return "-1";
+                case "@@fetch_status": return fetchStatus.ToString(Inv);
                 case "@@language": return "'us_english'";
             }
+            if (tableVars.Contains(t.T)) return Rewriter.Ident(t.T);
             var v = GetVar(t.T);
             string lit = Literal(v);
             if (v == null && varTypes.TryGetValue(t.T, out var ty)) lit = "CAST(NULL AS " + PgType(ty) + ")";
@@ -631,9 +647,26 @@ namespace TdsServer
 
         // ---------------- one statement ----------------
 
+        /// <summary>In a transaction each statement runs under a savepoint, so that a failed statement
+        /// leaves the transaction usable, as in SQL Server.</summary>
         void ExecSimple(List<Tok> t)
         {
             if (t.Count == 0) return;
+            string h = t[0].L, h2 = t.Count > 1 ? t[1].L : "";
+            if (trancount == 0 || h == "commit" || h == "rollback" || h == "save" || h == "begin" && (h2 == "tran" || h2 == "transaction" || h2 == "distributed"))
+            { ExecStatement(t); return; }
+            PgExec("SAVEPOINT tds_stmt");
+            try { ExecStatement(t); }
+            catch (Exception e) when (!(e is ReturnSignal) && !(e is BreakSignal) && !(e is ContinueSignal))
+            {
+                if (trancount > 0) try { PgExec("ROLLBACK TO SAVEPOINT tds_stmt"); PgExec("RELEASE SAVEPOINT tds_stmt"); } catch { }
+                throw;
+            }
+            if (trancount > 0) try { PgExec("RELEASE SAVEPOINT tds_stmt"); } catch (PostgresException) { }
+        }
+
+        void ExecStatement(List<Tok> t)
+        {
             string h = t[0].L;
             string h2 = t.Count > 1 ? t[1].L : "";
             switch (h)
@@ -642,11 +675,58 @@ namespace TdsServer
                     UseDb(t[1].T, false, true);
                     return;
                 case "declare":
+                    if (t.Count > 2 && t[1].K == TK.Word && (t[2].Is("cursor") || t[2].Is("insensitive") || t[2].Is("scroll")))
+                    {
+                        int f = t.FindIndex(x => x.Is("for"));
+                        cursors[t[1].L] = (t.Skip(f + 1).ToList(), null, 0);
+                        return;
+                    }
                     Declare(t);
                     return;
+                case "open":
+                    {
+                        var c = Cursor(t[1]);
+                        var rows = new List<object[]>();
+                        string sql = Rewriter.Rewrite(c.query, VarText, db);
+                        Log("  pg: " + sql);
+                        using (var cmd = new NpgsqlCommand(sql, pg) { CommandTimeout = 0 })
+                        using (var r = cmd.ExecuteReader())
+                            while (r.Read()) { var v = new object[r.FieldCount]; r.GetValues(v); rows.Add(v); }
+                        cursors[t[1].L] = (c.query, rows, 0);
+                        return;
+                    }
+                case "fetch":
+                    {
+                        int f = t.FindIndex(x => x.Is("from"));
+                        var name = t[f + 1];
+                        var c = Cursor(name);
+                        if (c.rows == null) throw new TdsError(16917, $"Cursor is not open.");
+                        if (c.pos >= c.rows.Count) { fetchStatus = -1; return; }
+                        var row = c.rows[c.pos];
+                        cursors[name.L] = (c.query, c.rows, c.pos + 1);
+                        fetchStatus = 0;
+                        var targets = t.Skip(t.FindIndex(x => x.Is("into")) + 1).Where(x => x.K == TK.Var).ToList();
+                        for (int k = 0; k < targets.Count && k < row.Length; k++)
+                            vars[targets[k].T] = Typed(row[k] is DBNull ? null : row[k], varTypes.TryGetValue(targets[k].T, out var ty) ? ty : null);
+                        return;
+                    }
+                case "close":
+                    { var c = Cursor(t[1]); cursors[t[1].L] = (c.query, null, 0); return; }
+                case "deallocate":
+                    Cursor(t[1]); cursors.Remove(t[1].L); return;
                 case "set":
                     if (t.Count > 1 && t[1].K == TK.Var) { SetVar(t); return; }
                     if (h2 == "nocount") { nocount = t.Count > 2 && t[2].Is("on"); return; }
+                    if (h2 == "identity_insert")
+                    {
+                        var tn = t.Skip(2).Take(t.Count - 3).ToList();
+                        Scalar(new List<Tok> { new Tok(TK.Word, "SELECT"), new Tok(TK.Word, "tds_sync_identity"), new Tok(TK.Sym, "("),
+                            new Tok(TK.Str, Rewriter.Rewrite(tn, VarText, db)), new Tok(TK.Sym, ")") });
+                        return;
+                    }
+                    if (h2 == "no_browsetable") { browse = t.Count > 2 && t[2].Is("on"); return; }
+                    if (h2 == "fmtonly") { fmtonly = t.Count > 2 && t[2].Is("on"); return; }
+                    if (t.Count == 3 && (t[2].Is("on") || t[2].Is("off"))) return; // SET <option> ON|OFF
                     if (h2 == "transaction" || h2 == "ansi_nulls" || h2 == "quoted_identifier" || h2 == "xact_abort" || h2 == "dateformat" || h2 == "language"
                         || h2 == "arithabort" || h2 == "concat_null_yields_null" || h2 == "textsize" || h2 == "lock_timeout" || h2 == "deadlock_priority"
                         || h2 == "ansi_warnings" || h2 == "ansi_padding" || h2 == "numeric_roundabort" || h2 == "implicit_transactions" || h2 == "datefirst"
@@ -701,6 +781,11 @@ namespace TdsServer
                 case "select":
                     if (IsAssignSelect(t)) { AssignSelect(t); return; }
                     break;
+                default:
+                    // a batch may call a procedure by its bare name
+                    if (t[0].IsName && !Rewriter.IsKeyword(h) && (t.Count == 1 || t[1].IsSym(".") || t[1].K == TK.Var || t[1].K == TK.Num || t[1].K == TK.Str))
+                    { ExecStmt(new List<Tok> { new Tok(TK.Word, "EXEC") }.Concat(t).ToList()); return; }
+                    break;
             }
             RunStatement(t);
         }
@@ -732,6 +817,28 @@ namespace TdsServer
             w.Message(false, 50000, 1, sev, msg, Settings.ServerName, "", 1);
         }
 
+        readonly Dictionary<string, (List<Tok> query, List<object[]> rows, int pos)> cursors = new Dictionary<string, (List<Tok>, List<object[]>, int)>();
+        int fetchStatus = -1;
+        readonly HashSet<string> tableVars = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+        (List<Tok> query, List<object[]> rows, int pos) Cursor(Tok name)
+        {
+            if (!cursors.TryGetValue(name.L, out var c)) throw new TdsError(16916, $"A cursor with the name '{name.T}' does not exist.");
+            return c;
+        }
+
+        /// <summary>DECLARE @t TABLE (...): a temporary table named "@t".</summary>
+        void DeclareTable(List<Tok> part)
+        {
+            string name = part[0].T;
+            tableVars.Add(name);
+            PgExec("DROP TABLE IF EXISTS pg_temp." + Rewriter.Ident(name));
+            var ct = new List<Tok> { new Tok(TK.Word, "CREATE"), new Tok(TK.Word, "TABLE"), part[0] };
+            ct.AddRange(part.Skip(part.FindIndex(x => x.Is("table")) + 1));
+            string sql = Rewriter.Rewrite(ct, VarText, db);
+            PgExec("CREATE TEMP TABLE" + sql.Substring("CREATE TABLE".Length));
+        }
+
         void Declare(List<Tok> t)
         {
             foreach (var part in SplitArgs(t, 1, t.Count))
@@ -739,7 +846,7 @@ namespace TdsServer
                 if (part.Count == 0 || part[0].K != TK.Var) continue;
                 string name = part[0].T;
                 int i = 1; if (i < part.Count && part[i].Is("as")) i++;
-                if (i < part.Count && (part[i].Is("table") || part[i].Is("cursor"))) throw new TdsError(50000, "DECLARE of a " + part[i].L + " variable is not supported by this stand-in");
+                if (i < part.Count && part[i].Is("table")) { DeclareTable(part); continue; }
                 int eq = part.FindIndex(x => x.IsSym("="));
                 var typeToks = part.Skip(i).Take((eq < 0 ? part.Count : eq) - i).ToList();
                 string type = string.Join("", typeToks.Select(x => x.T));
@@ -911,6 +1018,55 @@ namespace TdsServer
             return true;
         }
 
+        bool browse, fmtonly;
+
+        /// <summary>SET NO_BROWSETABLE ON (CommandBehavior.KeyInfo): the base table and key of each column
+        /// (TABNAME and COLINFO tokens), which SqlCommandBuilder needs.</summary>
+        byte[] KeyInfo(List<Column> cols, uint[] tables, short[] attnums)
+        {
+            var oids = tables.Where(x => x != 0).Distinct().ToList();
+            var info = new Dictionary<(uint, short), (string name, bool key, bool ident)>();
+            var tnames = new Dictionary<uint, string>();
+            if (oids.Count > 0)
+            {
+                using var c = new NpgsqlCommand(@"SELECT c.oid, c.relname::text, a.attnum, a.attname::text, a.attidentity <> '',
+                    EXISTS (SELECT 1 FROM pg_index i WHERE i.indrelid = c.oid AND i.indisprimary AND a.attnum = ANY (i.indkey))
+                    FROM pg_class c JOIN pg_attribute a ON a.attrelid = c.oid WHERE c.oid = ANY (@o) AND a.attnum > 0", pg);
+                c.Parameters.AddWithValue("o", oids.Select(x => (long)x).ToArray());
+                c.CommandText = c.CommandText.Replace("ANY (@o)", "ANY (@o::oid[])");
+                using var r = c.ExecuteReader();
+                while (r.Read())
+                {
+                    uint oid = (uint)r.GetFieldValue<uint>(0);
+                    tnames[oid] = r.GetString(1);
+                    info[(oid, r.GetInt16(2))] = (r.GetString(3), r.GetBoolean(5), r.GetBoolean(4));
+                }
+            }
+            string Orig(string n) => names.TryGetValue(n, out var o) ? o : Program.Names.TryGetValue(n, out var g) ? g : n;
+            var tw = new TokenWriter();
+            tw.U8(0xA4);
+            var body = new TokenWriter();
+            foreach (var oid in oids) { body.U8(1); body.UsVarChar(Orig(tnames.TryGetValue(oid, out var tn) ? tn : "")); }
+            var bb = body.Ms.ToArray(); tw.U16(bb.Length); tw.Raw(bb);
+            body = new TokenWriter();
+            for (int i = 0; i < cols.Count; i++)
+            {
+                int tableNum = tables[i] == 0 ? 0 : oids.IndexOf(tables[i]) + 1;
+                int status = 0; string baseName = null;
+                if (tableNum == 0 || !info.TryGetValue((tables[i], attnums[i]), out var ci)) status |= 0x04;
+                else
+                {
+                    if (ci.key) status |= 0x08;
+                    if (ci.ident) cols[i].Identity = true;
+                    if (!string.Equals(ci.name, cols[i].Name, StringComparison.OrdinalIgnoreCase)) { status |= 0x20; baseName = Orig(ci.name); }
+                }
+                body.U8(i + 1); body.U8(tableNum); body.U8(status);
+                if (baseName != null) body.BVarChar(baseName);
+            }
+            bb = body.Ms.ToArray(); tw.U8(0xA5); tw.U16(bb.Length); tw.Raw(bb);
+            return tw.Ms.ToArray();
+        }
+
         void Done(int curCmd, long count, bool withCount)
         {
             int st = withCount && !nocount ? TokenWriter.DONE_COUNT : 0;
@@ -922,6 +1078,7 @@ namespace TdsServer
         void RunStatement(List<Tok> t)
         {
             string h = t[0].L;
+            if (fmtonly && h != "select" && h != "with") { Done(0, 0, false); return; }
             t = StatementForms(t);
             string sql = Rewriter.Rewrite(t, VarText, db);
             RunPg(sql, h, null);
@@ -971,58 +1128,64 @@ namespace TdsServer
         void RunPg(string sql, string head, string procName)
         {
             Log("  pg: " + sql);
-            bool sp = trancount > 0;
-            if (sp) PgExec("SAVEPOINT tds_stmt");
             int cmd = head switch { "select" => 0xC1, "insert" => 0xC3, "delete" => 0xC4, "update" => 0xC5, _ => 0 };
+            var sets = new List<(List<Column> cols, List<object[]> rows, uint[] tables, short[] attnums)>();
+            long affected;
             using (var c = new NpgsqlCommand(sql, pg) { CommandTimeout = 0 })
             using (var r = c.ExecuteReader())
             {
-                bool hadRows = false;
                 do
                 {
-                    if (r.FieldCount > 0)
+                    if (r.FieldCount == 0) continue;
+                    var cols = new List<Column>();
+                    for (int i = 0; i < r.FieldCount; i++)
                     {
-                        hadRows = true;
-                        var cols = new List<Column>();
-                        for (int i = 0; i < r.FieldCount; i++)
-                        {
-                            string n = r.GetName(i);
-                            if (n == "?column?") n = "";
-                            else if (names.TryGetValue(n, out var orig)) n = orig;
-                            else if (Program.Names.TryGetValue(n, out var g)) n = g;
-                            cols.Add(Column.For(n, r.GetFieldType(i)));
-                        }
-                        var rows = new List<object[]>();
-                        while (r.Read())
-                        {
-                            var v = new object[r.FieldCount];
-                            for (int i = 0; i < v.Length; i++)
-                            {
-                                try { v[i] = r.GetValue(i); }
-                                catch (InvalidCastException) { v[i] = r.GetProviderSpecificValue(i)?.ToString(); }
-                                catch (OverflowException) { v[i] = r.GetProviderSpecificValue(i)?.ToString(); cols[i].Kind = ColKind.String; }
-                            }
-                            rows.Add(v);
-                        }
-                        for (int i = 0; i < cols.Count; i++)
-                            if (cols[i].Kind == ColKind.Decimal)
-                                cols[i].Scale = (byte)Math.Min(38, rows.Select(x => x[i] is decimal d ? Scale(d) : 0).DefaultIfEmpty(0).Max());
-                        w.ColMetadata(cols);
-                        foreach (var row in rows) w.Row(cols, row);
-                        rowcount = rows.Count;
-                        Done(cmd == 0 ? 0xC1 : cmd, rows.Count, true);
+                        string n = r.GetName(i);
+                        if (n == "?column?") n = "";
+                        else if (names.TryGetValue(n, out var orig)) n = orig;
+                        else if (Program.Names.TryGetValue(n, out var g)) n = g;
+                        cols.Add(Column.For(n, r.GetFieldType(i)));
                     }
+                    uint[] tables = null; short[] attnums = null;
+                    if (browse)
+                    {
+                        var schema = r.GetColumnSchema();
+                        tables = schema.Select(x => x.TableOID).ToArray();
+                        attnums = schema.Select(x => x.ColumnAttributeNumber ?? (short)0).ToArray();
+                    }
+                    var rows = new List<object[]>();
+                    while (r.Read())
+                    {
+                        var v = new object[r.FieldCount];
+                        for (int i = 0; i < v.Length; i++)
+                        {
+                            try { v[i] = r.GetValue(i); }
+                            catch (InvalidCastException) { v[i] = r.GetProviderSpecificValue(i)?.ToString(); }
+                            catch (OverflowException) { v[i] = r.GetProviderSpecificValue(i)?.ToString(); cols[i].Kind = ColKind.String; }
+                        }
+                        rows.Add(v);
+                    }
+                    for (int i = 0; i < cols.Count; i++)
+                        if (cols[i].Kind == ColKind.Decimal)
+                            cols[i].Scale = (byte)Math.Min(38, rows.Select(x => x[i] is decimal d ? Scale(d) : 0).DefaultIfEmpty(0).Max());
+                    sets.Add((cols, rows, tables, attnums));
                 }
                 while (r.NextResult());
                 r.Close();
-                if (!hadRows)
-                {
-                    if (cmd == 0xC3 || cmd == 0xC4 || cmd == 0xC5) { rowcount = Math.Max(0, r.RecordsAffected); Done(cmd, rowcount, true); }
-                    else if (cmd == 0 || cmd == 0xC1) { rowcount = 0; Done(0, 0, false); }
-                }
-                else if (cmd == 0xC3 || cmd == 0xC4 || cmd == 0xC5) rowcount = Math.Max(0, r.RecordsAffected);
+                affected = Math.Max(0, r.RecordsAffected);
             }
-            if (sp) PgExec("RELEASE SAVEPOINT tds_stmt");
+            foreach (var (cols, rows, tables, attnums) in sets)
+            {
+                if (fmtonly) rows.Clear();
+                byte[] keyInfo = tables != null ? KeyInfo(cols, tables, attnums) : null;
+                w.ColMetadata(cols);
+                if (keyInfo != null) w.Raw(keyInfo);
+                foreach (var row in rows) w.Row(cols, row);
+                rowcount = rows.Count;
+                Done(cmd == 0 ? 0xC1 : cmd, rows.Count, true);
+            }
+            if (cmd == 0xC3 || cmd == 0xC4 || cmd == 0xC5) { rowcount = affected; if (sets.Count == 0) Done(cmd, rowcount, true); }
+            else if (sets.Count == 0) { rowcount = 0; Done(0, 0, false); }
             if (head == "create" || head == "alter") Program.LearnNames(pg, names);
         }
     }

@@ -311,8 +311,10 @@ namespace TdsServer
         {
             t = toks; this.variable = variable; this.curDb = curDb;
             string h = t.Count > 0 ? t[0].L : "";
-            ddl = h == "declare" || ((h == "create" || h == "alter") && t.Count > 1 && (t[1].Is("table") || t.Skip(1).Take(3).Any(x => x.Is("procedure") || x.Is("proc") || x.Is("function"))));
+            ddl = h == "declare" || ((h == "create" || h == "alter") && t.Count > 1 && (t[1].Is("table") || t.Count > 2 && t[1].Is("temp") && t[2].Is("table") || t.Skip(1).Take(3).Any(x => x.Is("procedure") || x.Is("proc") || x.Is("function"))));
         }
+
+        public static bool IsKeyword(string w) => Keywords.Contains(w) || w == "with" || w == "merge" || w == "truncate" || w == "grant" || w == "waitfor";
 
         public static string Rewrite(List<Tok> toks, Func<Tok, string> variable, string curDb) => new Rewriter(toks, variable, curDb).Run();
 
@@ -351,6 +353,7 @@ namespace TdsServer
             return r;
         }
 
+        readonly Dictionary<int, string> appendAfter = new Dictionary<int, string>();
         readonly Stack<(int depth, string limit)> limits = new Stack<(int, string)>();
         int depth;
         bool castAs, tablePos;
@@ -408,6 +411,7 @@ namespace TdsServer
                         i = EmitWord(i, a, b);
                         break;
                 }
+                if (appendAfter.TryGetValue(i, out var tail)) { W(tail); appendAfter.Remove(i); }
             }
         }
 
@@ -462,6 +466,17 @@ namespace TdsServer
             if (w == "on" && next != null && (next.Is("primary") || next.K == TK.QIdent && next.T.Equals("primary", StringComparison.OrdinalIgnoreCase)) && ddl) return i + 1;
             if (w == "textimage_on") return i + 1;
             if (w == "with" && next != null && next.Is("values")) return i + 1;
+            if ((w == "cross" || w == "outer") && next != null && next.Is("apply"))
+            {
+                // APPLY -> LATERAL joins; OUTER APPLY (...) alias gets its ON true after the alias
+                if (w == "cross") { W("CROSS JOIN LATERAL"); return i + 1; }
+                W("LEFT JOIN LATERAL");
+                int end = i + 2 < b && t[i + 2].IsSym("(") ? Match(i + 2) : i + 2;
+                if (end + 1 < b && t[end + 1].Is("as")) end++;
+                if (end + 1 < b && t[end + 1].IsName) end++;
+                appendAfter[end] = "ON true";
+                return i + 1;
+            }
             if (w == "asc" && ddl) return i;
             if (w == "identity" && ddl)
             {

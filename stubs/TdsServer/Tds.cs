@@ -180,7 +180,7 @@ namespace TdsServer
             U8(0x81); U16(cols.Count);
             foreach (var c in cols)
             {
-                I32(0); U16(0x0001 | 0x0008); // nullable, updateable unknown
+                I32(0); U16(0x0001 | (c.Identity ? 0x10 : 0x08)); // nullable, updateable unknown, identity
                 TypeInfo(c);
                 BVarChar(c.Name);
             }
@@ -288,6 +288,7 @@ namespace TdsServer
         public ColKind Kind;
         public int Size;
         public byte Precision = 38, Scale;
+        public bool Identity;
 
         /// <summary>The TDS column kind of a CLR value type as Npgsql reads it.</summary>
         public static Column For(string name, Type t)

@@ -153,3 +153,17 @@ END $$;
 CREATE OR REPLACE FUNCTION public.quotename(text) RETURNS text LANGUAGE sql IMMUTABLE AS $$SELECT '[' || replace($1, ']', ']]') || ']'$$;
 CREATE OR REPLACE FUNCTION public.schema_name(integer DEFAULT 1) RETURNS text LANGUAGE sql IMMUTABLE AS $$SELECT 'dbo'$$;
 CREATE OR REPLACE FUNCTION public.schema_id(text DEFAULT 'dbo') RETURNS integer LANGUAGE sql IMMUTABLE AS $$SELECT 1$$;
+-- after SET IDENTITY_INSERT: the identity's sequence goes on after the highest value
+CREATE OR REPLACE FUNCTION public.tds_sync_identity(text) RETURNS void LANGUAGE plpgsql AS $$
+DECLARE c text; s text; m bigint;
+BEGIN
+  SELECT attname INTO c FROM pg_attribute WHERE attrelid = $1::regclass AND attidentity <> '' LIMIT 1;
+  IF c IS NULL THEN RETURN; END IF;
+  s := pg_get_serial_sequence($1, c);
+  EXECUTE format('SELECT max(%I) FROM %s', c, $1) INTO m;
+  IF m IS NOT NULL THEN PERFORM setval(s, m); END IF;
+END $$;
+CREATE OR REPLACE FUNCTION public.serverproperty(text) RETURNS text LANGUAGE sql STABLE AS $$
+  SELECT CASE lower($1) WHEN 'engineedition' THEN '3' WHEN 'productversion' THEN '10.50.1600.1' WHEN 'edition' THEN 'Express Edition'
+    WHEN 'productlevel' THEN 'RTM' WHEN 'collation' THEN 'SQL_Latin1_General_CP1_CI_AS' WHEN 'machinename' THEN 'localhost' WHEN 'servername' THEN 'localhost'
+    WHEN 'isintegratedsecurityonly' THEN '0' ELSE NULL END $$;

@@ -67,6 +67,26 @@ namespace Z.EntityFramework.Extensions
             ContextOf(set).BulkDelete(entities, options);
         }
 
+        public static void SingleInsert<T>(this DbContext context, T entity, Action<BulkOperation<T>> options = null) where T : class
+        {
+            context.BulkInsert(new[] { entity }, options);
+        }
+
+        public static void SingleUpdate<T>(this DbContext context, T entity, Action<BulkOperation<T>> options = null) where T : class
+        {
+            context.BulkUpdate(new[] { entity }, options);
+        }
+
+        public static void SingleDelete<T>(this DbContext context, T entity, Action<BulkOperation<T>> options = null) where T : class
+        {
+            context.BulkDelete(new[] { entity }, options);
+        }
+
+        public static void SingleInsert<T>(this DbSet<T> set, T entity, Action<BulkOperation<T>> options = null) where T : class
+        {
+            ContextOf(set).BulkInsert(new[] { entity }, options);
+        }
+
         public static int BulkSaveChanges(this DbContext context)
         {
             return context.SaveChanges();

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using lormeVan.Fiscalization;
 using Xunit;
-using Connection = lormeVan.Fiscalization.Connection;
+using Link = lormeVan.Fiscalization.Connection;
 
 namespace Welvavo.Tests.Get003
 {
@@ -42,9 +42,9 @@ namespace Welvavo.Tests.Get003
         }
 
         [Theory]
-        [InlineData("Posnet", Connection.RS232, "COM1")]
-        [InlineData("Elzab", Connection.NETWORK, "127.0.0.1:6001")]
-        public void ReceiptOfTwoLinesIsPrinted(string model, Connection connection, string port)
+        [InlineData("Posnet", Link.RS232, "COM1")]
+        [InlineData("Elzab", Link.NETWORK, "127.0.0.1:6001")]
+        public void ReceiptOfTwoLinesIsPrinted(string model, Link connection, string port)
         {
             var kasa = HelperKasy.GetKasa(model);
             var param = new Parametr { TypeConnection = connection, Name = port, Speed = 9600, PaymentName = "Gotówka", PaymentId = "0" };
@@ -59,9 +59,9 @@ namespace Welvavo.Tests.Get003
         }
 
         [Theory]
-        [InlineData("Posnet", Connection.RS232, "COM1")]
-        [InlineData("Elzab", Connection.NETWORK, "127.0.0.1:6001")]
-        public void ReceiptWithARateThePrinterLacksIsRefused(string model, Connection connection, string port)
+        [InlineData("Posnet", Link.RS232, "COM1")]
+        [InlineData("Elzab", Link.NETWORK, "127.0.0.1:6001")]
+        public void ReceiptWithARateThePrinterLacksIsRefused(string model, Link connection, string port)
         {
             var kasa = HelperKasy.GetKasa(model);
             var param = new Parametr { TypeConnection = connection, Name = port, Speed = 9600, PaymentName = "Gotówka", PaymentId = "0" };
@@ -86,7 +86,7 @@ namespace Welvavo.Tests.Get003
         [Fact]
         public void PosnetConnectionCheckListsTheDeviceRates()
         {
-            var param = new Parametr { TypeConnection = Connection.NETWORK, Name = "127.0.0.1:6666", TestVAT = true };
+            var param = new Parametr { TypeConnection = Link.NETWORK, Name = "127.0.0.1:6666", TestVAT = true };
 
             Message result = HelperKasy.GetKasa("POSNET Thermal").CheckConnection(param);
 

@@ -21,16 +21,19 @@ namespace lormeVan.Set
 
         public static IZamowienia GetZamowienia(int idProgramu)
         {
+            if (idProgramu == 2) return new Zamowienia.Nexo();
             throw Brak(idProgramu);
         }
 
         public static iKontrahent GetKlient(int idProgramu)
         {
+            if (idProgramu == 2) return new Kontrahent.Nexo();
             throw Brak(idProgramu);
         }
 
         public static iProdukty GetProdukt(int idProgramu)
         {
+            if (idProgramu == 2) return new Produkty.Nexo();
             throw Brak(idProgramu);
         }
 

@@ -36,6 +36,7 @@ namespace emoToolKit.Data.A2C
         public virtual DbSet<sl_czas_realizacji> sl_czas_realizacji { get; set; }
         public virtual DbSet<sl_sklep_status> sl_sklep_status { get; set; }
         public virtual DbSet<marza> marze { get; set; }
+        public virtual DbSet<emo.Core.model.EventLog> EventLogs { get; set; }
 
         // Other spellings of the same sets, used by older screens.
         public DbSet<produkty> produkty { get { return produkties; } }

@@ -11,14 +11,14 @@ namespace emoToolKit.Data.A2C
         [Key]
         public int kd_Id { get; set; }
         public int kd_Sklep { get; set; }
-        public int kd_Distributor { get; set; }
+        public int? kd_Distributor { get; set; }
         public decimal kd_From { get; set; }
         public decimal kd_To { get; set; }
         public decimal kd_Price { get; set; }
 
         // The older screens name the same columns by producer and weight.
         [NotMapped]
-        public int kd_Producent { get { return kd_Distributor; } set { kd_Distributor = value; } }
+        public int? kd_Producent { get { return kd_Distributor; } set { kd_Distributor = value; } }
         [NotMapped]
         public decimal kd_Weight_Start { get { return kd_From; } set { kd_From = value; } }
         [NotMapped]

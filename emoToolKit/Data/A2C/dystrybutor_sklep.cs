@@ -12,7 +12,7 @@ namespace emoToolKit.Data.A2C
         public int dysts_Id { get; set; }
         public int dysts_Sklep { get; set; }
         public int dysts_Dystrybutor { get; set; }
-        public string dysts_Widok { get; set; }
+        public bool dysts_Widok { get; set; }
         public bool dysts_NazwaDuzaLitera { get; set; }
         public bool dysts_PNJakoSymbol { get; set; }
         public string dyst_Sciezka { get; set; }

@@ -41,7 +41,7 @@ namespace emoToolKit.Eksport.Shops
 
         public string ErrMsg { get; set; }
         /// <summary>The seller's id read from the access token.</summary>
-        public long UserId { get; private set; }
+        public int UserId { get; private set; }
 
         public AllegroREST(emo.Core.Rejestry.Helpers.Allegro allegro, int idUstawienia, string apiKey, string clientId, string clientSecret, string redirectUri)
         {
@@ -52,7 +52,7 @@ namespace emoToolKit.Eksport.Shops
             this.clientSecret = clientSecret;
             this.redirectUri = redirectUri;
             if (allegro != null && !string.IsNullOrEmpty(allegro.RESTAccessToken))
-                UserId = GetSellerId(allegro.RESTAccessToken);
+                UserId = (int)GetSellerId(allegro.RESTAccessToken);
         }
 
         /// <summary>Sends one request; returns the answer read as T, or default(T) on an error (then ErrMsg says why).</summary>
@@ -198,7 +198,7 @@ namespace emoToolKit.Eksport.Shops
             allegro.RESTRefreshToken = (string)t["refresh_token"] ?? allegro.RESTRefreshToken;
             allegro.RESTAccessTokenExpires = DateTime.Now.AddSeconds((double?)t["expires_in"] ?? 0);
             allegro.Save();
-            UserId = GetSellerId(allegro.RESTAccessToken);
+            UserId = (int)GetSellerId(allegro.RESTAccessToken);
             return true;
         }
 

@@ -12,10 +12,17 @@ namespace lormeVan.Get.Query
     {
         public const string ROZNICA_ZAOKRAGLENIA_DOKUMENTU = "ROZNICA_ZAOKRAGLENIA_DOKUMENTU";
 
+        private static string connStr;
+
         /// <summary>
-        /// Connection string of the program's database, set when the program starts.
+        /// Connection string of the program's database; unless set, the one the program is
+        /// configured with.
         /// </summary>
-        public static string ConnStr { get; set; }
+        public static string ConnStr
+        {
+            get { return connStr ?? Welvavo.Main.GetConnStr(30); }
+            set { connStr = value; }
+        }
 
         public enum KonfigSektorID
         {

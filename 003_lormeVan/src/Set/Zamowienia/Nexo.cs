@@ -189,7 +189,7 @@ namespace lormeVan.Set.Zamowienia
 						// the exception ends this line as a failure.
 						if (VatMaps != null && VatMaps.Count > 0)
 						{
-							var vatMap = VatMaps.Where((VatMap a) => a.OldVAT == sv.Id.ToString()).FirstOrDefault<VatMap>();
+							var vatMap = VatMaps.Where((VatMap a) => a.VAT == sv.Id.ToString()).FirstOrDefault<VatMap>();
 							if (vatMap != null) sv = getVAT(new Guid(vatMap.NewVAT), Conn);
 						}
 

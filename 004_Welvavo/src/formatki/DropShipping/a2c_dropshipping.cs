@@ -1,15 +1,11 @@
-using Welvavo.classes;
 using emo.Core.Helpers;
 using emo.Core.Helpers.New;
 using emo.Core.ERP.Dokumenty;
-using emo.Core.SMS.Core;
 using emo.Core.web;
 using lormeVan.Set.Zamowienia;
 using emoToolKit.Data.A2C;
-using emoToolKit.Eksport.Interface.Documents;
 using emoToolKit.Eksport.Interface.Status;
 using emoToolKit.ERP.baza;
-using emoToolKit.ERP.objekty.Klienci.Interface;
 using emoToolKit.ERP.web;
 using emoToolKit.Helpers.ConversionHelper;
 using emoToolKit.objekty.ERP;
@@ -26,7 +22,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
-using Welvavo.formatki.helper;
 using System.Web;
 using System.Configuration;
 using Telerik.WinControls;
@@ -771,7 +766,7 @@ namespace Welvavo.formatki.DropShipping
                                                     var line = new zamowienia_lines()
                                                     {
                                                         lzl_Document = ZAM.lz_Id,
-                                                        lzl_Product = prod.pc_Produkt.GetValueOrDefault(),
+                                                        lzl_Product = prod.pc_Produkt,
                                                         lzl_Price = itm.CenaBrutto,
                                                         lzl_Qty = itm.Ilosc,
                                                         lzl_Remove = false,

@@ -3,15 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using emoToolKit.Data.A2C;
-using lormeVan.Export.Subiekt.GT;
-using Welvavo.lib.erp.enova;
-using Welvavo.formatki.Poczta;
-using Welvavo.lib;
 using System.Linq;
 using emo.Core.Rejestry;
 using Telerik.WinControls;
 using System.Data.SqlClient;
-using emo.CloudNetClient;
 using System.ComponentModel;
 using System.Net;
 using System.Data.Entity;
@@ -22,10 +17,6 @@ using emo.Core.web;
 using emoToolKit.DropShipping;
 using emoToolKit.DropShipping.Authorization;
 using Telerik.WinControls.Data;
-using Welvavo.Statics;
-using Welvavo.formatki.dodawanieProduktuWEB;
-using lormeVan.Export.Subiekt.GT.Table;
-using emoToolKit.ERP.baza.zamowienia;
 using Telerik.WinControls.Enumerations;
 
 namespace Welvavo.formatki.DropShipping

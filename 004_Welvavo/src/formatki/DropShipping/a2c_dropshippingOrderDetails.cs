@@ -1,4 +1,3 @@
-using Welvavo.formatki.Allegro;
 using emo.Context;
 using System;
 using System.Collections.Generic;

@@ -5,15 +5,14 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Data.Entity;
+using Z.EntityFramework.Extensions;
 using System.Linq;
 using System.Windows.Forms;
 
 using Telerik.WinControls.UI;
 
-using XSD;
 using System.Data.SqlClient;
 using System.IO;
-using emo.Connection.Properties;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -41,7 +40,7 @@ namespace Welvavo.formatki.a2c
         /// </summary>
         private string errMsg;
         private System.Data.DataTable errorsDataTable;
-        private List<emoToolKit.Data.A2C.EventLog> Errors;
+        private List<emo.Core.model.EventLog> Errors;
         private Licencja license;
         private Webserwis webserwis;
         private string version;
@@ -66,7 +65,7 @@ namespace Welvavo.formatki.a2c
         public a2c_error()
         {
             InitializeComponent();
-            Errors = new List<emoToolKit.Data.A2C.EventLog>();
+            Errors = new List<emo.Core.model.EventLog>();
             errMsg = string.Empty;
         }
 

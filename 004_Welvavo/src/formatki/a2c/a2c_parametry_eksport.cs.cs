@@ -11,8 +11,6 @@ using System.Diagnostics;
 using System.Data.SqlClient;
 
 using emo.Context;
-using emo.Context.Rejestry;
-using emo.Context.Extensions;
 using emo.Core;
 using emo.Core.Helpers;
 
@@ -20,11 +18,7 @@ using emo.Core.Rejestry.Helpers;
 
 using emoToolKit;
 using emoToolKit.Eksport;
-using emoToolKit.Eksport.Logs;
-using emoToolKit.Import;
 using emoToolKit.ERP;
-using emoToolKit.ERP.web;
-using emoToolKit.ERP.Integracja;
 
 namespace Welvavo.formatki.a2c
 {

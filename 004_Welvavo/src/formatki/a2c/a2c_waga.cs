@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using emoToolKit.Data.A2C;
+using Z.EntityFramework.Extensions;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 

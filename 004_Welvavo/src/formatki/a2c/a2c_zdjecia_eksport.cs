@@ -20,8 +20,6 @@ using System.Reflection;
 using emoToolKit.ERP;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
-using Welvavo.helpers;
-using emo.Core.Types;
 
 namespace Welvavo.formatki.a2c {
     /// <summary>

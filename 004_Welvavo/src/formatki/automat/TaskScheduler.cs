@@ -10,7 +10,6 @@ using emo.Connection.Connection.Configuration;
 using emo.Core.Cryptography;
 using emo.Core.Helpers;
 using emo.Core.Rejestry.Helpers;
-using emo.Core.Utils;
 using emo.Context;
 using Welvavo.objekty;
 
@@ -574,7 +573,7 @@ namespace Welvavo.formatki.automat
                     else
                     {
                         connString = string.Format(@"Database={2}; Server={3}; Integrated Security=off; Pooling=off; User Id={0}; password={1};",
-                        new object[] { CryptoDES.Decrypt(dbConnectionConfigurationParameters.UserName, "DES_KEY_PLACEHOLDER"), CryptoDES.Decrypt(dbConnectionConfigurationParameters.Password, "DES_KEY_PLACEHOLDER"),
+                        new object[] { CryptoDES.Decrypt(dbConnectionConfigurationParameters.UserName, "/*865*/"), CryptoDES.Decrypt(dbConnectionConfigurationParameters.Password, "/*865*/"),
                         dbConnectionConfigurationParameters.DatabaseName, dbConnectionConfigurationParameters.Server});
                     }
 
@@ -588,7 +587,7 @@ namespace Welvavo.formatki.automat
                             argumentFileDownload += string.Format(" -a {0}",action.NazwaUstawienia);
                             argumentFileDownload += string.Format(" -d {0}",action.DystrybutorId);
                             argumentFileDownload += string.Format(" -p {0}",action.PlikId);
-                            argumentFileDownload += connString.Trim();
+                            argumentFileDownload += " " + connString.Trim();
                             // The executable path is quoted so that a path with spaces stays a
                             // single argument.
                             td.Actions.Add(new ExecAction(string.Format(@"""{0}""", Application.ExecutablePath), argumentFileDownload, string.Empty));
@@ -636,7 +635,7 @@ namespace Welvavo.formatki.automat
                         {
                             argumentUpdateProducts+=@" -ukryjiloscizero";
                         }
-                        argumentUpdateProducts += connString.Trim();
+                        argumentUpdateProducts += " " + connString.Trim();
 
                         td.Actions.Add(new ExecAction(String.Format(@"""{0}""", Application.ExecutablePath), argumentUpdateProducts, string.Empty));
                     }

@@ -153,5 +153,6 @@ namespace allegro_api.obiekty.Allegro
         public int Kategoria { get; set; }
         public bool PN { get; set; }
         public bool Producer { get; set; }
+        public int link { get; set; }
     }
 }

@@ -101,7 +101,7 @@ namespace allegro_api.obiekty.Allegro
                         {
                             // This runs one query per item. If no template has that id, the item
                             // is skipped without any error.
-                            allegro_szablony szablon = dc.allegro_szablonies.Where(x => x.sz_Id == description.Id).FirstOrDefault();
+                            emo.Context.allegro_szablony szablon = dc.allegro_szablonies.Where(x => x.sz_Id == description.Id).FirstOrDefault();
                             if (szablon != null)
                             {
                                 szablon.sz_Wartosc = description.Opis;
@@ -112,7 +112,7 @@ namespace allegro_api.obiekty.Allegro
                             // A new row gets only its name, its text and the new-description flag.
                             // sz_Id comes from the database.
                             dc.allegro_szablonies.InsertOnSubmit(
-                                new allegro_szablony()
+                                new emo.Context.allegro_szablony()
                                 {
                                     sz_Nazwa = description.Nazwa
                                     ,

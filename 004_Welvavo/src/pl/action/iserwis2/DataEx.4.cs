@@ -118,12 +118,12 @@ namespace Welvavo.pl.action.iserwis2 {
         private void OnExchangeRates_GetOperationCompleted(object arg) {
             // Without a subscriber, the result is dropped and any error in invokeArgs.Error goes
             // unseen. An asynchronous failure only reaches code that handles the completed event.
-            if ((this.qa != null)) {
+            if ((this.ExchangeRates_GetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied as they are. Code that reads
                 // a result from the event args must check Error first, because a failed call has
                 // no usable result.
-                this.qa(this, new ExchangeRates_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExchangeRates_GetCompleted(this, new ExchangeRates_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -157,9 +157,9 @@ namespace Welvavo.pl.action.iserwis2 {
         private void OnExportProducts_GetOperationCompleted(object arg) {
             // Raised only when there is a subscriber. Otherwise the result and any error are
             // discarded.
-            if ((this.qb != null)) {
+            if ((this.ExportProducts_GetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qb(this, new ExportProducts_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ExportProducts_GetCompleted(this, new ExportProducts_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,9 +192,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnAddress_GetOperationCompleted(object arg) {
-            if ((this.qc != null)) {
+            if ((this.Address_GetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qc(this, new Address_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Address_GetCompleted(this, new Address_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,9 +236,9 @@ namespace Welvavo.pl.action.iserwis2 {
         private void OnAddress_AddOperationCompleted(object arg) {
             // The outcome of an asynchronous add is visible only through this event. With no
             // subscriber, a rejected address goes unnoticed.
-            if ((this.qd != null)) {
+            if ((this.Address_AddCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qd(this, new Address_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Address_AddCompleted(this, new Address_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnOrder_ApproximateCostOperationCompleted(object arg) {
-            if ((this.qe != null)) {
+            if ((this.Order_ApproximateCostCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qe(this, new Order_ApproximateCostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_ApproximateCostCompleted(this, new Order_ApproximateCostCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -307,9 +307,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnAccounts_GetOperationCompleted(object arg) {
-            if ((this.qf != null)) {
+            if ((this.Accounts_GetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qf(this, new Accounts_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Accounts_GetCompleted(this, new Accounts_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnCustomer_PaymentTerms_GetOperationCompleted(object arg) {
-            if ((this.qg != null)) {
+            if ((this.Customer_PaymentTerms_GetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qg(this, new Customer_PaymentTerms_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Customer_PaymentTerms_GetCompleted(this, new Customer_PaymentTerms_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -377,9 +377,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProductExtensionCountries_GetOperationCompleted(object arg) {
-            if ((this.qh != null)) {
+            if ((this.ProductExtensionCountries_GetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qh(this, new ProductExtensionCountries_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductExtensionCountries_GetCompleted(this, new ProductExtensionCountries_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProductExtensionLanguages_GetOperationCompleted(object arg) {
-            if ((this.qi != null)) {
+            if ((this.ProductExtensionLanguages_GetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qi(this, new ProductExtensionLanguages_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProductExtensionLanguages_GetCompleted(this, new ProductExtensionLanguages_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -6,10 +6,6 @@ namespace Welvavo.pl.action.iserwis2 {
 	using System.Xml.Serialization;
 	using System.ComponentModel;
 	
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4161.0")]
-	[System.Diagnostics.DebuggerStepThroughAttribute()]
-	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Web.Services.WebServiceBindingAttribute(Name="DataExSoap", Namespace="AIS.WS.ADE")]
 	public partial class DataEx : System.Web.Services.Protocols.SoapHttpClientProtocol {
 		
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("AIS.WS.ADE/SSI_CustomerOrder_Cancel", RequestNamespace="AIS.WS.ADE", ResponseNamespace="AIS.WS.ADE", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -38,9 +34,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnSSI_CustomerOrder_CancelOperationCompleted(object arg) {
-			if ((this.SSI_CustomerOrder_CancelCompleted != null)) {
+			if ((this.rc != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.SSI_CustomerOrder_CancelCompleted(this, new SSI_CustomerOrder_CancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.rc(this, new SSI_CustomerOrder_CancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -70,9 +66,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnSSI_CustomerOrder_File_AddOperationCompleted(object arg) {
-			if ((this.SSI_CustomerOrder_File_AddCompleted != null)) {
+			if ((this.rd != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.SSI_CustomerOrder_File_AddCompleted(this, new SSI_CustomerOrder_File_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.rd(this, new SSI_CustomerOrder_File_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -102,9 +98,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnSSI_CustomerOrder_GetOperationCompleted(object arg) {
-			if ((this.SSI_CustomerOrder_GetCompleted != null)) {
+			if ((this.re != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.SSI_CustomerOrder_GetCompleted(this, new SSI_CustomerOrder_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.re(this, new SSI_CustomerOrder_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -134,9 +130,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnSSI_CustomerOrder_RealizationOperationCompleted(object arg) {
-			if ((this.SSI_CustomerOrder_RealizationCompleted != null)) {
+			if ((this.rf != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.SSI_CustomerOrder_RealizationCompleted(this, new SSI_CustomerOrder_RealizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.rf(this, new SSI_CustomerOrder_RealizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -170,9 +166,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnFile_AddOperationCompleted(object arg) {
-			if ((this.File_AddCompleted != null)) {
+			if ((this.rg != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.File_AddCompleted(this, new File_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.rg(this, new File_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -204,9 +200,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnFile_UploadDoneOperationCompleted(object arg) {
-			if ((this.File_UploadDoneCompleted != null)) {
+			if ((this.rh != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.File_UploadDoneCompleted(this, new File_UploadDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.rh(this, new File_UploadDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -236,9 +232,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnFiles_GetOperationCompleted(object arg) {
-			if ((this.Files_GetCompleted != null)) {
+			if ((this.ri != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.Files_GetCompleted(this, new Files_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.ri(this, new Files_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -270,9 +266,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnFiles_RemoveOperationCompleted(object arg) {
-			if ((this.Files_RemoveCompleted != null)) {
+			if ((this.rj != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.Files_RemoveCompleted(this, new Files_RemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.rj(this, new Files_RemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -302,9 +298,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnElectronicInvoice_GetOperationCompleted(object arg) {
-			if ((this.ElectronicInvoice_GetCompleted != null)) {
+			if ((this.rk != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ElectronicInvoice_GetCompleted(this, new ElectronicInvoice_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.rk(this, new ElectronicInvoice_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -334,9 +330,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnExportInvoice_GetImageOperationCompleted(object arg) {
-			if ((this.ExportInvoice_GetImageCompleted != null)) {
+			if ((this.rl != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ExportInvoice_GetImageCompleted(this, new ExportInvoice_GetImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.rl(this, new ExportInvoice_GetImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -366,9 +362,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnInvoice_GetOperationCompleted(object arg) {
-			if ((this.Invoice_GetCompleted != null)) {
+			if ((this.rm != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.Invoice_GetCompleted(this, new Invoice_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.rm(this, new Invoice_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -398,9 +394,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnInvoiceItems_GetOperationCompleted(object arg) {
-			if ((this.InvoiceItems_GetCompleted != null)) {
+			if ((this.rn != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.InvoiceItems_GetCompleted(this, new InvoiceItems_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.rn(this, new InvoiceItems_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -432,9 +428,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnInvoices_GetOperationCompleted(object arg) {
-			if ((this.Invoices_GetCompleted != null)) {
+			if ((this.ro != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.Invoices_GetCompleted(this, new Invoices_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.ro(this, new Invoices_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -464,9 +460,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnInvoiceSummaryItems_GetOperationCompleted(object arg) {
-			if ((this.InvoiceSummaryItems_GetCompleted != null)) {
+			if ((this.rp != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.InvoiceSummaryItems_GetCompleted(this, new InvoiceSummaryItems_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.rp(this, new InvoiceSummaryItems_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -506,9 +502,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnOrder_Item_AddOperationCompleted(object arg) {
-			if ((this.Order_Item_AddCompleted != null)) {
+			if ((this.rq != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.Order_Item_AddCompleted(this, new Order_Item_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.rq(this, new Order_Item_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

@@ -43,12 +43,12 @@ namespace Welvavo.pl.action.iserwis2
             // With no subscriber to the event, the result and any error of the call are dropped
             // without notice. A handler must be attached before the call finishes, or the outcome
             // is lost.
-            if ((this.Order_Item_ChangeCompleted != null)) {
+            if ((this.rr != null)) {
                 // The argument is always the InvokeCompletedEventArgs that the base class builds
                 // for the call. Results, Error, Cancelled and UserState are passed through
                 // unchanged, so a failed call reaches subscribers only through Error.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_Item_ChangeCompleted(this, new Order_Item_ChangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rr(this, new Order_Item_ChangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -105,9 +105,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_Item_Move_ReservationOperationCompleted(object arg) {
-            if ((this.Order_Item_Move_ReservationCompleted != null)) {
+            if ((this.rs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_Item_Move_ReservationCompleted(this, new Order_Item_Move_ReservationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rs(this, new Order_Item_Move_ReservationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,9 +151,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_Item_RemoveOperationCompleted(object arg) {
-            if ((this.Order_Item_RemoveCompleted != null)) {
+            if ((this.rt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_Item_RemoveCompleted(this, new Order_Item_RemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rt(this, new Order_Item_RemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,9 +206,9 @@ namespace Welvavo.pl.action.iserwis2
         /// subscribers only through the event args, never as an exception thrown here.
         /// </summary>
         private void OnOrder_Items_AddOperationCompleted(object arg) {
-            if ((this.Order_Items_AddCompleted != null)) {
+            if ((this.ru != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_Items_AddCompleted(this, new Order_Items_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ru(this, new Order_Items_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -242,9 +242,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_Items_GetOperationCompleted(object arg) {
-            if ((this.Order_Items_GetCompleted != null)) {
+            if ((this.rv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_Items_GetCompleted(this, new Order_Items_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rv(this, new Order_Items_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -278,9 +278,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnExportOrder_GetImageOperationCompleted(object arg) {
-            if ((this.ExportOrder_GetImageCompleted != null)) {
+            if ((this.rw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ExportOrder_GetImageCompleted(this, new ExportOrder_GetImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rw(this, new ExportOrder_GetImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,9 +322,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_AddOperationCompleted(object arg) {
-            if ((this.Order_AddCompleted != null)) {
+            if ((this.rx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_AddCompleted(this, new Order_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rx(this, new Order_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -362,9 +362,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_AdditionalParameter_AddOperationCompleted(object arg) {
-            if ((this.Order_AdditionalParameter_AddCompleted != null)) {
+            if ((this.ry != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_AdditionalParameter_AddCompleted(this, new Order_AdditionalParameter_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ry(this, new Order_AdditionalParameter_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,9 +406,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_AdditionalParameters_AddOperationCompleted(object arg) {
-            if ((this.Order_AdditionalParameters_AddCompleted != null)) {
+            if ((this.rz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_AdditionalParameters_AddCompleted(this, new Order_AdditionalParameters_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rz(this, new Order_AdditionalParameters_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,9 +441,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_AdditionalParameters_GetOperationCompleted(object arg) {
-            if ((this.Order_AdditionalParameters_GetCompleted != null)) {
+            if ((this.sa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_AdditionalParameters_GetCompleted(this, new Order_AdditionalParameters_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sa(this, new Order_AdditionalParameters_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,9 +480,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_CancelOperationCompleted(object arg) {
-            if ((this.Order_CancelCompleted != null)) {
+            if ((this.sb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_CancelCompleted(this, new Order_CancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sb(this, new Order_CancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -539,9 +539,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_ChangeAddressOperationCompleted(object arg) {
-            if ((this.Order_ChangeAddressCompleted != null)) {
+            if ((this.sc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_ChangeAddressCompleted(this, new Order_ChangeAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sc(this, new Order_ChangeAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -584,9 +584,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_ChangeCashOnDeliveryOperationCompleted(object arg) {
-            if ((this.Order_ChangeCashOnDeliveryCompleted != null)) {
+            if ((this.sd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_ChangeCashOnDeliveryCompleted(this, new Order_ChangeCashOnDeliveryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sd(this, new Order_ChangeCashOnDeliveryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -622,9 +622,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_ChangePaymentTypeOperationCompleted(object arg) {
-            if ((this.Order_ChangePaymentTypeCompleted != null)) {
+            if ((this.se != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_ChangePaymentTypeCompleted(this, new Order_ChangePaymentTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.se(this, new Order_ChangePaymentTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -9,9 +9,9 @@ namespace Welvavo.pl.action.iserwis2 {
     public partial class DataEx : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnOrder_CheckOperationCompleted(object arg) {
-            if ((this.Order_CheckCompleted != null)) {
+            if ((this.sf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_CheckCompleted(this, new Order_CheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sf(this, new Order_CheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -44,9 +44,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnOrder_Detail_GetOperationCompleted(object arg) {
-            if ((this.Order_Detail_GetCompleted != null)) {
+            if ((this.sg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_Detail_GetCompleted(this, new Order_Detail_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sg(this, new Order_Detail_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -79,9 +79,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnOrder_GetInvoiceNumberOperationCompleted(object arg) {
-            if ((this.Order_GetInvoiceNumberCompleted != null)) {
+            if ((this.sh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_GetInvoiceNumberCompleted(this, new Order_GetInvoiceNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sh(this, new Order_GetInvoiceNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -114,9 +114,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnOrder_Grouping_AddOperationCompleted(object arg) {
-            if ((this.Order_Grouping_AddCompleted != null)) {
+            if ((this.si != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_Grouping_AddCompleted(this, new Order_Grouping_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.si(this, new Order_Grouping_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -149,9 +149,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnOrder_HeaderGetOperationCompleted(object arg) {
-            if ((this.Order_HeaderGetCompleted != null)) {
+            if ((this.sj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_HeaderGetCompleted(this, new Order_HeaderGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sj(this, new Order_HeaderGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -182,9 +182,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnOrder_HeadersGetAllOperationCompleted(object arg) {
-            if ((this.Order_HeadersGetAllCompleted != null)) {
+            if ((this.sk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_HeadersGetAllCompleted(this, new Order_HeadersGetAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sk(this, new Order_HeadersGetAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnOrder_RealizationOperationCompleted(object arg) {
-            if ((this.Order_RealizationCompleted != null)) {
+            if ((this.sl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_RealizationCompleted(this, new Order_RealizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sl(this, new Order_RealizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -256,9 +256,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnOrder_SetFileRequiredOperationCompleted(object arg) {
-            if ((this.Order_SetFileRequiredCompleted != null)) {
+            if ((this.sm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_SetFileRequiredCompleted(this, new Order_SetFileRequiredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sm(this, new Order_SetFileRequiredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnOrder_SetPasswordOperationCompleted(object arg) {
-            if ((this.Order_SetPasswordCompleted != null)) {
+            if ((this.sn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_SetPasswordCompleted(this, new Order_SetPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sn(this, new Order_SetPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProduct_GetOperationCompleted(object arg) {
-            if ((this.Product_GetCompleted != null)) {
+            if ((this.so != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Product_GetCompleted(this, new Product_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.so(this, new Product_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,9 +363,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProduct_Groups_GetOperationCompleted(object arg) {
-            if ((this.Product_Groups_GetCompleted != null)) {
+            if ((this.sp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Product_Groups_GetCompleted(this, new Product_Groups_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sp(this, new Product_Groups_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -398,9 +398,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProduct_Pictures_GetOperationCompleted(object arg) {
-            if ((this.Product_Pictures_GetCompleted != null)) {
+            if ((this.sq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Product_Pictures_GetCompleted(this, new Product_Pictures_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sq(this, new Product_Pictures_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,9 +433,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProduct_Pictures_GetBySubGroupIDOperationCompleted(object arg) {
-            if ((this.Product_Pictures_GetBySubGroupIDCompleted != null)) {
+            if ((this.sr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Product_Pictures_GetBySubGroupIDCompleted(this, new Product_Pictures_GetBySubGroupIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sr(this, new Product_Pictures_GetBySubGroupIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -466,9 +466,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProduct_Producers_GetOperationCompleted(object arg) {
-            if ((this.Product_Producers_GetCompleted != null)) {
+            if ((this.ss != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Product_Producers_GetCompleted(this, new Product_Producers_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ss(this, new Product_Producers_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -501,9 +501,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProduct_TechSpecs_GetOperationCompleted(object arg) {
-            if ((this.Product_TechSpecs_GetCompleted != null)) {
+            if ((this.st != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Product_TechSpecs_GetCompleted(this, new Product_TechSpecs_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.st(this, new Product_TechSpecs_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -534,9 +534,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProducts_Assoc_GetOperationCompleted(object arg) {
-            if ((this.Products_Assoc_GetCompleted != null)) {
+            if ((this.su != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Products_Assoc_GetCompleted(this, new Products_Assoc_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.su(this, new Products_Assoc_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -7,10 +7,6 @@ namespace Welvavo.pl.azymut.services {
 
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4161.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="SPZ2SoapBinding", Namespace="http://www.azymut.pl/services/SPZ2")]
     public partial class SPZ2v2 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

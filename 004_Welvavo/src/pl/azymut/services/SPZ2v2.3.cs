@@ -527,7 +527,7 @@ namespace Welvavo.pl.azymut.services
 		{
 			// With no subscriber the result is dropped. A handler added after the call starts
 			// still receives it if it is attached before completion.
-			if (this.nv != null)
+			if (this.AsortymentListaCompleted != null)
 			{
 				// arg is always the InvokeCompletedEventArgs supplied by InvokeAsync, so this cast
 				// relies on the callback being used only from there.
@@ -535,7 +535,7 @@ namespace Welvavo.pl.azymut.services
 				// Results holds the raw response values; the typed event-args class is expected to
 				// read the return value from it. Reading that value after an error throws, so
 				// check Error first.
-				this.nv(this, new AsortymentListaCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+				this.AsortymentListaCompleted(this, new AsortymentListaCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
 			}
 		}
 
@@ -577,10 +577,10 @@ namespace Welvavo.pl.azymut.services
 		{
 			// Same pattern as the other completion handlers: it raises only when subscribed, and
 			// error and cancel state pass through unchanged.
-			if (this.nw != null)
+			if (this.AsortymentTytulCompleted != null)
 			{
 				InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-				this.nw(this, new AsortymentTytulCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+				this.AsortymentTytulCompleted(this, new AsortymentTytulCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
 			}
 		}
 
@@ -626,10 +626,10 @@ namespace Welvavo.pl.azymut.services
 
 		private void OnAsortymentInfoOperationCompleted(object arg)
 		{
-			if (this.nx != null)
+			if (this.AsortymentInfoCompleted != null)
 			{
 				InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-				this.nx(this, new AsortymentInfoCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+				this.AsortymentInfoCompleted(this, new AsortymentInfoCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
 			}
 		}
 
@@ -668,10 +668,10 @@ namespace Welvavo.pl.azymut.services
 
 		private void OnAsortymentPodobneOperationCompleted(object arg)
 		{
-			if (this.ny != null)
+			if (this.AsortymentPodobneCompleted != null)
 			{
 				InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-				this.ny(this, new AsortymentPodobneCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+				this.AsortymentPodobneCompleted(this, new AsortymentPodobneCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
 			}
 		}
 

@@ -83,13 +83,13 @@ namespace Welvavo.pl.azymut.services
         /// call, so a failed update goes unnoticed.
         /// </summary>
         private void OnZamowienieZmienOperationCompleted(object arg) {
-            if ((this.oi != null)) {
+            if ((this.ZamowienieZmienCompleted != null)) {
                 // The cast holds because InvokeAsync always posts an InvokeCompletedEventArgs to
                 // this callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result is forwarded because the operation returns void. Callers must check
                 // Error, since a SOAP fault arrives here rather than being thrown.
-                this.oi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ZamowienieZmienCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -121,11 +121,11 @@ namespace Welvavo.pl.azymut.services
         
         private void OnZamowienieStatusOperationCompleted(object arg) {
             // With no subscriber the status result is discarded.
-            if ((this.oj != null)) {
+            if ((this.ZamowienieStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed unread. Reading Result on the event args rethrows Error when
                 // the call failed.
-                this.oj(this, new ZamowienieStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ZamowienieStatusCompleted(this, new ZamowienieStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,9 +155,9 @@ namespace Welvavo.pl.azymut.services
         }
         
         private void OnZamowienieStatus2OperationCompleted(object arg) {
-            if ((this.ok != null)) {
+            if ((this.ZamowienieStatus2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ok(this, new ZamowienieStatus2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ZamowienieStatus2Completed(this, new ZamowienieStatus2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace Welvavo.pl.azymut.services
         }
         
         private void OnWydawcaStatusOperationCompleted(object arg) {
-            if ((this.ol != null)) {
+            if ((this.WydawcaStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ol(this, new WydawcaStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WydawcaStatusCompleted(this, new WydawcaStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,9 +222,9 @@ namespace Welvavo.pl.azymut.services
         }
         
         private void OnZamowienieRaportRealizacjiOperationCompleted(object arg) {
-            if ((this.om != null)) {
+            if ((this.ZamowienieRaportRealizacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.om(this, new ZamowienieRaportRealizacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ZamowienieRaportRealizacjiCompleted(this, new ZamowienieRaportRealizacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -257,9 +257,9 @@ namespace Welvavo.pl.azymut.services
         }
         
         private void OnZamowienieRaportRealizacjiMagOperationCompleted(object arg) {
-            if ((this.oo != null)) {
+            if ((this.ZamowienieRaportRealizacjiMagCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oo(this, new ZamowienieRaportRealizacjiMagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ZamowienieRaportRealizacjiMagCompleted(this, new ZamowienieRaportRealizacjiMagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -290,9 +290,9 @@ namespace Welvavo.pl.azymut.services
         }
         
         private void OnZamowienieRaportSpedycjiOperationCompleted(object arg) {
-            if ((this.op != null)) {
+            if ((this.ZamowienieRaportSpedycjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.op(this, new ZamowienieRaportSpedycjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ZamowienieRaportSpedycjiCompleted(this, new ZamowienieRaportSpedycjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,11 +382,11 @@ namespace Welvavo.pl.azymut.services
         }
         
         private void OnDokumentDodajOperationCompleted(object arg) {
-            if ((this.oq != null)) {
+            if ((this.DokumentDodajCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Adding a document returns nothing. Success is known only when Error is null and
                 // Cancelled is false.
-                this.oq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DokumentDodajCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,9 +415,9 @@ namespace Welvavo.pl.azymut.services
         }
         
         private void OnDokumentZatwierdzOperationCompleted(object arg) {
-            if ((this.os != null)) {
+            if ((this.DokumentZatwierdzCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.os(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DokumentZatwierdzCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -448,9 +448,9 @@ namespace Welvavo.pl.azymut.services
         }
         
         private void OnAwizoZwrotuDodajOperationCompleted(object arg) {
-            if ((this.ot != null)) {
+            if ((this.AwizoZwrotuDodajCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ot(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AwizoZwrotuDodajCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,11 +506,11 @@ namespace Welvavo.pl.azymut.services
         }
         
         private void OnAwizoZwrotuDodajPozycjeOperationCompleted(object arg) {
-            if ((this.ou != null)) {
+            if ((this.AwizoZwrotuDodajPozycjeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A fault for a single line arrives only here. If the handler field is null, that
                 // line's failure is lost.
-                this.ou(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AwizoZwrotuDodajPozycjeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -14,14 +14,14 @@ namespace Welvavo.pl.azymut.services
         /// flag and the caller's userState.
         /// </summary>
         private void OnAsortymentRezerwujOperationCompleted(object arg) {
-            if ((this.nz != null)) {
+            if ((this.AsortymentRezerwujCompleted != null)) {
                 // The cast only holds because this method is registered solely as the completion
                 // callback of InvokeAsync. Calling it with any other argument would throw.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged. A failed call
                 // therefore arrives here with Error set, not as a thrown exception, and reading a
                 // result from it raises that error.
-                this.nz(this, new AsortymentRezerwujCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AsortymentRezerwujCompleted(this, new AsortymentRezerwujCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -73,9 +73,9 @@ namespace Welvavo.pl.azymut.services
         /// Same handoff as the other completion callbacks, here wrapping the reservation result.
         /// </summary>
         private void OnAsortymentRezerwacjeOperationCompleted(object arg) {
-            if ((this.oa != null)) {
+            if ((this.AsortymentRezerwacjeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oa(this, new AsortymentRezerwacjeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AsortymentRezerwacjeCompleted(this, new AsortymentRezerwacjeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -119,9 +119,9 @@ namespace Welvavo.pl.azymut.services
         private void OnAsortymentDodajOperationCompleted(object arg) {
             // A plain AsyncCompletedEventArgs is used here, since there is no typed result to
             // expose.
-            if ((this.ob != null)) {
+            if ((this.AsortymentDodajCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ob(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AsortymentDodajCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -162,9 +162,9 @@ namespace Welvavo.pl.azymut.services
         /// The results array is wrapped, so the status array is available to the handler.
         /// </summary>
         private void OnAsortymentStatusDodaniaOperationCompleted(object arg) {
-            if ((this.oc != null)) {
+            if ((this.AsortymentStatusDodaniaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oc(this, new AsortymentStatusDodaniaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AsortymentStatusDodaniaCompleted(this, new AsortymentStatusDodaniaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -288,9 +288,9 @@ namespace Welvavo.pl.azymut.services
         /// The order-creation operation returns nothing, so only the outcome is reported.
         /// </summary>
         private void OnZamowienieDodajOperationCompleted(object arg) {
-            if ((this.od != null)) {
+            if ((this.ZamowienieDodajCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.od(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ZamowienieDodajCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -369,9 +369,9 @@ namespace Welvavo.pl.azymut.services
         /// Line additions return nothing, so only error, cancellation and state are passed on.
         /// </summary>
         private void OnZamowienieDodajPozycjeOperationCompleted(object arg) {
-            if ((this.oe != null)) {
+            if ((this.ZamowienieDodajPozycjeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oe(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ZamowienieDodajPozycjeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -407,9 +407,9 @@ namespace Welvavo.pl.azymut.services
         /// No result to unwrap; only the outcome is forwarded.
         /// </summary>
         private void OnZamowienieZatwierdzOperationCompleted(object arg) {
-            if ((this.of != null)) {
+            if ((this.ZamowienieZatwierdzCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.of(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ZamowienieZatwierdzCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -453,9 +453,9 @@ namespace Welvavo.pl.azymut.services
         /// Results are passed through so the handler can read the group result.
         /// </summary>
         private void OnZamowienieZatwierdzGrupeOperationCompleted(object arg) {
-            if ((this.og != null)) {
+            if ((this.ZamowienieZatwierdzGrupeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.og(this, new ZamowienieZatwierdzGrupeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ZamowienieZatwierdzGrupeCompleted(this, new ZamowienieZatwierdzGrupeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -491,9 +491,9 @@ namespace Welvavo.pl.azymut.services
         /// Cancellation returns nothing, so only error, cancellation and state are forwarded.
         /// </summary>
         private void OnZamowienieAnulujOperationCompleted(object arg) {
-            if ((this.oh != null)) {
+            if ((this.ZamowienieAnulujCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ZamowienieAnulujCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

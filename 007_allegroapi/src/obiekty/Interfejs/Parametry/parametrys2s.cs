@@ -95,7 +95,7 @@ namespace allegro_api.obiekty.Interfejs.Parametry
                 Conn.ChangeDatabase(this.BazaERP);
                 int annexTypeId = this.produkt;
 
-                Fabryka.GetProdukt(annexTypeId);
+                lormeVan.Get.Fabryka.GetProdukt(annexTypeId);
 
                 string template_suff = XmlCustomFields.Asortyment;
                 string sql_suff = string.Empty;

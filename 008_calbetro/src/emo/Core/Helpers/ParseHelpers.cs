@@ -11,6 +11,12 @@ namespace emo.Core.Helpers
             int result;
             return int.TryParse((value ?? string.Empty).Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out result) ? result : 0;
         }
+
+        /// <summary>Rounds the value to the nearest multiple of interval (halves up), e.g. 125 to 130 for 10.</summary>
+        public static int RoundOff(int value, int interval)
+        {
+            return (int)Math.Round(value / (double)interval, MidpointRounding.AwayFromZero) * interval;
+        }
     }
 
     /// <summary>Parses shop text into a long; text that is empty or no number gives 0.</summary>

@@ -34,5 +34,21 @@ namespace emo.Core.web
         public string Delivery { get; set; }
         [DisplayName("Status")]
         public string Status { get; set; }
+        [DisplayName("Id ERP")]
+        public int IdERP { get; set; }
+        [DisplayName("Zapłacono")]
+        public decimal PaidValue { get; set; }
+        [DisplayName("Usuń")]
+        public bool Remove { get; set; }
+        [DisplayName("Pobrane")]
+        public bool Download { get; set; }
+        [DisplayName("Data pobrania")]
+        public DateTime DateDownload { get; set; }
+        [Browsable(false)]
+        public bool ChangeData { get; set; }
+        [Browsable(false)]
+        public bool ChangeStatus { get; set; }
+        [Browsable(false)]
+        public bool ChangePaid { get; set; }
     }
 }

@@ -99,6 +99,7 @@ namespace emoToolKit.Eksport.Shops.Definitions.AllegroREST.Order.CheckoutForms
         public Pickuppoint pickupPoint { get; set; }
         public Amount cost { get; set; }
         public bool smart { get; set; }
+        public int calculatedNumberOfPackages { get; set; }
     }
 
     public class DeliveryAddress
@@ -176,7 +177,7 @@ namespace emoToolKit.Eksport.Shops.Definitions.AllegroREST.Order.CheckoutForms
 
     public class LineOffer
     {
-        public string id { get; set; }
+        public long id { get; set; }
         public string name { get; set; }
         public LineExternal external { get; set; }
     }

@@ -23,6 +23,25 @@ namespace emoToolKit.Eksport.Shops.Definitions.AllegroREST.Sale2022
         public Sellingmode sellingMode { get; set; }
         public Stock stock { get; set; }
         public Tax tax { get; set; }
+        public TaxSettings taxSettings { get; set; } = new TaxSettings();
+
+        /// <summary>The rates go out only when some are set.</summary>
+        public bool ShouldSerializetaxSettings()
+        {
+            return taxSettings != null && taxSettings.rates.Count > 0;
+        }
+    }
+
+    /// <summary>The offer's VAT rates by country (sent on changes of an offer).</summary>
+    public class TaxSettings
+    {
+        public List<Rate> rates { get; set; } = new List<Rate>();
+    }
+
+    public class Rate
+    {
+        public string rate { get; set; }
+        public string countryCode { get; set; }
     }
 
     public class Productset

@@ -1,10 +1,6 @@
 namespace Welvavo.pl.goshop.emo.www {
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4161.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ConnectorSoap", Namespace="http://api.goshop.pl")]
     public partial class Connector : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <remarks/>

@@ -1,0 +1,10 @@
+namespace AllegroDescriptionEditor.Definitions
+{
+    /// <summary>One description handed to the description editor.</summary>
+    public class DescriptionDefinition
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+        public string Description { get; set; }
+    }
+}

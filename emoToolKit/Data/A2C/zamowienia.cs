@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace emoToolKit.Data.A2C
+{
+    /// <summary>A shop order imported for drop-shipping (lz_Wyslano: sent to the distributor).</summary>
+    [Table("zamowienia")]
+    public class zamowienia
+    {
+        [Key]
+        public long lz_Id { get; set; }
+        public int? lz_Zamowienie { get; set; }
+        public string lz_NumerSklepu { get; set; }
+        public int? lz_Sklep { get; set; }
+        public DateTime? lz_Data { get; set; }
+        public bool? lz_Wyslano { get; set; }
+        public string lz_eMail { get; set; }
+        public string lz_Dostawa { get; set; }
+        public string lz_Platnosc { get; set; }
+        public string lz_Paczkomat { get; set; }
+        public decimal? lz_Zaplacono { get; set; }
+        public long? lz_IdSklepu { get; set; }
+        public int? lz_Status { get; set; }
+        public decimal? lz_Suma { get; set; }
+        public string lz_Uwagi { get; set; }
+    }
+}

@@ -1,0 +1,560 @@
+// Stand-in for the InsERT nexo Sfera SDK (InsERT.Moria.*, InsERT.Mox.*): only the types and members
+// that 003_lormeVan's nexo order writer calls. It is no ERP: it keeps what the program hands it
+// (products, VAT rates, warehouses, customers, orders with their lines) in memory for as long as the
+// Uchwyt lives, gives new objects ids and numbers, answers the look-ups from that data and reports
+// validation errors through Bledy the way the writer reads them.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using InsERT.Moria.ModelDanych;
+using InsERT.Mox.ObiektyBiznesowe;
+using InsERT.Mox.Validation;
+
+namespace InsERT.Mox.Validation
+{
+    public interface IDataError
+    {
+        string Opis { get; }
+    }
+
+    public interface ITypedDataErrorInfo
+    {
+        IEnumerable<IGrouping<IDataError, string>> MemberErrors { get; }
+    }
+
+    internal class DataError : IDataError
+    {
+        public string Opis { get; set; }
+        public override string ToString() { return Opis; }
+    }
+
+    internal class TypedDataErrorInfo : ITypedDataErrorInfo
+    {
+        private readonly List<KeyValuePair<IDataError, string>> bledy = new List<KeyValuePair<IDataError, string>>();
+        public void Dodaj(string pole, string opis) { bledy.Add(new KeyValuePair<IDataError, string>(new DataError { Opis = opis }, pole)); }
+        public bool Puste { get { return bledy.Count == 0; } }
+        public IEnumerable<IGrouping<IDataError, string>> MemberErrors { get { return bledy.GroupBy(b => b.Key, b => b.Value); } }
+    }
+}
+
+namespace InsERT.Mox.ObiektyBiznesowe
+{
+    /// <summary>A business object: its data, its validation errors and saving.</summary>
+    public interface IObiektBiznesowy<T>
+    {
+        T Dane { get; }
+        IEnumerable<ITypedDataErrorInfo> Bledy { get; }
+        bool Zapisz();
+    }
+}
+
+namespace InsERT.Moria.ModelDanych
+{
+    public enum RodzajAsortymentu { Towar = 0, Usluga = 1, Komplet = 2 }
+
+    public static class RodzajAsortymentuExtensions
+    {
+        public static bool CzyUsluga(this RodzajAsortymentu rodzaj) { return rodzaj == RodzajAsortymentu.Usluga; }
+    }
+
+    public class StawkaVat
+    {
+        public Guid Id { get; set; } = Guid.NewGuid();
+        public string Symbol { get; set; }
+        /// <summary>The rate as a fraction: 0.23 for 23%.</summary>
+        public decimal Stawka { get; set; }
+    }
+
+    public class Magazyn
+    {
+        public int Id { get; set; }
+        public string Symbol { get; set; }
+        public string Nazwa { get; set; }
+    }
+
+    public class JednostkaMiary
+    {
+        public string Symbol { get; set; }
+        public string Nazwa { get; set; }
+    }
+
+    public class JednostkaMiaryAsortymentu
+    {
+        public JednostkaMiary JednostkaMiary { get; set; }
+        public decimal? Masa { get; set; }
+        public decimal Przelicznik { get; set; } = 1m;
+        public KodKreskowy PodstawowyKodKreskowy { get; set; }
+        public List<KodKreskowy> KodyKreskowe { get; } = new List<KodKreskowy>();
+    }
+
+    public class KodKreskowy
+    {
+        public string Kod { get; set; }
+    }
+
+    public class StanMagazynowy
+    {
+        public Asortyment Asortyment { get; set; }
+        public Magazyn Magazyn { get; set; }
+        public decimal IloscDostepna { get; set; }
+    }
+
+    public class Asortyment
+    {
+        public int Id { get; set; }
+        public string Symbol { get; set; }
+        public string Nazwa { get; set; }
+        public bool Aktywny { get; set; } = true;
+        public RodzajAsortymentu Rodzaj { get; set; }
+        public StawkaVat StawkaVatSprzedaz { get; set; }
+        public int? GrupaZamiennikow { get; set; }
+        public JednostkaMiaryAsortymentu JednostkaSprzedazy { get; set; }
+        public List<JednostkaMiaryAsortymentu> JednostkiMiar { get; } = new List<JednostkaMiaryAsortymentu>();
+        public List<StanMagazynowy> StanyMagazynowe { get; } = new List<StanMagazynowy>();
+        public List<Asortyment> Materialy { get; } = new List<Asortyment>();
+    }
+
+    /// <summary>A customer: Typ 1 a person, 2 a company.</summary>
+    public class Podmiot
+    {
+        public int Id { get; set; }
+        public int Typ { get; set; }
+        public string Sygnatura { get; set; }
+        public string NazwaSkrocona { get; set; }
+        public string Nazwa { get; set; }
+        public string Imie { get; set; }
+        public string Nazwisko { get; set; }
+        public string NIP { get; set; }
+        public string PESEL { get; set; }
+        public string REGON { get; set; }
+        public decimal Rabat { get; set; }
+        public AdresPodmiotu AdresPodstawowy { get; set; }
+        public List<AdresPodmiotu> Adresy { get; } = new List<AdresPodmiotu>();
+        public List<Kontakt> Kontakty { get; } = new List<Kontakt>();
+        public List<OsobaKontaktowa> Osoby { get; } = new List<OsobaKontaktowa>();
+        public Dictionary<string, string> PolaWlasne { get; } = new Dictionary<string, string>();
+    }
+
+    public class Panstwo
+    {
+        public int Id { get; set; }
+        public string Symbol { get; set; }
+        public string Nazwa { get; set; }
+    }
+
+    public class SzczegolyAdresu
+    {
+        public string Ulica { get; set; }
+        public string NrDomu { get; set; }
+        public string NrLokalu { get; set; }
+        public string KodPocztowy { get; set; }
+        public string Miejscowosc { get; set; }
+    }
+
+    /// <summary>An address of a customer; Rodzaj tells main, delivery, correspondence or one-off.</summary>
+    public class AdresPodmiotu
+    {
+        public int Id { get; set; }
+        public string Rodzaj { get; set; }
+        public string Nazwa { get; set; }
+        public string NazwaPelna { get; set; }
+        public Panstwo Panstwo { get; set; }
+        public Podmiot PodmiotAdresuPodstawowego { get; set; }
+        public SzczegolyAdresu Szczegoly { get; } = new SzczegolyAdresu();
+    }
+
+    /// <summary>An e-mail, phone or other contact of a customer or of one of its addresses.</summary>
+    public class Kontakt
+    {
+        public int Id { get; set; }
+        public string Rodzaj { get; set; }
+        public string Wartosc { get; set; }
+        public string Nazwa { get; set; }
+        public bool Podstawowy { get; set; }
+        public int? AdresId { get; set; }
+    }
+
+    public class OsobaKontaktowa
+    {
+        public string Imie { get; set; }
+        public string Nazwisko { get; set; }
+        public string Email { get; set; }
+        public string Telefon { get; set; }
+    }
+
+    public class CenaPozycji
+    {
+        public decimal NettoPrzedRabatem { get; set; }
+        public decimal NettoPoRabacie { get; set; }
+        public decimal BruttoPrzedRabatem { get; set; }
+        public decimal BruttoPoRabacie { get; set; }
+    }
+
+    public class PozycjaDokumentu
+    {
+        public int Id { get; set; }
+        public DokumentZK Dokument { get; set; }
+        public Asortyment Asortyment { get; set; }
+        public Asortyment AsortymentAktualny { get { return Asortyment; } }
+        public RodzajAsortymentu RodzajAsortymentu { get { return Asortyment != null ? Asortyment.Rodzaj : RodzajAsortymentu.Usluga; } }
+        public string Symbol { get; set; }
+        public string Nazwa { get; set; }
+        public string Opis { get; set; }
+        public decimal Ilosc { get; set; }
+        public JednostkaMiaryAsortymentu Jednostka { get; set; }
+        public decimal IloscWJednostceBazowej { get { return Ilosc * (Jednostka != null ? Jednostka.Przelicznik : 1m); } }
+        public StawkaVat StawkaVat { get; set; }
+        public decimal? Masa { get; set; }
+        public CenaPozycji Cena { get; } = new CenaPozycji();
+        public decimal CenaNetto { get { return Cena.NettoPoRabacie; } }
+        public decimal Zarezerwowano { get; set; }
+    }
+
+    /// <summary>An order from a customer (ZK).</summary>
+    public class DokumentZK
+    {
+        public int Id { get; set; }
+        public string NumerWewnetrzny { get; set; }
+        public string NumerZewnetrzny { get; set; }
+        public Magazyn Magazyn { get; set; }
+        public Podmiot Odbiorca { get; set; }
+        public DateTime DataWydania { get; set; } = DateTime.Now;
+        public DateTime? TerminRealizacji { get; set; }
+        public string Uwagi { get; set; }
+        public string Waluta { get; set; } = "PLN";
+        public bool LiczonyOdCenBrutto { get; set; }
+        public string Status { get; set; }
+        public bool Zrealizowany { get; set; }
+        public List<PozycjaDokumentu> Pozycje { get; } = new List<PozycjaDokumentu>();
+        public decimal WartoscNetto { get; set; }
+        public decimal WartoscBrutto { get; set; }
+    }
+}
+
+namespace InsERT.Moria.Sfera
+{
+    /// <summary>The Sfera handle: hands out the managers of the data it holds.</summary>
+    public class Uchwyt : IDisposable
+    {
+        public readonly List<Asortyment> asortymenty = new List<Asortyment>();
+        public readonly List<StawkaVat> stawkiVat = new List<StawkaVat>();
+        public readonly List<Magazyn> magazyny = new List<Magazyn>();
+        public readonly List<JednostkaMiary> jednostki = new List<JednostkaMiary>();
+        public readonly List<Podmiot> podmioty = new List<Podmiot>();
+        public readonly List<DokumentZK> zamowienia = new List<DokumentZK>();
+        internal int ostatnieId = 1000;
+
+        public T PodajObiektTypu<T>() where T : class
+        {
+            object o = null;
+            if (typeof(T) == typeof(InsERT.Moria.Asortymenty.IAsortymenty)) o = new InsERT.Moria.Asortymenty.Asortymenty(this);
+            else if (typeof(T) == typeof(InsERT.Moria.Dokumenty.Logistyka.IZamowieniaOdKlientow)) o = new InsERT.Moria.Dokumenty.Logistyka.ZamowieniaOdKlientow(this);
+            else if (typeof(T) == typeof(InsERT.Moria.Konfiguracja.IStawkiVat)) o = new InsERT.Moria.Konfiguracja.StawkiVat(this);
+            else if (typeof(T) == typeof(InsERT.Moria.Magazyny.IMagazyny)) o = new InsERT.Moria.Magazyny.Magazyny(this);
+            else if (typeof(T) == typeof(InsERT.Moria.Konfiguracja.IJednostkiMiar)) o = new InsERT.Moria.Konfiguracja.JednostkiMiar(this);
+            else if (typeof(T) == typeof(InsERT.Moria.Klienci.IPodmioty)) o = new InsERT.Moria.Klienci.Podmioty(this);
+            if (o == null) throw new NotSupportedException(typeof(T).FullName);
+            return (T)o;
+        }
+
+        public void Dispose() { }
+    }
+
+    /// <summary>The data of one kind that a manager holds, as a query.</summary>
+    public class ZbiorDanych<T>
+    {
+        private readonly Func<IEnumerable<T>> zrodlo;
+        internal ZbiorDanych(Func<IEnumerable<T>> zrodlo) { this.zrodlo = zrodlo; }
+        public IQueryable<T> Wszystkie() { return zrodlo().AsQueryable(); }
+    }
+}
+
+namespace InsERT.Moria.Asortymenty
+{
+    using InsERT.Moria.Sfera;
+
+    public interface IAsortymenty
+    {
+        DaneAsortymentow Dane { get; }
+        IAsortyment Utworz();
+    }
+
+    /// <summary>A product being edited.</summary>
+    public interface IAsortyment : InsERT.Mox.ObiektyBiznesowe.IObiektBiznesowy<Asortyment>
+    {
+    }
+
+    internal class AsortymentBO : IAsortyment
+    {
+        private readonly Uchwyt u;
+        private readonly List<InsERT.Mox.Validation.ITypedDataErrorInfo> bledy = new List<InsERT.Mox.Validation.ITypedDataErrorInfo>();
+        public AsortymentBO(Uchwyt u, Asortyment a) { this.u = u; Dane = a; }
+        public Asortyment Dane { get; }
+        public IEnumerable<InsERT.Mox.Validation.ITypedDataErrorInfo> Bledy { get { return bledy; } }
+
+        /// <summary>Checks the symbol (required, unique) and stores a new product with an id.</summary>
+        public bool Zapisz()
+        {
+            bledy.Clear();
+            var b = new InsERT.Mox.Validation.TypedDataErrorInfo();
+            if (string.IsNullOrWhiteSpace(Dane.Symbol)) b.Dodaj("Symbol", "Symbol jest wymagany.");
+            else if (u.asortymenty.Any(a => a != Dane && a.Symbol == Dane.Symbol)) b.Dodaj("Symbol", "Asortyment o tym symbolu już istnieje.");
+            if (Dane.StawkaVatSprzedaz == null) b.Dodaj("StawkaVatSprzedaz", "Nie wskazano stawki VAT.");
+            if (!b.Puste) { bledy.Add(b); return false; }
+            if (Dane.Id == 0)
+            {
+                Dane.Id = ++u.ostatnieId;
+                u.asortymenty.Add(Dane);
+            }
+            return true;
+        }
+    }
+
+    public class DaneAsortymentow : ZbiorDanych<Asortyment>
+    {
+        private readonly Uchwyt u;
+        internal DaneAsortymentow(Uchwyt u) : base(() => u.asortymenty.Where(a => a.Aktywny)) { this.u = u; }
+        public IQueryable<Asortyment> Nieaktywne() { return u.asortymenty.Where(a => !a.Aktywny).AsQueryable(); }
+    }
+
+    internal class Asortymenty : IAsortymenty
+    {
+        private readonly Uchwyt u;
+        public Asortymenty(Uchwyt u) { this.u = u; Dane = new DaneAsortymentow(u); }
+        public DaneAsortymentow Dane { get; }
+        public IAsortyment Utworz() { return new AsortymentBO(u, new Asortyment()); }
+    }
+}
+
+namespace InsERT.Moria.Konfiguracja
+{
+    using InsERT.Moria.Sfera;
+
+    public interface IStawkiVat { ZbiorDanych<StawkaVat> Dane { get; } }
+    public interface IJednostkiMiar { ZbiorDanych<JednostkaMiary> Dane { get; } }
+
+    internal class StawkiVat : IStawkiVat
+    {
+        public StawkiVat(Uchwyt u) { Dane = new ZbiorDanych<StawkaVat>(() => u.stawkiVat); }
+        public ZbiorDanych<StawkaVat> Dane { get; }
+    }
+
+    internal class JednostkiMiar : IJednostkiMiar
+    {
+        public JednostkiMiar(Uchwyt u) { Dane = new ZbiorDanych<JednostkaMiary>(() => u.jednostki); }
+        public ZbiorDanych<JednostkaMiary> Dane { get; }
+    }
+}
+
+namespace InsERT.Moria.Magazyny
+{
+    using InsERT.Moria.Sfera;
+
+    public interface IMagazyny { ZbiorDanych<Magazyn> Dane { get; } }
+
+    internal class Magazyny : IMagazyny
+    {
+        public Magazyny(Uchwyt u) { Dane = new ZbiorDanych<Magazyn>(() => u.magazyny); }
+        public ZbiorDanych<Magazyn> Dane { get; }
+    }
+}
+
+namespace InsERT.Moria.Klienci
+{
+    using InsERT.Moria.Sfera;
+
+    public interface IPodmioty
+    {
+        ZbiorDanych<Podmiot> Dane { get; }
+        IPodmiot UtworzFirme();
+        IPodmiot UtworzOsobe();
+        IPodmiot Znajdz(int id);
+    }
+
+    /// <summary>A customer being edited.</summary>
+    public interface IPodmiot : InsERT.Mox.ObiektyBiznesowe.IObiektBiznesowy<Podmiot>
+    {
+        AdresPodmiotu DodajAdres(string rodzaj);
+    }
+
+    internal class Podmioty : IPodmioty
+    {
+        private readonly Uchwyt u;
+        public Podmioty(Uchwyt u) { this.u = u; Dane = new ZbiorDanych<Podmiot>(() => u.podmioty); }
+        public ZbiorDanych<Podmiot> Dane { get; }
+        public IPodmiot UtworzFirme() { return new PodmiotBO(u, new Podmiot { Typ = 2 }); }
+        public IPodmiot UtworzOsobe() { return new PodmiotBO(u, new Podmiot { Typ = 1 }); }
+        public IPodmiot Znajdz(int id)
+        {
+            var p = u.podmioty.FirstOrDefault(a => a.Id == id);
+            return p == null ? null : new PodmiotBO(u, p);
+        }
+    }
+
+    internal class PodmiotBO : IPodmiot
+    {
+        private readonly Uchwyt u;
+        private readonly List<InsERT.Mox.Validation.ITypedDataErrorInfo> bledy = new List<InsERT.Mox.Validation.ITypedDataErrorInfo>();
+        public PodmiotBO(Uchwyt u, Podmiot p) { this.u = u; Dane = p; }
+        public Podmiot Dane { get; }
+        public IEnumerable<InsERT.Mox.Validation.ITypedDataErrorInfo> Bledy { get { return bledy; } }
+
+        public AdresPodmiotu DodajAdres(string rodzaj)
+        {
+            var a = new AdresPodmiotu { Id = ++u.ostatnieId, Rodzaj = rodzaj, PodmiotAdresuPodstawowego = Dane };
+            Dane.Adresy.Add(a);
+            return a;
+        }
+
+        /// <summary>Checks the symbol (required, unique) and the name, and stores a new customer with an id.</summary>
+        public bool Zapisz()
+        {
+            bledy.Clear();
+            var b = new InsERT.Mox.Validation.TypedDataErrorInfo();
+            if (string.IsNullOrWhiteSpace(Dane.Sygnatura)) b.Dodaj("Sygnatura", "Symbol jest wymagany.");
+            else if (u.podmioty.Any(a => a != Dane && a.Sygnatura == Dane.Sygnatura)) b.Dodaj("Sygnatura", "Podmiot o tym symbolu już istnieje.");
+            if (string.IsNullOrWhiteSpace(Dane.NazwaSkrocona)) b.Dodaj("NazwaSkrocona", "Nazwa jest wymagana.");
+            if (!b.Puste) { bledy.Add(b); return false; }
+            if (Dane.Id == 0)
+            {
+                Dane.Id = ++u.ostatnieId;
+                u.podmioty.Add(Dane);
+            }
+            return true;
+        }
+    }
+}
+
+namespace InsERT.Moria.Dokumenty.Logistyka
+{
+    using InsERT.Moria.Sfera;
+
+    public interface IZamowieniaOdKlientow
+    {
+        ZbiorDanych<DokumentZK> Dane { get; }
+        IZamowienieOdKlienta Utworz();
+        IZamowienieOdKlienta Znajdz(int id);
+    }
+
+    /// <summary>An order being edited: its document, its lines and reservations.</summary>
+    public interface IZamowienieOdKlienta : IObiektBiznesowy<DokumentZK>, IDisposable
+    {
+        DokumentZK Dokument { get; }
+        PozycjeDokumentu Pozycje { get; }
+        void ZarezerwujPozycje(PozycjaDokumentu pozycja, decimal ilosc, bool czesciowo, Magazyn magazyn);
+        void Przelicz();
+    }
+
+    /// <summary>Adds lines to an order.</summary>
+    public class PozycjeDokumentu
+    {
+        private readonly DokumentZK dok;
+        private readonly Uchwyt u;
+        internal PozycjeDokumentu(DokumentZK dok, Uchwyt u) { this.dok = dok; this.u = u; }
+
+        private PozycjaDokumentu Nowa(Asortyment a, string symbol, string nazwa, decimal ilosc, JednostkaMiaryAsortymentu jm)
+        {
+            var p = new PozycjaDokumentu { Id = ++u.ostatnieId, Dokument = dok, Asortyment = a, Symbol = symbol, Nazwa = nazwa, Ilosc = ilosc, Jednostka = jm, StawkaVat = a != null ? a.StawkaVatSprzedaz : null };
+            dok.Pozycje.Add(p);
+            return p;
+        }
+
+        /// <summary>A product line.</summary>
+        public PozycjaDokumentu Dodaj(Asortyment asortyment, decimal ilosc, JednostkaMiaryAsortymentu jednostka)
+        {
+            return Nowa(asortyment, asortyment.Symbol, asortyment.Nazwa, ilosc, jednostka);
+        }
+
+        /// <summary>A one-off service line, not in the product list.</summary>
+        public PozycjaDokumentu Dodaj(string symbol, string nazwa, decimal ilosc, JednostkaMiary jednostka, decimal cena, string opis, StawkaVat stawka)
+        {
+            var p = Nowa(null, symbol, nazwa, ilosc, new JednostkaMiaryAsortymentu { JednostkaMiary = jednostka });
+            p.Opis = opis;
+            p.StawkaVat = stawka;
+            p.Cena.NettoPrzedRabatem = p.Cena.NettoPoRabacie = cena;
+            return p;
+        }
+
+        /// <summary>A service line followed by the lines of its materials.</summary>
+        public List<PozycjaDokumentu> DodajZPowiazanymi(Asortyment asortyment, decimal ilosc, JednostkaMiaryAsortymentu jednostka)
+        {
+            var lista = new List<PozycjaDokumentu> { Dodaj(asortyment, ilosc, jednostka) };
+            foreach (var m in asortyment.Materialy) lista.Add(Dodaj(m, ilosc, m.JednostkaSprzedazy));
+            return lista;
+        }
+    }
+
+    internal class ZamowieniaOdKlientow : IZamowieniaOdKlientow
+    {
+        private readonly Uchwyt u;
+        public ZamowieniaOdKlientow(Uchwyt u) { this.u = u; Dane = new ZbiorDanych<DokumentZK>(() => u.zamowienia); }
+        public ZbiorDanych<DokumentZK> Dane { get; }
+        public IZamowienieOdKlienta Utworz() { return new ZamowienieOdKlienta(u, new DokumentZK()); }
+        public IZamowienieOdKlienta Znajdz(int id)
+        {
+            var d = u.zamowienia.FirstOrDefault(z => z.Id == id);
+            return d == null ? null : new ZamowienieOdKlienta(u, d);
+        }
+    }
+
+    internal class ZamowienieOdKlienta : IZamowienieOdKlienta
+    {
+        private readonly Uchwyt u;
+        private readonly List<ITypedDataErrorInfo> bledy = new List<ITypedDataErrorInfo>();
+
+        public ZamowienieOdKlienta(Uchwyt u, DokumentZK d)
+        {
+            this.u = u;
+            Dokument = d;
+            Pozycje = new PozycjeDokumentu(d, u);
+        }
+
+        public DokumentZK Dokument { get; }
+        public DokumentZK Dane { get { return Dokument; } }
+        public PozycjeDokumentu Pozycje { get; }
+        public IEnumerable<ITypedDataErrorInfo> Bledy { get { return bledy; } }
+
+        public void ZarezerwujPozycje(PozycjaDokumentu pozycja, decimal ilosc, bool czesciowo, Magazyn magazyn)
+        {
+            var stan = pozycja.Asortyment?.StanyMagazynowe.FirstOrDefault(s => s.Magazyn == magazyn);
+            decimal ile = stan == null ? 0 : Math.Min(stan.IloscDostepna, ilosc);
+            if (stan != null) stan.IloscDostepna -= ile;
+            pozycja.Zarezerwowano = ile;
+        }
+
+        /// <summary>Sums the lines into the document's net and gross values.</summary>
+        public void Przelicz()
+        {
+            Dokument.WartoscNetto = Dokument.Pozycje.Sum(p => Math.Round(Netto(p) * p.Ilosc, 2));
+            Dokument.WartoscBrutto = Dokument.Pozycje.Sum(p => Math.Round(Brutto(p) * p.Ilosc, 2));
+        }
+
+        private static decimal Stawka(PozycjaDokumentu p) { return p.StawkaVat != null ? p.StawkaVat.Stawka : 0m; }
+        private static decimal Netto(PozycjaDokumentu p) { return p.Cena.NettoPoRabacie != 0 || p.Cena.BruttoPoRabacie == 0 ? p.Cena.NettoPoRabacie : Math.Round(p.Cena.BruttoPoRabacie / (1 + Stawka(p)), 2); }
+        private static decimal Brutto(PozycjaDokumentu p) { return p.Cena.BruttoPoRabacie != 0 ? p.Cena.BruttoPoRabacie : Math.Round(p.Cena.NettoPoRabacie * (1 + Stawka(p)), 2); }
+
+        /// <summary>Checks the order and, when valid, stores it with an id and a number.</summary>
+        public bool Zapisz()
+        {
+            bledy.Clear();
+            var b = new TypedDataErrorInfo();
+            if (Dokument.Odbiorca == null) b.Dodaj("Odbiorca", "Nie wskazano odbiorcy dokumentu.");
+            if (Dokument.Magazyn == null) b.Dodaj("Magazyn", "Nie wskazano magazynu.");
+            if (Dokument.Pozycje.Count == 0) b.Dodaj("Pozycje", "Dokument nie ma pozycji.");
+            foreach (var p in Dokument.Pozycje.Where(p => p.StawkaVat == null))
+                b.Dodaj("StawkaVat", string.Format("Pozycja {0} nie ma stawki VAT.", p.Symbol));
+            if (!b.Puste) { bledy.Add(b); return false; }
+            Przelicz();
+            if (Dokument.Id == 0)
+            {
+                Dokument.Id = ++u.ostatnieId;
+                int nr = u.zamowienia.Count(z => z.DataWydania.Year == Dokument.DataWydania.Year) + 1;
+                Dokument.NumerWewnetrzny = string.Format("ZK {0}/{1}", nr, Dokument.DataWydania.Year);
+                u.zamowienia.Add(Dokument);
+            }
+            return true;
+        }
+
+        public void Dispose() { }
+    }
+}

@@ -1,0 +1,147 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using emo.Core.web;
+using InsERT.Moria.ModelDanych;
+using InsERT.Moria.Sfera;
+using lormeVan.Set;
+using lormeVan.Set.Connection;
+using lormeVan.Set.Zamowienia;
+using Welvavo.Tests.Settings;
+using Xunit;
+
+namespace Welvavo.Tests.Set003
+{
+    /// <summary>
+    /// The order import as 007's a_zamowienia.export runs it (Fabryka.GetConn, then
+    /// ImportDokumentu.Make) into nexo: the ERP through its Sfera stand-in, the shop database
+    /// (emos2s) through the SQL Server stand-in.
+    /// </summary>
+    public class ImportNexoTests
+    {
+        private readonly Uchwyt sfera = new Uchwyt();
+        private readonly StawkaVat vat23 = new StawkaVat { Symbol = "23", Stawka = 0.23m };
+        private readonly StawkaVat vat8 = new StawkaVat { Symbol = "8", Stawka = 0.08m };
+
+        public ImportNexoTests()
+        {
+            lormeVan.Get.Query.ConfigurationManager.ConnStr = SqlStandIn.ConnStr("emoa2c");
+            sfera.stawkiVat.AddRange(new[] { vat23, vat8 });
+            sfera.magazyny.Add(new Magazyn { Id = 1, Symbol = "MAG", Nazwa = "Magazyn główny" });
+            var szt = new JednostkaMiary { Symbol = "szt.", Nazwa = "sztuk" };
+            sfera.jednostki.Add(szt);
+            foreach (var t in new[] { Tuple.Create(1, "KUBEK-1", "Kubek"), Tuple.Create(2, "TALERZ-2", "Talerz") })
+            {
+                var jm = new JednostkaMiaryAsortymentu { JednostkaMiary = szt, Masa = 0.5m };
+                var a = new Asortyment { Id = t.Item1, Symbol = t.Item2, Nazwa = t.Item3, StawkaVatSprzedaz = vat23, JednostkaSprzedazy = jm };
+                a.JednostkiMiar.Add(jm);
+                sfera.asortymenty.Add(a);
+            }
+        }
+
+        private static dok Zamowienie(string numer, string nip, string mail)
+        {
+            var z = new dok { Id = 501, Numer = numer, F_Nazwa = "Firma Testowa", F_NIP = nip, F_Mail = mail, F_Telefon = "600100200", Data = "2024-05-06 10:00:00", Dok_Dokument = "Faktura", Suma = 36.9m };
+            z.Uzytkownik = new usr { Imie = "Jan", Nazwisko = "Nowak" };
+            z.Adresy.Add(new adres { Typ = 1, Nazwa = "Jan Nowak", Imie = "Jan", Nazwisko = "Nowak", Ulica = "Polna", Numer = "1", Kod = "00-001", Miasto = "Warszawa", Kraj = "PL" });
+            z.Adresy.Add(new adres { Typ = 2, Nazwa = "Firma Testowa", Ulica = "Długa", Numer = "5", Kod = "00-002", Miasto = "Warszawa", Kraj = "PL", NIP = nip, Company = true });
+            z.Linie.Add(new dok_line { Id = 1, Symbol = "KUBEK-1", Nazwa = "Kubek", Ilosc = 2, CenaBrutto = 12.3m, CenaNetto = 10m, VatS = "23", VatW = 0.23m, Jms = "szt." });
+            z.Linie.Add(new dok_line { Id = 2, Symbol = "TALERZ-2", Nazwa = "Talerz", Ilosc = 1, CenaBrutto = 12.3m, CenaNetto = 10m, VatS = "23", VatW = 0.23m, Jms = "szt." });
+            return z;
+        }
+
+        private DaneInput Ustawienia()
+        {
+            return new DaneInput { IdProgramu = 2, IdUstawienia = 77, EmoBaza = "emos2s", MagazynGlowny = 1, CzyBrutto = true, ValidateTAXNumber = true, PoCzymSzykacProduktu = "Symbol" };
+        }
+
+        /// <summary>Runs the import as a_zamowienia.export does, on a connection already open.</summary>
+        private bool Importuj(dok z, DaneInput d, out DaneOut wynik, out string err)
+        {
+            using (var sql = new SqlConnection(SqlStandIn.ConnStr("emoa2c")))
+            {
+                sql.Open();
+                iConnection conn = Fabryka.GetConn(d.IdProgramu);
+                conn.Dane.sqlConn = sql;
+                conn.Dane.Conn = sfera;
+                conn.BeginTransaction();
+                var im = new ImportDokumentu();
+                bool ok = im.Make(z, conn, d, out wynik);
+                err = im.ErrMsg;
+                return ok;
+            }
+        }
+
+        [Fact]
+        public void AnOrderOfTwoLinesBecomesAnOrderInNexoWithItsCustomer()
+        {
+            DaneOut wynik;
+            string err;
+            bool ok = Importuj(Zamowienie("WWW/1", "123-456-32-18", "firma@test.pl"), Ustawienia(), out wynik, out err);
+
+            Assert.True(ok, err);
+            DokumentZK zk = sfera.zamowienia.Single();
+            Assert.Equal(zk.Id, wynik.Id);
+            Assert.Equal(zk.NumerWewnetrzny, wynik.Numer);
+            Assert.Equal("WWW/1", zk.NumerZewnetrzny);
+            Assert.Equal(new[] { "KUBEK-1", "TALERZ-2" }, zk.Pozycje.Select(p => p.Symbol));
+            Assert.Equal(new[] { 2m, 1m }, zk.Pozycje.Select(p => p.Ilosc));
+            Assert.Equal(36.9m, zk.WartoscBrutto);
+            Assert.Equal(30m, zk.WartoscNetto);
+            Podmiot klient = sfera.podmioty.Single();
+            Assert.Same(klient, zk.Odbiorca);
+            Assert.Equal("123-456-32-18", klient.NIP);
+            Assert.Equal(2, klient.Typ);
+        }
+
+        [Fact]
+        public void AnInvalidTaxNumberIsDroppedAndTheBuyerBecomesAPrivateCustomer()
+        {
+            var z = Zamowienie("WWW/2", "123-456-32-19", "osoba@test.pl");
+            DaneOut wynik;
+            string err;
+            bool ok = Importuj(z, Ustawienia(), out wynik, out err);
+
+            Assert.True(ok, err);
+            Assert.Equal(string.Empty, z.F_NIP);
+            Assert.Equal("Paragon", z.Dok_Dokument);
+            Podmiot klient = sfera.podmioty.Single();
+            Assert.Equal(1, klient.Typ);
+            Assert.True(string.IsNullOrEmpty(klient.NIP));
+            Assert.Same(klient, sfera.zamowienia.Single().Odbiorca);
+        }
+
+        [Fact]
+        public void TheVatMapPutsTheMappedRateOnTheLines()
+        {
+            var d = Ustawienia();
+            d.VatMaps.Add(new VatMap { VAT = vat23.Id.ToString(), NewVAT = vat8.Id.ToString() });
+            DaneOut wynik;
+            string err;
+            Assert.True(Importuj(Zamowienie("WWW/3", "123-456-32-18", "firma@test.pl"), d, out wynik, out err), err);
+
+            DokumentZK zk = sfera.zamowienia.Single();
+            Assert.All(zk.Pozycje, p => Assert.Same(vat8, p.StawkaVat));
+            // gross prices stay; net is worked out from the mapped rate
+            Assert.Equal(36.9m, zk.WartoscBrutto);
+            Assert.Equal(Math.Round(12.3m / 1.08m, 2) * 3, zk.WartoscNetto);
+        }
+
+        [Fact]
+        public void AnUnknownProductStopsTheImportWhenNewProductsAreBlocked()
+        {
+            var z = Zamowienie("WWW/4", "123-456-32-18", "firma@test.pl");
+            ((dok_line)z.Linie[1]).Symbol = "BRAK-9";
+            var d = Ustawienia();
+            d.NiedodawajProZam = true;
+            d.BlokujZamProdukt = true;
+            DaneOut wynik;
+            string err;
+
+            Assert.False(Importuj(z, d, out wynik, out err));
+            Assert.Contains("BRAK-9", err);
+            Assert.Equal(5, wynik.EventID);
+            Assert.Empty(sfera.zamowienia);
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32.TaskScheduler;
+using Welvavo.objekty;
+using Xunit;
+
+namespace Welvavo.Tests.Welvavo004
+{
+    /// <summary>
+    /// The scheduler screen (formatki/automat/TaskScheduler): Zapisz registers a task that starts the
+    /// program with the switches of the chosen update and the connection of the configured database.
+    /// </summary>
+    public class TaskSchedulerTests
+    {
+        private static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        /// <summary>Closes the message boxes the screen shows, so that the test goes on.</summary>
+        private static Timer CloseMessageBoxes()
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.GetType().Name.Contains("MessageBox")) f.Close();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void SaveRegistersATaskWhoseCommandLineCarriesTheChosenUpdateAndTheDatabase()
+        {
+            DbConfigParameters.cmdServer = "127.0.0.1,14330";
+            DbConfigParameters.cmdDatabase = "emoa2c";
+            DbConfigParameters.cmdUser = "sa";
+            DbConfigParameters.cmdPwd = "tajne";
+            DbConfigParameters.cmdIsAuth = false;
+            string taskName = "test" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                using (var form = new formatki.automat.TaskScheduler { NazwaUstawienia = "Sklep1" })
+                using (Timer timer = CloseMessageBoxes())
+                {
+                    form.Show();
+                    Field<CheckBox>(form, "cBUpdateProducts").Checked = true;
+                    Field<RadioButton>(form, "rBUpdateFull").Checked = true;
+                    Field<CheckBox>(form, "cBHideNotUpdated").Checked = true;
+                    Field<CheckBox>(form, "cBHideQuantityZero").Checked = true;
+                    Field<ComboBox>(form, "cBTimeUnit").Text = "Godziny";
+                    Field<NumericUpDown>(form, "nUTimeValue").Value = 2;
+                    Field<TextBox>(form, "tBTaskName").Text = taskName;
+                    Field<TextBox>(form, "tBUserWindows").Text = "user";
+                    Field<TextBox>(form, "tBUserPassword").Text = "haslo";
+                    Field<Button>(form, "butZapisz").PerformClick();
+                }
+
+                Task task = new TaskService().GetTask(@"\Welvavo\Sklep1\" + taskName);
+                Assert.NotNull(task);
+                Assert.Equal("user", task.UserId);
+                DailyTrigger trigger = Assert.IsType<DailyTrigger>(task.Definition.Triggers.Single());
+                Assert.Equal(TimeSpan.FromHours(2), trigger.Repetition.Interval);
+
+                ExecAction action = Assert.IsType<ExecAction>(task.Definition.Actions.Single());
+                Assert.Equal("\"" + Application.ExecutablePath + "\"", action.Path);
+                Assert.Equal(" -a Sklep1 -pelna -ukryjniedostepne -rebuilt -ukryjiloscizero Database=emoa2c; Server=127.0.0.1,14330; Integrated Security=off; Pooling=off; User Id=sa; password=tajne;",
+                    action.Arguments);
+            }
+            finally
+            {
+                DbConfigParameters.cmdServer = DbConfigParameters.cmdDatabase = DbConfigParameters.cmdUser = DbConfigParameters.cmdPwd = null;
+                DbConfigParameters.cmdIsAuth = null;
+            }
+        }
+    }
+}
