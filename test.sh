@@ -7,7 +7,7 @@ dotnet build Welvavo.slnx -c Debug -v q -nologo
 bash stubs/TdsServer/run.sh   # the SQL Server stand-in (PostgreSQL + TDS server)
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/Welvavo.Tests.dll -xml tests/bin/result.xml
+xvfb-run -a mono "$runner" tests/bin/Debug/net48/Welvavo.Tests.dll -parallel none -xml tests/bin/result.xml
 rc=$?
 set -e
 python3 - <<'PY'

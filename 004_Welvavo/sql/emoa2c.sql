@@ -7,6 +7,7 @@ CREATE TABLE produkty (
     p_Sklep int NOT NULL DEFAULT 0,
     p_Nazwa nvarchar(500) NULL,
     p_PN nvarchar(100) NULL,
+    p_Ean nvarchar(50) NULL,
     p_Eksport bit NOT NULL DEFAULT 0,
     p_Promocja bit NOT NULL DEFAULT 0,
     p_Nowosc bit NOT NULL DEFAULT 0,
@@ -22,10 +23,10 @@ CREATE TABLE produkty (
 CREATE TABLE kategorie (
     kat_Id int IDENTITY(1,1) PRIMARY KEY,
     kat_Sklep int NOT NULL DEFAULT 0,
-    kat_Dystrybutor int NOT NULL DEFAULT 0,
+    kat_Dystrybutor int NULL,
     kat_Nazwa nvarchar(255) NULL,
     kat_Rodzic int NULL,
-    kat_Mapa nvarchar(255) NULL,
+    kat_Mapa int NULL,
     kat_Marza decimal(18,2) NULL,
     kat_Eksport bit NOT NULL DEFAULT 0,
     kat_MarzaKwotowa bit NULL,
@@ -58,7 +59,7 @@ CREATE TABLE kategorie_Marza (
 CREATE TABLE kategorie_Sklepu (
     kato_Id int IDENTITY(1,1) PRIMARY KEY,
     kato_Kategoria int NOT NULL,
-    Kato_KategoriaSklepu nvarchar(100) NULL
+    Kato_KategoriaSklepu int NOT NULL
 );
 
 CREATE TABLE produkty_Rozmiary (
@@ -95,7 +96,8 @@ CREATE TABLE produkty_Parametr (
     pp_Produkt int NOT NULL,
     pp_Parametr int NOT NULL,
     pp_Wartosc nvarchar(max) NULL,
-    pp_KodDostawcy nvarchar(100) NULL
+    pp_KodDostawcy nvarchar(100) NULL,
+    par_ID nvarchar(100) NULL
 );
 
 CREATE TABLE produkty_sklep (
@@ -143,7 +145,7 @@ CREATE TABLE dystrybutor_sklep (
     dysts_Dystrybutor int NOT NULL,
     dysts_Widok bit NOT NULL DEFAULT 0,
     dysts_NazwaDuzaLitera bit NOT NULL DEFAULT 0,
-    dysts_PNJakoSymbol bit NOT NULL DEFAULT 0,
+    dysts_PNJakoSymbol int NOT NULL DEFAULT 0,
     dyst_Sciezka nvarchar(500) NULL
 );
 
@@ -265,4 +267,218 @@ CREATE TABLE produkty_kategorie_sklep (
     pks_Produkt int NOT NULL,
     pks_Kategoria int NOT NULL
 );
+GO
+
+-- a2c_zdjecia_eksport: the photos of the shop's products waiting for export.
+CREATE PROCEDURE a2c_zdjecia_eksport @sklep int
+AS
+    SELECT CAST(z.pz_Id AS bigint) AS Id, p.p_Sklep AS SklepId, CAST(p.p_Id AS bigint) AS Produkt,
+           p.p_Eksport AS Eksport, p.p_Nazwa AS Name, z.pz_Plik AS NazwaZdjecia, p.p_PN AS Symbol,
+           d.dyst_Nazwa AS Distributor, z.pz_Domyslne AS Glowne, z.pz_Plik AS ImgUrl,
+           z.pz_Dystrybutor AS DystrybutorId
+    FROM produkty_Zdjecia z
+    JOIN produkty p ON p.p_Id = z.pz_Produkt
+    LEFT JOIN sl_dystrybutor d ON d.dyst_Id = z.pz_Dystrybutor
+    WHERE p.p_Sklep = @sklep
+    ORDER BY p.p_Id, z.pz_Domyslne DESC;
+GO
+
+-- Drop-shipping (formatki/DropShipping): imported shop orders, their addresses and lines, the orders
+-- taken by a running import (type 0) or export (type 1), the orders passed to distributors, payment
+-- names and their mapping to distributors' payment methods, shop statuses, distributors' delivery and
+-- payment methods, and the customer messages of the order statuses.
+CREATE TABLE zamowienia (
+    lz_Id bigint IDENTITY(1,1) PRIMARY KEY,
+    lz_Zamowienie int NULL,
+    lz_NumerSklepu nvarchar(100) NULL,
+    lz_Sklep int NULL,
+    lz_Data datetime NULL,
+    lz_Wyslano bit NULL,
+    lz_eMail nvarchar(255) NULL,
+    lz_Dostawa nvarchar(255) NULL,
+    lz_Platnosc nvarchar(255) NULL,
+    lz_Paczkomat nvarchar(100) NULL,
+    lz_Zaplacono decimal(18,2) NULL,
+    lz_IdSklepu bigint NULL,
+    lz_Status int NULL,
+    lz_Suma decimal(18,2) NULL,
+    lz_Uwagi nvarchar(max) NULL
+);
+GO
+
+CREATE TABLE zamowienia_adres (
+    lza_Id bigint IDENTITY(1,1) PRIMARY KEY,
+    lza_Dokument bigint NOT NULL,
+    lza_Typ int NOT NULL,
+    lza_Nazwa nvarchar(255) NULL,
+    lza_Imie nvarchar(100) NULL,
+    lza_Nazwisko nvarchar(100) NULL,
+    lza_Ulica nvarchar(255) NULL,
+    lza_Kod nvarchar(20) NULL,
+    lza_Miasto nvarchar(100) NULL,
+    lza_Kraj nvarchar(50) NULL,
+    lza_NIP nvarchar(50) NULL,
+    lza_Telefon nvarchar(50) NULL,
+    lza_Email nvarchar(255) NULL
+);
+GO
+
+CREATE TABLE zamowienia_lines (
+    lzl_Id bigint IDENTITY(1,1) PRIMARY KEY,
+    lzl_Document bigint NOT NULL,
+    lzl_Product int NOT NULL,
+    lzl_Distributor int NOT NULL,
+    lzl_SKU nvarchar(100) NULL,
+    lzl_Price decimal(18,2) NOT NULL,
+    lzl_Qty decimal(18,2) NOT NULL,
+    lzl_Remove bit NOT NULL DEFAULT 0
+);
+GO
+
+CREATE TABLE Documents_Processing (
+    proc_Id bigint IDENTITY(1,1) PRIMARY KEY,
+    proc_SklepId int NOT NULL,
+    proc_TypeId int NOT NULL,
+    proc_NumberId bigint NOT NULL,
+    proc_Number nvarchar(100) NULL,
+    proc_Date datetime NOT NULL
+);
+GO
+
+CREATE TABLE Documents (
+    doc_Id bigint IDENTITY(1,1) PRIMARY KEY,
+    doc_SklepId int NOT NULL,
+    doc_TypeId int NOT NULL,
+    doc_Number nvarchar(100) NULL,
+    dok_NumberId bigint NOT NULL,
+    dok_SubiektId int NOT NULL,
+    dok_Date datetime NOT NULL
+);
+GO
+
+CREATE TABLE Payments (
+    payment_Id int IDENTITY(1,1) PRIMARY KEY,
+    payment_Setting int NOT NULL,
+    payment_Name nvarchar(255) NULL
+);
+GO
+
+CREATE TABLE sl_payment (
+    pay_Id int IDENTITY(1,1) PRIMARY KEY,
+    pay_Code nvarchar(50) NULL,
+    pay_Name nvarchar(255) NULL
+);
+GO
+
+CREATE TABLE Payments_Map (
+    pm_Id int IDENTITY(1,1) PRIMARY KEY,
+    pm_Payment int NOT NULL,
+    pm_SlPayment int NOT NULL
+);
+GO
+
+CREATE TABLE statusy (
+    st_Id int IDENTITY(1,1) PRIMARY KEY,
+    st_Sklep int NOT NULL,
+    st_SklepId int NOT NULL,
+    st_Nazwa nvarchar(255) NULL
+);
+GO
+
+CREATE TABLE dystrybutor_orders (
+    dorder_Id int IDENTITY(1,1) PRIMARY KEY,
+    dorder_Sklep int NOT NULL,
+    dorder_Distributor int NOT NULL,
+    dorder_Delivery nvarchar(100) NULL,
+    dorder_Payment nvarchar(100) NULL
+);
+GO
+
+CREATE TABLE komunikaty (
+    kom_Id int IDENTITY(1,1) PRIMARY KEY,
+    kom_Sklep int NOT NULL,
+    kom_Status int NOT NULL,
+    kom_Temat nvarchar(255) NULL,
+    kom_Tresc nvarchar(max) NULL,
+    kom_HTML nvarchar(max) NULL,
+    kom_SMS nvarchar(500) NULL,
+    kom_Email nvarchar(255) NULL
+);
+GO
+
+-- a2c_kategoria: the distributors' categories, their settings in the shop and the export log.
+CREATE TABLE a2c_KategorieDystrybutorzy (
+    kat_Id int IDENTITY(1,1) PRIMARY KEY,
+    Dystrybutor int NOT NULL,
+    Symbol nvarchar(255) NULL,
+    NazwaKategoria nvarchar(255) NULL,
+    sciezka nvarchar(1000) NULL,
+    Poziom int NOT NULL DEFAULT 1,
+    Rodzic int NOT NULL DEFAULT 0,
+    UzywaneWysylka bit NOT NULL DEFAULT 0
+);
+
+CREATE TABLE a2c_kategorie (
+    kat_Id int PRIMARY KEY,
+    kat_Marza decimal(18,2) NULL,
+    katego_waga decimal(18,3) NULL,
+    kato_KategoriaSklepu int NULL,
+    katego_MarzaProdukt bit NOT NULL DEFAULT 0,
+    katego_KwotaMarzy bit NOT NULL DEFAULT 0
+);
+
+CREATE TABLE a2c_HierarchiaKategoriiUstawKat (
+    ust_Id int NOT NULL,
+    kat_Id int NOT NULL,
+    Eksport bit NOT NULL DEFAULT 0,
+    PRIMARY KEY (ust_Id, kat_Id)
+);
+
+CREATE TABLE a2c_Konfiguracja (
+    konfig_ID int PRIMARY KEY,
+    konfig_Nazwa nvarchar(255) NULL
+);
+
+CREATE TABLE log_kategorie (
+    lk_Id int IDENTITY(1,1) PRIMARY KEY,
+    lk_paczka nvarchar(50) NOT NULL,
+    lk_kategoria int NOT NULL,
+    lk_wyslano bit NOT NULL DEFAULT 0,
+    lk_aktualizacja bit NOT NULL DEFAULT 0,
+    lk_error bit NOT NULL DEFAULT 0,
+    lk_errmsg nvarchar(4000) NULL,
+    lk_czas datetime NULL
+);
+GO
+
+-- The shop's distributors (dos_id: the shop), the top nodes of a2c_kategoria's tree.
+CREATE VIEW a2c_WszystkieKategorieDostawcow
+AS
+    SELECT ds.dysts_Sklep AS dos_id, d.dyst_Id AS Id, d.dyst_Nazwa AS Symbol, 0 AS poziom
+    FROM dystrybutor_sklep ds
+    JOIN sl_dystrybutor d ON d.dyst_Id = ds.dysts_Dystrybutor;
+GO
+
+-- a2c_message: the API message log (column 3 is the message text).
+CREATE TABLE a2c_message (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    data datetime NULL,
+    metoda nvarchar(255) NULL,
+    komunikat nvarchar(max) NULL
+);
+GO
+
+CREATE PROCEDURE usp_get_index_default
+AS
+    SELECT id, data, metoda, komunikat FROM a2c_message ORDER BY data DESC;
+GO
+
+CREATE PROCEDURE delApiGetMessage @pIdLog int
+AS
+    DELETE FROM a2c_message WHERE id = @pIdLog;
+GO
+
+CREATE PROCEDURE delApiGetMessageAll
+AS
+    DELETE FROM a2c_message;
 GO

@@ -112,6 +112,22 @@ namespace InsERT.Moria.ModelDanych
         public List<JednostkaMiaryAsortymentu> JednostkiMiar { get; } = new List<JednostkaMiaryAsortymentu>();
         public List<StanMagazynowy> StanyMagazynowe { get; } = new List<StanMagazynowy>();
         public List<Asortyment> Materialy { get; } = new List<Asortyment>();
+        public List<CechaAsortymentu> Cechy { get; } = new List<CechaAsortymentu>();
+    }
+
+    /// <summary>A feature (cecha) that products can carry.</summary>
+    public class CechaAsortymentu
+    {
+        public int Id { get; set; }
+        public string Nazwa { get; set; }
+    }
+
+    /// <summary>A print template; Wzorzec is the kind of document it prints.</summary>
+    public class WzorzecWydruku
+    {
+        public int Id { get; set; }
+        public string Nazwa { get; set; }
+        public int? Wzorzec { get; set; }
     }
 
     /// <summary>A customer: Typ 1 a person, 2 a company.</summary>
@@ -119,12 +135,16 @@ namespace InsERT.Moria.ModelDanych
     {
         public int Id { get; set; }
         public int Typ { get; set; }
-        public string Sygnatura { get; set; }
+        public Sygnatura Sygnatura { get; } = new Sygnatura();
         public string NazwaSkrocona { get; set; }
-        public string Nazwa { get; set; }
-        public string Imie { get; set; }
-        public string Nazwisko { get; set; }
+        public DaneFirmy Firma { get; } = new DaneFirmy();
+        public DaneOsoby Osoba { get; } = new DaneOsoby();
         public string NIP { get; set; }
+        public string NIPUE { get; set; }
+        public bool PodatnikUE { get; set; }
+        public Panstwo PanstwoRejestracji { get; set; }
+        public string Telefon { get; set; }
+        public bool MozliwoscNegocjacjiCeny { get; set; }
         public string PESEL { get; set; }
         public string REGON { get; set; }
         public decimal Rabat { get; set; }
@@ -135,10 +155,34 @@ namespace InsERT.Moria.ModelDanych
         public Dictionary<string, string> PolaWlasne { get; } = new Dictionary<string, string>();
     }
 
+    /// <summary>A symbol or document number.</summary>
+    public class Sygnatura
+    {
+        public string PelnaSygnatura { get; set; }
+        public override string ToString() { return PelnaSygnatura; }
+    }
+
+    public class DaneFirmy
+    {
+        public string Nazwa { get; set; }
+    }
+
+    public class DaneOsoby
+    {
+        public string Imie { get; set; }
+        public string Nazwisko { get; set; }
+    }
+
     public class Panstwo
     {
         public int Id { get; set; }
-        public string Symbol { get; set; }
+        public string Nazwa { get; set; }
+        public string KodPanstwaUE { get; set; }
+    }
+
+    /// <summary>A kind of contact (e-mail, phone, ...).</summary>
+    public class RodzajKontaktu
+    {
         public string Nazwa { get; set; }
     }
 
@@ -167,7 +211,7 @@ namespace InsERT.Moria.ModelDanych
     public class Kontakt
     {
         public int Id { get; set; }
-        public string Rodzaj { get; set; }
+        public RodzajKontaktu Rodzaj { get; set; }
         public string Wartosc { get; set; }
         public string Nazwa { get; set; }
         public bool Podstawowy { get; set; }
@@ -214,7 +258,7 @@ namespace InsERT.Moria.ModelDanych
     public class DokumentZK
     {
         public int Id { get; set; }
-        public string NumerWewnetrzny { get; set; }
+        public Sygnatura NumerWewnetrzny { get; } = new Sygnatura();
         public string NumerZewnetrzny { get; set; }
         public Magazyn Magazyn { get; set; }
         public Podmiot Odbiorca { get; set; }
@@ -233,16 +277,70 @@ namespace InsERT.Moria.ModelDanych
 
 namespace InsERT.Moria.Sfera
 {
-    /// <summary>The Sfera handle: hands out the managers of the data it holds.</summary>
+    /// <summary>
+    /// The Sfera handle: hands out the managers of the data it holds. Handles opened on the same
+    /// server and database share that data for as long as the program runs; a handle made without
+    /// them has its own.
+    /// </summary>
     public class Uchwyt : IDisposable
     {
-        public readonly List<Asortyment> asortymenty = new List<Asortyment>();
-        public readonly List<StawkaVat> stawkiVat = new List<StawkaVat>();
-        public readonly List<Magazyn> magazyny = new List<Magazyn>();
-        public readonly List<JednostkaMiary> jednostki = new List<JednostkaMiary>();
-        public readonly List<Podmiot> podmioty = new List<Podmiot>();
-        public readonly List<DokumentZK> zamowienia = new List<DokumentZK>();
-        internal int ostatnieId = 1000;
+        private class Dane
+        {
+            public readonly List<Asortyment> asortymenty = new List<Asortyment>();
+            public readonly List<StawkaVat> stawkiVat = new List<StawkaVat>();
+            public readonly List<Magazyn> magazyny = new List<Magazyn>();
+            public readonly List<JednostkaMiary> jednostki = new List<JednostkaMiary>();
+            public readonly List<Podmiot> podmioty = new List<Podmiot>();
+            public readonly List<CechaAsortymentu> cechy = new List<CechaAsortymentu>();
+            public readonly List<DokumentZK> zamowienia = new List<DokumentZK>();
+            public int ostatnieId = 1000;
+        }
+
+        private static readonly Dictionary<string, Dane> bazy = new Dictionary<string, Dane>();
+        private readonly Dane dane;
+
+        public readonly List<Asortyment> asortymenty;
+        public readonly List<StawkaVat> stawkiVat;
+        public readonly List<Magazyn> magazyny;
+        public readonly List<JednostkaMiary> jednostki;
+        public readonly List<Podmiot> podmioty;
+        public readonly List<CechaAsortymentu> cechy;
+        public readonly List<DokumentZK> zamowienia;
+        internal int ostatnieId { get { return dane.ostatnieId; } set { dane.ostatnieId = value; } }
+
+        public Uchwyt() : this(new Dane())
+        {
+        }
+
+        /// <summary>Opens the nexo database on the server as the operator.</summary>
+        public Uchwyt(string serwer, string baza, string operatorNazwa, string haslo)
+            : this(Baza(serwer, baza))
+        {
+            if (string.IsNullOrEmpty(baza)) throw new ArgumentException("Nie podano bazy danych.");
+        }
+
+        private static Dane Baza(string serwer, string baza)
+        {
+            lock (bazy)
+            {
+                string klucz = (serwer + "|" + baza).ToLowerInvariant();
+                Dane d;
+                if (!bazy.TryGetValue(klucz, out d)) bazy[klucz] = d = new Dane();
+                return d;
+            }
+        }
+
+        private Uchwyt(Dane d)
+        {
+            dane = d;
+            asortymenty = d.asortymenty;
+            stawkiVat = d.stawkiVat;
+            magazyny = d.magazyny;
+            jednostki = d.jednostki;
+            podmioty = d.podmioty;
+            cechy = d.cechy;
+            zamowienia = d.zamowienia;
+        }
 
         public T PodajObiektTypu<T>() where T : class
         {
@@ -252,6 +350,8 @@ namespace InsERT.Moria.Sfera
             else if (typeof(T) == typeof(InsERT.Moria.Konfiguracja.IStawkiVat)) o = new InsERT.Moria.Konfiguracja.StawkiVat(this);
             else if (typeof(T) == typeof(InsERT.Moria.Magazyny.IMagazyny)) o = new InsERT.Moria.Magazyny.Magazyny(this);
             else if (typeof(T) == typeof(InsERT.Moria.Konfiguracja.IJednostkiMiar)) o = new InsERT.Moria.Konfiguracja.JednostkiMiar(this);
+            else if (typeof(T) == typeof(InsERT.Moria.Asortymenty.ICechyAsortymentu)) o = new InsERT.Moria.Asortymenty.CechyAsortymentu(this);
+            else if (typeof(T) == typeof(InsERT.Moria.Klienci.IRodzajeKontaktu)) o = new InsERT.Moria.Klienci.RodzajeKontaktu();
             else if (typeof(T) == typeof(InsERT.Moria.Klienci.IPodmioty)) o = new InsERT.Moria.Klienci.Podmioty(this);
             if (o == null) throw new NotSupportedException(typeof(T).FullName);
             return (T)o;
@@ -277,6 +377,57 @@ namespace InsERT.Moria.Asortymenty
     {
         DaneAsortymentow Dane { get; }
         IAsortyment Utworz();
+        IAsortyment Znajdz(Asortyment asortyment);
+    }
+
+    public interface ICechyAsortymentu
+    {
+        ZbiorDanych<CechaAsortymentu> Dane { get; }
+        ICechaAsortymentu Utworz();
+        ICechaAsortymentu Znajdz(string nazwa);
+    }
+
+    /// <summary>A feature being edited.</summary>
+    public interface ICechaAsortymentu : InsERT.Mox.ObiektyBiznesowe.IObiektBiznesowy<CechaAsortymentu>
+    {
+    }
+
+    internal class CechyAsortymentu : ICechyAsortymentu
+    {
+        private readonly Uchwyt u;
+        public CechyAsortymentu(Uchwyt u) { this.u = u; Dane = new ZbiorDanych<CechaAsortymentu>(() => u.cechy); }
+        public ZbiorDanych<CechaAsortymentu> Dane { get; }
+        public ICechaAsortymentu Utworz() { return new CechaBO(u, new CechaAsortymentu()); }
+        public ICechaAsortymentu Znajdz(string nazwa)
+        {
+            var c = u.cechy.FirstOrDefault(a => a.Nazwa == nazwa);
+            return c == null ? null : new CechaBO(u, c);
+        }
+    }
+
+    internal class CechaBO : ICechaAsortymentu
+    {
+        private readonly Uchwyt u;
+        private readonly List<InsERT.Mox.Validation.ITypedDataErrorInfo> bledy = new List<InsERT.Mox.Validation.ITypedDataErrorInfo>();
+        public CechaBO(Uchwyt u, CechaAsortymentu c) { this.u = u; Dane = c; }
+        public CechaAsortymentu Dane { get; }
+        public IEnumerable<InsERT.Mox.Validation.ITypedDataErrorInfo> Bledy { get { return bledy; } }
+
+        /// <summary>Checks the name (required, unique) and stores a new feature with an id.</summary>
+        public bool Zapisz()
+        {
+            bledy.Clear();
+            var b = new InsERT.Mox.Validation.TypedDataErrorInfo();
+            if (string.IsNullOrWhiteSpace(Dane.Nazwa)) b.Dodaj("Nazwa", "Nazwa cechy jest wymagana.");
+            else if (u.cechy.Any(a => a != Dane && a.Nazwa == Dane.Nazwa)) b.Dodaj("Nazwa", "Cecha o tej nazwie już istnieje.");
+            if (!b.Puste) { bledy.Add(b); return false; }
+            if (Dane.Id == 0)
+            {
+                Dane.Id = ++u.ostatnieId;
+                u.cechy.Add(Dane);
+            }
+            return true;
+        }
     }
 
     /// <summary>A product being edited.</summary>
@@ -323,6 +474,7 @@ namespace InsERT.Moria.Asortymenty
         public Asortymenty(Uchwyt u) { this.u = u; Dane = new DaneAsortymentow(u); }
         public DaneAsortymentow Dane { get; }
         public IAsortyment Utworz() { return new AsortymentBO(u, new Asortyment()); }
+        public IAsortyment Znajdz(Asortyment asortyment) { return asortyment == null ? null : new AsortymentBO(u, asortyment); }
     }
 }
 
@@ -363,6 +515,24 @@ namespace InsERT.Moria.Klienci
 {
     using InsERT.Moria.Sfera;
 
+    public interface IRodzajeKontaktu
+    {
+        RodzajeKontaktuDomyslne DaneDomyslne { get; }
+    }
+
+    /// <summary>The standard kinds of contact.</summary>
+    public class RodzajeKontaktuDomyslne
+    {
+        public RodzajKontaktu Email { get; } = new RodzajKontaktu { Nazwa = "E-mail" };
+        public RodzajKontaktu Telefon { get; } = new RodzajKontaktu { Nazwa = "Telefon" };
+    }
+
+    internal class RodzajeKontaktu : IRodzajeKontaktu
+    {
+        private static readonly RodzajeKontaktuDomyslne domyslne = new RodzajeKontaktuDomyslne();
+        public RodzajeKontaktuDomyslne DaneDomyslne { get { return domyslne; } }
+    }
+
     public interface IPodmioty
     {
         ZbiorDanych<Podmiot> Dane { get; }
@@ -374,7 +544,7 @@ namespace InsERT.Moria.Klienci
     /// <summary>A customer being edited.</summary>
     public interface IPodmiot : InsERT.Mox.ObiektyBiznesowe.IObiektBiznesowy<Podmiot>
     {
-        AdresPodmiotu DodajAdres(string rodzaj);
+        AdresPodmiotu DodajAdres(object rodzaj);
     }
 
     internal class Podmioty : IPodmioty
@@ -399,9 +569,9 @@ namespace InsERT.Moria.Klienci
         public Podmiot Dane { get; }
         public IEnumerable<InsERT.Mox.Validation.ITypedDataErrorInfo> Bledy { get { return bledy; } }
 
-        public AdresPodmiotu DodajAdres(string rodzaj)
+        public AdresPodmiotu DodajAdres(object rodzaj)
         {
-            var a = new AdresPodmiotu { Id = ++u.ostatnieId, Rodzaj = rodzaj, PodmiotAdresuPodstawowego = Dane };
+            var a = new AdresPodmiotu { Id = ++u.ostatnieId, Rodzaj = rodzaj as string, PodmiotAdresuPodstawowego = Dane };
             Dane.Adresy.Add(a);
             return a;
         }
@@ -409,10 +579,12 @@ namespace InsERT.Moria.Klienci
         /// <summary>Checks the symbol (required, unique) and the name, and stores a new customer with an id.</summary>
         public bool Zapisz()
         {
+            if (string.IsNullOrWhiteSpace(Dane.NazwaSkrocona))
+                Dane.NazwaSkrocona = Dane.Typ == 2 ? Dane.Firma.Nazwa : string.Format("{0} {1}", Dane.Osoba.Imie, Dane.Osoba.Nazwisko).Trim();
             bledy.Clear();
             var b = new InsERT.Mox.Validation.TypedDataErrorInfo();
-            if (string.IsNullOrWhiteSpace(Dane.Sygnatura)) b.Dodaj("Sygnatura", "Symbol jest wymagany.");
-            else if (u.podmioty.Any(a => a != Dane && a.Sygnatura == Dane.Sygnatura)) b.Dodaj("Sygnatura", "Podmiot o tym symbolu już istnieje.");
+            if (string.IsNullOrWhiteSpace(Dane.Sygnatura.PelnaSygnatura)) b.Dodaj("Sygnatura", "Symbol jest wymagany.");
+            else if (u.podmioty.Any(a => a != Dane && a.Sygnatura.PelnaSygnatura == Dane.Sygnatura.PelnaSygnatura)) b.Dodaj("Sygnatura", "Podmiot o tym symbolu już istnieje.");
             if (string.IsNullOrWhiteSpace(Dane.NazwaSkrocona)) b.Dodaj("NazwaSkrocona", "Nazwa jest wymagana.");
             if (!b.Puste) { bledy.Add(b); return false; }
             if (Dane.Id == 0)
@@ -549,7 +721,7 @@ namespace InsERT.Moria.Dokumenty.Logistyka
             {
                 Dokument.Id = ++u.ostatnieId;
                 int nr = u.zamowienia.Count(z => z.DataWydania.Year == Dokument.DataWydania.Year) + 1;
-                Dokument.NumerWewnetrzny = string.Format("ZK {0}/{1}", nr, Dokument.DataWydania.Year);
+                Dokument.NumerWewnetrzny.PelnaSygnatura = string.Format("ZK {0}/{1}", nr, Dokument.DataWydania.Year);
                 u.zamowienia.Add(Dokument);
             }
             return true;

@@ -34,6 +34,9 @@ namespace TdsServer
         /// <summary>Names as the schema files spell them (PostgreSQL keeps them in lower case).</summary>
         public static Dictionary<string, string> Names = new Dictionary<string, string>();
 
+        /// <summary>Table columns declared tinyint (table oid, attnum): sent as tinyint, read as byte.</summary>
+        public static HashSet<(uint, short)> TinyColumns = new HashSet<(uint, short)>();
+
         static int Main(string[] args)
         {
             AppContext.SetSwitch("Npgsql.EnableLegacyTimestampBehavior", true);
@@ -83,6 +86,10 @@ namespace TdsServer
             using (var c = new NpgsqlCommand("SELECT lname, name FROM public.tds_names", pg))
             using (var r = c.ExecuteReader()) while (r.Read()) d[r.GetString(0)] = r.GetString(1);
             Names = d;
+            var tiny = new HashSet<(uint, short)>();
+            using (var c = new NpgsqlCommand("SELECT attrelid::oid::bigint, attnum FROM pg_attribute WHERE atttypid = 'public.tinyint'::regtype AND attnum > 0", pg))
+            using (var r = c.ExecuteReader()) while (r.Read()) tiny.Add(((uint)r.GetInt64(0), r.GetInt16(1)));
+            TinyColumns = tiny;
             namesRead = DateTime.Now;
         }
 

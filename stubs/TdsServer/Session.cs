@@ -247,6 +247,8 @@ namespace TdsServer
         // ---------------- RPC ----------------
 
         class Param { public string Name; public object Value; public string Type; public bool Output; }
+        readonly Dictionary<int, (string decl, string sql)> prepared = new Dictionary<int, (string, string)>();
+        int lastHandle;
 
         void Rpc(byte[] d)
         {
@@ -256,7 +258,7 @@ namespace TdsServer
             if (nl == 0xFFFF)
             {
                 int id = r.U16();
-                proc = id switch { 10 => "sp_executesql", 12 => "sp_prepexec", 11 => "sp_prepare", 13 => "sp_execute", 15 => "sp_unprepare", _ => "proc#" + id };
+                proc = id switch { 10 => "sp_executesql", 11 => "sp_prepare", 12 => "sp_execute", 13 => "sp_prepexec", 15 => "sp_unprepare", _ => "proc#" + id };
             }
             else proc = r.Chars(nl);
             r.U16();
@@ -271,10 +273,34 @@ namespace TdsServer
             Log("rpc " + proc + ": " + string.Join(", ", ps.Select(p => p.Name + "=" + (p.Value ?? "NULL") + (p.Output ? " OUT" : ""))));
             doneToken = 0xFF;
             int? ret = null;
+            Param handleParam = null;
             var saved = vars; var savedTypes = varTypes;
             try
             {
-                if (proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
+                string pl = proc.ToLowerInvariant();
+                if (pl == "sp_prepexec" || pl == "sp_prepare" || pl == "sp_execute" || pl == "sp_unprepare")
+                {
+                    // prepared statements (SqlCommand.Prepare): kept by handle, run as sp_executesql
+                    if (pl == "sp_unprepare") { prepared.Remove(Convert.ToInt32(ps[0].Value)); ps.Clear(); }
+                    else if (pl == "sp_execute")
+                    {
+                        var (pdecl, psql) = prepared[Convert.ToInt32(ps[0].Value)];
+                        ps[0] = new Param { Name = "", Value = psql, Type = "nvarchar" };
+                        ps.Insert(1, new Param { Name = "", Value = pdecl, Type = "nvarchar" });
+                        proc = "sp_executesql";
+                    }
+                    else
+                    {
+                        int handle = ++lastHandle;
+                        prepared[handle] = ((string)ps[1].Value, (string)ps[2].Value);
+                        handleParam = ps[0]; handleParam.Value = handle; handleParam.Type = "int";
+                        ps.RemoveAt(0);
+                        (ps[0], ps[1]) = (ps[1], ps[0]);
+                        proc = pl == "sp_prepexec" ? "sp_executesql" : "sp_prepare";
+                    }
+                }
+                if (proc == "sp_prepare" || ps.Count == 0) { }
+                else if (proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
                 {
                     string sql = (string)ps[0].Value;
                     vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
@@ -293,13 +319,13 @@ namespace TdsServer
                 {
                     ret = CallProc(proc, ps.Select(p => (p.Name, (object)p.Value, p.Output)).ToList(), out var outs);
                     vars = saved;
-                    int ord = 0;
                     foreach (var p in ps)
                     {
                         if (p.Output && outs.TryGetValue(p.Name, out var ov)) p.Value = ov;
                     }
                 }
                 w.ReturnStatus(ret ?? 0);
+                if (handleParam != null) w.ReturnValue(0, handleParam.Name, TypedColumn("int", handleParam.Value), handleParam.Value);
                 for (int i = 0; i < ps.Count; i++)
                     if (ps[i].Output)
                     {
@@ -442,7 +468,8 @@ namespace TdsServer
                 try { ExecText(body, topLevel: false, rethrow: true); }
                 catch (ReturnSignal rs) { ret = rs.Value ?? 0; }
                 foreach (var (pn, _, o, _) in decl) if (o) outs[pn] = vars.TryGetValue(pn, out var x) ? x : null;
-                foreach (var a in args) if (a.output && !string.IsNullOrEmpty(a.name) && outs.TryGetValue(a.name, out var x)) outs[a.name] = x;
+                for (int ai = 0; ai < args.Count && ai < decl.Count; ai++)
+                    if (args[ai].output && string.IsNullOrEmpty(args[ai].name)) outs["#" + ai] = vars.TryGetValue(decl[ai].Item1, out var x) ? x : null; // positional OUTPUT
             }
             finally
             {
@@ -622,7 +649,12 @@ namespace TdsServer
             return lit;
         }
 
-        static string PgType(string sqlType) => Rewriter.Rewrite(Lexer.Tokenize("CAST(NULL AS " + sqlType + ")"), x => "NULL", "").Replace("CAST(NULL AS ", "").TrimEnd(')').Trim() is var s && s.Length > 0 ? s : "text";
+        static string PgType(string sqlType)
+        {
+            string s = Rewriter.Rewrite(Lexer.Tokenize("CAST(NULL AS " + sqlType + ")"), x => "NULL", "");
+            s = s.StartsWith("CAST(NULL AS ") ? s.Substring(13, s.Length - 14).Trim() : "";
+            return s.Length > 0 ? s : "text";
+        }
 
         public static string Literal(object v)
         {
@@ -763,7 +795,7 @@ namespace TdsServer
                 case "go": return;
                 case "create":
                 case "alter":
-                    if (DefineProc(t)) return;
+                    if (DefineProc(t) || DefineFunction(t)) return;
                     if (h2 == "database") { PgExec("CREATE SCHEMA IF NOT EXISTS " + Rewriter.Ident(t[2].T)); Done(0, 0, false); return; }
                     if (h2 == "trigger" || (h2 == "or" && t.Count > 3 && t[3].Is("trigger"))) { w.Message(false, 0, 1, 0, "Triggers are not run by this stand-in.", Settings.ServerName, "", 1); return; }
                     break;
@@ -777,6 +809,7 @@ namespace TdsServer
                         return;
                     }
                     if (h2 == "database") { PgExec("DROP SCHEMA IF EXISTS " + Rewriter.Ident(t[^1].T) + " CASCADE"); return; }
+                    if (h2 == "trigger") return; // triggers are not run (see CREATE TRIGGER)
                     break;
                 case "select":
                     if (IsAssignSelect(t)) { AssignSelect(t); return; }
@@ -977,13 +1010,7 @@ namespace TdsServer
             for (int k = 0; k < outMap.Count; k++)
             {
                 var (param, v) = outMap[k];
-                if (!param.StartsWith("#") && outs.TryGetValue(param, out var x)) vars[v] = x;
-                else if (param.StartsWith("#"))
-                {
-                    // positional output: match by position in the procedure's own declaration
-                    int pos = int.Parse(param.Substring(1));
-                    if (pos < outs.Count) { }
-                }
+                if (outs.TryGetValue(param, out var x)) vars[v] = x;
             }
             if (rcVar != null) vars[rcVar] = (long)(ret ?? 0);
         }
@@ -1067,6 +1094,60 @@ namespace TdsServer
             return tw.Ms.ToArray();
         }
 
+        /// <summary>CREATE/ALTER FUNCTION of the forms RETURNS type AS [BEGIN] RETURN expr [END] and
+        /// RETURNS TABLE AS RETURN (SELECT ...): a PostgreSQL SQL function of that name.</summary>
+        bool DefineFunction(List<Tok> t)
+        {
+            int i = 1;
+            if (t[i].Is("or")) i += 2;
+            if (!t[i].Is("function")) return false;
+            i++;
+            var parts = new List<string>();
+            while (i < t.Count && (t[i].IsName || t[i].IsSym("."))) { if (t[i].IsName) parts.Add(t[i].T); i++; }
+            string fdb = parts.Count >= 3 ? parts[^3] : db;
+            int close = i, d = 0;
+            for (; close < t.Count; close++) { if (t[close].IsSym("(")) d++; else if (t[close].IsSym(")") && --d == 0) break; }
+            var decl = ParseParamDecl(t.Skip(i + 1).Take(close - i - 1).ToList());
+            int ri = close + 1; // RETURNS
+            int asAt = t.FindIndex(ri, x => x.Is("as"));
+            var retToks = t.Skip(ri + 1).Take(asAt - ri - 1).TakeWhile(x => !x.Is("with")).ToList();
+            var body = t.Skip(asAt + 1).ToList();
+            if (body.Count > 0 && body[0].Is("begin") && body[^1].Is("end")) body = body.Skip(1).Take(body.Count - 2).ToList();
+            if (body.Count == 0 || !body[0].Is("return")) throw new TdsError(50000, "Only functions of one RETURN are run by this stand-in");
+            body = body.Skip(1).ToList();
+            string ParamText(Tok v)
+            {
+                int k = decl.FindIndex(x => x.Item1.Equals(v.T, StringComparison.OrdinalIgnoreCase));
+                if (k < 0) throw new TdsError(137, $"Must declare the scalar variable \"{v.T}\".", 15);
+                return "$" + (k + 1);
+            }
+            string types = string.Join(", ", decl.Select(x => PgType(x.Item2)));
+            string fname = Rewriter.Ident(fdb) + "." + Rewriter.Ident(parts[^1]);
+            string sql;
+            if (retToks.Count == 1 && retToks[0].Is("table"))
+            {
+                if (body[0].IsSym("(") && body[^1].IsSym(")")) body = body.Skip(1).Take(body.Count - 2).ToList();
+                string q = Rewriter.Rewrite(body, ParamText, db);
+                string probe = Rewriter.Rewrite(body, v => { int k = decl.FindIndex(x => x.Item1.Equals(v.T, StringComparison.OrdinalIgnoreCase)); return k < 0 ? "NULL" : "CAST(NULL AS " + PgType(decl[k].Item2) + ")"; }, db);
+                PgExec("DROP VIEW IF EXISTS pg_temp.tds_probe");
+                PgExec("CREATE TEMP VIEW tds_probe AS " + probe);
+                var cols = new List<string>();
+                using (var c = new NpgsqlCommand("SELECT attname::text, format_type(atttypid, atttypmod) FROM pg_attribute WHERE attrelid = 'pg_temp.tds_probe'::regclass AND attnum > 0 ORDER BY attnum", pg))
+                using (var r = c.ExecuteReader()) while (r.Read()) cols.Add(Rewriter.Ident(r.GetString(0)) + " " + r.GetString(1));
+                PgExec("DROP VIEW pg_temp.tds_probe");
+                sql = $"CREATE OR REPLACE FUNCTION {fname}({types}) RETURNS TABLE ({string.Join(", ", cols)}) LANGUAGE sql STABLE AS $tds$ {q} $tds$";
+            }
+            else
+            {
+                string rt = PgType(string.Join("", retToks.Select(x => x.T)));
+                sql = $"CREATE OR REPLACE FUNCTION {fname}({types}) RETURNS {rt} LANGUAGE sql STABLE AS $tds$ SELECT {Rewriter.Rewrite(body, ParamText, db)} $tds$";
+            }
+            Log("  pg: " + sql);
+            PgExec("DROP FUNCTION IF EXISTS " + fname + "(" + types + ")");
+            PgExec(sql);
+            return true;
+        }
+
         void Done(int curCmd, long count, bool withCount)
         {
             int st = withCount && !nocount ? TokenWriter.DONE_COUNT : 0;
@@ -1119,9 +1200,39 @@ namespace TdsServer
                 int ii = t.FindIndex(x => x.Is("into"));
                 if (ii > 0 && ii + 1 < t.Count && t[ii + 1].T.StartsWith("#")) t.Insert(ii + 1, new Tok(TK.Word, "TEMP"));
             }
+            if (h == "alter" && t.Count > 4 && t[1].Is("table"))
+            {
+                int ti = 2; while (ti + 1 < t.Count && t[ti + 1].IsSym(".")) ti += 2;
+                var head = t.Take(ti + 1).ToList();
+                var rest = t.Skip(ti + 1).ToList();
+                if (rest.Count > 2 && rest[0].Is("add") && rest[1].Is("constraint") && rest.Count > 3 && rest[3].Is("default"))
+                {
+                    // ADD CONSTRAINT name DEFAULT (expr) FOR col -> ALTER COLUMN col SET DEFAULT expr
+                    int fi = rest.FindLastIndex(x => x.Is("for"));
+                    var expr = rest.Skip(4).Take(fi - 4).ToList();
+                    t = head.Concat(Lexer.Tokenize("ALTER COLUMN")).Concat(rest.Skip(fi + 1)).Concat(Lexer.Tokenize("SET DEFAULT")).Concat(expr).ToList();
+                }
+                else if (rest[0].Is("add") && !rest[1].Is("constraint") && !rest[1].Is("primary") && !rest[1].Is("foreign") && !rest[1].Is("unique"))
+                {
+                    // ADD a int, b int -> ADD a int, ADD b int
+                    var parts = SplitArgs(rest, 1, rest.Count);
+                    t = new List<Tok>(head);
+                    for (int k = 0; k < parts.Count; k++) { if (k > 0) t.Add(new Tok(TK.Sym, ",")); t.Add(new Tok(TK.Word, "ADD")); t.AddRange(parts[k]); }
+                }
+                else if (rest[0].Is("alter") && rest[1].Is("column") && rest.Count > 3)
+                {
+                    // ALTER COLUMN c type [NULL | NOT NULL]
+                    var col = rest[2];
+                    bool notNull = rest.Count > 2 && rest[^1].Is("null") && rest[^2].Is("not");
+                    bool nul = rest[^1].Is("null") && !notNull;
+                    var type = rest.Skip(3).Take(rest.Count - 3 - (notNull ? 2 : nul ? 1 : 0)).ToList();
+                    t = new List<Tok>(head);
+                    t.AddRange(Lexer.Tokenize("ALTER COLUMN")); t.Add(col); t.Add(new Tok(TK.Word, "TYPE")); t.AddRange(type);
+                    if (notNull || nul) { t.AddRange(Lexer.Tokenize(", ALTER COLUMN")); t.Add(col); t.AddRange(Lexer.Tokenize(notNull ? "SET NOT NULL" : "DROP NOT NULL")); }
+                }
+            }
             if (h == "alter" && t.Count > 1 && t[1].Is("view"))
                 t = new List<Tok> { new Tok(TK.Word, "CREATE"), new Tok(TK.Word, "OR"), new Tok(TK.Word, "REPLACE") }.Concat(t.Skip(1)).ToList();
-            if (h == "truncate") { }
             return t;
         }
 
@@ -1147,6 +1258,14 @@ namespace TdsServer
                         cols.Add(Column.For(n, r.GetFieldType(i)));
                     }
                     uint[] tables = null; short[] attnums = null;
+                    if (Program.TinyColumns.Count > 0 && cols.Any(x => x.Kind == ColKind.Int && x.Size == 2))
+                    {
+                        var schema = r.GetColumnSchema();
+                        for (int i = 0; i < cols.Count; i++)
+                            if (cols[i].Kind == ColKind.Int && cols[i].Size == 2 && schema[i].TableOID != 0
+                                && Program.TinyColumns.Contains((schema[i].TableOID, schema[i].ColumnAttributeNumber ?? (short)0)))
+                                cols[i].Size = 1;
+                    }
                     if (browse)
                     {
                         var schema = r.GetColumnSchema();

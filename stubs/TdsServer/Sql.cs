@@ -248,7 +248,8 @@ namespace TdsServer
                 case "if": return head == "drop" || head == "create" || head == "alter";
                 case "with": return true;
                 case "else": case "end": return false;
-                case "create": case "alter": return false;
+                case "create": return false;
+                case "alter": return head == "alter" && prev.IsName; // ALTER TABLE t ALTER COLUMN
                 case "begin": case "commit": case "rollback": return false;
                 default: return false;
             }
@@ -261,7 +262,7 @@ namespace TdsServer
         /// <summary>Names that are renamed (functions and keywords).</summary>
         static readonly Dictionary<string, string> Renames = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
-            ["isnull"] = "coalesce", ["replicate"] = "repeat", ["ceiling"] = "ceil", ["log"] = "ln", ["newsequentialid"] = "newid",
+            ["isnull"] = "tds_isnull", ["replicate"] = "repeat", ["ceiling"] = "ceil", ["log"] = "ln", ["newsequentialid"] = "newid",
             ["sysdatetime"] = "getdate", ["sum"] = "tds_sum", ["avg"] = "tds_avg", ["current_timestamp"] = "localtimestamp", ["user_name"] = "suser_sname", ["suser_name"] = "suser_sname",
         };
 
@@ -298,7 +299,7 @@ namespace TdsServer
             "analyse", "analyze", "array", "both", "cast", "collate", "constraint", "create", "current_date", "current_role", "current_time", "current_user",
             "do", "else", "except", "false", "fetch", "for", "foreign", "grant", "having", "in", "initially", "intersect", "into", "lateral", "leading", "localtime",
             "not", "null", "on", "only", "or", "placing", "primary", "references", "returning", "session_user", "some", "symmetric", "then", "to", "trailing", "true",
-            "union", "unique", "using", "variadic", "window", "with", "all", "and", "any", "as", "distinct", "authorization", "binary", "key", "type", "value", "name",
+            "union", "unique", "using", "variadic", "window", "with", "all", "and", "any", "as", "distinct", "authorization", "binary",
         };
 
         readonly List<Tok> t;
@@ -354,9 +355,10 @@ namespace TdsServer
         }
 
         readonly Dictionary<int, string> appendAfter = new Dictionary<int, string>();
+        readonly HashSet<int> selectLists = new HashSet<int>();
         readonly Stack<(int depth, string limit)> limits = new Stack<(int, string)>();
         int depth;
-        bool castAs, tablePos;
+        bool tablePos;
 
         string Run()
         {
@@ -381,7 +383,7 @@ namespace TdsServer
                 switch (k.K)
                 {
                     case TK.Str:
-                        if (prev != null && prev.Is("as") && !castAs) W(Ident(k.T)); // SELECT x AS 'alias'
+                        if (prev != null && prev.Is("as")) W(Ident(k.T)); // SELECT x AS 'alias'
                         else W("'" + k.T.Replace("'", "''") + "'");
                         break;
                     case TK.Num:
@@ -400,6 +402,7 @@ namespace TdsServer
                         }
                         else if (k.T == ")")
                         {
+                            selectLists.Remove(depth);
                             while (limits.Count > 0 && limits.Peek().depth == depth) o.Append(" LIMIT " + limits.Pop().limit);
                             depth--; W(")");
                         }
@@ -422,7 +425,8 @@ namespace TdsServer
             || w.Equals("ignore_dup_key", StringComparison.OrdinalIgnoreCase) || w.Equals("allow_row_locks", StringComparison.OrdinalIgnoreCase)
             || w.Equals("allow_page_locks", StringComparison.OrdinalIgnoreCase) || w.Equals("fillfactor", StringComparison.OrdinalIgnoreCase)
             || w.Equals("optimize_for_sequential_key", StringComparison.OrdinalIgnoreCase) || w.Equals("data_compression", StringComparison.OrdinalIgnoreCase)
-            || w.Equals("xlock", StringComparison.OrdinalIgnoreCase) || w.Equals("index", StringComparison.OrdinalIgnoreCase) && false;
+            || w.Equals("xlock", StringComparison.OrdinalIgnoreCase) || w.Equals("online", StringComparison.OrdinalIgnoreCase)
+            || w.Equals("sort_in_tempdb", StringComparison.OrdinalIgnoreCase) || w.Equals("drop_existing", StringComparison.OrdinalIgnoreCase) || w.Equals("index", StringComparison.OrdinalIgnoreCase) && false;
 
         int EmitWord(int i, int a, int b)
         {
@@ -446,8 +450,24 @@ namespace TdsServer
                 // a function of a database: db.dbo.fn(
                 return j - 1;
             }
-            if (k.K == TK.QIdent) { W(Ident(k.T)); return i; }
             string w = k.L;
+            if (w == "select" && k.K == TK.Word) selectLists.Add(depth);
+            else if (k.K == TK.Word && (w == "from" || w == "into" || w == "where" || w == "group" || w == "order" || w == "union" || w == "having")) selectLists.Remove(depth);
+            if (selectLists.Contains(depth) && next != null && next.IsSym("=") && prev != null && (prev.Is("select") || prev.Is("distinct") || prev.IsSym(",")))
+            {
+                // SELECT alias = expr
+                int end = i + 2, d = 0;
+                for (; end < b; end++)
+                {
+                    var x = t[end];
+                    if (x.IsSym("(")) d++;
+                    else if (x.IsSym(")")) { if (d == 0) break; d--; }
+                    else if (d == 0 && (x.IsSym(",") || x.Is("from") || x.Is("into") || x.Is("where") || x.Is("union") || x.Is("order") || x.Is("group") || x.Is("having"))) break;
+                }
+                W(Sub(i + 2, end) + " AS " + Ident(k.T));
+                return end - 1;
+            }
+            if (k.K == TK.QIdent) { W(Ident(k.T)); return i; }
             if (w.StartsWith("#")) { W(Ident(k.T)); return i; }
             if (prev != null && prev.IsSym(".")) { W(Ident(k.T)); return i; }
             if (Dropped.Contains(w)) return i;
@@ -457,7 +477,7 @@ namespace TdsServer
                 string lim; int j;
                 if (next.IsSym("(")) { j = Match(i + 1); lim = "(" + Sub(i + 2, j) + ")"; }
                 else { j = i + 1; lim = next.K == TK.Var ? variable(next) : next.T; }
-                if (j + 1 < b && t[j + 1].Is("percent")) j++;
+                if (j + 1 < b && t[j + 1].Is("percent")) return j + 1; // TOP 100 PERCENT (views): all rows
                 string h = t[0].L;
                 if (h == "select" || h == "with" || h == "insert" || h == "if" || prev != null && (prev.Is("select") || prev.Is("distinct")))
                     limits.Push((depth, lim));
@@ -572,6 +592,7 @@ namespace TdsServer
                 return pg + args;
             }
             if (BinTypes.Contains(name)) return "bytea";
+            if (name == "tinyint" && ddlCol) return "tinyint"; // a domain over smallint, read back as byte
             if ((name == "decimal" || name == "numeric") && args != "") return "numeric" + args;
             if (name == "float" || name == "datetime2" || name == "time" || name == "datetimeoffset") return pg;
             return pg;

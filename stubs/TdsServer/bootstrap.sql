@@ -9,23 +9,31 @@ CREATE TABLE IF NOT EXISTS public.tds_loaded (file text PRIMARY KEY, hash text);
 CREATE SCHEMA IF NOT EXISTS master;
 CREATE SCHEMA IF NOT EXISTS tempdb;
 CREATE SCHEMA IF NOT EXISTS sys;
+DO $$ BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_type WHERE typname = 'tinyint') THEN CREATE DOMAIN public.tinyint AS smallint; END IF;
+END $$;
 
 -- 1 and 0 stand for bit values: bool = int comparisons, and int <-> bool in INSERT/UPDATE
 CREATE OR REPLACE FUNCTION public.tds_booleq(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = ($2 <> 0)';
 CREATE OR REPLACE FUNCTION public.tds_boolne(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 <> ($2 <> 0)';
 CREATE OR REPLACE FUNCTION public.tds_inteqbool(integer, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT ($1 <> 0) = $2';
+CREATE OR REPLACE FUNCTION public.tds_intnebool(integer, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT ($1 <> 0) <> $2';
+-- ISNULL: COALESCE, and bit columns may take 0/1
+CREATE OR REPLACE FUNCTION public.tds_isnull(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, $2)';
+CREATE OR REPLACE FUNCTION public.tds_isnull(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, $2 <> 0)';
 CREATE OR REPLACE FUNCTION public.tds_textplus(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT $1 || $2';
 DO $$ BEGIN
   IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '=' AND oprleft = 'boolean'::regtype AND oprright = 'integer'::regtype) THEN
     CREATE OPERATOR = (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = public.tds_booleq);
     CREATE OPERATOR <> (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = public.tds_boolne);
     CREATE OPERATOR = (LEFTARG = integer, RIGHTARG = boolean, FUNCTION = public.tds_inteqbool);
+    CREATE OPERATOR <> (LEFTARG = integer, RIGHTARG = boolean, FUNCTION = public.tds_intnebool);
   END IF;
   IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '+' AND oprleft = 'text'::regtype AND oprright = 'text'::regtype) THEN
     CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = public.tds_textplus);
   END IF;
 END $$;
-UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype AND castcontext = 'e';
+UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype AND castcontext <> 'a';
 UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'boolean'::regtype AND casttarget = 'integer'::regtype AND castcontext = 'e';
 
 -- functions
@@ -99,6 +107,7 @@ CREATE OR REPLACE FUNCTION public.tds_objname(text) RETURNS text LANGUAGE sql ST
 CREATE OR REPLACE FUNCTION public.object_id(text, text DEFAULT NULL) RETURNS integer LANGUAGE plpgsql STABLE AS $$
 DECLARE r integer;
 BEGIN
+  IF $1 LIKE '%#%' THEN RETURN to_regclass('pg_temp.' || quote_ident(regexp_replace($1, '^.*\.|\[|\]', '', 'g')))::oid::int; END IF;
   r := to_regclass(public.tds_objname($1))::oid::int;
   IF r IS NULL THEN
     SELECT ('x' || substr(md5(db || '.' || name), 1, 7))::bit(28)::int INTO r FROM public.tds_procs
@@ -115,21 +124,22 @@ CREATE OR REPLACE VIEW sys.databases AS
 CREATE OR REPLACE VIEW master.sysdatabases AS SELECT name, database_id AS dbid FROM sys.databases;
 CREATE OR REPLACE VIEW sys.schemas AS SELECT 'dbo'::citext AS name, 1 AS schema_id;
 CREATE OR REPLACE VIEW sys.objects AS
-  SELECT c.relname::citext AS name, c.oid::int AS object_id, 1 AS schema_id,
+  SELECT coalesce((SELECT n.name FROM public.tds_names n WHERE n.lname = c.relname::text), c.relname::text)::citext AS name, c.oid::int AS object_id, 1 AS schema_id,
          (CASE c.relkind WHEN 'v' THEN 'V' ELSE 'U' END)::citext AS type,
-         (CASE c.relkind WHEN 'v' THEN 'VIEW' ELSE 'USER_TABLE' END)::text AS type_desc
+         (CASE c.relkind WHEN 'v' THEN 'VIEW' ELSE 'USER_TABLE' END)::text AS type_desc,
+         localtimestamp AS create_date, localtimestamp AS modify_date
   FROM pg_class c WHERE c.relkind IN ('r', 'p', 'v') AND c.relnamespace = current_schema()::regnamespace
   UNION ALL
-  SELECT p.name::citext, public.object_id(p.name), 1, 'P'::citext, 'SQL_STORED_PROCEDURE' FROM public.tds_procs p WHERE p.db = current_schema();
-CREATE OR REPLACE VIEW sys.tables AS SELECT name, object_id, schema_id, type, type_desc FROM sys.objects WHERE type = 'U';
-CREATE OR REPLACE VIEW sys.views AS SELECT name, object_id, schema_id, type, type_desc FROM sys.objects WHERE type = 'V';
-CREATE OR REPLACE VIEW sys.procedures AS SELECT name, object_id, schema_id, type, type_desc FROM sys.objects WHERE type = 'P';
+  SELECT p.name::citext, public.object_id(p.name), 1, 'P'::citext, 'SQL_STORED_PROCEDURE', localtimestamp, localtimestamp FROM public.tds_procs p WHERE p.db = current_schema();
+CREATE OR REPLACE VIEW sys.tables AS SELECT * FROM sys.objects WHERE type = 'U';
+CREATE OR REPLACE VIEW sys.views AS SELECT * FROM sys.objects WHERE type = 'V';
+CREATE OR REPLACE VIEW sys.procedures AS SELECT * FROM sys.objects WHERE type = 'P';
 CREATE OR REPLACE VIEW sys.columns AS
   SELECT a.attrelid::int AS object_id, a.attname::citext AS name, a.attnum::int AS column_id, (NOT a.attnotnull) AS is_nullable,
          (a.attidentity <> '') AS is_identity
   FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid
   WHERE a.attnum > 0 AND NOT a.attisdropped AND c.relnamespace = current_schema()::regnamespace;
-CREATE OR REPLACE VIEW sys.sysobjects AS SELECT name, object_id AS id, type AS xtype FROM sys.objects;
+CREATE OR REPLACE VIEW sys.sysobjects AS SELECT name, object_id AS id, type AS xtype, type FROM sys.objects;
 
 -- SUM/AVG of int are int in SQL Server (bigint/numeric in PostgreSQL)
 DO $$ BEGIN

@@ -14,6 +14,7 @@ data="${TDS_PG_DATA:-/tmp/tds_pg}"
 bin="${TDS_BIN:-/tmp/tds_server}"
 export TDS_PG="${TDS_PG:-Host=127.0.0.1;Port=$pgport;Username=postgres;Database=tds;Pooling=false;Include Error Detail=true}"
 pgbin="$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)"
+exec 9>"/tmp/tds_run.lock"; flock 9   # one run.sh at a time
 as_pg() { if [ "$(id -u)" = 0 ]; then su postgres -s /bin/bash -c "$*"; else bash -c "$*"; fi; }
 
 # PostgreSQL
@@ -22,7 +23,7 @@ if ! "$pgbin/pg_isready" -q -h 127.0.0.1 -p "$pgport"; then
     mkdir -p "$data"; [ "$(id -u)" = 0 ] && chown postgres "$data"
     as_pg "'$pgbin/initdb' -D '$data' -U postgres --auth=trust -E UTF8 >/dev/null"
   fi
-  as_pg "'$pgbin/pg_ctl' -D '$data' -l '$data/log' -w -o \"-p $pgport -c listen_addresses=127.0.0.1 -k /tmp\" start >/dev/null"
+  as_pg "'$pgbin/pg_ctl' -D '$data' -l '$data/log' -w -o \"-p $pgport -c listen_addresses=127.0.0.1 -c max_connections=300 -k /tmp\" start >/dev/null"
 fi
 for _ in $(seq 60); do "$pgbin/pg_isready" -q -h 127.0.0.1 -p "$pgport" && break; sleep 0.5; done
 "$pgbin/psql" -h 127.0.0.1 -p "$pgport" -U postgres -tAc "SELECT 1 FROM pg_database WHERE datname='tds'" | grep -q 1 \
@@ -31,23 +32,25 @@ for _ in $(seq 60); do "$pgbin/pg_isready" -q -h 127.0.0.1 -p "$pgport" && break
 # the TDS server: built when a source is newer than the build
 if [ ! -f "$bin/TdsServer.dll" ] || [ -n "$(find "$here" -maxdepth 1 -newer "$bin/TdsServer.dll" \( -name '*.cs' -o -name '*.sql' -o -name '*.csproj' \))" ]; then
   dotnet build "$here/TdsServer.csproj" -c Release -o "$bin" -v q -nologo >/dev/null
-  if [ -f "$bin/server.pid" ] && kill -0 "$(cat "$bin/server.pid")" 2>/dev/null; then kill "$(cat "$bin/server.pid")"; sleep 0.5; fi
+  touch "$bin/TdsServer.dll"
+  pid="$(cat "$bin/server.pid" 2>/dev/null || true)"
+  if [ -n "$pid" ] && grep -q TdsServer "/proc/$pid/cmdline" 2>/dev/null; then kill "$pid"; sleep 0.5; fi
 fi
 answers() { (exec 3<>"/dev/tcp/127.0.0.1/$TDS_PORT") 2>/dev/null; }
 if ! answers; then
-  nohup dotnet "$bin/TdsServer.dll" >>"$bin/server.log" 2>&1 &
+  nohup dotnet "$bin/TdsServer.dll" >>"$bin/server.log" 2>&1 9>&- &
   echo $! >"$bin/server.pid"
   for _ in $(seq 100); do answers && break; sleep 0.2; done
   answers || { echo "TdsServer did not start, see $bin/server.log" >&2; exit 1; }
 fi
 
-# schema files shipped by the parts: <part>/sql/<db>.sql. When any file of a database changed, that
-# database is made anew from all its files.
+# schema files shipped by the parts: <part>/sql/<db>.sql. When any file of a database (or the server)
+# changed, that database is made anew from all its files.
 shopt -s nullglob
 psql_tds() { "$pgbin/psql" -h 127.0.0.1 -p "$pgport" -U postgres -d tds -qtAc "$1"; }
 for db in $(for f in "$root"/*/sql/*.sql; do basename "$f" .sql; done | sort -u); do
   files=("$root"/*/sql/"$db".sql)
-  hash="$(cat "${files[@]}" | sha1sum | cut -c1-40)"
+  hash="$(cat "${files[@]}" "$here"/*.cs "$here"/bootstrap.sql | sha1sum | cut -c1-40)"   # made anew when the server changed too
   [ "$(psql_tds "SELECT hash FROM public.tds_loaded WHERE file='$db'")" = "$hash" ] && continue
   psql_tds "DROP SCHEMA IF EXISTS \"$(echo "$db" | tr A-Z a-z)\" CASCADE; DELETE FROM public.tds_procs WHERE db = lower('$db')" 2>/dev/null
   for f in "${files[@]}"; do

@@ -70,3 +70,101 @@ CREATE TABLE waluty (
     wal_Symbol nvarchar(3) NOT NULL
 );
 GO
+-- The tables that the program's subiekt_api library writes (003 lormeVan.Set: product features).
+CREATE TABLE ins_ident (
+    ido_nazwa nvarchar(50) NOT NULL PRIMARY KEY,
+    ido_wartosc int NOT NULL
+);
+GO
+CREATE TABLE KatalogCech (
+    cpc_Id int NOT NULL PRIMARY KEY,
+    cpc_Nazwa nvarchar(255) NOT NULL,
+    cpc_Grupa nvarchar(255) NULL
+);
+GO
+CREATE TABLE CechyPozycji (
+    cp_Id int NOT NULL PRIMARY KEY,
+    cp_IdCecha int NOT NULL,
+    cp_IdTowar int NOT NULL
+);
+GO
+-- Customers, their addresses, phones and contact persons (subiekt_api.kontr, 003 Kontrahent.SubiektGT).
+CREATE TABLE kh__Kontrahent (
+    kh_Id int NOT NULL PRIMARY KEY,
+    kh_Symbol nvarchar(20) NULL,
+    kh_Rodzaj int NOT NULL DEFAULT 0,
+    kh_Osoba bit NOT NULL DEFAULT 0,
+    kh_Imie nvarchar(20) NULL,
+    kh_Nazwisko nvarchar(51) NULL,
+    kh_EMail nvarchar(255) NULL,
+    kh_PESEL nvarchar(11) NULL,
+    kh_REGON nvarchar(20) NULL,
+    kh_Kontakt nvarchar(50) NULL,
+    kh_OdbDet bit NOT NULL DEFAULT 0,
+    kh_Jednorazowy bit NOT NULL DEFAULT 0,
+    kh_AdresDostawy bit NOT NULL DEFAULT 0,
+    kh_PodVATZarejestrowanyWUE bit NOT NULL DEFAULT 0,
+    kh_Cena int NULL,
+    kh_IdFormaP int NULL,
+    kh_IdGrupa int NULL,
+    kh_IdRabat int NULL,
+    kh_IdOdbiorca int NULL,
+    kh_Pole1 nvarchar(50) NULL,
+    kh_Pole2 nvarchar(50) NULL,
+    kh_Pole3 nvarchar(50) NULL,
+    kh_Pole4 nvarchar(50) NULL,
+    kh_Pole5 nvarchar(50) NULL,
+    kh_Pole6 nvarchar(50) NULL,
+    kh_Pole7 nvarchar(50) NULL,
+    kh_Pole8 nvarchar(50) NULL
+);
+GO
+CREATE TABLE adr__Ewid (
+    adr_Id int NOT NULL PRIMARY KEY,
+    adr_IdObiektu int NOT NULL,
+    adr_TypAdresu int NOT NULL,
+    adr_Symbol nvarchar(20) NULL,
+    adr_Nazwa nvarchar(50) NULL,
+    adr_NazwaPelna nvarchar(255) NULL,
+    adr_NIP nvarchar(20) NULL,
+    adr_Adres nvarchar(60) NULL,
+    adr_Ulica nvarchar(60) NULL,
+    adr_NrDomu nvarchar(10) NULL,
+    adr_NrLokalu nvarchar(10) NULL,
+    adr_Kod nvarchar(8) NULL,
+    adr_Miejscowosc nvarchar(40) NULL,
+    adr_Telefon nvarchar(35) NULL,
+    adr_IdPanstwo int NULL,
+    adr_IdWojewodztwo int NULL
+);
+GO
+CREATE TABLE tel__Ewid (
+    tel_Id int NOT NULL PRIMARY KEY,
+    tel_IdAdresu int NOT NULL,
+    tel_Nazwa nvarchar(50) NULL,
+    tel_Numer nvarchar(35) NULL,
+    tel_Podstawowy bit NOT NULL DEFAULT 0,
+    tel_Faks bit NOT NULL DEFAULT 0,
+    tel_Rodzaj int NULL
+);
+GO
+CREATE TABLE kh_Pracownik (
+    pk_Id int NOT NULL PRIMARY KEY,
+    pk_khId int NOT NULL,
+    pk_Imie nvarchar(20) NULL,
+    pk_Nazwisko nvarchar(51) NULL,
+    pk_Telefon nvarchar(35) NULL,
+    pk_TelKomorka nvarchar(35) NULL,
+    pk_EMail nvarchar(255) NULL
+);
+GO
+CREATE TABLE sl_Wojewodztwo (
+    woj_Id int IDENTITY(1,1) PRIMARY KEY,
+    woj_Nazwa nvarchar(50) NOT NULL
+);
+GO
+CREATE TABLE sl_GrupaKh (
+    grk_Id int IDENTITY(1,1) PRIMARY KEY,
+    grk_Nazwa nvarchar(50) NOT NULL
+);
+GO

@@ -13,23 +13,37 @@ using Xunit;
 namespace Welvavo.Tests.Set003
 {
     /// <summary>
-    /// The order import as 007's a_zamowienia.export runs it (Fabryka.GetConn, then
+    /// The order import as 007's a_zamowienia.export runs it (Fabryka.GetConn, Open, then
     /// ImportDokumentu.Make) into nexo: the ERP through its Sfera stand-in, the shop database
     /// (emos2s) through the SQL Server stand-in.
     /// </summary>
     public class ImportNexoTests
     {
-        private readonly Uchwyt sfera = new Uchwyt();
+        private readonly Uchwyt sfera;
         private readonly StawkaVat vat23 = new StawkaVat { Symbol = "23", Stawka = 0.23m };
         private readonly StawkaVat vat8 = new StawkaVat { Symbol = "8", Stawka = 0.08m };
 
         public ImportNexoTests()
         {
             lormeVan.Get.Query.ConfigurationManager.ConnStr = SqlStandIn.ConnStr("emoa2c");
+            // the nexo database as the program finds it when it logs in: emptied, then stocked
+            using (iConnection conn = Polacz())
+                sfera = (Uchwyt)conn.Dane.Conn;
+            foreach (var lista in new System.Collections.IList[] { sfera.asortymenty, sfera.stawkiVat, sfera.magazyny, sfera.jednostki, sfera.podmioty, sfera.cechy, sfera.zamowienia })
+                lista.Clear();
             sfera.stawkiVat.AddRange(new[] { vat23, vat8 });
             sfera.magazyny.Add(new Magazyn { Id = 1, Symbol = "MAG", Nazwa = "Magazyn główny" });
             var szt = new JednostkaMiary { Symbol = "szt.", Nazwa = "sztuk" };
             sfera.jednostki.Add(szt);
+            // the shop's note template: the buyer's phone goes into the order's note
+            using (var sql = new SqlConnection(SqlStandIn.ConnStr("emos2s")))
+            {
+                sql.Open();
+                using (var cmd = new SqlCommand(@"DELETE FROM uwagi WHERE u_Sklep = 77;
+IF NOT EXISTS (SELECT 1 FROM sl_uwagi WHERE us_Nazwa = 'Telefon') INSERT INTO sl_uwagi (us_Nazwa, us_Tekst) VALUES ('Telefon', 'Telefon');
+INSERT INTO uwagi (u_Sklep, u_Klucz, u_Kolejnosc, u_Widok, u_Tekst, u_BezPola) SELECT 77, us_Id, 1, 1, 'Tel: ', 0 FROM sl_uwagi WHERE us_Nazwa = 'Telefon'", sql))
+                    cmd.ExecuteNonQuery();
+            }
             foreach (var t in new[] { Tuple.Create(1, "KUBEK-1", "Kubek"), Tuple.Create(2, "TALERZ-2", "Talerz") })
             {
                 var jm = new JednostkaMiaryAsortymentu { JednostkaMiary = szt, Masa = 0.5m };
@@ -55,19 +69,42 @@ namespace Welvavo.Tests.Set003
             return new DaneInput { IdProgramu = 2, IdUstawienia = 77, EmoBaza = "emos2s", MagazynGlowny = 1, CzyBrutto = true, ValidateTAXNumber = true, PoCzymSzykacProduktu = "Symbol" };
         }
 
-        /// <summary>Runs the import as a_zamowienia.export does, on a connection already open.</summary>
+        /// <summary>The program's database settings: the stand-in's server, database emoa2c.</summary>
+        private class Konfiguracja : emo.Connection.Connection.Configuration.IDbConnectionConfigurationParameters
+        {
+            public string Server { get; set; }
+            public string DatabaseName { get; set; }
+            public string SecondDatabaseName { get; set; }
+            public string UserName { get; set; }
+            public string Password { get; set; }
+            public string AppUserName { get; set; }
+            public string AppPassword { get; set; }
+            public bool IsWindowsAuthentication { get; set; }
+            public bool IsNavireo { get; set; }
+            public void Save() { }
+        }
+
+        /// <summary>Fabryka.GetConn and Open, as a_zamowienia.export does.</summary>
+        private static iConnection Polacz()
+        {
+            var b = new SqlConnectionStringBuilder(SqlStandIn.ConnStr("emoa2c"));
+            var domyslna = new Konfiguracja { Server = b.DataSource, DatabaseName = b.InitialCatalog, UserName = b.UserID, Password = b.Password, AppUserName = "Szef" };
+            iConnection conn = Fabryka.GetConn(2);
+            conn.Dane = new Wejcie { AppConfig = new Konfiguracja(), DefaultConfig = domyslna, IdUstawienia = 77 };
+            Assert.True(conn.Open(null), conn.ErrMsg);
+            return conn;
+        }
+
+        /// <summary>Runs the import as a_zamowienia.export does.</summary>
         private bool Importuj(dok z, DaneInput d, out DaneOut wynik, out string err)
         {
-            using (var sql = new SqlConnection(SqlStandIn.ConnStr("emoa2c")))
+            using (iConnection conn = Polacz())
             {
-                sql.Open();
-                iConnection conn = Fabryka.GetConn(d.IdProgramu);
-                conn.Dane.sqlConn = sql;
-                conn.Dane.Conn = sfera;
                 conn.BeginTransaction();
                 var im = new ImportDokumentu();
                 bool ok = im.Make(z, conn, d, out wynik);
                 err = im.ErrMsg;
+                if (ok) conn.Commit(); else conn.Rollback();
                 return ok;
             }
         }
@@ -77,27 +114,29 @@ namespace Welvavo.Tests.Set003
         {
             DaneOut wynik;
             string err;
-            bool ok = Importuj(Zamowienie("WWW/1", "123-456-32-18", "firma@test.pl"), Ustawienia(), out wynik, out err);
+            bool ok = Importuj(Zamowienie("WWW/1", "1234563218", "firma@test.pl"), Ustawienia(), out wynik, out err);
 
             Assert.True(ok, err);
             DokumentZK zk = sfera.zamowienia.Single();
             Assert.Equal(zk.Id, wynik.Id);
-            Assert.Equal(zk.NumerWewnetrzny, wynik.Numer);
+            Assert.Equal("WWW/1", wynik.Numer);
+            Assert.StartsWith("ZK ", zk.NumerWewnetrzny.PelnaSygnatura);
             Assert.Equal("WWW/1", zk.NumerZewnetrzny);
             Assert.Equal(new[] { "KUBEK-1", "TALERZ-2" }, zk.Pozycje.Select(p => p.Symbol));
             Assert.Equal(new[] { 2m, 1m }, zk.Pozycje.Select(p => p.Ilosc));
             Assert.Equal(36.9m, zk.WartoscBrutto);
             Assert.Equal(30m, zk.WartoscNetto);
+            Assert.Contains("Tel: 600100200", zk.Uwagi);
             Podmiot klient = sfera.podmioty.Single();
             Assert.Same(klient, zk.Odbiorca);
-            Assert.Equal("123-456-32-18", klient.NIP);
+            Assert.Equal("1234563218", klient.NIP);
             Assert.Equal(2, klient.Typ);
         }
 
         [Fact]
         public void AnInvalidTaxNumberIsDroppedAndTheBuyerBecomesAPrivateCustomer()
         {
-            var z = Zamowienie("WWW/2", "123-456-32-19", "osoba@test.pl");
+            var z = Zamowienie("WWW/2", "1234563219", "osoba@test.pl");
             DaneOut wynik;
             string err;
             bool ok = Importuj(z, Ustawienia(), out wynik, out err);
@@ -118,7 +157,7 @@ namespace Welvavo.Tests.Set003
             d.VatMaps.Add(new VatMap { VAT = vat23.Id.ToString(), NewVAT = vat8.Id.ToString() });
             DaneOut wynik;
             string err;
-            Assert.True(Importuj(Zamowienie("WWW/3", "123-456-32-18", "firma@test.pl"), d, out wynik, out err), err);
+            Assert.True(Importuj(Zamowienie("WWW/3", "1234563218", "firma@test.pl"), d, out wynik, out err), err);
 
             DokumentZK zk = sfera.zamowienia.Single();
             Assert.All(zk.Pozycje, p => Assert.Same(vat8, p.StawkaVat));
@@ -130,7 +169,7 @@ namespace Welvavo.Tests.Set003
         [Fact]
         public void AnUnknownProductStopsTheImportWhenNewProductsAreBlocked()
         {
-            var z = Zamowienie("WWW/4", "123-456-32-18", "firma@test.pl");
+            var z = Zamowienie("WWW/4", "1234563218", "firma@test.pl");
             ((dok_line)z.Linie[1]).Symbol = "BRAK-9";
             var d = Ustawienia();
             d.NiedodawajProZam = true;

@@ -10,7 +10,8 @@ namespace Welvavo.Tests.Welvavo004
 {
     /// <summary>
     /// The scheduler screen (formatki/automat/TaskScheduler): Zapisz registers a task that starts the
-    /// program with the switches of the chosen update and the connection of the configured database.
+    /// program with the switches of the chosen update and the connection of the configured database,
+    /// which the start (Program.ParseCommandLine) reads back.
     /// </summary>
     public class TaskSchedulerTests
     {
@@ -67,8 +68,17 @@ namespace Welvavo.Tests.Welvavo004
 
                 ExecAction action = Assert.IsType<ExecAction>(task.Definition.Actions.Single());
                 Assert.Equal("\"" + Application.ExecutablePath + "\"", action.Path);
-                Assert.Equal(" -a Sklep1 -pelna -ukryjniedostepne -rebuilt -ukryjiloscizero Database=emoa2c; Server=127.0.0.1,14330; Integrated Security=off; Pooling=off; User Id=sa; password=tajne;",
-                    action.Arguments);
+                Assert.StartsWith(" -a Sklep1 -pelna -ukryjniedostepne -rebuilt -ukryjiloscizero ", action.Arguments);
+
+                // the start reads the same connection back from the task's command line
+                DbConfigParameters.cmdServer = DbConfigParameters.cmdDatabase = DbConfigParameters.cmdUser = DbConfigParameters.cmdPwd = null;
+                DbConfigParameters.cmdIsAuth = null;
+                Program.ParseCommandLine(action.Arguments.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
+                Assert.Equal("127.0.0.1,14330", DbConfigParameters.cmdServer);
+                Assert.Equal("emoa2c", DbConfigParameters.cmdDatabase);
+                Assert.Equal("sa", DbConfigParameters.cmdUser);
+                Assert.Equal("tajne", DbConfigParameters.cmdPwd);
+                Assert.False(DbConfigParameters.cmdIsAuth.Value);
             }
             finally
             {

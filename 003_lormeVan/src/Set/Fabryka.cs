@@ -16,6 +16,7 @@ namespace lormeVan.Set
     {
         public static iConnection GetConn(int idProgramu)
         {
+            if (idProgramu == 2) return new Connection.Nexo() { Dane = new Wejcie() };
             return new Connection.Navireo() { Dane = new Wejcie() };
         }
 
@@ -27,6 +28,8 @@ namespace lormeVan.Set
 
         public static iKontrahent GetKlient(int idProgramu)
         {
+            // Kontrahent.SubiektGT is handed out with the Subiekt GT order writer, so that an import
+            // never writes a customer without its order.
             if (idProgramu == 2) return new Kontrahent.Nexo();
             throw Brak(idProgramu);
         }

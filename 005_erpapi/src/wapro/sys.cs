@@ -6,7 +6,7 @@ namespace erp_api.wapro
     /// <summary>
     /// Lookups in a WF-MAG database shared by the WF-MAG classes.
     /// </summary>
-    public static class sys
+    public static partial class sys
     {
         /// <summary>
         /// True when the table has the column: tells the database layouts (ARTYKUL84 / ARTYKUL8) apart.

@@ -761,7 +761,7 @@ namespace allegro_api.Formatki
                                 int num = (int)sqlDataAdapter.Fill(dataTable);
                                 // Rows left from a previous load are removed before the grid is
                                 // bound to the new view.
-                                foreach (DataGridViewRow row in this.dGVmapa.Rows)
+                                foreach (DataGridViewRow row in this.dGVmapa.Rows.Cast<DataGridViewRow>().ToList())
                                     this.dGVmapa.Rows.RemoveAt(row.Index);
                                 this.dGVmapa.DataSource = (object)dataTable.DefaultView;
                             }

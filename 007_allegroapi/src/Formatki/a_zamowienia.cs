@@ -6,6 +6,7 @@ using emo.Core.web;
 using lormeVan.Set;
 using lormeVan.Set.Zamowienia;
 using emoToolKit.objekty;
+using Z.EntityFramework.Extensions;
 using System;
 using System.Collections;
 using System.Collections.Generic;

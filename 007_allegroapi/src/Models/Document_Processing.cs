@@ -16,7 +16,7 @@ namespace allegro_api.Models
         public DateTime proc_Date { get; set; }
         [MaxLength(100)]
         public string proc_Number { get; set; }
-        public int proc_NumberId { get; set; }
+        public long proc_NumberId { get; set; }
         public int proc_SklepId { get; set; }
         public int proc_TypeId { get; set; }
     }

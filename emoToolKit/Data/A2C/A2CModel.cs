@@ -36,12 +36,24 @@ namespace emoToolKit.Data.A2C
         public virtual DbSet<sl_czas_realizacji> sl_czas_realizacji { get; set; }
         public virtual DbSet<sl_sklep_status> sl_sklep_status { get; set; }
         public virtual DbSet<marza> marze { get; set; }
+        public virtual DbSet<dystrybutor_status> dystrybutor_status { get; set; }
+        public virtual DbSet<zamowienia> zamowienia { get; set; }
+        public virtual DbSet<zamowienia_adres> zamowienia_adreses { get; set; }
+        public virtual DbSet<zamowienia_lines> zamowienia_linies { get; set; }
+        public virtual DbSet<Document_Processing> Documents_Processing { get; set; }
+        public virtual DbSet<Document> Documents { get; set; }
+        public virtual DbSet<Payment> Payments { get; set; }
+        public virtual DbSet<Payments_Map> Payments_Maps { get; set; }
+        public virtual DbSet<sl_payment> sl_payment { get; set; }
+        public virtual DbSet<statusy> statusy { get; set; }
+        public virtual DbSet<dystrybutor_orders> dystrybutor_orders { get; set; }
+        public virtual DbSet<sklepy_ustawienia> sklepy_ustawienia { get; set; }
         public virtual DbSet<emo.Core.model.EventLog> EventLogs { get; set; }
 
-        // Other spellings of the same sets, used by older screens.
-        public DbSet<produkty> produkty { get { return produkties; } }
-        public DbSet<kategorie> kategorie { get { return kategories; } }
-        public DbSet<parametry> parametry { get { return parametries; } }
+        // Other spellings of the same sets, used by older screens; queries, not sets (EF maps one set a type).
+        public System.Data.Entity.Infrastructure.DbQuery<produkty> produkty { get { return produkties; } }
+        public System.Data.Entity.Infrastructure.DbQuery<kategorie> kategorie { get { return kategories; } }
+        public System.Data.Entity.Infrastructure.DbQuery<parametry> parametry { get { return parametries; } }
 
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {

@@ -14,7 +14,7 @@ namespace emoToolKit.Data.A2C
         public int dysts_Dystrybutor { get; set; }
         public bool dysts_Widok { get; set; }
         public bool dysts_NazwaDuzaLitera { get; set; }
-        public bool dysts_PNJakoSymbol { get; set; }
+        public int dysts_PNJakoSymbol { get; set; }
         public string dyst_Sciezka { get; set; }
         [ForeignKey("dysts_Dystrybutor")]
         public virtual sl_dystrybutor sl_dystrybutor { get; set; }

@@ -11,10 +11,10 @@ namespace emoToolKit.Data.A2C
         [Key]
         public int kat_Id { get; set; }
         public int kat_Sklep { get; set; }
-        public int kat_Dystrybutor { get; set; }
+        public int? kat_Dystrybutor { get; set; }
         public string kat_Nazwa { get; set; }
         public int? kat_Rodzic { get; set; }
-        public string kat_Mapa { get; set; }
+        public int? kat_Mapa { get; set; }
         public decimal? kat_Marza { get; set; }
         public bool kat_Eksport { get; set; }
         public bool? kat_MarzaKwotowa { get; set; }

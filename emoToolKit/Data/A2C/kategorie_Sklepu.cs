@@ -11,6 +11,6 @@ namespace emoToolKit.Data.A2C
         [Key]
         public int kato_Id { get; set; }
         public int kato_Kategoria { get; set; }
-        public string Kato_KategoriaSklepu { get; set; }
+        public int Kato_KategoriaSklepu { get; set; }
     }
 }

@@ -14,7 +14,5 @@ namespace emoToolKit.Data.A2C
         public string par_Nazwa { get; set; }
         public virtual ICollection<parametry_Wartosci> parametry_Wartosci { get; set; }
 
-        [NotMapped]
-        public int par_ID { get { return par_Id; } set { par_Id = value; } }
     }
 }

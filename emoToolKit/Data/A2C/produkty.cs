@@ -13,6 +13,7 @@ namespace emoToolKit.Data.A2C
         public int p_Sklep { get; set; }
         public string p_Nazwa { get; set; }
         public string p_PN { get; set; }
+        public string p_Ean { get; set; }
         public bool p_Eksport { get; set; }
         public bool p_Promocja { get; set; }
         public bool p_Nowosc { get; set; }

@@ -14,14 +14,14 @@ namespace emoToolKit.Data.A2C
         public int pp_Parametr { get; set; }
         public string pp_Wartosc { get; set; }
         public string pp_KodDostawcy { get; set; }
+        /// <summary>The supplier's key of the parameter: its supplier code, '_', its own id.</summary>
+        public string par_ID { get; set; }
         [ForeignKey("pp_Produkt")]
         public virtual produkty Product { get; set; }
         [ForeignKey("pp_Parametr")]
         public virtual parametry parametry { get; set; }
 
         // Other spellings used by older screens.
-        [NotMapped]
-        public int par_ID { get { return pp_Parametr; } set { pp_Parametr = value; } }
         [NotMapped]
         public produkty produkty { get { return Product; } set { Product = value; } }
     }

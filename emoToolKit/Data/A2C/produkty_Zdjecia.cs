@@ -17,5 +17,7 @@ namespace emoToolKit.Data.A2C
         public string pz_Variant { get; set; }
         public bool pz_Widok { get; set; }
         public string pz_Atrybut { get; set; }
+        [ForeignKey("pz_Produkt")]
+        public virtual produkty produkty { get; set; }
     }
 }

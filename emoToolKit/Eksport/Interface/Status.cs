@@ -15,7 +15,7 @@ namespace emoToolKit.Eksport.Interface.Status
         public string Komunikat { get; set; }
         public string Aktualizacja { get; set; }
         public string NumerPaczki { get; set; }
-        public string Field1 { get; set; }
+        public bool Field1 { get; set; }
         public bool BezStatusu { get; set; }
         public bool czyZrealizowano { get; set; }
         public bool czyWyslanoEmail { get; set; }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using InsERT.Moria.ModelDanych;
 
 namespace lormeVan.Set.Faktury
 {

@@ -25,6 +25,8 @@ namespace lormeVan.Set.Kontrahent
 
         private IPodmioty Podmioty { get { return ((Uchwyt)Conn).PodajObiektTypu<IPodmioty>(); } }
 
+        private RodzajeKontaktuDomyslne Rodzaje { get { return ((Uchwyt)Conn).PodajObiektTypu<IRodzajeKontaktu>().DaneDomyslne; } }
+
         private static string Bez(string nip)
         {
             return (nip ?? string.Empty).Replace("-", string.Empty).Replace(" ", string.Empty).Replace("PL", string.Empty).Trim();
@@ -40,7 +42,7 @@ namespace lormeVan.Set.Kontrahent
             if (p.Zapisz()) return true;
             foreach (ITypedDataErrorInfo oError in p.Bledy)
                 foreach (IGrouping<IDataError, string> oGroub in oError.MemberErrors)
-                    ErrMsg = string.Format("Kontrahent {0} Błąd: {1}", p.Dane.Sygnatura, oGroub.Key);
+                    ErrMsg = string.Format("Kontrahent {0} Błąd: {1}", p.Dane.Sygnatura.PelnaSygnatura, oGroub.Key);
             return false;
         }
 
@@ -58,30 +60,31 @@ namespace lormeVan.Set.Kontrahent
             var wszystkie = Podmioty.Dane.Wszystkie().ToList();
             Podmiot p = null;
             if (!string.IsNullOrEmpty(symbol))
-                p = wszystkie.FirstOrDefault(a => a.Sygnatura == symbol);
+                p = wszystkie.FirstOrDefault(a => a.Sygnatura.PelnaSygnatura == symbol);
             else if (!string.IsNullOrEmpty(nip))
             {
                 var poNip = wszystkie.Where(a => Bez(a.NIP) == Bez(nip)).ToList();
                 if (szukaj == SearchType.czyNIPEmail && !string.IsNullOrEmpty(mail) && poNip.Count > 1)
                     p = poNip.FirstOrDefault(a => a.Kontakty.Any(k => k.Wartosc == mail));
                 else if (szukaj == SearchType.czyNIPName && !string.IsNullOrEmpty(nazwa) && poNip.Count > 1)
-                    p = poNip.FirstOrDefault(a => a.Nazwa == nazwa || a.NazwaSkrocona == nazwa);
+                    p = poNip.FirstOrDefault(a => a.Firma.Nazwa == nazwa || a.NazwaSkrocona == nazwa);
                 else
                     p = poNip.FirstOrDefault();
             }
             else
             {
+                var rodzaje = Rodzaje;
                 if (!withOutPhone && !string.IsNullOrEmpty(telefon))
-                    p = wszystkie.FirstOrDefault(a => a.Kontakty.Any(k => k.Rodzaj == "Telefon" && k.Wartosc == telefon) && string.IsNullOrEmpty(a.NIP));
+                    p = wszystkie.FirstOrDefault(a => a.Kontakty.Any(k => k.Rodzaj == rodzaje.Telefon && k.Wartosc == telefon) && string.IsNullOrEmpty(a.NIP));
                 if (p == null && !string.IsNullOrEmpty(mail))
-                    p = wszystkie.FirstOrDefault(a => a.Kontakty.Any(k => k.Rodzaj == "E-mail" && k.Wartosc == mail) && string.IsNullOrEmpty(a.NIP));
+                    p = wszystkie.FirstOrDefault(a => a.Kontakty.Any(k => k.Rodzaj == rodzaje.Email && k.Wartosc == mail) && string.IsNullOrEmpty(a.NIP));
             }
-            return new KontrahentSKU { Id = p != null ? p.Id : 0, Symbol = p != null ? p.Sygnatura : string.Empty };
+            return new KontrahentSKU { Id = p != null ? p.Id : 0, Symbol = p != null ? p.Sygnatura.PelnaSygnatura : string.Empty };
         }
 
         public int GetKontrahent(string symbol, int FirmaId = 0)
         {
-            var p = Podmioty.Dane.Wszystkie().FirstOrDefault(a => a.Sygnatura == symbol);
+            var p = Podmioty.Dane.Wszystkie().FirstOrDefault(a => a.Sygnatura.PelnaSygnatura == symbol);
             return p != null ? p.Id : 0;
         }
 
@@ -108,16 +111,17 @@ namespace lormeVan.Set.Kontrahent
         {
             ErrMsg = string.Empty;
             IPodmiot p = d.CzyFirma ? Podmioty.UtworzFirme() : Podmioty.UtworzOsobe();
-            p.Dane.Sygnatura = d.Symbol;
-            p.Dane.Imie = d.Imie;
-            p.Dane.Nazwisko = d.Nazwisko;
-            p.Dane.Nazwa = d.CzyFirma ? d.Firma : string.Format("{0} {1}", d.Imie, d.Nazwisko).Trim();
-            p.Dane.NazwaSkrocona = p.Dane.Nazwa;
+            p.Dane.Sygnatura.PelnaSygnatura = d.Symbol;
+            p.Dane.Osoba.Imie = d.Imie;
+            p.Dane.Osoba.Nazwisko = d.Nazwisko;
+            p.Dane.Firma.Nazwa = d.CzyFirma ? d.Firma : string.Format("{0} {1}", d.Imie, d.Nazwisko).Trim();
+            p.Dane.NazwaSkrocona = p.Dane.Firma.Nazwa;
+            p.Dane.Telefon = d.Telefon;
             p.Dane.NIP = d.NIP;
             p.Dane.PESEL = d.PESEL;
             p.Dane.REGON = d.REGON;
-            if (!string.IsNullOrEmpty(d.Mail)) p.Dane.Kontakty.Add(new Kontakt { Rodzaj = "E-mail", Wartosc = d.Mail, Podstawowy = true });
-            if (!string.IsNullOrEmpty(d.Telefon)) p.Dane.Kontakty.Add(new Kontakt { Rodzaj = "Telefon", Wartosc = d.Telefon, Podstawowy = true });
+            if (!string.IsNullOrEmpty(d.Mail)) p.Dane.Kontakty.Add(new Kontakt { Rodzaj = Rodzaje.Email, Wartosc = d.Mail, Podstawowy = true });
+            if (!string.IsNullOrEmpty(d.Telefon)) p.Dane.Kontakty.Add(new Kontakt { Rodzaj = Rodzaje.Telefon, Wartosc = d.Telefon, Podstawowy = true });
             if (!Zapisz(p))
             {
                 EventID = 30;
@@ -156,7 +160,7 @@ namespace lormeVan.Set.Kontrahent
             a.Szczegoly.NrLokalu = adr.NrLokalu;
             a.Szczegoly.KodPocztowy = adr.KodPocztowy;
             a.Szczegoly.Miejscowosc = adr.Miasto;
-            if (!string.IsNullOrEmpty(adr.Kraj)) a.Panstwo = new Panstwo { Id = a.Panstwo?.Id ?? 0, Symbol = adr.Kraj, Nazwa = adr.Kraj };
+            if (!string.IsNullOrEmpty(adr.Kraj)) a.Panstwo = new Panstwo { Id = a.Panstwo?.Id ?? 0, KodPanstwaUE = adr.Kraj, Nazwa = adr.Kraj };
         }
 
         public bool DodajPracownika(Pracownik p)
@@ -187,7 +191,7 @@ namespace lormeVan.Set.Kontrahent
                 ErrMsg = string.Format("Nie znaleziono adresu {0}.", t.IdAdresu);
                 return false;
             }
-            p.Dane.Kontakty.Add(new Kontakt { Rodzaj = "Telefon", Wartosc = t.Numer, Nazwa = t.Nazwa, Podstawowy = t.CzyPodstawowy, AdresId = t.IdAdresu });
+            p.Dane.Kontakty.Add(new Kontakt { Rodzaj = Rodzaje.Telefon, Wartosc = t.Numer, Nazwa = t.Nazwa, Podstawowy = t.CzyPodstawowy, AdresId = t.IdAdresu });
             return Zapisz(p);
         }
 
@@ -217,12 +221,12 @@ namespace lormeVan.Set.Kontrahent
                 ErrMsg = string.Format("Nie znaleziono kontrahenta {0}.", kontrahent);
                 return false;
             }
-            if (d.CzyFirma && !string.IsNullOrEmpty(d.Firma)) p.Dane.Nazwa = d.Firma;
+            if (d.CzyFirma && !string.IsNullOrEmpty(d.Firma)) p.Dane.Firma.Nazwa = d.Firma;
             if (!string.IsNullOrEmpty(d.NIP)) p.Dane.NIP = d.NIP;
-            var mail = p.Dane.Kontakty.FirstOrDefault(k => k.Rodzaj == "E-mail" && k.Podstawowy);
+            var mail = p.Dane.Kontakty.FirstOrDefault(k => k.Rodzaj == Rodzaje.Email && k.Podstawowy);
             if (d.ChangeEmail && !string.IsNullOrEmpty(d.Mail))
             {
-                if (mail == null) p.Dane.Kontakty.Add(new Kontakt { Rodzaj = "E-mail", Wartosc = d.Mail, Podstawowy = true });
+                if (mail == null) p.Dane.Kontakty.Add(new Kontakt { Rodzaj = Rodzaje.Email, Wartosc = d.Mail, Podstawowy = true });
                 else mail.Wartosc = d.Mail;
             }
             d.Id = kontrahent;
@@ -233,7 +237,7 @@ namespace lormeVan.Set.Kontrahent
         {
             ErrMsg = string.Empty;
             var p = PodmiotAdresu(t.IdAdresu, t.IdKontrahenta);
-            var k = p?.Dane.Kontakty.FirstOrDefault(x => x.Rodzaj == "Telefon" && x.AdresId == t.IdAdresu);
+            var k = p?.Dane.Kontakty.FirstOrDefault(x => x.Rodzaj == Rodzaje.Telefon && x.AdresId == t.IdAdresu);
             if (k == null) return DodajTelefon(t);
             k.Wartosc = t.Numer;
             k.Podstawowy = t.CzyPodstawowy;
@@ -263,8 +267,8 @@ namespace lormeVan.Set.Kontrahent
             var p = Podmioty.Dane.Wszystkie().FirstOrDefault(a => a.Id == kontrahent);
             return new MailTelefon
             {
-                Mail = p?.Kontakty.FirstOrDefault(k => k.Rodzaj == "E-mail")?.Wartosc ?? string.Empty,
-                Telefon = p?.Kontakty.FirstOrDefault(k => k.Rodzaj == "Telefon")?.Wartosc ?? string.Empty
+                Mail = p?.Kontakty.FirstOrDefault(k => k.Rodzaj == Rodzaje.Email)?.Wartosc ?? string.Empty,
+                Telefon = p?.Kontakty.FirstOrDefault(k => k.Rodzaj == Rodzaje.Telefon)?.Wartosc ?? string.Empty
             };
         }
     }

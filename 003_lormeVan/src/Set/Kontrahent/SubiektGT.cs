@@ -540,7 +540,7 @@ namespace lormeVan.Set.Kontrahent
             return wynik;
         }
 
-        public bool DodajTelefon(lormeVan.Telefon t)
+        public bool DodajTelefon(Telefon t)
         {
             this.ErrMsg = string.Empty;
             bool wynik = true;
@@ -762,7 +762,7 @@ namespace lormeVan.Set.Kontrahent
         /// Updates the phone with the same number at the same address, or adds it when it is not
         /// found.
         /// </summary>
-        public bool ZmienTelefon(lormeVan.Telefon t)
+        public bool ZmienTelefon(Telefon t)
         {
             this.ErrMsg = string.Empty;
             bool wynik = true;

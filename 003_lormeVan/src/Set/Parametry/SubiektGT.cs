@@ -70,7 +70,7 @@ namespace lormeVan.Set.Parametry
 
             if (IdCechy == 0)
             {
-                Kategoria kat = new Kategoria();
+                subiekt_api.kat.Kategoria kat = new subiekt_api.kat.Kategoria();
                 kat.Conn = Conn as System.Data.SqlClient.SqlConnection;
                 kat.Trans = Trans as System.Data.SqlClient.SqlTransaction;
                 kat.Nazwa = Wartosc;

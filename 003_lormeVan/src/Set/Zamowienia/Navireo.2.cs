@@ -3,15 +3,13 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
-using InsERT.Mox.Devices;
 using System.Dynamic;
-using InsERT.Moria.Kolportaze;
-using InsERT.Moria.ModelDanych;
-using InsERT.Moria.BibliotekaDokumentow;
+using emo.Core.ERP;
+using emo.Core.ERP.Dokumenty;
 
 namespace lormeVan.Set.Zamowienia
 {
-    public partial class Navireo : objERP.IZamowienia, IDisposable
+    public partial class Navireo : IZamowienia, IDisposable
     {
         private Boolean MakeOrder(Dane dane, Kontrahent.Adres adrDostawy)
         {

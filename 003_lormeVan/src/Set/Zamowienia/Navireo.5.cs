@@ -4,7 +4,6 @@ using lormeVan.Set.Connection;
 using lormeVan.Set.Faktury;
 using InsERT;
 using subiekt_api.kontr;
-using subiekt_api.sys;
 using System;
 using System.Collections.Generic;
 using System.Data;

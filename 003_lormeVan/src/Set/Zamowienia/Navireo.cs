@@ -1,7 +1,7 @@
 using emo.Context;
 using emo.Core.ERP.Dokumenty;
 using lormeVan.Get.Query;
-using lormeVan.Set.Kontrahent;
+using emo.Core.ERP;
 using InsERT;
 using InsERT.Moria.Sfera;
 using Newtonsoft.Json;
@@ -25,17 +25,17 @@ namespace lormeVan.Set.Zamowienia
         private object _conn;
         private object _trans;
         private string _errMsg;
-        private List<WarehouseOrder> _magazynyKolejnosc;
+        private List<ImportDokumentu.WarehouseOrder> _magazynyKolejnosc;
         private ConnectionInfo _connectionInfo;
         private static Queue<TowarDoRW> TowaryDoRW;
         private static Queue<TowarDoPW> TowaryDoPW;
-        private static Queue<WspolczynnikRotacji> RotacjaMM;
+        private static Queue<WspolczynnikRotacji> RotacjaMM = new Queue<WspolczynnikRotacji>();
         public int EventID { get => _eventId; set => _eventId = value; }
         public List<Linia> NoweLinie { get => _noweLinie; set => _noweLinie = value; }
         public object Conn { get => _conn; set => _conn = value; }
         public object Trans { get => _trans; set => _trans = value; }
         public string ErrMsg { get => _errMsg; set => _errMsg = value; }
-        public List<WarehouseOrder> KolejnoscMagazynow { get => _magazynyKolejnosc; set => _magazynyKolejnosc = value; }
+        public List<ImportDokumentu.WarehouseOrder> KolejnoscMagazynow { get => _magazynyKolejnosc; set => _magazynyKolejnosc = value; }
 
         public ConnectionInfo ConnectionInfo { get => _connectionInfo; set => _connectionInfo = value; }
 
@@ -546,14 +546,14 @@ namespace lormeVan.Set.Zamowienia
         private IEnumerable<int> PrzygotujMagazynyKolejnosc(IEnumerable<int> magazynyId, int domyslnyMagazyn)
         {
             // Warehouses missing from KolejnoscMagazynow are dropped by the join and never tried.
-            var unsortedMagazyny = magazynyId.Join(KolejnoscMagazynow, x => x, y => y.WarehouseId, (x, y) => new { WarehouseId = x, Priority = y.Priority });
+            var unsortedMagazyny = magazynyId.Join(KolejnoscMagazynow, x => x, y => y.Magazyn, (x, y) => new { WarehouseId = x, Priority = y.Order });
             var sortedMagazyny = unsortedMagazyny.OrderBy(x => x.Priority).Select(x => x.WarehouseId);
             // The default warehouse was already checked, so it is skipped here.
             var magazynyPrzygotowane = sortedMagazyny.Where(x => x != domyslnyMagazyn);
             return magazynyPrzygotowane;
         }
 
-        public bool Dodaj(Dane dane, Adres adrDostawy)
+        public bool Dodaj(Dane dane, Kontrahent.Adres adrDostawy)
         {
             ErrMsg = string.Empty;
             bool dodano = true;
@@ -601,7 +601,7 @@ namespace lormeVan.Set.Zamowienia
             return dodano;
         }
 
-        bool RemoveOrder(Dane dane, Adres adrDostawy)
+        bool RemoveOrder(Dane dane, Kontrahent.Adres adrDostawy)
         {
             ErrMsg = string.Empty;
             bool zwrot = true;

@@ -61,7 +61,7 @@ namespace lormeVan.Set.Zamowienia
 
 				using (zk)
 				{
-					if (isUpdated && IsCompleted(zk.Dane.Id, zk.Dane.NumerWewnetrzny)) return false;
+					if (isUpdated && IsCompleted(zk.Dane.Id, zk.Dane.NumerWewnetrzny.PelnaSygnatura)) return false;
 
 					var magazyn = Conn.PodajObiektTypu<InsERT.Moria.Magazyny.IMagazyny>().Dane.Wszystkie().FirstOrDefault(m => m.Id == dane.Magazyn);
 					var odbiorca = Conn.PodajObiektTypu<InsERT.Moria.Klienci.IPodmioty>().Dane.Wszystkie().FirstOrDefault(p => p.Id == dane.OdbiorcaId);
@@ -91,7 +91,7 @@ namespace lormeVan.Set.Zamowienia
 					}
 
 					dane.Id = zk.Dane.Id;
-					dane.NrPelny = zk.Dane.NumerWewnetrzny;
+					dane.NrPelny = zk.Dane.NumerWewnetrzny.PelnaSygnatura;
 					dane.WartNetto = wartosci.Netto;
 					dane.WartBrutto = wartosci.Brutto;
 					dane.WartVat = wartosci.Vat;
@@ -143,7 +143,7 @@ namespace lormeVan.Set.Zamowienia
 		public string GetNumber(int dokId)
 		{
 			var zk = Conn.PodajObiektTypu<IZamowieniaOdKlientow>().Dane.Wszystkie().FirstOrDefault(z => z.Id == dokId);
-			return zk != null ? zk.NumerWewnetrzny : string.Empty;
+			return zk != null ? zk.NumerWewnetrzny.PelnaSygnatura : string.Empty;
 		}
 
 		public string GetNumberFa(int dokId)

@@ -16,6 +16,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Data.Entity;
+using Z.EntityFramework.Extensions;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Linq;

@@ -10,6 +10,7 @@ using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Net;
 using System.Data.Entity;
+using Z.EntityFramework.Extensions;
 using System.Diagnostics;
 using emo.Core;
 using emo.Core.Helpers;

@@ -1,5 +1,6 @@
 using emo.Core.Helpers;
 using emoToolKit.Data.A2C;
+using Z.EntityFramework.Extensions;
 using System;
 using System.Data;
 using System.Data.SqlClient;

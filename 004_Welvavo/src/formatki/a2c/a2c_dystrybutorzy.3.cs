@@ -13,7 +13,6 @@ using Telerik.WinControls.UI.Data;
 using emoToolKit.objekty.AB;
 using emoToolKit.Data.A2C;
 using System.Data.SqlClient;
-using emoToolKit.baza;
 using System.Data.Entity;
 using Z.EntityFramework.Extensions;
 using Telerik.WinControls.Layouts;

@@ -1,7 +1,5 @@
-using DocumentFormat.OpenXml.Drawing;
 using lormeVan;
 using emoToolKit.ExtensionMethods;
-using Microsoft.Win32.TaskScheduler;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -286,7 +286,10 @@ namespace Welvavo.formatki.a2c
             gridViewTextBoxColumn5,
             gridViewCheckBoxColumn4,
             gridViewTextBoxColumn6,
-            gridViewCheckBoxColumn5});
+            gridViewCheckBoxColumn5,
+            new Telerik.WinControls.UI.GridViewTextBoxColumn { FieldName = "sp_id", Name = "sp_id", IsVisible = false },
+            new Telerik.WinControls.UI.GridViewTextBoxColumn { FieldName = "DistributorID", Name = "DistributorID", IsVisible = false },
+            new Telerik.WinControls.UI.GridViewCheckBoxColumn { FieldName = "jest_użytkownikiem", Name = "jest_użytkownikiem", IsVisible = false }});
             this.dgvDystrybutorzy.MasterTemplate.EnableFiltering = true;
             this.dgvDystrybutorzy.MasterTemplate.EnableGrouping = false;
             this.dgvDystrybutorzy.MasterTemplate.ViewDefinition = tableViewDefinition1;

@@ -2,7 +2,6 @@ using emoToolKit.Data.A2C;
 using System;
 using System.Windows.Forms;
 using System.Data.Entity;
-using emoToolKit.Data.emo;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Docking;
 using lormeVan;
@@ -10,7 +9,6 @@ using emo.Core;
 using emo.Connection;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
-using luna;
 
 namespace Welvavo.formatki.a2c
 {

@@ -22,6 +22,7 @@ using emoToolKit.formatki.ListaPlikow;
 using emoToolKit.objekty.AB;
 using emoToolKit.objekty.baza;
 using emoToolKit.objekty.baza.action;
+using Z.EntityFramework.Extensions;
 
 namespace Welvavo.formatki.a2c
 {

@@ -349,6 +349,7 @@ namespace allegro_api.obiekty.Interfejs.Kategorie
             int id = 0;
             using (SqlCommand com = new SqlCommand("unq_Poprawne_API_Rest_Get_Max_Category_ID", lConn))
             {
+                com.CommandType = CommandType.StoredProcedure;
                 com.Parameters.Add("@shop_id", SqlDbType.Int).Value = this.IdUstawienia;
                 com.Parameters.Add("@new_id", SqlDbType.Int);
                 com.Parameters["@new_id"].Direction = ParameterDirection.Output;
@@ -367,7 +368,7 @@ namespace allegro_api.obiekty.Interfejs.Kategorie
             string catId = "";
             using (SqlCommand com = new SqlCommand("unq_Poprawne_API_Rest_Get_Category_ForeignId", lConn))
             {
-                com.CommandType = CommandType.Text;
+                com.CommandType = CommandType.StoredProcedure;
                 com.Parameters.Add("@category_id", SqlDbType.Int).Value = categoryId;
                 com.Parameters.Add("@shop_id", SqlDbType.Int).Value = this.IdUstawienia;
                 com.Parameters.Add("@result", SqlDbType.NVarChar, 50);
@@ -403,7 +404,7 @@ namespace allegro_api.obiekty.Interfejs.Kategorie
                         if (lista.parameters != null)
                         {
                             SqlCommand command = new SqlCommand("unq_Poprawne_API_Rest_Add_Additional_Field", this.Conn);
-                            command.CommandType = CommandType.Text;
+                            command.CommandType = CommandType.StoredProcedure;
                             command.Parameters.Add("@MkId", SqlDbType.Int);
                             command.Parameters.Add("@katpola_Name", SqlDbType.NVarChar, 50);
                             command.Parameters.Add("@katpola_Allegro", SqlDbType.Int);
@@ -424,7 +425,7 @@ namespace allegro_api.obiekty.Interfejs.Kategorie
                             cmndict.Prepare();
 
                             var cmnSucces = new SqlCommand("unq_Poprawne_API_Rest_Add_Allegro_Field", this.Conn);
-                            cmnSucces.CommandType = CommandType.Text;
+                            cmnSucces.CommandType = CommandType.StoredProcedure;
                             cmnSucces.Parameters.Add("@katpola_Allegro", SqlDbType.NVarChar, 255);
                             cmnSucces.Parameters.Add("@allegro_value", SqlDbType.NVarChar, 255);
                             cmnSucces.Parameters.Add("@parametr_value", SqlDbType.NVarChar, 255);

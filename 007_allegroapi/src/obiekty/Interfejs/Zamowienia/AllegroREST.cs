@@ -311,7 +311,7 @@ namespace allegro_api.obiekty.Interfejs.Zamowienia
                                         if (order?.delivery?.pickupPoint?.address != null)
                                         {
                                             wysylka = new adres();
-                                            wysylka.Typ = "WYSYLKA";
+                                            wysylka.Typ = 3; // WYSYLKA: the delivery address (Typ 3)
                                             wysylka.Ulica = order.delivery.pickupPoint.address.street;
                                             wysylka.Miasto = order.delivery.pickupPoint.address.city;
                                             var name = string.IsNullOrWhiteSpace(order.delivery.address.companyName) ? $"{order.delivery.address.firstName} {order.delivery.address.lastName}" : order.delivery.address.companyName;
@@ -349,7 +349,7 @@ namespace allegro_api.obiekty.Interfejs.Zamowienia
                                         }
 
                                         adres temp = new adres();
-                                        temp.Typ = "FAKTURA";
+                                        temp.Typ = 1; // FAKTURA: the invoice address (Typ 1)
                                         // The address is marked as a company only when a tax id is
                                         // present, not by the company name.
                                         temp.Company = !string.IsNullOrWhiteSpace(dok.F_NIP);
@@ -363,7 +363,7 @@ namespace allegro_api.obiekty.Interfejs.Zamowienia
                                         dok.Adresy.Add(temp);
 
                                         temp = new adres();
-                                        temp.Typ = "WYSYLKANALEPOREZSPR";
+                                        temp.Typ = 0; // WYSYLKANALEPOREZSPR: untyped
                                         temp.Company = !string.IsNullOrWhiteSpace(dok.F_NIP);
                                         temp.Ulica = order.invoice.address.street;
                                         temp.Miasto = order.invoice.address.city;
@@ -380,7 +380,7 @@ namespace allegro_api.obiekty.Interfejs.Zamowienia
                                         else
                                         {
                                             temp = new adres();
-                                            temp.Typ = "WYSYLKA";
+                                            temp.Typ = 3; // WYSYLKA: the delivery address (Typ 3)
                                             temp.Ulica = order.delivery.address.street;
                                             temp.Miasto = order.delivery.address.city;
                                             temp.Nazwa = string.IsNullOrWhiteSpace(order.delivery.address.companyName) ? $"{order.delivery.address.firstName} {order.delivery.address.lastName}" : order.delivery.address.companyName;
@@ -417,7 +417,7 @@ namespace allegro_api.obiekty.Interfejs.Zamowienia
                                         temp.Ulica = order.buyer.address.street;
                                         temp.Imie = Uzytkownik.Imie;
                                         temp.Nazwisko = Uzytkownik.Nazwisko;
-                                        temp.Typ = "FAKTURA";
+                                        temp.Typ = 1; // FAKTURA: the invoice address (Typ 1)
                                         temp.Company = false;
                                         temp.NIP = string.Empty;
                                         temp.Kraj = order.buyer.address.countryCode ?? string.Empty;
@@ -428,7 +428,7 @@ namespace allegro_api.obiekty.Interfejs.Zamowienia
                                         temp.Miasto = order.buyer.address.city;
                                         temp.Kod = order.buyer.address.postCode;
                                         temp.Ulica = order.buyer.address.street;
-                                        temp.Typ = "WYSYLKANALEPOREZSPR";
+                                        temp.Typ = 0; // WYSYLKANALEPOREZSPR: untyped
                                         temp.Imie = Uzytkownik.Imie;
                                         temp.Nazwisko = Uzytkownik.Nazwisko;
                                         temp.NIP = string.Empty;
@@ -449,7 +449,7 @@ namespace allegro_api.obiekty.Interfejs.Zamowienia
                                             temp.Ulica = order.delivery.address.street;
                                             temp.Imie = !string.IsNullOrEmpty(order.delivery.address.firstName) ? order.delivery.address.firstName : string.Empty;
                                             temp.Nazwisko = !string.IsNullOrEmpty(order.delivery.address.lastName) ? order.delivery.address.lastName : string.Empty;
-                                            temp.Typ = "WYSYLKA";
+                                            temp.Typ = 3; // WYSYLKA: the delivery address (Typ 3)
                                             temp.NIP = string.Empty;
                                             temp.Company = false;
                                             temp.Kraj = order.delivery.address.countryCode ?? string.Empty;

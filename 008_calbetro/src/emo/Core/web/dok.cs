@@ -7,7 +7,7 @@ namespace emo.Core.web
     /// <summary>A shop order as downloaded from a shop or marketplace, before it is written to the ERP.</summary>
     public class dok
     {
-        public int Id { get; set; }
+        public long Id { get; set; }
         public int F_Id { get; set; }
         public int Status { get; set; }
         public int Platnosc { get; set; }

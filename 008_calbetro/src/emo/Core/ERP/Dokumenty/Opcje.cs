@@ -103,5 +103,26 @@ namespace emo.Core.ERP.Dokumenty
                 KolejnoscMagazynowMM = new List<lormeVan.Set.Zamowienia.ImportDokumentu.WarehouseOrder>();
             }
         }
+
+        /// <summary>Settings of the warehouse transfers (MM) that the rotation queues.</summary>
+        public class MM
+        {
+            public bool OneToOne { get; set; }
+            public bool MMOdlozonySkutekMagazynowy { get; set; }
+            public bool MMZeSkutkiemNaZrodlowym { get; set; }
+            public string MiejsceWystawienia { get; set; }
+            public List<lormeVan.Set.Zamowienia.ImportDokumentu.WarehouseOrder> KolejnoscMagazynow { get; set; }
+
+            public MM()
+            {
+                MiejsceWystawienia = string.Empty;
+                KolejnoscMagazynow = new List<lormeVan.Set.Zamowienia.ImportDokumentu.WarehouseOrder>();
+            }
+
+            /// <summary>No settings store for the transfers was shipped: the defaults stay.</summary>
+            public void Load()
+            {
+            }
+        }
     }
 }

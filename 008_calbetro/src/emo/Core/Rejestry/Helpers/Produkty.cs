@@ -227,7 +227,7 @@ namespace emo.Core.Rejestry.Helpers
             new MapRegistry { Name = "PaczkomatAdres", DBName = "PaczkomatAdres", Koduj = false, WithOutTrim = false, TypeValue = "bool" },
             new MapRegistry { Name = "PodmienMagazyn", DBName = "PodmienMagazyn", Koduj = false, WithOutTrim = false, TypeValue = "bool" },
             new MapRegistry { Name = "PolePaczki", DBName = "PolePaczki", Koduj = false, WithOutTrim = false, TypeValue = "string" },
-            new MapRegistry { Name = "PolePlatnosc", DBName = "PolePlatnosc", Koduj = false, WithOutTrim = false, TypeValue = "bool" },
+            new MapRegistry { Name = "PolePlatnosc", DBName = "PolePlatnosc", Koduj = false, WithOutTrim = false, TypeValue = "string" },
             new MapRegistry { Name = "PoleSpedytor", DBName = "PoleSpedytor", Koduj = false, WithOutTrim = false, TypeValue = "string" },
             new MapRegistry { Name = "PorownajCeny", DBName = "PorownajCeny", Koduj = false, WithOutTrim = false, TypeValue = "bool" },
             new MapRegistry { Name = "PromocjaSubiekt", DBName = "PromocjaSubiekt", Koduj = false, WithOutTrim = false, TypeValue = "bool" },
@@ -386,7 +386,7 @@ namespace emo.Core.Rejestry.Helpers
         public bool PaczkomatAdres { get; set; }
         public bool PodmienMagazyn { get; set; }
         public string PolePaczki { get; set; }
-        public bool PolePlatnosc { get; set; }
+        public string PolePlatnosc { get; set; }
         public string PoleSpedytor { get; set; }
         public bool PorownajCeny { get; set; }
         public bool PromocjaSubiekt { get; set; }

@@ -1,3 +1,4 @@
+// Stand-in for the WPF description editor's description entry (see MainWindowView.cs).
 namespace AllegroDescriptionEditor.Definitions
 {
     /// <summary>One description handed to the description editor.</summary>

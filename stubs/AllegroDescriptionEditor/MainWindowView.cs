@@ -1,3 +1,5 @@
+// Stand-in for the WPF description editor (AllegroDescriptionEditor, a separate program not in the sources):
+// compile-only; kept out of Welvavo.exe because a WPF base type there breaks reflection over that assembly under Mono.
 using System.Collections.Generic;
 using AllegroDescriptionEditor.Definitions;
 

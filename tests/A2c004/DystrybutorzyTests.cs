@@ -1,0 +1,76 @@
+using System;
+using System.ComponentModel;
+using System.Data.SqlClient;
+using System.Reflection;
+using System.Windows.Forms;
+using Welvavo.formatki.a2c;
+using Welvavo.Tests.Settings;
+using Xunit;
+
+namespace Welvavo.Tests.A2c004
+{
+    /// <summary>
+    /// The distributors screen (formatki/a2c/a2c_dystrybutorzy) on the program's database emoa2c
+    /// through the SQL Server stand-in: "Usuwanie produktów" removes the shop's products of the
+    /// selected distributor and leaves those of the others.
+    /// </summary>
+    public class DystrybutorzyTests
+    {
+        private static readonly string connStr = SqlStandIn.ConnStr("emoa2c");
+
+        private static object Sql(string sql, params object[] args)
+        {
+            using (var conn = new SqlConnection(connStr))
+            using (var cmd = new SqlCommand(sql, conn))
+            {
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i]);
+                conn.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        private static int Produkt(int sklep, string nazwa, int dystrybutor)
+        {
+            int id = Convert.ToInt32(Sql("INSERT INTO produkty (p_Sklep, p_Nazwa, p_PN) VALUES (@p0, @p1, @p1); SELECT CAST(SCOPE_IDENTITY() AS int)", sklep, nazwa));
+            Sql("INSERT INTO produkty_Ceny (pc_Produkt, pc_Dystrybutor, pc_KodDostawcy, pc_Cena) VALUES (@p0, @p1, @p2, 10)", id, dystrybutor, nazwa);
+            return id;
+        }
+
+        [Fact]
+        public void DeletingProductsRemovesOnlyTheSelectedDistributorsProducts()
+        {
+            // The deletion reads the program's configured database (Main.GetConnemoDB), not the form's.
+            Welvavo.objekty.DbConfigParameters.cmdServer = "127.0.0.1,14330";
+            Welvavo.objekty.DbConfigParameters.cmdDatabase = "emoa2c";
+            Welvavo.objekty.DbConfigParameters.cmdUser = "sa";
+            Welvavo.objekty.DbConfigParameters.cmdPwd = "sa";
+            Welvavo.objekty.DbConfigParameters.cmdIsAuth = false;
+            var rnd = new Random();
+            int sklep = rnd.Next(100000, 900000);
+            int dystrybutor = rnd.Next(100000, 900000);
+            int inny = dystrybutor + 1;
+            int usuwany = Produkt(sklep, "A-" + sklep, dystrybutor);
+            int zostaje = Produkt(sklep, "B-" + sklep, inny);
+
+            using (var form = new a2c_dystrybutorzy(connStr) { sklep = sklep })
+            {
+                const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                typeof(a2c_dystrybutorzy).GetField("typUsuwania", flags).SetValue(form, 2);
+                typeof(a2c_dystrybutorzy).GetField("dystrybutor", flags).SetValue(form, dystrybutor);
+                var worker = (BackgroundWorker)typeof(a2c_dystrybutorzy).GetField("bwUsuwanie", flags).GetValue(form);
+                worker.RunWorkerCompleted -= (RunWorkerCompletedEventHandler)Delegate.CreateDelegate(typeof(RunWorkerCompletedEventHandler), form, "bwUsuwanie_RunWorkerCompleted");
+                worker.RunWorkerAsync();
+                DateTime end = DateTime.Now.AddSeconds(60);
+                while (worker.IsBusy && DateTime.Now < end)
+                    Application.DoEvents();
+                Assert.Equal(string.Empty, typeof(a2c_dystrybutorzy).GetField("errMsg", flags).GetValue(form));
+            }
+
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty WHERE p_Id = @p0", usuwany)));
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty_Ceny WHERE pc_Produkt = @p0", usuwany)));
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty WHERE p_Id = @p0", zostaje)));
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty_Ceny WHERE pc_Produkt = @p0", zostaje)));
+        }
+    }
+}
