@@ -16,5 +16,10 @@ namespace SG9KiyIbtdgGDf12qr
         {
             return string.Empty;
         }
+
+        public static string _(int key)
+        {
+            return string.Empty;
+        }
     }
 }

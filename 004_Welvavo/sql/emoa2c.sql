@@ -17,7 +17,11 @@ CREATE TABLE produkty (
     p_SendPrice bit NOT NULL DEFAULT 0,
     p_CzasDostepnosci int NULL,
     p_StatusDostepnosci nvarchar(100) NULL,
-    p_StatusDostepnosciId int NULL
+    p_StatusDostepnosciId int NULL,
+    p_VAT decimal(18,2) NOT NULL DEFAULT 23,
+    p_Waga decimal(18,3) NOT NULL DEFAULT 0,
+    p_Wykluczenie bit NOT NULL DEFAULT 0,
+    p_Opis nvarchar(max) NULL
 );
 
 CREATE TABLE kategorie (
@@ -95,7 +99,7 @@ CREATE TABLE produkty_Parametr (
     pp_Id int IDENTITY(1,1) PRIMARY KEY,
     pp_Produkt int NOT NULL,
     pp_Parametr int NOT NULL,
-    pp_Wartosc nvarchar(max) NULL,
+    pp_Wartosc int NOT NULL DEFAULT 0,
     pp_KodDostawcy nvarchar(100) NULL,
     par_ID nvarchar(100) NULL
 );
@@ -105,12 +109,16 @@ CREATE TABLE produkty_sklep (
     psk_Produkt int NOT NULL,
     psk_Sklep int NOT NULL,
     psk_Dystrybutor int NOT NULL,
-    psk_IdSklepu nvarchar(100) NULL,
+    psk_IdSklepu int NULL,
     psk_Kod nvarchar(100) NULL,
-    psk_Atrybut nvarchar(255) NULL,
+    psk_Atrybut int NULL,
     psk_Cena decimal(18,2) NULL,
     psk_Ilosc decimal(18,2) NULL,
-    psk_Modyfikacja datetime NULL
+    psk_Modyfikacja datetime NULL,
+    psk_Nazwa nvarchar(500) NULL,
+    psk_Paczka nvarchar(100) NULL,
+    psk_Status bit NULL,
+    psk_Wirtualny int NULL
 );
 
 CREATE TABLE produkty_Zdjecia (
@@ -119,9 +127,9 @@ CREATE TABLE produkty_Zdjecia (
     pz_Dystrybutor int NOT NULL DEFAULT 0,
     pz_Plik nvarchar(500) NULL,
     pz_Domyslne bit NOT NULL DEFAULT 0,
-    pz_Variant nvarchar(255) NULL,
-    pz_Widok bit NOT NULL DEFAULT 0,
-    pz_Atrybut nvarchar(255) NULL
+    pz_Variant int NULL,
+    pz_Widok int NULL DEFAULT 1,
+    pz_Atrybut int NULL
 );
 
 CREATE TABLE produkty_wlasne (

@@ -15,26 +15,27 @@ namespace Welvavo
         {
             Text = "Welvavo";
             IsMdiContainer = true;
+            Size = new System.Drawing.Size(1024, 720);
             WindowState = FormWindowState.Maximized;
             MainMenuStrip = menu;
             Controls.Add(menu);
             // One line a screen: AddScreen("menu", "entry", () => new Screen());
             // Screens (keep this list; each part adds its lines here):
             AddScreen("Pomoc", "O programie", () => new formatki.o_wersja { ConnStr = GetConnStr(30) });
-            AddScreen("Automat", "Harmonogram zadań", () => new formatki.automat.TaskScheduler { ConnStr = GetConnStr(30), NazwaUstawienia = appGlobal.programName });
+            AddScreen("Automat", "Harmonogram zadań", () => new formatki.automat.TaskScheduler { ConnStr = GetConnStr(30), NazwaUstawienia = appGlobal.programName, evLog = new emo.Core.Helpers.EventLogHelper(GetConnStr(30)) });
             AddScreen("Drop Shipping", "Zamówienia do importu", () => new formatki.DropShipping.a2c_dropshipping(new System.Data.SqlClient.SqlConnection(GetConnStr(30)), string.Empty, string.Empty) { uProdukty = new emo.Core.Rejestry.Helpers.Produkty(GetConnStr(30), appGlobal.programName, 0), uSMTP = new emo.Core.Rejestry.Helpers.SMTP(GetConnStr(30), appGlobal.programName, 0), uSMS = new emo.Core.Rejestry.Helpers.SMS(GetConnStr(30), appGlobal.programName, 0), evLog = new emo.Core.Helpers.EventLogHelper(GetConnStr(30)) });
             AddScreen("Drop Shipping", "Eksport zamówień", () => new formatki.DropShipping.a2c_dropshippingEksport(new System.Data.SqlClient.SqlConnection(GetConnStr(30)), string.Empty, string.Empty) { uProdukty = new emo.Core.Rejestry.Helpers.Produkty(GetConnStr(30), appGlobal.programName, 0), uSMS = new emo.Core.Rejestry.Helpers.SMS(GetConnStr(30), appGlobal.programName, 0), evLog = new emo.Core.Helpers.EventLogHelper(GetConnStr(30)) });
-            AddScreen("A2C", "Kategorie", () => new formatki.a2c.a2c_kategoria(GetConnStr(30)));
+            AddScreen("A2C", "Kategorie", () => new formatki.a2c.a2c_kategoria(GetConnStr(30)) { evLog = new emo.Core.Helpers.EventLogHelper(GetConnStr(30)) });
             AddScreen("A2C", "Marże", () => new formatki.a2c.a2c_marze(GetConnStr(30)));
             AddScreen("A2C", "Producenci", () => new formatki.a2c.a2c_producent(GetConnStr(30)));
             AddScreen("A2C", "Słownik wykluczeń", () => new formatki.a2c.a2c_slownik(GetConnStr(30)));
             AddScreen("A2C", "Koszty dostawy wg wagi", () => new formatki.a2c.a2c_waga());
-            AddScreen("A2C", "Produkty w kategoriach sklepu", () => new formatki.a2c.a2c_produkty_w_kategorii(GetConnStr(30)));
+            AddScreen("A2C", "Produkty w kategoriach sklepu", () => new formatki.a2c.a2c_produkty_w_kategorii(GetConnStr(30)) { evLog = new emo.Core.Helpers.EventLogHelper(GetConnStr(30)) });
             AddScreen("A2C", "Tłumaczenia atrybutów", () => new formatki.a2c.a2c_tlumaczenia_atrybuty { ConnStr = GetConnStr(30) });
-            AddScreen("A2C", "Eksport parametrów", () => new formatki.a2c.a2c_parametry_eksport { ConnStr = GetConnStr(30) });
-            AddScreen("A2C", "Eksport zdjęć", () => new formatki.a2c.a2c_zdjecia_eksport(GetConnemoDB()) { ConnStr = GetConnStr(30) });
+            AddScreen("A2C", "Eksport parametrów", () => new formatki.a2c.a2c_parametry_eksport { ConnStr = GetConnStr(30), evLog = new emo.Core.Helpers.EventLogHelper(GetConnStr(30)) });
+            AddScreen("A2C", "Eksport zdjęć", () => new formatki.a2c.a2c_zdjecia_eksport(GetConnemoDB()) { ConnStr = GetConnStr(30), evLog = new emo.Core.Helpers.EventLogHelper(GetConnStr(30)) });
             AddScreen("A2C", "Błędy sklepu", () => new formatki.a2c.a2c_error { ConnStr = GetConnStr(30) });
-            AddScreen("A2C", "Komunikaty API", () => new formatki.a2c.a2c_message { ConnStr = GetConnStr(30) });
+            AddScreen("A2C", "Komunikaty API", () => new formatki.a2c.a2c_message { ConnStr = GetConnStr(30), evLog = new emo.Core.Helpers.EventLogHelper(GetConnStr(30)) });
             AddScreen("Allegro", "Konfiguracja", () => allegro_api.Formatki.Ekrany.Konfiguracja(GetConnStr(30), emo.Core.Programy.bazy.emoa2c, appGlobal.programName));
             AddScreen("Allegro", "Kategorie", () => allegro_api.Formatki.Ekrany.Kategorie(GetConnStr(30), emo.Core.Programy.bazy.emoa2c, new objekty.DbConfigParameters().DatabaseName, appGlobal.programName));
             AddScreen("Allegro", "Aukcje", () => allegro_api.Formatki.Ekrany.Aukcje(GetConnStr(30), emo.Core.Programy.bazy.emoa2c, new objekty.DbConfigParameters().DatabaseName, appGlobal.programName));

@@ -636,6 +636,12 @@ namespace TdsServer
                 case "@@rowcount": return rowcount.ToString(Inv);
                 case "@@trancount": return trancount.ToString(Inv);
                 case "@@error": return "0";
+                case "@@error_message": return Literal(lastError == null ? null : lastError is PostgresException pe ? pe.MessageText : lastError.Message);
+                case "@@error_number": return Literal(lastError == null ? (object)null : lastError is TdsError te ? te.Number : 50000);
+                case "@@error_severity": return lastError == null ? "NULL" : "16";
+                case "@@error_state": return lastError == null ? "NULL" : "1";
+                case "@@error_line": return lastError == null ? "NULL" : "1";
+                case "@@error_procedure": return "NULL";
                 case "@@version": return "'Microsoft SQL Server 2008 R2 (stand-in on ' || version() || ')'";
                 case "@@spid": return spid.ToString(Inv);
                 case "@@servername": return "'" + Settings.ServerName + "'";
@@ -1161,8 +1167,25 @@ namespace TdsServer
             string h = t[0].L;
             if (fmtonly && h != "select" && h != "with") { Done(0, 0, false); return; }
             t = StatementForms(t);
+            if (h == "insert") t = IdentityColumnsLeftOut(t);
             string sql = Rewriter.Rewrite(t, VarText, db);
             RunPg(sql, h, null);
+        }
+
+        /// <summary>INSERT INTO t VALUES (...) with no column list leaves out t's identity column, as in SQL Server.</summary>
+        List<Tok> IdentityColumnsLeftOut(List<Tok> t)
+        {
+            int i = 2, j = i;
+            while (j + 1 < t.Count && t[j + 1].IsSym(".")) j += t[j + 2].IsSym(".") ? 1 : 2;
+            if (j + 1 >= t.Count || !(t[j + 1].Is("values") || t[j + 1].Is("select") || t[j + 1].Is("default"))) return t;
+            string name = Rewriter.Rewrite(t.GetRange(i, j - i + 1), VarText, db);
+            using var c = new NpgsqlCommand(@"SELECT string_agg(quote_ident(attname), ', ' ORDER BY attnum) FILTER (WHERE attidentity = ''), bool_or(attidentity <> '')
+                FROM pg_attribute WHERE attrelid = to_regclass(@n) AND attnum > 0 AND NOT attisdropped", pg);
+            c.Parameters.AddWithValue("n", name);
+            using var r = c.ExecuteReader();
+            if (!r.Read() || r.IsDBNull(1) || !r.GetBoolean(1) || r.IsDBNull(0)) return t;
+            var cols = Lexer.Tokenize("(" + r.GetString(0).Replace("\"", "") + ")");
+            return t.Take(j + 1).Concat(cols).Concat(t.Skip(j + 1)).ToList();
         }
 
         /// <summary>Statement-level forms: OUTPUT INSERTED.x -> RETURNING, temp tables, ALTER VIEW.</summary>
@@ -1189,9 +1212,10 @@ namespace TdsServer
                 nt.AddRange(ret);
                 t = nt;
             }
+            if ((h == "update" || h == "delete") && JoinedForm(t) is List<Tok> joined) t = joined;
             if (h == "insert" && t.Count > 1 && !t[1].Is("into"))
                 t = new List<Tok> { t[0], new Tok(TK.Word, "INTO") }.Concat(t.Skip(1)).ToList();
-            if (h == "delete" && t.Count > 1 && !t[1].Is("from") && !t[1].Is("top") && !t.Skip(2).Any(x => x.Is("from")))
+            if (t[0].Is("delete") && t.Count > 1 && !t[1].Is("from") && !t[1].Is("top") && !t.Skip(2).Any(x => x.Is("from")))
                 t = new List<Tok> { t[0], new Tok(TK.Word, "FROM") }.Concat(t.Skip(1)).ToList();
             if (h == "create" && t.Count > 2 && t[1].Is("table") && t[2].T.StartsWith("#"))
                 t = new List<Tok> { t[0], new Tok(TK.Word, "TEMP") }.Concat(t.Skip(1)).ToList();
@@ -1231,9 +1255,122 @@ namespace TdsServer
                     if (notNull || nul) { t.AddRange(Lexer.Tokenize(", ALTER COLUMN")); t.Add(col); t.AddRange(Lexer.Tokenize(notNull ? "SET NOT NULL" : "DROP NOT NULL")); }
                 }
             }
+            if (h == "create" && t.Take(4).Any(x => x.Is("index")))
+            {
+                // index names are per table in SQL Server, per schema in PostgreSQL: a taken name is skipped
+                int ii = t.FindIndex(x => x.Is("index"));
+                if (ii + 1 < t.Count && !t[ii + 1].Is("if")) t = t.Take(ii + 1).Concat(Lexer.Tokenize("IF NOT EXISTS")).Concat(t.Skip(ii + 1)).ToList();
+            }
+            if (h == "drop" && t.Count > 4 && t[1].Is("index"))
+            {
+                int on = t.FindIndex(x => x.Is("on"));
+                if (on > 0) t = Lexer.Tokenize("DROP INDEX IF EXISTS").Concat(t.Skip(on - 1).Take(1)).ToList();
+            }
             if (h == "alter" && t.Count > 1 && t[1].Is("view"))
                 t = new List<Tok> { new Tok(TK.Word, "CREATE"), new Tok(TK.Word, "OR"), new Tok(TK.Word, "REPLACE") }.Concat(t.Skip(1)).ToList();
             return t;
+        }
+
+        /// <summary>T-SQL's UPDATE x SET .. FROM a JOIN b ON .. WHERE .. and DELETE x FROM a JOIN b ..., where x is
+        /// the first table of the FROM (by name or alias): UPDATE a SET .. FROM b WHERE on AND .. / DELETE FROM a USING b ....
+        /// Otherwise (x not first, or a LEFT JOIN after it) the target is joined to the FROM by its row id.</summary>
+        static List<Tok> JoinedForm(List<Tok> t)
+        {
+            bool upd = t[0].Is("update");
+            int Find(int from, Func<Tok, bool> f) { int d = 0; for (int i = from; i < t.Count; i++) { if (t[i].IsSym("(")) d++; else if (t[i].IsSym(")")) d--; else if (d == 0 && f(t[i])) return i; } return -1; }
+            int set = upd ? Find(1, x => x.Is("set")) : 0;
+            int from = Find(upd ? set + 1 : (t.Count > 1 && t[1].Is("from") ? 2 : 1), x => x.Is("from"));
+            if (from < 0 || (upd && set < 0) || (!upd && t.Count > 1 && t[1].Is("from") && from < 0)) return null;
+            int where = Find(from + 1, x => x.Is("where") || x.Is("option"));
+            int end = where < 0 ? t.Count : where;
+            var target = t.Skip(1).Take((upd ? set : from) - 1).Where(x => x.IsName).Select(x => x.L).ToList();
+            if (target.Count == 0) return null;
+            string tname = target[^1];
+            // FROM items: [join words] name [AS alias] [ON cond]
+            var items = new List<(List<Tok> join, List<Tok> table, string alias, List<Tok> on)>();
+            int i = from + 1;
+            while (i < end)
+            {
+                var join = new List<Tok>();
+                while (i < end && (t[i].IsSym(",") || t[i].Is("inner") || t[i].Is("left") || t[i].Is("right") || t[i].Is("outer") || t[i].Is("cross") || t[i].Is("join") || t[i].Is("full"))) join.Add(t[i++]);
+                var table = new List<Tok>();
+                if (i < end && t[i].IsSym("(")) { int d = 0; do { if (t[i].IsSym("(")) d++; else if (t[i].IsSym(")")) d--; table.Add(t[i++]); } while (i < end && d > 0); }
+                else if (i < end && t[i].IsName)
+                {
+                    table.Add(t[i++]);
+                    while (i + 1 < end && t[i].IsSym("."))
+                    {
+                        table.Add(t[i++]);
+                        if (t[i].IsName) table.Add(t[i++]);
+                    }
+                }
+                string alias = null;
+                if (i < end && t[i].Is("as")) i++;
+                if (i < end && t[i].IsName && !t[i].Is("on") && !t[i].Is("inner") && !t[i].Is("left") && !t[i].Is("right") && !t[i].Is("join") && !t[i].Is("cross") && !t[i].Is("full") && !t[i].Is("with")) alias = t[i++].L;
+                if (i < end && t[i].Is("with") && i + 1 < end && t[i + 1].IsSym("(")) { int d = 0; do { if (t[i].IsSym("(")) d++; else if (t[i].IsSym(")")) d--; i++; } while (i < end && (d > 0 || t[i - 1].Is("with"))); }
+                var on = new List<Tok>();
+                if (i < end && t[i].Is("on"))
+                {
+                    i++; int d = 0;
+                    while (i < end && !(d == 0 && (t[i].IsSym(",") || t[i].Is("inner") || t[i].Is("left") || t[i].Is("right") || t[i].Is("join") || t[i].Is("cross") || t[i].Is("full"))))
+                    { if (t[i].IsSym("(")) d++; else if (t[i].IsSym(")")) d--; on.Add(t[i++]); }
+                }
+                if (table.Count == 0) return null;
+                items.Add((join, table, alias, on));
+            }
+            if (items.Count == 0) return null;
+            int ti = items.FindIndex(x => x.alias == tname || x.alias == null && x.table.Where(y => y.IsName).Last().L == tname);
+            if (ti < 0) ti = items.FindIndex(x => x.table.Where(y => y.IsName).Last().L == tname); // UPDATE t ... FROM t AS a
+            if (ti < 0) return null;
+            var assign = upd ? t.Skip(set + 1).Take(from - set - 1).ToList() : new List<Tok>();
+            // SET alias.col = ... -> SET col = ...
+            for (int k = 0; k + 2 < assign.Count; k++)
+                if ((k == 0 || assign[k - 1].IsSym(",")) && assign[k].IsName && assign[k + 1].IsSym(".") && assign[k + 2].IsName) { assign.RemoveRange(k, 2); }
+            var rest = where < 0 ? new List<Tok>() : t.Skip(where + 1).ToList();
+            var r = new List<Tok> { t[0] };
+            var tgt = items[ti];
+            bool simple = ti == 0 && (items.Count == 1 || !items[1].join.Any(x => x.Is("left") || x.Is("right") || x.Is("full")));
+            if (simple)
+            {
+                if (!upd) r.Add(new Tok(TK.Word, "FROM"));
+                r.AddRange(tgt.table);
+                if (tgt.alias != null) { r.Add(new Tok(TK.Word, "AS")); r.Add(new Tok(TK.Word, tgt.alias)); }
+                if (upd) { r.Add(new Tok(TK.Word, "SET")); r.AddRange(assign); }
+                var conds = new List<List<Tok>>();
+                if (items.Count > 1)
+                {
+                    r.Add(new Tok(TK.Word, upd ? "FROM" : "USING"));
+                    for (int k = 1; k < items.Count; k++)
+                    {
+                        if (k > 1) { r.AddRange(items[k].join); }
+                        r.AddRange(items[k].table);
+                        if (items[k].alias != null) r.Add(new Tok(TK.Word, items[k].alias));
+                        if (k == 1) { if (items[k].on.Count > 0) conds.Add(items[k].on); }
+                        else if (items[k].on.Count > 0) { r.Add(new Tok(TK.Word, "ON")); r.AddRange(items[k].on); }
+                    }
+                }
+                if (rest.Count > 0) conds.Add(rest);
+                if (conds.Count > 0)
+                {
+                    r.Add(new Tok(TK.Word, "WHERE"));
+                    for (int k = 0; k < conds.Count; k++)
+                    {
+                        if (k > 0) r.Add(new Tok(TK.Word, "AND"));
+                        r.Add(new Tok(TK.Sym, "(")); r.AddRange(conds[k]); r.Add(new Tok(TK.Sym, ")"));
+                    }
+                }
+                return r;
+            }
+            // the target joined to the whole FROM by row id
+            string inst = tgt.alias ?? tname;
+            if (!upd) r.Add(new Tok(TK.Word, "FROM"));
+            r.AddRange(tgt.table); r.AddRange(Lexer.Tokenize("AS tds_target"));
+            if (upd) { r.Add(new Tok(TK.Word, "SET")); r.AddRange(assign); }
+            r.Add(new Tok(TK.Word, upd ? "FROM" : "USING"));
+            r.AddRange(t.Skip(from + 1).Take(end - from - 1));
+            r.AddRange(Lexer.Tokenize("WHERE tds_target.ctid = " + inst + ".ctid"));
+            if (rest.Count > 0) { r.AddRange(Lexer.Tokenize("AND (")); r.AddRange(rest); r.Add(new Tok(TK.Sym, ")")); }
+            return r;
         }
 
         void RunPg(string sql, string head, string procName)

@@ -241,8 +241,8 @@ namespace TdsServer
                     if (head == "create" || head == "alter") return !sawSelect; // CREATE TABLE .. AS / VIEW
                     return false;
                 case "set": return (head == "update" && !sawSet) || prev.Is("delete") || prev.Is("update") || head == "alter" && !sawSet;
-                case "delete": case "update": return prev.Is("on") || prev.Is("for") || prev.Is(",") || head == "grant";
-                case "insert": return head == "grant";
+                case "delete": case "update": return prev.Is("on") || prev.Is("for") || prev.Is(",") || head == "grant" || head == "with" && !sawSelect;
+                case "insert": return head == "grant" || head == "with" && !sawSelect;
                 case "exec": case "execute": return head == "insert" && !sawValues && !sawSelect;
                 case "drop": return head == "alter";
                 case "if": return head == "drop" || head == "create" || head == "alter";
@@ -263,7 +263,7 @@ namespace TdsServer
         static readonly Dictionary<string, string> Renames = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
             ["isnull"] = "tds_isnull", ["replicate"] = "repeat", ["ceiling"] = "ceil", ["log"] = "ln", ["newsequentialid"] = "newid",
-            ["sysdatetime"] = "getdate", ["sum"] = "tds_sum", ["avg"] = "tds_avg", ["current_timestamp"] = "localtimestamp", ["user_name"] = "suser_sname", ["suser_name"] = "suser_sname",
+            ["sysdatetime"] = "getdate", ["sum"] = "tds_sum", ["avg"] = "tds_avg", ["rand"] = "random", ["datefromparts"] = "make_date", ["unicode"] = "ascii", ["current_timestamp"] = "localtimestamp", ["user_name"] = "suser_sname", ["suser_name"] = "suser_sname",
         };
 
         /// <summary>SQL Server types to PostgreSQL types; "ddl" ones are used where tables are declared.</summary>
@@ -290,6 +290,7 @@ namespace TdsServer
             "is", "null", "in", "exists", "like", "between", "asc", "desc", "with", "table", "create", "alter", "drop", "add", "primary", "key", "foreign",
             "references", "default", "constraint", "unique", "check", "index", "declare", "return", "returns", "begin", "if", "exec", "execute", "output", "cast", "convert",
             "column", "view", "procedure", "proc", "function", "trigger", "identity", "collate", "over", "partition", "offset", "fetch", "next", "rows", "only", "cascade", "no", "action",
+            "using", "returning", "lateral", "temp", "type",
         };
 
         /// <summary>PostgreSQL reserved words that SQL Server allows as plain names; such names are quoted.</summary>
@@ -467,7 +468,8 @@ namespace TdsServer
                 W(Sub(i + 2, end) + " AS " + Ident(k.T));
                 return end - 1;
             }
-            if (k.K == TK.QIdent) { W(Ident(k.T)); return i; }
+            if (k.K == TK.QIdent && !(ddl && Types.ContainsKey(w) && prev != null && (prev.K == TK.QIdent || prev.K == TK.Var || prev.K == TK.Word && !Keywords.Contains(prev.T))))
+            { W(Ident(k.T)); return i; }
             if (w.StartsWith("#")) { W(Ident(k.T)); return i; }
             if (prev != null && prev.IsSym(".")) { W(Ident(k.T)); return i; }
             if (Dropped.Contains(w)) return i;
@@ -506,6 +508,8 @@ namespace TdsServer
             if ((w == "getdate" || w == "getutcdate" || w == "sysdatetime") && next != null && next.IsSym("("))
             { W(w == "getutcdate" ? "(now() at time zone 'utc')" : "localtimestamp"); return Match(i + 1); }
             if (w == "scope_identity" && next != null && next.IsSym("(")) { W("scope_identity()"); return Match(i + 1); }
+            if (w.StartsWith("error_") && next != null && next.IsSym("(") && i + 2 < b && t[i + 2].IsSym(")"))
+            { W(variable(new Tok(TK.Var, "@@" + w))); return i + 2; } // ERROR_MESSAGE() etc. in a CATCH block
             if ((w == "dateadd" || w == "datediff" || w == "datepart" || w == "datename") && next != null && next.IsSym("(") && i + 2 < b && t[i + 2].K == TK.Word)
             {
                 W(w + "('" + t[i + 2].L + "'"); depth++; return i + 2;
@@ -553,6 +557,7 @@ namespace TdsServer
                 }
             }
             if (Renames.TryGetValue(w, out var rn)) { W(rn); return i; }
+            if ((w == "char" || w == "nchar") && !ddl && next != null && next.IsSym("(") && !(prev != null && prev.Is("as"))) { W("chr"); return i; } // CHAR(13)
             // a type where a column or variable is declared
             if (ddl && Types.ContainsKey(w) && prev != null && (prev.K == TK.QIdent || prev.K == TK.Var || prev.K == TK.Word && !Keywords.Contains(prev.T) && !Types.ContainsKey(prev.T)))
             {
@@ -570,8 +575,10 @@ namespace TdsServer
         string Name(List<string> parts)
         {
             int n = parts.Count;
-            if (n >= 3 && (parts[n - 2].Equals("sys", StringComparison.OrdinalIgnoreCase) || parts[n - 2].Equals("information_schema", StringComparison.OrdinalIgnoreCase)))
-                return parts[n - 2].ToLowerInvariant() + "." + Ident(parts[n - 1]);
+            if (n >= 2 && parts[n - 2].Equals("information_schema", StringComparison.OrdinalIgnoreCase))
+                return "tds_information_schema." + Ident(parts[n - 1]); // of the current database, names as SQL Server gives them
+            if (n >= 3 && parts[n - 2].Equals("sys", StringComparison.OrdinalIgnoreCase))
+                return "sys." + Ident(parts[n - 1]);
             if (n >= 3) return Ident(parts[n - 3]) + "." + Ident(parts[n - 1]); // db.schema.table: the schemas of a database are one
             if (n == 2 && (parts[0].Equals("dbo", StringComparison.OrdinalIgnoreCase) || tablePos && !parts[0].Equals("sys", StringComparison.OrdinalIgnoreCase)
                 && !parts[0].Equals("information_schema", StringComparison.OrdinalIgnoreCase) && !parts[0].Equals(curDb, StringComparison.OrdinalIgnoreCase))) return Ident(parts[1]);

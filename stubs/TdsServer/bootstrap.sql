@@ -177,3 +177,47 @@ CREATE OR REPLACE FUNCTION public.serverproperty(text) RETURNS text LANGUAGE sql
   SELECT CASE lower($1) WHEN 'engineedition' THEN '3' WHEN 'productversion' THEN '10.50.1600.1' WHEN 'edition' THEN 'Express Edition'
     WHEN 'productlevel' THEN 'RTM' WHEN 'collation' THEN 'SQL_Latin1_General_CP1_CI_AS' WHEN 'machinename' THEN 'localhost' WHEN 'servername' THEN 'localhost'
     WHEN 'isintegratedsecurityonly' THEN '0' ELSE NULL END $$;
+
+-- datetime + / - a number of days
+CREATE OR REPLACE FUNCTION public.tds_tsplus(timestamp, double precision) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT $1 + make_interval(secs => $2 * 86400)';
+CREATE OR REPLACE FUNCTION public.tds_tsminus(timestamp, double precision) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT $1 - make_interval(secs => $2 * 86400)';
+DO $$ BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '+' AND oprleft = 'timestamp'::regtype AND oprright = 'double precision'::regtype) THEN
+    CREATE OPERATOR + (LEFTARG = timestamp, RIGHTARG = double precision, FUNCTION = public.tds_tsplus);
+    CREATE OPERATOR - (LEFTARG = timestamp, RIGHTARG = double precision, FUNCTION = public.tds_tsminus);
+  END IF;
+END $$;
+CREATE OR REPLACE VIEW sys.indexes AS
+  SELECT ic.relname::citext AS name, i.indrelid::int AS object_id, row_number() OVER (PARTITION BY i.indrelid ORDER BY ic.oid)::int AS index_id,
+         i.indisprimary AS is_primary_key, i.indisunique AS is_unique, 'NONCLUSTERED'::text AS type_desc
+  FROM pg_index i JOIN pg_class ic ON ic.oid = i.indexrelid WHERE ic.relnamespace = current_schema()::regnamespace;
+CREATE OR REPLACE FUNCTION public.stuff(text, integer, integer, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT overlay($1 placing $4 from $2 for $3)';
+CREATE OR REPLACE FUNCTION public.col_length(text, text) RETURNS integer LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN a.attlen > 0 THEN a.attlen::int ELSE greatest(a.atttypmod - 4, -1) END FROM pg_attribute a
+  WHERE a.attrelid = to_regclass(public.tds_objname($1)) AND a.attname = lower($2) AND NOT a.attisdropped $$;
+-- INFORMATION_SCHEMA of the current database, as SQL Server gives it (schema dbo, names in their own case)
+CREATE SCHEMA IF NOT EXISTS tds_information_schema;
+CREATE OR REPLACE FUNCTION public.tds_name(text) RETURNS citext LANGUAGE sql STABLE AS 'SELECT coalesce((SELECT n.name FROM public.tds_names n WHERE n.lname = $1), $1)::citext';
+CREATE OR REPLACE FUNCTION public.tds_type(oid) RETURNS citext LANGUAGE sql STABLE AS $$
+  SELECT (CASE format_type($1, NULL) WHEN 'integer' THEN 'int' WHEN 'citext' THEN 'nvarchar' WHEN 'text' THEN 'nvarchar' WHEN 'character varying' THEN 'nvarchar'
+    WHEN 'boolean' THEN 'bit' WHEN 'timestamp without time zone' THEN 'datetime' WHEN 'numeric' THEN 'decimal' WHEN 'bytea' THEN 'varbinary'
+    WHEN 'uuid' THEN 'uniqueidentifier' WHEN 'double precision' THEN 'float' WHEN 'character' THEN 'nchar' ELSE format_type($1, NULL) END)::citext $$;
+CREATE OR REPLACE VIEW tds_information_schema.tables AS
+  SELECT current_schema()::citext AS table_catalog, 'dbo'::citext AS table_schema, public.tds_name(c.relname::text) AS table_name,
+         (CASE c.relkind WHEN 'v' THEN 'VIEW' ELSE 'BASE TABLE' END)::citext AS table_type
+  FROM pg_class c WHERE c.relkind IN ('r', 'p', 'v') AND c.relnamespace = current_schema()::regnamespace;
+CREATE OR REPLACE VIEW tds_information_schema.views AS SELECT table_catalog, table_schema, table_name FROM tds_information_schema.tables WHERE table_type = 'VIEW';
+CREATE OR REPLACE VIEW tds_information_schema.columns AS
+  SELECT current_schema()::citext AS table_catalog, 'dbo'::citext AS table_schema, public.tds_name(c.relname::text) AS table_name,
+         public.tds_name(a.attname::text) AS column_name, a.attnum::int AS ordinal_position, pg_get_expr(d.adbin, d.adrelid) AS column_default,
+         (CASE WHEN a.attnotnull THEN 'NO' ELSE 'YES' END)::citext AS is_nullable, public.tds_type(a.atttypid) AS data_type,
+         (CASE WHEN a.atttypid IN ('citext'::regtype, 'text'::regtype, 'bytea'::regtype) THEN -1 WHEN a.atttypmod > 4 AND a.atttypid IN ('varchar'::regtype, 'bpchar'::regtype) THEN a.atttypmod - 4 END) AS character_maximum_length,
+         (CASE WHEN a.atttypid = 'numeric'::regtype AND a.atttypmod > 0 THEN ((a.atttypmod - 4) >> 16) END) AS numeric_precision,
+         (CASE WHEN a.atttypid = 'numeric'::regtype AND a.atttypmod > 0 THEN ((a.atttypmod - 4) & 65535) END) AS numeric_scale
+  FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid LEFT JOIN pg_attrdef d ON d.adrelid = a.attrelid AND d.adnum = a.attnum
+  WHERE a.attnum > 0 AND NOT a.attisdropped AND c.relkind IN ('r', 'p', 'v') AND c.relnamespace = current_schema()::regnamespace;
+CREATE OR REPLACE VIEW tds_information_schema.routines AS
+  SELECT current_schema()::citext AS routine_catalog, 'dbo'::citext AS routine_schema, public.tds_name(p.name) AS routine_name, 'PROCEDURE'::citext AS routine_type
+  FROM public.tds_procs p WHERE p.db = current_schema()
+  UNION ALL
+  SELECT current_schema()::citext, 'dbo'::citext, public.tds_name(f.proname::text), 'FUNCTION'::citext FROM pg_proc f WHERE f.pronamespace = current_schema()::regnamespace;

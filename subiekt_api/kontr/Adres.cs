@@ -80,5 +80,42 @@ VALUES (@id, @obiekt, @typ, @symbol, @nazwa, @pelna, @nip, @adres, @ulica, @dom,
 adr_NazwaPelna = @pelna, adr_NIP = @nip, adr_Adres = @adres, adr_Ulica = @ulica, adr_NrDomu = @dom, adr_NrLokalu = @lokal, adr_Kod = @kod,
 adr_Miejscowosc = @miejscowosc, adr_Telefon = @telefon, adr_IdPanstwo = @panstwo, adr_IdWojewodztwo = @woj WHERE adr_Id = @id");
         }
+
+        /// <summary>An address a document is written to (delivery address of the payer).</summary>
+        public class AdresCheck
+        {
+            public int IdObiektu { get; set; }
+            public int TypAdresu { get; set; }
+            public string Nazwa { get; set; }
+            public string NazwaPelna { get; set; }
+            public string NIP { get; set; }
+            public string Ulica { get; set; }
+            public string NrDomu { get; set; }
+            public string NrLokalu { get; set; }
+            public string Kod { get; set; }
+            public string Miejscowosc { get; set; }
+        }
+
+        /// <summary>
+        /// Finds the customer's address of this type with these values, or adds it; id gets the
+        /// address as a document names it. False, with id 0, when the address can't be written.
+        /// </summary>
+        public static bool CheckAdres(ref int id, SqlConnection conn, SqlTransaction trans, AdresCheck a)
+        {
+            id = sys.Liczba(@"SELECT MAX(adr_Id) FROM adr__Ewid WHERE adr_IdObiektu = @p0 AND adr_TypAdresu = @p1 AND ISNULL(adr_Nazwa, '') = ISNULL(@p2, '')
+AND ISNULL(adr_Ulica, '') = ISNULL(@p3, '') AND ISNULL(adr_NrDomu, '') = ISNULL(@p4, '') AND ISNULL(adr_NrLokalu, '') = ISNULL(@p5, '')
+AND ISNULL(adr_Kod, '') = ISNULL(@p6, '') AND ISNULL(adr_Miejscowosc, '') = ISNULL(@p7, '')", conn, trans,
+                a.IdObiektu, a.TypAdresu, a.Nazwa, a.Ulica, a.NrDomu, a.NrLokalu, a.Kod, a.Miejscowosc);
+            if (id > 0) return true;
+            var adr = new Adres
+            {
+                Conn = conn, Trans = trans, Adr_Id = sys.Identity("adr_ID", conn, trans), Adr_IdObiektu = a.IdObiektu, Adr_TypAdresu = a.TypAdresu,
+                Adr_Nazwa = a.Nazwa, Adr_NazwaPelna = a.NazwaPelna, Adr_NIP = a.NIP, Adr_Ulica = a.Ulica, Adr_NrDomu = a.NrDomu,
+                Adr_NrLokalu = a.NrLokalu, Adr_Kod = a.Kod, Adr_Miejscowosc = a.Miejscowosc
+            };
+            if (!adr.Dodaj()) return false;
+            id = adr.Adr_Id;
+            return true;
+        }
     }
 }

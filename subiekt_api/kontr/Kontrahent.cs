@@ -135,5 +135,72 @@ kh_PodVATZarejestrowanyWUE = @kh_PodVATZarejestrowanyWUE, kh_IdOdbiorca = @kh_Id
         {
             return sys.Tekst("SELECT kh_EMail FROM kh__Kontrahent WHERE kh_Id = @p0", conn, trans, kontrahent);
         }
+
+        public void Prepare()
+        {
+            ErrMsg = string.Empty;
+        }
+
+        /// <summary>The customer whose symbol is this code; added (a company of that name) when there is none. 0 when it can't be added.</summary>
+        public int KodKontrahentaPrepare(string kod)
+        {
+            string symbol = kod.Length > 20 ? kod.Substring(0, 20) : kod;
+            int id = sys.znajdzKontrahentaSymbol(symbol, Conn, Trans);
+            if (id > 0)
+            {
+                Kh_Id = id;
+                Kh_Symbol = symbol;
+                return id;
+            }
+            Kh_Id = sys.Identity("kh_Id", Conn, Trans);
+            Kh_Symbol = symbol;
+            Kh_Nazwisko = kod;
+            return Dodaj() ? Kh_Id : 0;
+        }
+
+        /// <summary>What a document needs of its customer: the country of its main address and whether it is a company.</summary>
+        public class DaneTransakcji
+        {
+            public int Country { get; set; }
+            public bool IsCompany { get; set; }
+        }
+
+        public static DaneTransakcji GetTransaction(int kontrahent, SqlConnection conn, SqlTransaction trans)
+        {
+            return new DaneTransakcji
+            {
+                Country = sys.znajdzAdresKraj(kontrahent, 1, conn, trans),
+                IsCompany = sys.Liczba("SELECT COUNT(*) FROM kh__Kontrahent WHERE kh_Id = @p0 AND kh_Osoba = 0", conn, trans, kontrahent) > 0
+            };
+        }
+
+        /// <summary>The customer's price level (kh_Cena); 0 when none is set.</summary>
+        public static int GetPoziom(int kontrahent, SqlConnection conn, SqlTransaction trans)
+        {
+            return sys.Liczba("SELECT kh_Cena FROM kh__Kontrahent WHERE kh_Id = @p0", conn, trans, kontrahent);
+        }
+
+        /// <summary>The customer's payment form and the shares (percent) of each way of paying.</summary>
+        public static subiekt_api.dok.KontrahentPlatnosc GetIdFormaP(int kontrahent, SqlConnection conn, SqlTransaction trans)
+        {
+            var p = new subiekt_api.dok.KontrahentPlatnosc();
+            using (var cmd = new SqlCommand("SELECT kh_IdFormaP, kh_ProcGotowka, kh_ProcKarta, kh_ProcKredyt, kh_ProcPrzelew, kh_ProcPozostalo FROM kh__Kontrahent WHERE kh_Id = @id", conn, trans))
+            {
+                cmd.Parameters.Add("@id", SqlDbType.Int).Value = kontrahent;
+                using (var r = cmd.ExecuteReader())
+                {
+                    if (r.Read())
+                    {
+                        p.kh_IdFormaP = r[0] == DBNull.Value ? 0 : Convert.ToInt32(r[0]);
+                        p.kh_ProcGotowka = r[1] == DBNull.Value ? 0m : Convert.ToDecimal(r[1]);
+                        p.kh_ProcKarta = r[2] == DBNull.Value ? 0m : Convert.ToDecimal(r[2]);
+                        p.kh_ProcKredyt = r[3] == DBNull.Value ? 0m : Convert.ToDecimal(r[3]);
+                        p.kh_ProcPrzelew = r[4] == DBNull.Value ? 0m : Convert.ToDecimal(r[4]);
+                        p.kh_ProcPozostalo = r[5] == DBNull.Value ? 0m : Convert.ToDecimal(r[5]);
+                    }
+                }
+            }
+            return p;
+        }
     }
 }

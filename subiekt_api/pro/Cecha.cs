@@ -101,6 +101,12 @@ namespace subiekt_api.pro
             return Dodaj();
         }
 
+        /// <summary>The catalogue feature that stands for the shop category (the feature of that id); 0 when none.</summary>
+        public int ZnajdzPrepare(int kategoria)
+        {
+            return sys.Liczba("SELECT cpc_Id FROM KatalogCech WHERE cpc_Id = @p0", Conn, Transaction, kategoria);
+        }
+
         /// <summary>The id of the catalogue feature with this name whose column kolumna holds grupa; 0 when none.</summary>
         public int ZnajdzPrepare2(string nazwa, string kolumna, string grupa)
         {

@@ -9,8 +9,9 @@ using lormeVan.Set.Zamowienia.Zestaw;
 namespace lormeVan.Set
 {
     /// <summary>
-    /// Creates the writers of the user's ERP by program id: 1 (and any other) Subiekt GT,
-    /// 2 nexo, 3 WF-MAG. A program whose writer is not in the build yet (README) is refused.
+    /// Creates the writers of the user's ERP by program id: 1 (and any other) Subiekt GT (its
+    /// order writer is Navireo), 2 nexo, 3 WF-MAG. A program whose writer is not in the build yet
+    /// (README) is refused.
     /// </summary>
     public static class Fabryka
     {
@@ -22,22 +23,34 @@ namespace lormeVan.Set
 
         public static IZamowienia GetZamowienia(int idProgramu)
         {
-            if (idProgramu == 2) return new Zamowienia.Nexo();
-            throw Brak(idProgramu);
+            switch (idProgramu)
+            {
+                case 2: return new Zamowienia.Nexo();
+                case 3: throw Brak(idProgramu);
+                default: return new Zamowienia.Navireo();
+            }
         }
 
         public static iKontrahent GetKlient(int idProgramu)
         {
-            // Kontrahent.SubiektGT is handed out with the Subiekt GT order writer, so that an import
+            // Kontrahent.WFMAG is handed out with the WF-MAG order writer, so that an import
             // never writes a customer without its order.
-            if (idProgramu == 2) return new Kontrahent.Nexo();
-            throw Brak(idProgramu);
+            switch (idProgramu)
+            {
+                case 2: return new Kontrahent.Nexo();
+                case 3: throw Brak(idProgramu);
+                default: return new Kontrahent.SubiektGT();
+            }
         }
 
         public static iProdukty GetProdukt(int idProgramu)
         {
-            if (idProgramu == 2) return new Produkty.Nexo();
-            throw Brak(idProgramu);
+            switch (idProgramu)
+            {
+                case 2: return new Produkty.Nexo();
+                case 3: throw Brak(idProgramu);
+                default: return new Produkty.SubiektGT();
+            }
         }
 
         public static IMagazyn GetMagazyn(int idProgramu)

@@ -355,6 +355,15 @@ namespace Welvavo.Properties {
                 this["isNavireo"] = value;
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("1000")]
+        public int a2c_produkty_chunk {
+            get {
+                return ((int)(this["a2c_produkty_chunk"]));
+            }
+        }
     }
 }
 namespace Welvavo.iFormatAPI {

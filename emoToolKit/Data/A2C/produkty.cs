@@ -24,6 +24,10 @@ namespace emoToolKit.Data.A2C
         public int? p_CzasDostepnosci { get; set; }
         public string p_StatusDostepnosci { get; set; }
         public int? p_StatusDostepnosciId { get; set; }
+        public decimal p_VAT { get; set; }
+        public decimal p_Waga { get; set; }
+        public bool p_Wykluczenie { get; set; }
+        public string p_Opis { get; set; }
         public virtual ICollection<produkty_Parametr> produkty_Parametr { get; set; }
 
         // Other spellings of the same columns, used by older screens.

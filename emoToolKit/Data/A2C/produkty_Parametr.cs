@@ -12,7 +12,7 @@ namespace emoToolKit.Data.A2C
         public int pp_Id { get; set; }
         public int pp_Produkt { get; set; }
         public int pp_Parametr { get; set; }
-        public string pp_Wartosc { get; set; }
+        public int pp_Wartosc { get; set; }
         public string pp_KodDostawcy { get; set; }
         /// <summary>The supplier's key of the parameter: its supplier code, '_', its own id.</summary>
         public string par_ID { get; set; }

@@ -13,10 +13,10 @@ namespace emoToolKit.Data.A2C
         public int pz_Produkt { get; set; }
         public int pz_Dystrybutor { get; set; }
         public string pz_Plik { get; set; }
-        public bool pz_Domyslne { get; set; }
-        public string pz_Variant { get; set; }
-        public bool pz_Widok { get; set; }
-        public string pz_Atrybut { get; set; }
+        public bool? pz_Domyslne { get; set; }
+        public int? pz_Variant { get; set; }
+        public int? pz_Widok { get; set; }
+        public int? pz_Atrybut { get; set; }
         [ForeignKey("pz_Produkt")]
         public virtual produkty produkty { get; set; }
     }

@@ -11,5 +11,6 @@ namespace lormeVan.Set.Zamowienia
 	{
 		public string Name { get; set; }
 		public string TaxID { get; set; }
+		public string SKU { get; set; }
 	}
 }

@@ -43,7 +43,7 @@ namespace lormeVan.Set.Zamowienia
             dok.Dok_Wystawil = dane.Wystawil;
             dok.Dok_Odebral = dane.Odebral;
             dok.Dok_PersonelId = dane.PersonelId;
-            dok.Dok_CenyTyp = dane.CenyTyp == emo.Core.ERP.Dokumenty.CenaTyp.Netto ? 0 : 1;
+            dok.Dok_CenyTyp = dane.CenyTyp == emo.Core.ERP.Dokumenty.TypCen.netto ? 0 : 1;
             dok.Dok_Uwagi = dane.Uwaga;
 
             if (dane.Ustawienia.PodmienMagazyn && !String.IsNullOrEmpty(dane.Ustawienia.jakieMagazyny))
@@ -453,7 +453,7 @@ namespace lormeVan.Set.Zamowienia
                     {
                         // The contractor's stored country takes precedence over the shop's country
                         // for line VAT.
-                        r = DodawaniePozycjiDoZamowienia(dok, poziomZDokumentu, dane, kursSubiekta, getDane.Country > 0 ? getDane.Country : dane.Kraj, dane.OrderPurchisePrice, true, dokumentSklepId: dane.SklepId, totalWithRabat: dane.BruttoRabat, kompensata: dane.Kompensata, isUpdated: true, removeItems: itemToRemove);
+                        r = DodawaniePozycjiDoZamowienia(dok, poziomZDokumentu, dane, kursSubiekta, getDane.Country > 0 ? getDane.Country : dane.Kraj, dane.OrderPurchisePrice, true, dokumentSklepId: dane.SklepId, totalWithRabat: dane.BruttoRabat, kompensata: dane.Kompensata > 0, isUpdated: true, removeItems: itemToRemove);
                     }
                 }
                 else
@@ -492,7 +492,7 @@ namespace lormeVan.Set.Zamowienia
                 }
                 else
                 {
-                    r = DodawaniePozycjiDoZamowienia(dok, poziomZDokumentu, dane, kursSubiekta, getDane.Country > 0 ? getDane.Country : dane.Kraj, dane.OrderPurchisePrice, dokumentSklepId: dane.SklepId, totalWithRabat: dane.BruttoRabat, kompensata: dane.Kompensata);
+                    r = DodawaniePozycjiDoZamowienia(dok, poziomZDokumentu, dane, kursSubiekta, getDane.Country > 0 ? getDane.Country : dane.Kraj, dane.OrderPurchisePrice, dokumentSklepId: dane.SklepId, totalWithRabat: dane.BruttoRabat, kompensata: dane.Kompensata > 0);
                 }
             }
             // Completion, the payment field and the flag run only after the header and the lines

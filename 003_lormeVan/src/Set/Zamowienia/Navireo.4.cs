@@ -11,6 +11,7 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using System.Resources;
 using emo.Context;
+using emo.Core.ERP;
 using emo.Core.ERP.Dokumenty;
 using emo;
 using System.Threading;
@@ -86,7 +87,7 @@ namespace lormeVan.Set.Zamowienia
 
                         foreach (var mag in dc.ExecuteQuery<ProductRotation>(Zapytanie, TowId).ToList())
                         {
-                            if (CheckMagazyn(ustawieniaDokument.KolejnoscMagazynowMM.Select(x => x.Warehouse).ToList(), mag.Magazyn.ToString()))
+                            if (CheckMagazyn(ustawieniaDokument.KolejnoscMagazynowMM.Select(x => x.Magazyn).ToList(), mag.Magazyn.ToString()))
                             {
                                 AktualnyStanMagazyn temp = new AktualnyStanMagazyn();
                                 temp.Magazyn = (int)mag.Magazyn;
@@ -114,7 +115,7 @@ namespace lormeVan.Set.Zamowienia
                     // for each warehouse, not a sum.
                     foreach(var mag in item.AktualnyStanMagazynowy.AsEnumerable<AktualnyStanMagazyn>().Select(x => x.Magazyn).AsEnumerable<int>().Distinct())
                     {                        
-                        if(CheckMagazyn(ustawieniaDokument.KolejnoscMagazynowMM.Select(x => x.Warehouse).ToList(), mag.ToString()))
+                        if(CheckMagazyn(ustawieniaDokument.KolejnoscMagazynowMM.Select(x => x.Magazyn).ToList(), mag.ToString()))
                         {
                             // Only a warehouse whose free stock alone covers the whole ordered
                             // quantity gets a rotation entry. Warehouses that could cover only
@@ -468,7 +469,7 @@ namespace lormeVan.Set.Zamowienia
 
                 if (_magazyny.Count > 0)
                 {
-                    using (var zamowieniaAgentMM = new ZamowieniaSubiektAgent(agz.Status))
+                    using (var zamowieniaAgentMM = new ZamowieniaSubiektAgent(ConnectionInfo))
                     {
                         // Busy-waits with no delay or timeout until every MM agent is available.
                         // The thread, and the caller blocked on Join, stay here until that
@@ -543,7 +544,8 @@ namespace lormeVan.Set.Zamowienia
             public Stany()
             {
             }
-            public int Item { get; set; }
+            public int ItemId { get; set; }
+            public string Item { get; set; }
             public int Warehouse { get; set; }
             public decimal Qty { get; set; }
             public decimal Reservation { get; set; }

@@ -338,7 +338,7 @@ namespace lormeVan.Set.Zamowienia
                                     Distributor = distributor.Name,
                                     DistributoraTaxID = distributor.TaxID,
                                     PurchasePrice = xLine.CenaZakupu == 0 ? p.PurchasePrice : xLine.CenaZakupu,
-                                    Item = p.Item,
+                                    Item = p.ItemId,
                                     OrderNumber = receiptOne2One ? orderNumber : orderNumber,
                                     OrderWarehouse = orderWareHouse,
                                     SKU = p.SKU,

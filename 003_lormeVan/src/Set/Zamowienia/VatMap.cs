@@ -3,10 +3,10 @@ namespace lormeVan.Set.Zamowienia
     public class VatMap
     {
         public string VAT { get; set; }
-        public int Country { get; set; }
+        public int? Country { get; set; }
         public string CountryISO { get; set; }
         public string NewVAT { get; set; }
-        public bool IsCompany { get; set; }
+        public bool? IsCompany { get; set; }
         public string Transakcja { get; set; }
         public int? Category { get; set; }
         public bool IsNet { get; set; }

@@ -1,15 +1,9 @@
 #define DETALE
 #define WYDAJNOSC_PRODUKTY
 
-using emoDBAccess.Models;
 using emo.Context;
-using emo.WebApi;
-using emoWelvavoWinForms.WebApiView;
-using lormeVan.send.PriceList.RSanZ;
-using emoToolKit.ChunkBy.Action2Commerce;
 using emoToolKit.Data.A2C;
 using emoToolKit.ExtensionMethods;
-using Kategoria = lormeVan.KategorieModels.Kategoria;
 using Telerik.WinControls.UI;
 using System;
 using System.Collections.Generic; 
@@ -17,25 +11,14 @@ using System.Linq;
 using System.Windows.Forms;
 using static System.Net.Mime.MediaTypeNames;
 using System.Data.Entity;
-using emoToolKit.ExtensionMethodsObject;
-using Normalize = emoToolKit.ExtensionMethodsObject.Normalize;
 using System.Data.SqlTypes;
 using Z.EntityFramework.Extensions;
-using ProductModel = emoToolKit.Data.A2C.ProductModel;
-using emoWelvavoWinForms.WebApiView.Extensions;
 using static Welvavo.formatki.a2c.a2c_produkty;
 using System.Data;
 using System.ServiceModel;
-using static lormeVan.send.stocks;
 using Telerik.WinControls;
-using Welvavo.Modele.A2C;
-using Welvavo.Modele.Json;
 using DocumentFormat.OpenXml.Office.CustomUI;
 using Telerik.WinControls.Data;
-using Welvavo.formatki.allegro;
-using static Welvavo.formatki.a2c.a2c_produkty_cechy;
-using Welvavo.myProgressBar;
-using static emoToolKit.Actions.Action2Commerce;
 using lormeVan;
 
 namespace Welvavo.formatki.a2c

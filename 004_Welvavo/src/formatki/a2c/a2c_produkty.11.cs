@@ -140,7 +140,7 @@ namespace Welvavo.formatki.a2c
 
 
                     // Export and price sending are always set together to the same value.
-                    join.ForEach(m => { m.Eksport = zmienna; m.SendPrice = zmienna; });
+                    join.ForEach(m => { m.Eksport = zmienna.Value; m.SendPrice = zmienna.Value; });
 
                     // Without zmianyWbazie the change stays in the in-memory list only and is not
                     // written to the database.
@@ -215,7 +215,7 @@ namespace Welvavo.formatki.a2c
                         List<string> fnd = SelectedRows.Cast<GridViewDataRowInfo>().Select(m => m.Cells["eProd_KodKreskowy"].Value.ToString()).ToList();
 
                         List<ProductModelView> join = xProduky.Join(fnd, d => d.eProd_KodKreskowy, f => f, (d, f) => new { d }).Select(m => m.d).ToList();
-                        join.ForEach(m => { m.Eksport = zmienna; m.SendPrice = zmienna; });
+                        join.ForEach(m => { m.Eksport = zmienna.Value; m.SendPrice = zmienna.Value; });
 
                         if (zmianyWbazie)
                         {

@@ -1,9 +1,5 @@
-using Lanvavo.BazaModel;
 using emo.Context;
-using lormeVan.dane.Production;
 using emoToolKit.Data.A2C;
-using emoToolKit.emoFunction;
-using emoToolKit.emoVariable;
 using emoToolKit.objekty.baza.action;
 using System;
 using System.ComponentModel;
@@ -14,7 +10,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using static Welvavo.formatki.a2c.A2CConnection;
 
 namespace Welvavo.formatki.a2c
 {
@@ -84,7 +79,7 @@ namespace Welvavo.formatki.a2c
                                 string ErrMsg = string.Empty;
                                 // The same open connection is passed for every product; a failed
                                 // update is only logged and the loop moves on to the next product.
-                                if (!produkty.ZmienWykluczenie(id, p.Wykluczenie, conn, ref ErrMsg))
+                                if (!emoToolKit.objekty.baza.action.produkty.ZmienWykluczenie(id, p.Wykluczenie, conn, ref ErrMsg))
                                 {
                                     if (this.evLog != null)
                                     {
@@ -199,7 +194,7 @@ namespace Welvavo.formatki.a2c
                                 // Each row gets its own delete call on the shared connection; a
                                 // failure is logged and the loop continues, so one bad product
                                 // does not stop the rest.
-                                if (!produkty.UsunCeny(taraID, conn, ref emsg))
+                                if (!emoToolKit.objekty.baza.action.produkty.UsunCeny(taraID, conn, ref emsg))
                                 {
                                     if (this.evLog != null)
                                     {
@@ -253,7 +248,7 @@ namespace Welvavo.formatki.a2c
                                 long taraID = 0;
                                 long.TryParse(dr["tara_id"].ToString(), out taraID);
                                 string emsg = string.Empty;
-                                if (!produkty.UsunRozmiary(taraID, conn, ref emsg))
+                                if (!emoToolKit.objekty.baza.action.produkty.UsunRozmiary(taraID, conn, ref emsg))
                                 {
                                     if (this.evLog != null)
                                     {
@@ -308,7 +303,7 @@ namespace Welvavo.formatki.a2c
                                 // case-insensitive match, so both resolve.
                                 long.TryParse(dr["Tara_ID"].ToString(), out taraID);
                                 string emsg = string.Empty;
-                                if (!produkty.UsunParametry(taraID, conn, ref emsg))
+                                if (!emoToolKit.objekty.baza.action.produkty.UsunParametry(taraID, conn, ref emsg))
                                 {
                                     if (this.evLog != null)
                                     {
@@ -362,7 +357,7 @@ namespace Welvavo.formatki.a2c
                                 // stay the first column of its result.
                                 long.TryParse(dr[0].ToString(), out taraID);
                                 string emsg = string.Empty;
-                                if (!produkty.Usun(taraID, conn, ref emsg))
+                                if (!emoToolKit.objekty.baza.action.produkty.Usun(taraID, conn, ref emsg))
                                 {
                                     if (this.evLog != null)
                                     {
@@ -602,7 +597,7 @@ namespace Welvavo.formatki.a2c
                                 string emsg = string.Empty;
                                 // The category is assigned per product using the shop, product id,
                                 // active flag and prd_kod; a failed row is logged and skipped.
-                                if (!produkty.NowaKategoria(sklep, taraId, asor, dr["prd_kod"].ToString(), conn, ref emsg))
+                                if (!emoToolKit.objekty.baza.action.produkty.NowaKategoria(sklep, taraId, asor, dr["prd_kod"].ToString(), conn, ref emsg))
                                 {
                                     if (this.evLog != null)
                                     {

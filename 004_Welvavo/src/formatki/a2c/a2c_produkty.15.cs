@@ -1,10 +1,4 @@
-using Welvavo.Data;
-using emoToolKit.API;
 using emoToolKit.Data.A2C;
-using emoToolKit.Data.lormeVan;
-using emoToolKit.forms;
-using emoToolKit.helpers;
-using emoToolKit.System;
 using Newtonsoft.Json;
 using System;
 using System.Diagnostics;
@@ -13,7 +7,6 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using static emoToolKit.API.ApiClientOLD;
 
 namespace Welvavo.formatki.a2c
 {

@@ -1,18 +1,13 @@
 #region using
 
-using Welvavo.DbContext;
 using DocumentFormat.OpenXml.Office2010.Excel;
 using emo.Core;
 using emo.Core.Rejestry.Helpers;
-using emo.Core.TextBoxCheck;
 using emoToolKit;
 using emoToolKit.Data.A2C;
-using emoToolKit.Data.A2CObjekt;
-using emoToolKit.Data.Towar;
 using emoToolKit.ExtensionMethods;
-using emoToolKit.ExtensionMethods.A2C;
-using emoToolKit.ExtensionMethods.CSVHelper;
 using emoToolKit.objekty.ListToCSV;
+using Z.EntityFramework.Extensions;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -31,7 +31,7 @@ namespace Welvavo.formatki.a2c
     /// <summary>
     /// Holds the Id and Atrybut pair that picks out the product variant to update or remove.
     /// </summary>
-    public class OnlyUptadeRemove
+    public partial class OnlyUptadeRemove
     {
       public long Id
       {
@@ -57,7 +57,7 @@ namespace Welvavo.formatki.a2c
       }
     }
 
-    private class formatGrid
+    private partial class formatGrid
     {
       public string Name
       {

@@ -1,7 +1,6 @@
 using Welvavo.objekty;
-using emoToolKit.Controls.Views;
 using emoToolKit.Data.A2C;
-using emoToolKit.Objects;
+using Welvavo.Properties;
 using Microsoft.Win32;
 using System;
 using System.Collections.Concurrent;
@@ -60,8 +59,8 @@ namespace Welvavo.formatki.a2c
                         // replacement with the distributor id below. Existing shop data therefore
                         // stays matched by the generated form.
                         var xSklep = xProduktyGrCen.Where(r => r.psk_Kod == AtrSymbol).FirstOrDefault();
-                        var atrybut1 = IsNullOrEmpty(atr.pr_Kolor) ? Empty : atr.pr_Nazwa.GetAtrybutNazwa(lang, xAtrybutNazwa, xAtrybutLang);
-                        var atrybut2Name = IsNullOrEmpty(atr.pr_Rozmiar) ? Empty : atr.pr_Nazwa2.GetAtrybutNazwa(lang, xAtrybutNazwa, xAtrybutLang);
+                        var atrybut1 = IsNullOrEmpty(atr.pr_Kolor) ? Empty : atr.pr_Nazwa.GetAtrybutNazwa(jezyk, xAtrybutNazwa, xAtrybutLang);
+                        var atrybut2Name = IsNullOrEmpty(atr.pr_Rozmiar) ? Empty : atr.pr_Nazwa2.GetAtrybutNazwa(jezyk, xAtrybutNazwa, xAtrybutLang);
 
                         // The symbol is replaced only when the setting is on and
                         // pr_IdDystrybutora2 is non-blank. With the "BezWartosci" option, the

@@ -1,5 +1,4 @@
 using emoToolKit.Data.A2C;
-using emoToolKit.helpers;
 using emoToolKit.objekty;
 using System;
 using System.Drawing;
@@ -265,7 +264,7 @@ namespace Welvavo.formatki.a2c
                 img = Image.FromFile(_plik);
                 Rectangle source, destiny;
                 int[] rozmiar = new int[2];
-                rozmiar = a2c_zdjecia.wielkosc(img.Width, img.Height, _size);
+                rozmiar = emoToolKit.objekty.a2c_zdjecia.wielkosc(img.Width, img.Height, _size);
                 int width = 0; int x = 0; int y = 0;
                 // The longer side becomes the square's side, and the shorter side is centred. For
                 // example, 200x150 gives width 200, y = (200-150)/2 = 25 and x = 0, so there is a

@@ -1,8 +1,4 @@
-using emo.Context.emoBDEntities.Tables;
-using emoToolKit.Base;
 using emoToolKit.Data.A2C;
-using emoToolKit.Description;
-using GridViewHelper;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

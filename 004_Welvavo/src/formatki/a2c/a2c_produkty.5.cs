@@ -1,16 +1,10 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Welvavo.Klasy;
-using Welvavo.Klasy.Allegro;
-using Welvavo.Klasy.Baza;
 using Welvavo.Properties;
-using Allegro;
 using emoToolKit;
-using emoToolKit.Formatki.AD;
 using emoToolKit.objekty;
 using emoToolKit.objekty.baza.action;
 using Telerik.WinControls.UI;
-using emo = emoToolKit.emo;
 
 namespace Welvavo.formatki.a2c
 {

@@ -19,7 +19,6 @@ using emoToolKit.objekty.Action;
 using emo.Core.Rejestry.Helpers;
 using emoToolKit.Eksport.Interface;
 using emoToolKit.Eksport.Interface.Produkt;
-using emoToolKit.objekty.ERP.wyslij;
 using emoToolKit.ERP.web;
 using System.Diagnostics.Eventing.Reader;
 using Microsoft.Win32.TaskScheduler;

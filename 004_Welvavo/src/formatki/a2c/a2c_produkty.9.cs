@@ -1,4 +1,3 @@
-using Welvavo.utils;
 using emoToolKit.Data;
 using emoToolKit.Data.A2C;
 using System;

@@ -1,19 +1,7 @@
 using emoToolKit.Data.A2C;
-using emoToolKit.Eksport.Serwis;
-using emoToolKit.Repository;
-using emoToolKit.Serwis;
-using emoToolKit.Story;
-using emoToolKit.Update;
 using emoToolKit.Eksport;
-using emoToolKit.Eksport.Siti;
-using emo_context;
 using emo.Core.Helpers;
 using emo.Core.Rejestry.Helpers;
-using lormeVan.Serwis.Produkt;
-using emoton.Data.Serwis;
-using emoToolKit.Migration;
-using emoToolKit.Shop;
-using emoToolKit.PyszneProduktySklepu;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq.SqlClient;
@@ -26,19 +14,9 @@ using Telerik.WinControls.Keyboard;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using Welvavo.formatki;
-using emoToolKit.Data.ExportModel;
 using emoToolKit.Eksport.Interface.Produkt;
-using emoToolKit.Shop.Options;
-using AdditionalFormularz;
-using lormeVan.Serwis;
-using emoToolKit.Eksport.Serwis.Produkt;
 using emoToolKit.Eksport.Interface;
-using Welvavo.formatki.IAI;
-using Welvavo.formatki.OL;
-using emo.Core.Rejestry.Interface.serwices.ImageBank;
-using emo.Core.Helpers.ImageBank;
-using emoToolKit.Images.storage;
-using emoToolKit.Tools;
+using static SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N;
 
 namespace Welvavo.formatki.a2c {
     public partial class a2c_produkty :Form

@@ -107,6 +107,11 @@ namespace emo.Core.ERP.Dokumenty
     {
         public string Pole { get; set; }
         public string Wartosc { get; set; }
+        public int NrPola { get; set; }
+        public int IdObiektu { get; set; }
+        public int TypDanych { get; set; }
+        public string Nazwa { get; set; }
+        public string Alias { get; set; }
     }
 
     /// <summary>A parcel number to be set on an ERP document.</summary>

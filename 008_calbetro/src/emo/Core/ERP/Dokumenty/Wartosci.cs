@@ -7,5 +7,9 @@ namespace emo.Core.ERP.Dokumenty
         public decimal Vat { get; set; }
         public decimal Brutto { get; set; }
         public decimal SumaIlosci { get; set; }
+        public decimal NettoTW { get; set; }
+        public decimal BruttoTW { get; set; }
+        public decimal NettoUS { get; set; }
+        public decimal BruttoUS { get; set; }
     }
 }
