@@ -122,7 +122,10 @@ namespace subiekt_api.dok
             {
                 object v = p.GetValue(obj, null);
                 if (v is DateTime && (DateTime)v == DateTime.MinValue) v = null;
-                cmd.Parameters.AddWithValue("@" + Kolumna(p), v ?? DBNull.Value);
+                var t = p.PropertyType;
+                var typ = t == typeof(DateTime) ? SqlDbType.DateTime : t == typeof(decimal) ? SqlDbType.Decimal : t == typeof(int) ? SqlDbType.Int
+                    : t == typeof(bool) ? SqlDbType.Bit : SqlDbType.NVarChar;
+                cmd.Parameters.Add("@" + Kolumna(p), typ).Value = v ?? DBNull.Value;
             }
         }
 

@@ -252,6 +252,14 @@ AS
     WHERE wyk_sklep = @sklep AND wyk_slowo LIKE @szukaj ORDER BY wyk_slowo;
 GO
 
+-- a2c_produkty: the shop's exclusion words (t 'w') and their exceptions (t 'b') for the products' exclusion mark.
+CREATE PROCEDURE a2c_slownik_wykluczen @checkString int, @substring nvarchar(255)
+AS
+    SELECT wyk_slowo AS nazwa, 'w' AS t, wyk_slowo AS s FROM wykluczenia WHERE wyk_sklep = @checkString AND wyk_wyklucz = 1
+    UNION ALL
+    SELECT wyk_slowo AS nazwa, 'b' AS t, wyk_slowo AS s FROM wykluczenia WHERE wyk_sklep = @checkString AND wyk_wyjatek = 1;
+GO
+
 -- a2c_producent: columns 3, 6 and 7 are edited by index (eksport, marza, producent).
 CREATE PROCEDURE producenci_szukaj @sklep int, @szukaj nvarchar(255)
 AS
@@ -490,3 +498,43 @@ CREATE PROCEDURE delApiGetMessageAll
 AS
     DELETE FROM a2c_message;
 GO
+
+-- a2c_dystrybutorzy's report of products not updated (raportProduktowNieaktualizowanych): the
+-- distributor reports and their products, the shop's distributor map, the shop's listings and
+-- the goods with their names, with the columns that its query reads.
+CREATE TABLE eplatnosc_raporty (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    Dostawca_Id int NOT NULL
+);
+
+CREATE TABLE eplatnosc_raporty_produkty (
+    Raport_Id int NOT NULL,
+    Towar_Id int NOT NULL,
+    Producent nvarchar(255) NULL
+);
+
+CREATE TABLE br_web_aukcje_dict_dystrybutorzy (
+    Dostawca_Id int NOT NULL,
+    shop_id int NOT NULL
+);
+
+CREATE TABLE br_web_aukcje (
+    Towar_Id int NOT NULL,
+    sklep_Id int NOT NULL
+);
+
+CREATE TABLE tw_Towar (
+    tw_Id int IDENTITY(1,1) PRIMARY KEY,
+    Waga decimal(18,3) NULL
+);
+
+CREATE TABLE tw__Nazwa (
+    tw__Nazwa_ID int IDENTITY(1,1) PRIMARY KEY,
+    tw_Id int NOT NULL,
+    nazwa nvarchar(500) NULL
+);
+
+CREATE TABLE tw__Nazwa_Jezyk (
+    tw__Nazwa_ID int NOT NULL,
+    Wersja_ID int NOT NULL
+);

@@ -102,10 +102,10 @@ adr_Miejscowosc = @miejscowosc, adr_Telefon = @telefon, adr_IdPanstwo = @panstwo
         /// </summary>
         public static bool CheckAdres(ref int id, SqlConnection conn, SqlTransaction trans, AdresCheck a)
         {
-            id = sys.Liczba(@"SELECT MAX(adr_Id) FROM adr__Ewid WHERE adr_IdObiektu = @p0 AND adr_TypAdresu = @p1 AND ISNULL(adr_Nazwa, '') = ISNULL(@p2, '')
-AND ISNULL(adr_Ulica, '') = ISNULL(@p3, '') AND ISNULL(adr_NrDomu, '') = ISNULL(@p4, '') AND ISNULL(adr_NrLokalu, '') = ISNULL(@p5, '')
-AND ISNULL(adr_Kod, '') = ISNULL(@p6, '') AND ISNULL(adr_Miejscowosc, '') = ISNULL(@p7, '')", conn, trans,
-                a.IdObiektu, a.TypAdresu, a.Nazwa, a.Ulica, a.NrDomu, a.NrLokalu, a.Kod, a.Miejscowosc);
+            id = sys.Liczba(@"SELECT MAX(adr_Id) FROM adr__Ewid WHERE adr_IdObiektu = @p0 AND adr_TypAdresu = @p1 AND ISNULL(adr_Nazwa, '') = @p2
+AND ISNULL(adr_Ulica, '') = @p3 AND ISNULL(adr_NrDomu, '') = @p4 AND ISNULL(adr_NrLokalu, '') = @p5
+AND ISNULL(adr_Kod, '') = @p6 AND ISNULL(adr_Miejscowosc, '') = @p7", conn, trans,
+                a.IdObiektu, a.TypAdresu, a.Nazwa ?? "", a.Ulica ?? "", a.NrDomu ?? "", a.NrLokalu ?? "", a.Kod ?? "", a.Miejscowosc ?? "");
             if (id > 0) return true;
             var adr = new Adres
             {

@@ -70,7 +70,7 @@ INSERT INTO uwagi (u_Sklep, u_Klucz, u_Kolejnosc, u_Widok, u_Tekst, u_BezPola) S
         }
 
         /// <summary>The program's database settings: the stand-in's server, database emoa2c.</summary>
-        private class Konfiguracja : emo.Connection.Connection.Configuration.IDbConnectionConfigurationParameters
+        internal class Konfiguracja : emo.Connection.Connection.Configuration.IDbConnectionConfigurationParameters
         {
             public string Server { get; set; }
             public string DatabaseName { get; set; }

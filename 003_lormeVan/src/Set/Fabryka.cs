@@ -18,7 +18,7 @@ namespace lormeVan.Set
         public static iConnection GetConn(int idProgramu)
         {
             if (idProgramu == 2) return new Connection.Nexo() { Dane = new Wejcie() };
-            return new Connection.Navireo() { Dane = new Wejcie() };
+            return new Connection.SubiektGT() { Dane = new Wejcie() };
         }
 
         public static IZamowienia GetZamowienia(int idProgramu)

@@ -18,7 +18,7 @@ namespace allegro_api.Formatki
         public static int Sklep(string connStr)
         {
             using (SqlConnection conn = new SqlConnection(connStr))
-            using (SqlCommand cmd = new SqlCommand("SELECT TOP 1 s_Id FROM sklepy ORDER BY s_Default DESC, s_Id", conn))
+            using (SqlCommand cmd = new SqlCommand("SELECT TOP 1 s_Id FROM sklepy ORDER BY CASE WHEN s_Default = 1 THEN 0 ELSE 1 END, s_Id", conn))
             {
                 conn.Open();
                 object id = cmd.ExecuteScalar();

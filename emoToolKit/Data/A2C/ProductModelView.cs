@@ -92,6 +92,7 @@ namespace emoToolKit.Data.A2C
         public int Produkt { get { return Id; } set { Id = value; } }
         public int id { get { return Id; } set { Id = value; } }
         public string eProd_KodKreskowy { get { return EAN; } set { EAN = value; } }
+        public int? idStan_newStan { get { return IdS; } }
         public string productId { get { return Id.ToString(); } }
         public SalesScheme salesScheme { get { return new SalesScheme { id = (IdAtrybutBaza ?? 0).ToString() }; } }
     }

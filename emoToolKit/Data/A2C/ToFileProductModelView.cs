@@ -212,5 +212,6 @@ namespace emoToolKit.Data.A2C
         public string Supplier { get; set; }
         public string DocumentCopier { get; set; }
         public bool sys_bazowa_jednostkowa { get; set; }
+        public string Dostawca_A2D { get; set; }
     }
 }

@@ -163,7 +163,7 @@ namespace lormeVan.Set.Zamowienia
         public DaneInput()
         {
             EmoBaza = PracownikName = SubPrefiksNazwa = SeparatorAtrybutu = PoCzymSzykacProduktu = string.Empty;
-            PoleLokalizacja = PrefixProdukt = Miejsce = WykluczeniaSkladnikow = PoziomCenyText = string.Empty;
+            PoleLokalizacja = PrefixProdukt = Miejsce = WykluczeniaSkladnikow = PoziomCenyText = PolePlatnosci = string.Empty;
             StatusRW = new List<int>();
             StatusRemove = new List<int>();
             MultiplicationWarehouse = new List<int>();

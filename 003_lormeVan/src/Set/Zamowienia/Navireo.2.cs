@@ -558,7 +558,7 @@ namespace lormeVan.Set.Zamowienia
                 r = false;
                 ErrMsg = @" Problem przy dodaniu pozycji do zamówienia " + ErrMsg;
             }
-            else if (subiekt_api.dok.dokument.ZmienKwoty(dok.Dok_Id, new subiekt_api.dok.dokument.Wartosci()
+            else if (!subiekt_api.dok.dokument.ZmienKwoty(dok.Dok_Id, new subiekt_api.dok.dokument.Wartosci()
             {
                 //Dokument zmienamy od razu po aktualizowaniu pozycji
                 dok_KwDoZaplaty = dok.Dok_KwDoZaplaty,

@@ -29,6 +29,10 @@ namespace Welvavo.formatki.a2c
             /// null.
             /// </summary>
             public DateTime Modyfikacja { get; set; }
+            // The report's query (ExportPliku) names the columns SKU, Title and DistributorID.
+            public int SKU { get { int id; int.TryParse(Symbol, out id); return id; } set { Symbol = value.ToString(); } }
+            public string Title { get { return NazwaProduktu; } set { NazwaProduktu = value; } }
+            public string DistributorID { get { return Dystrybutor; } set { Dystrybutor = value; } }
         }
     }
 }

@@ -135,7 +135,8 @@ namespace Welvavo.formatki.a2c
                         ProductModelView pmv = new ProductModelView
                         {
                             Id = p.p_Id,
-                            IdS = ps?.psk_IdSklepu,
+                            IdS = ps?.psk_IdSklepu ?? 0,
+                            AtrybutId = ps?.psk_Atrybut ?? 0,
                             Symbol = p.p_PN,
                             Nazwa = !string.IsNullOrWhiteSpace(w?.pw_Nazwa) ? w.pw_Nazwa : p.p_Nazwa,
                             EAN = !string.IsNullOrWhiteSpace(w?.pw_EAN) ? w.pw_EAN : p.p_Ean,
@@ -156,7 +157,7 @@ namespace Welvavo.formatki.a2c
                             Bestseller = p.p_BestSeller,
                             Wykluczenie = p.p_Wykluczenie,
                             Dystrybutor = d?.dyst_Nazwa,
-                            DystrybutorId = c?.pc_Dystrybutor,
+                            DystrybutorId = c?.pc_Dystrybutor ?? 0,
                             Kategoria = kat?.kat_Nazwa,
                             CategoryName = kat?.kat_Nazwa,
                             KategoriaId = kat?.kat_Id,

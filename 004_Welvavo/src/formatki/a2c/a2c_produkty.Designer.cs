@@ -1134,6 +1134,17 @@ namespace Welvavo.formatki.a2c
             this.dGProdukty.MasterTemplate.Columns.Add(gridViewDecimalColumn33);
             this.dGProdukty.MasterTemplate.Columns.Add(gridViewDecimalColumn34);
             this.dGProdukty.MasterTemplate.Columns.Add(gridViewTextBoxColumn64);
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Prod_ID", FieldName = "Id", HeaderText = "Id", ReadOnly = true });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Kod magazynowy", FieldName = "Symbol", HeaderText = "Symbol", ReadOnly = true });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Nazwa", FieldName = "Nazwa", HeaderText = "Nazwa", ReadOnly = false });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "pSklepID", FieldName = "IdS", HeaderText = "Id w sklepie", ReadOnly = true });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Atrybut Id", FieldName = "AtrybutId", HeaderText = "Atrybut Id", ReadOnly = true });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "ProgramId", FieldName = "DystrybutorId", HeaderText = "Dystrybutor Id", ReadOnly = true });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Cena SEM", FieldName = "CenaSprzedazy", HeaderText = "Cena", ReadOnly = true });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Ilosc SEM", FieldName = "Dostepnosc", HeaderText = "Ilość", ReadOnly = true });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Ilosc", FieldName = "Dostepnosc", HeaderText = "Ilość", ReadOnly = true });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewCheckBoxColumn { Name = "Promocja", FieldName = "Promocja", HeaderText = "Promocja", ReadOnly = false });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewCheckBoxColumn { Name = "Nowosc", FieldName = "Nowosc", HeaderText = "Nowość", ReadOnly = false });
             this.dGProdukty.MasterTemplate.EnableFiltering = true;
             this.dGProdukty.MasterTemplate.EnableGrouping = false;
             this.dGProdukty.MasterTemplate.MultiSelect = true;

@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using emo.Core.Rejestry.Helpers;
+using emoToolKit.Data.A2C;
+using Telerik.WinControls.UI;
+using Welvavo.formatki.a2c;
+using Welvavo.Tests.Settings;
+using Xunit;
+
+namespace Welvavo.Tests.A2c004
+{
+    /// <summary>
+    /// The product list (formatki/a2c/a2c_produkty) on the program's database emoa2c through the
+    /// SQL Server stand-in: it loads the shop's products with their prices, and an edit in the
+    /// list is saved to its product only.
+    /// </summary>
+    public class ProduktyTests
+    {
+        private static readonly string connStr = SqlStandIn.ConnStr("emoa2c");
+
+        private static object Sql(string sql, params object[] args)
+        {
+            using (var conn = new SqlConnection(connStr))
+            using (var cmd = new SqlCommand(sql, conn))
+            {
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i]);
+                conn.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        private static int Produkt(int sklep, string symbol, decimal cena)
+        {
+            int id = Convert.ToInt32(Sql("INSERT INTO produkty (p_Sklep, p_Nazwa, p_PN, p_Ean) VALUES (@p0, @p1, @p1, '5901234123457'); SELECT CAST(SCOPE_IDENTITY() AS int)", sklep, symbol));
+            Sql("INSERT INTO produkty_Ceny (pc_Produkt, pc_Dystrybutor, pc_KodDostawcy, pc_Cena, pc_Ilosc) VALUES (@p0, 1, @p1, @p2, 5)", id, symbol, cena);
+            return id;
+        }
+
+        private static T Field<T>(object o, string name)
+        {
+            return (T)typeof(a2c_produkty).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        [Fact]
+        public void TheListLoadsTheShopsProductsAndSavesAnEdit()
+        {
+            int sklep = new Random().Next(100000, 900000);
+            int a = Produkt(sklep, "A-" + sklep, 10m);
+            int b = Produkt(sklep, "B-" + sklep, 20m);
+            Produkt(sklep + 1, "C-" + sklep, 30m);
+
+            using (var form = new a2c_produkty
+            {
+                ConnStr = connStr,
+                Sklep = sklep,
+                uProdukty = new Produkty(connStr, appGlobal.programName, 0),
+                uObrazki = new Obrazki(connStr, appGlobal.programName, 0),
+                uWebserwis = new Webserwis(connStr, appGlobal.programName, 0),
+                uUstawienia = new Ustawienia(connStr, appGlobal.programName, 0)
+            })
+            {
+                form.Show();
+                var load = Field<BackgroundWorker>(form, "bWload");
+                RadGridView grid = Field<RadGridView>(form, "dGProdukty");
+                DateTime end = DateTime.Now.AddSeconds(30);
+                while ((load.IsBusy || grid.DataSource == null) && DateTime.Now < end)
+                    Application.DoEvents();
+
+                Assert.Equal(string.Empty, Field<string>(form, "errMsg"));
+                Assert.Equal(new[] { a, b }, form.xProduky.Select(p => p.Id).OrderBy(i => i).ToArray());
+                ProductModelView pa = form.xProduky.Single(p => p.Id == a);
+                Assert.Equal(10m, pa.CenaZakupu);
+                Assert.Equal(5m, pa.Dostepnosc);
+
+                // The user ticks "Eksport" of product a in the list.
+                GridViewRowInfo row = grid.Rows.Cast<GridViewRowInfo>().Single(r => Convert.ToInt32(r.Cells["Prod_ID"].Value) == a);
+                row.Cells["Eksport"].Value = true;
+                form.Close();
+            }
+            Assert.True(Convert.ToBoolean(Sql("SELECT p_Eksport FROM produkty WHERE p_Id = @p0", a)));
+            Assert.False(Convert.ToBoolean(Sql("SELECT p_Eksport FROM produkty WHERE p_Id = @p0", b)));
+        }
+    }
+}
