@@ -24,7 +24,7 @@ namespace emoToolKit.Eksport
             return Send(url, TypeREST.GET, null, null, null, null);
         }
 
-        /// <summary>Sends the request; returns the answer's body (also for error codes, then LastStatusCode tells).</summary>
+        /// <summary>Sends the request; returns the answer's body (also for error codes, then LastStatusCode tells; 0 when no answer came).</summary>
         public static string Send(string url, TypeREST type, byte[] body, string contentType, string accept, WebHeaderCollection headers)
         {
             lastStatusCode = 0;
@@ -45,10 +45,14 @@ namespace emoToolKit.Eksport
                 using (HttpWebResponse resp = (HttpWebResponse)req.GetResponse())
                     return Read(resp);
             }
-            catch (WebException ex) when (ex.Response is HttpWebResponse)
+            catch (WebException ex)
             {
-                using (HttpWebResponse resp = (HttpWebResponse)ex.Response)
-                    return Read(resp);
+                if (ex.Response is HttpWebResponse)
+                    using (HttpWebResponse resp = (HttpWebResponse)ex.Response)
+                        return Read(resp);
+                // No answer at all (name, connection): status 0 and the reason as the body.
+                lastResponseBody = ex.Message;
+                return lastResponseBody;
             }
         }
 

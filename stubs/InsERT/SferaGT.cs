@@ -26,10 +26,10 @@ namespace InsERT
         public string Nazwa { get; set; }
     }
 
-    /// <summary>Sfera GT: the login object that starts Subiekt (Uruchom).</summary>
+    /// <summary>Sfera GT: the login object that starts the program (Uruchom gives Navireo, the same program as Subiekt).</summary>
     public interface _GT
     {
-        Subiekt Uruchom(int tryb, int opcje);
+        Navireo Uruchom(int tryb, int opcje);
     }
 
     /// <summary>Sfera GT: the login object that starts Subiekt; Uruchom logs in with the values set on it.</summary>
@@ -44,7 +44,7 @@ namespace InsERT
         public string Operator { get; set; }
         public string OperatorHaslo { get; set; }
 
-        public Subiekt Uruchom(int tryb, int opcje)
+        public Navireo Uruchom(int tryb, int opcje)
         {
             if (string.IsNullOrEmpty(Serwer) || string.IsNullOrEmpty(Baza))
                 throw new COMException("Nie podano serwera lub bazy danych.");
@@ -173,8 +173,8 @@ namespace InsERT
 
     public class SuDokumentyManager
     {
-        private readonly Subiekt program;
-        internal SuDokumentyManager(Subiekt program) { this.program = program; }
+        private readonly Navireo program;
+        internal SuDokumentyManager(Navireo program) { this.program = program; }
         private SuDokument Nowy(string symbol)
         {
             return new SuDokument { dane = program.Dane, Symbol = symbol, MagazynId = program.MagazynId, DataWystawienia = DateTime.Now };
@@ -211,11 +211,13 @@ namespace InsERT
         }
     }
 
-    /// <summary>Subiekt, as started by Sfera GT (Uruchom); Navireo is the same program.</summary>
-    public class Subiekt
+    /// <summary>Navireo, created from its class id on an STA thread.</summary>
+    [ComVisible(true), Guid("7ADA6F34-D3E1-4E92-B82F-1B14E8C081FD")]
+    public class Navireo
     {
         public Okno Okno { get; } = new Okno { Widoczne = true };
         public Baza Baza { get; } = new Baza();
+        public string Wersja { get; private set; } = string.Empty;
         public int MagazynId { get; set; }
         internal PamiecBazy Dane { get { return PamiecBazy.Dla(Baza.Nazwa); } }
         public SuDokumentyManager SuDokumentyManager { get { return new SuDokumentyManager(this); } }
@@ -225,13 +227,6 @@ namespace InsERT
         {
             Baza.Nazwa = null;
         }
-    }
-
-    /// <summary>Navireo, created from its class id on an STA thread.</summary>
-    [ComVisible(true), Guid("7ADA6F34-D3E1-4E92-B82F-1B14E8C081FD")]
-    public class Navireo : Subiekt
-    {
-        public string Wersja { get; private set; } = string.Empty;
 
         /// <summary>Logs in to the ERP database on the server; the operator id must be positive.</summary>
         public void Zaloguj(string serwer, AutentykacjaEnum autentykacja, string uzytkownik, string haslo, string baza,

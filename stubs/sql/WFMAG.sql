@@ -79,3 +79,14 @@ CREATE TABLE KRAJ (
     NAZWA nvarchar(60) NOT NULL
 );
 GO
+-- Articles (one row an article in a warehouse) as the product look-ups of erp_api.wapro.sys read them.
+CREATE TABLE ARTYKUL (
+    ID_ARTYKULU numeric(18,0) NOT NULL PRIMARY KEY,
+    ID_MAGAZYNU numeric(18,0) NOT NULL,
+    INDEKS_KATALOGOWY varchar(20) NULL,
+    NAZWA varchar(100) NULL,
+    KOD_KRESKOWY varchar(20) NULL,
+    VAT_SPRZEDAZY varchar(3) NULL,
+    VAT_ZAKUPU varchar(3) NULL
+);
+GO

@@ -87,14 +87,14 @@ namespace emoToolKit.Data.A2C
         public bool Trash { get; set; }
         public string InformacjaOlewnych { get; set; }
         
-        // Other spellings of the same fields, used by other versions of the screen.
-        public int ProduktId { get { return Id; } set { Id = value; } }
-        public int Produkt { get { return Id; } set { Id = value; } }
-        public int id { get { return Id; } set { Id = value; } }
-        public string eProd_KodKreskowy { get { return EAN; } set { EAN = value; } }
-        public int? idStan_newStan { get { return IdS; } }
-        public string productId { get { return Id.ToString(); } }
-        public SalesScheme salesScheme { get { return new SalesScheme { id = (IdAtrybutBaza ?? 0).ToString() }; } }
+        // Other spellings of the same fields, used by other versions of the screen (not shown in the list).
+        [System.ComponentModel.Browsable(false)] public int ProduktId { get { return Id; } set { Id = value; } }
+        [System.ComponentModel.Browsable(false)] public int Produkt { get { return Id; } set { Id = value; } }
+        [System.ComponentModel.Browsable(false)] public int id { get { return Id; } set { Id = value; } }
+        [System.ComponentModel.Browsable(false)] public string eProd_KodKreskowy { get { return EAN; } set { EAN = value; } }
+        [System.ComponentModel.Browsable(false)] public int? idStan_newStan { get { return IdS; } }
+        [System.ComponentModel.Browsable(false)] public string productId { get { return Id.ToString(); } }
+        [System.ComponentModel.Browsable(false)] public SalesScheme salesScheme { get { return new SalesScheme { id = (AtrybutId ?? 0).ToString() }; } }
     }
 
     /// <summary>
@@ -107,7 +107,7 @@ namespace emoToolKit.Data.A2C
     }
 
     /// <summary>
-    /// The variant of a product row (ProductModelView.salesScheme): the id of its attribute row, 0 for the product itself.
+    /// The variant of a product row (ProductModelView.salesScheme): its attribute's id in the shop, 0 for the product itself.
     /// </summary>
     public class SalesScheme
     {

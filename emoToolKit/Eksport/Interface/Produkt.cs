@@ -3,6 +3,9 @@ using System.Collections.Generic;
 
 namespace emoToolKit.Eksport.Interface.Produkt
 {
+    /// <summary>
+    /// The product's identity in the shop export: ids, keys, symbols, weight.
+    /// </summary>
     public class Properties
     {
         public int p_AtrybutId { get; set; }
@@ -31,6 +34,9 @@ namespace emoToolKit.Eksport.Interface.Produkt
         public int p_Wirtualny { get; set; }
     }
 
+    /// <summary>
+    /// The product's marks in the shop (promotion, new, bestseller, ...).
+    /// </summary>
     public class ProduktNa
     {
         public bool p_Zapowiedz { get; set; }
@@ -45,6 +51,9 @@ namespace emoToolKit.Eksport.Interface.Produkt
         public bool p_Wyprzedaz { get; set; }
     }
 
+    /// <summary>
+    /// The product's name, description and meta texts in one shop language.
+    /// </summary>
     public class Description
     {
         public string Jezyk { get; set; }
@@ -63,6 +72,9 @@ namespace emoToolKit.Eksport.Interface.Produkt
         public string p_Uwaga { get; set; }
     }
 
+    /// <summary>
+    /// The product's stock and availability in the shop.
+    /// </summary>
     public class Stock
     {
         public string czasDost { get; set; }
@@ -84,6 +96,9 @@ namespace emoToolKit.Eksport.Interface.Produkt
         public string PlanowanaDostawa { get; set; }
     }
 
+    /// <summary>
+    /// The options of one export run (what is sent, how products are found).
+    /// </summary>
     public class Options
     {
         public bool SendAtrybuty { get; set; }
@@ -103,6 +118,9 @@ namespace emoToolKit.Eksport.Interface.Produkt
         public bool PromocjaBezGlownej { get; set; }
     }
 
+    /// <summary>
+    /// Which of a product's data an update sends.
+    /// </summary>
     public class CzyAktualizowac
     {
         public bool Cena { get; set; }
@@ -134,6 +152,9 @@ namespace emoToolKit.Eksport.Interface.Produkt
         public bool Polecany { get; set; }
     }
 
+    /// <summary>
+    /// The attributes (names and values) of a product variant.
+    /// </summary>
     public class Atrybut
     {
         public string Nazwa { get; set; }
@@ -152,12 +173,18 @@ namespace emoToolKit.Eksport.Interface.Produkt
         public Wariant Wariant2 { get; set; }
     }
 
+    /// <summary>
+    /// One variant attribute: its name and value.
+    /// </summary>
     public class Wariant
     {
         public string Name { get; set; }
         public string Value { get; set; }
     }
 
+    /// <summary>
+    /// The product's prices, gross and net, with VAT and currency.
+    /// </summary>
     public class Price
     {
         public PriceType Brutto { get; set; }
@@ -167,6 +194,9 @@ namespace emoToolKit.Eksport.Interface.Produkt
         public string p_Waluta { get; set; }
     }
 
+    /// <summary>
+    /// One set of prices (purchase, sale, wholesale, promotion, SRP, levels 3-9).
+    /// </summary>
     public class PriceType
     {
         public decimal p_CenaZakupu { get; set; }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Runtime.InteropServices;
 using emo.Core.ERP;
 using emo.Core.ERP.Dokumenty;
 
@@ -100,11 +99,9 @@ namespace lormeVan.Set.Zamowienia
             public string Symbol { get; set; }
         }
 
-        /// <summary>A product queued for an internal issue (RW).</summary>
+        /// <summary>A product queued for an internal issue (RW); nothing fills the queue yet.</summary>
         public class TowarDoRW
         {
-            public int TowarId { get; set; }
-            public decimal Ilosc { get; set; }
         }
 
         /// <summary>The rotation is worked out by ObliczRotacjeWeryfikacja (Navireo.4).</summary>
@@ -382,11 +379,9 @@ namespace lormeVan.Set.Zamowienia
             return true;
         }
 
-        /// <summary>A product queued for an internal receipt (PW).</summary>
+        /// <summary>A product queued for an internal receipt (PW); nothing fills the queue yet.</summary>
         public class TowarDoPW
         {
-            public int TowarId { get; set; }
-            public decimal Ilosc { get; set; }
         }
     }
 
@@ -415,7 +410,7 @@ namespace lormeVan.Set.Zamowienia
     /// </summary>
     public class ZamowieniaSubiektAgent : IDisposable
     {
-        private InsERT.Subiekt subiekt;
+        private InsERT.Navireo subiekt;
         public string ErrMsg { get; set; }
 
         public ZamowieniaSubiektAgent(ConnectionInfo info)
@@ -442,7 +437,7 @@ namespace lormeVan.Set.Zamowienia
             }
         }
 
-        /// <summary>Whether the agents of this kind can work; false for good when the session could not start.</summary>
+        /// <summary>Whether the agents of this kind are free: the one session always is (a failed login is reported by DodajKwitMMNaPodstawieRotacji).</summary>
         public bool CzyWszyscyDostepniAgenci(int rodzaj)
         {
             return true;

@@ -235,8 +235,9 @@ namespace Welvavo.formatki.a2c
                 return;
             try
             {
-                string[] bazaPath = System.Reflection.Assembly.GetEntryAssembly().FullName.Split(Convert.ToChar(","));
-                string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), bazaPath[0].Trim(), sklep.ToString(), p.Id.ToString());
+                // The program's folder, as bWusunImg clears it (the entry assembly is this program).
+                string program = typeof(a2c_produkty).Assembly.GetName().Name;
+                string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), program, sklep.ToString(), p.Id.ToString());
                 Directory.CreateDirectory(folder);
                 List<produkty_Zdjecia> zdjecia;
                 using (A2CModel db = new A2CModel(ConnStr))
@@ -250,7 +251,7 @@ namespace Welvavo.formatki.a2c
                         errMsgImages += string.Format("{0}brak pliku {1} (produkt {2})", Environment.NewLine, z.pz_Plik, p.Symbol);
                         continue;
                     }
-                    string tmp = Path.Combine(folder, z.pz_Id + ".png");
+                    string tmp = Path.Combine(folder, z.pz_Id + ".jpg");
                     if (!File.Exists(tmp))
                         makeMiniatura2(z.pz_Plik, tmp, aktImgAvg);
                     if (File.Exists(tmp))

@@ -1145,6 +1145,9 @@ namespace Welvavo.formatki.a2c
             this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Ilosc", FieldName = "Dostepnosc", HeaderText = "Ilość", ReadOnly = true });
             this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewCheckBoxColumn { Name = "Promocja", FieldName = "Promocja", HeaderText = "Promocja", ReadOnly = false });
             this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewCheckBoxColumn { Name = "Nowosc", FieldName = "Nowosc", HeaderText = "Nowość", ReadOnly = false });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "id_produkt", FieldName = "Id", HeaderText = "Id produktu", ReadOnly = true, IsVisible = false });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "id_fizyczny_produkt", FieldName = "AtrybutId", HeaderText = "Id wariantu", ReadOnly = true, IsVisible = false });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "n", HeaderText = "Zdjęcia", ReadOnly = true });
             this.dGProdukty.MasterTemplate.EnableFiltering = true;
             this.dGProdukty.MasterTemplate.EnableGrouping = false;
             this.dGProdukty.MasterTemplate.MultiSelect = true;
