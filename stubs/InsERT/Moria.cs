@@ -82,6 +82,9 @@ namespace InsERT.Moria.ModelDanych
     {
         public JednostkaMiary JednostkaMiary { get; set; }
         public decimal? Masa { get; set; }
+        public decimal? RozmiarWysokosc { get; set; }
+        public decimal? RozmiarSzerokosc { get; set; }
+        public decimal? RozmiarDlugosc { get; set; }
         public decimal Przelicznik { get; set; } = 1m;
         public KodKreskowy PodstawowyKodKreskowy { get; set; }
         public List<KodKreskowy> KodyKreskowe { get; } = new List<KodKreskowy>();
@@ -113,6 +116,53 @@ namespace InsERT.Moria.ModelDanych
         public List<StanMagazynowy> StanyMagazynowe { get; } = new List<StanMagazynowy>();
         public List<Asortyment> Materialy { get; } = new List<Asortyment>();
         public List<CechaAsortymentu> Cechy { get; } = new List<CechaAsortymentu>();
+        public JednostkaMiaryAsortymentu PodstawowaJednostkaMiaryAsortymentu { get { return JednostkiMiar.FirstOrDefault(); } }
+        public bool SklepInternetowy { get; set; }
+        public decimal CenaEwidencyjna { get; set; }
+        public Podmiot Producent { get; set; }
+        public string Opis { get; set; }
+        public string PelnaCharakterystyka { get; set; }
+        public string StronaWWW { get; set; }
+        public StawkaVat StawkaVatKupno { get; set; }
+        public GrupaAsortymentu Grupa { get; set; }
+        /// <summary>The model whose variant this product is.</summary>
+        public Model Model { get; set; }
+        public List<WlasciwoscAsortymentu> WlasciwosciAsortymentu { get; } = new List<WlasciwoscAsortymentu>();
+        public List<PozycjaCennika> PozycjeCennika { get; } = new List<PozycjaCennika>();
+        public List<DaneAsortymentuDlaPodmiotu> DaneDlaPodmiotow { get; } = new List<DaneAsortymentuDlaPodmiotu>();
+        /// <summary>The product's suppliers, with their symbol for it.</summary>
+        public IEnumerable<DaneAsortymentuDlaPodmiotu> Dostawcy() { return DaneDlaPodmiotow; }
+    }
+
+    /// <summary>What a product is to one firm (supplier): its symbol there and delivery time.</summary>
+    public class DaneAsortymentuDlaPodmiotu
+    {
+        public Podmiot Podmiot { get; set; }
+        public string Symbol { get; set; }
+        public int? SredniCzasDostawy { get; set; }
+    }
+
+    /// <summary>A price level (retail, wholesale, ...).</summary>
+    public class PoziomCen
+    {
+        public int Id { get; set; }
+        public string Nazwa { get; set; }
+    }
+
+    /// <summary>A price list of one price level.</summary>
+    public class Cennik
+    {
+        public int Id { get; set; }
+        public PoziomCen PoziomCen { get; set; }
+    }
+
+    /// <summary>A product's row in one price list.</summary>
+    public class PozycjaCennika
+    {
+        public int Id { get; set; }
+        public Cennik Cennik { get; set; }
+        public Asortyment Asortyment { get; set; }
+        public decimal CenaNetto { get; set; }
     }
 
     /// <summary>A feature (cecha) that products can carry.</summary>
@@ -120,6 +170,52 @@ namespace InsERT.Moria.ModelDanych
     {
         public int Id { get; set; }
         public string Nazwa { get; set; }
+        /// <summary>The properties (Wlasciwosc) whose value this feature can be.</summary>
+        public List<Wlasciwosc> Wlasciwosci { get; } = new List<Wlasciwosc>();
+    }
+
+    /// <summary>A product group.</summary>
+    public class GrupaAsortymentu
+    {
+        public int Id { get; set; }
+        public string Nazwa { get; set; }
+    }
+
+    /// <summary>A property of variant products (size, colour, ...); its values are features (CechaAsortymentu).</summary>
+    public class Wlasciwosc
+    {
+        public int Id { get; set; }
+        public string Symbol { get; set; }
+        public string Nazwa { get; set; }
+    }
+
+    /// <summary>A property a model's variants must have, in order (LP).</summary>
+    public class WlasciwoscModelu
+    {
+        public int LP { get; set; }
+        public bool Unikalna { get; set; }
+        public bool Wymagana { get; set; }
+        public Wlasciwosc Wlasciwosc { get; set; }
+    }
+
+    /// <summary>The value (feature) that one variant product has for a property.</summary>
+    public class WlasciwoscAsortymentu
+    {
+        public int LP { get; set; }
+        public bool Unikalna { get; set; }
+        public bool Wymagana { get; set; }
+        public Wlasciwosc Wlasciwosc { get; set; }
+        public List<CechaAsortymentu> CechyAsortymentu { get; } = new List<CechaAsortymentu>();
+    }
+
+    /// <summary>A product model: the common card of variant products.</summary>
+    public class Model
+    {
+        public int Id { get; set; }
+        public Sygnatura Sygnatura { get; } = new Sygnatura();
+        public string Nazwa { get; set; }
+        public string Opis { get; set; }
+        public List<WlasciwoscModelu> WlasciwosciModelu { get; } = new List<WlasciwoscModelu>();
     }
 
     /// <summary>A print template; Wzorzec is the kind of document it prints.</summary>
@@ -293,6 +389,12 @@ namespace InsERT.Moria.Sfera
             public readonly List<Podmiot> podmioty = new List<Podmiot>();
             public readonly List<CechaAsortymentu> cechy = new List<CechaAsortymentu>();
             public readonly List<DokumentZK> zamowienia = new List<DokumentZK>();
+            public readonly List<Cennik> cenniki = new List<Cennik>();
+            public readonly List<GrupaAsortymentu> grupy = new List<GrupaAsortymentu>();
+            public readonly List<Wlasciwosc> wlasciwosci = new List<Wlasciwosc>();
+            public readonly List<Model> modele = new List<Model>();
+            public readonly List<InsERT.Moria.PolaWlasne2.ZaawansowanePoleWlasne> polaWlasne = new List<InsERT.Moria.PolaWlasne2.ZaawansowanePoleWlasne>();
+            public readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, Dictionary<string, object>> wartosciPol = new System.Runtime.CompilerServices.ConditionalWeakTable<object, Dictionary<string, object>>();
             public int ostatnieId = 1000;
         }
 
@@ -306,6 +408,14 @@ namespace InsERT.Moria.Sfera
         public readonly List<Podmiot> podmioty;
         public readonly List<CechaAsortymentu> cechy;
         public readonly List<DokumentZK> zamowienia;
+        /// <summary>The price lists; a new product gets a row in each.</summary>
+        public readonly List<Cennik> cenniki;
+        public readonly List<GrupaAsortymentu> grupy;
+        public readonly List<Wlasciwosc> wlasciwosci;
+        public readonly List<Model> modele;
+        /// <summary>The custom fields defined in the database (by the user in the ERP).</summary>
+        public readonly List<InsERT.Moria.PolaWlasne2.ZaawansowanePoleWlasne> polaWlasne;
+        internal System.Runtime.CompilerServices.ConditionalWeakTable<object, Dictionary<string, object>> wartosciPol { get { return dane.wartosciPol; } }
         internal int ostatnieId { get { return dane.ostatnieId; } set { dane.ostatnieId = value; } }
 
         public Uchwyt() : this(new Dane())
@@ -340,6 +450,11 @@ namespace InsERT.Moria.Sfera
             podmioty = d.podmioty;
             cechy = d.cechy;
             zamowienia = d.zamowienia;
+            cenniki = d.cenniki;
+            grupy = d.grupy;
+            wlasciwosci = d.wlasciwosci;
+            modele = d.modele;
+            polaWlasne = d.polaWlasne;
         }
 
         public T PodajObiektTypu<T>() where T : class
@@ -352,7 +467,13 @@ namespace InsERT.Moria.Sfera
             else if (typeof(T) == typeof(InsERT.Moria.Konfiguracja.IJednostkiMiar)) o = new InsERT.Moria.Konfiguracja.JednostkiMiar(this);
             else if (typeof(T) == typeof(InsERT.Moria.Asortymenty.ICechyAsortymentu)) o = new InsERT.Moria.Asortymenty.CechyAsortymentu(this);
             else if (typeof(T) == typeof(InsERT.Moria.Klienci.IRodzajeKontaktu)) o = new InsERT.Moria.Klienci.RodzajeKontaktu();
-            else if (typeof(T) == typeof(InsERT.Moria.Klienci.IPodmioty)) o = new InsERT.Moria.Klienci.Podmioty(this);
+            else if (typeof(T) == typeof(InsERT.Moria.Klienci.IPodmioty) || typeof(T) == typeof(InsERT.Moria.Klienci.Podmioty)) o = new InsERT.Moria.Klienci.Podmioty(this);
+            else if (typeof(T) == typeof(InsERT.Moria.Asortymenty.IWlasciwosci)) o = new InsERT.Moria.Asortymenty.Wlasciwosci(this);
+            else if (typeof(T) == typeof(InsERT.Moria.Asortymenty.IGrupyAsortymentu)) o = new InsERT.Moria.Asortymenty.GrupyAsortymentu(this);
+            else if (typeof(T) == typeof(InsERT.Moria.Asortymenty.IRodzajeAsortymentu)) o = new InsERT.Moria.Asortymenty.RodzajeAsortymentu();
+            else if (typeof(T) == typeof(InsERT.Subiekt.Moria.Asortymenty.IModele)) o = new InsERT.Subiekt.Moria.Asortymenty.Modele(this);
+            else if (typeof(T) == typeof(InsERT.Moria.CennikiICeny.IPozycjeCennika)) o = new InsERT.Moria.CennikiICeny.PozycjeCennika(this);
+            else if (typeof(T) == typeof(InsERT.Moria.PolaWlasne2.IZaawansowanePolaWlasne)) o = new InsERT.Moria.PolaWlasne2.ZaawansowanePolaWlasne(this);
             if (o == null) throw new NotSupportedException(typeof(T).FullName);
             return (T)o;
         }
@@ -378,6 +499,7 @@ namespace InsERT.Moria.Asortymenty
         DaneAsortymentow Dane { get; }
         IAsortyment Utworz();
         IAsortyment Znajdz(Asortyment asortyment);
+        IAsortyment Znajdz(string symbol);
     }
 
     public interface ICechyAsortymentu
@@ -385,11 +507,81 @@ namespace InsERT.Moria.Asortymenty
         ZbiorDanych<CechaAsortymentu> Dane { get; }
         ICechaAsortymentu Utworz();
         ICechaAsortymentu Znajdz(string nazwa);
+        ICechaAsortymentu Znajdz(CechaAsortymentu cecha);
     }
 
     /// <summary>A feature being edited.</summary>
-    public interface ICechaAsortymentu : InsERT.Mox.ObiektyBiznesowe.IObiektBiznesowy<CechaAsortymentu>
+    public interface ICechaAsortymentu : InsERT.Mox.ObiektyBiznesowe.IObiektBiznesowy<CechaAsortymentu>, IDisposable
     {
+    }
+
+    public interface IWlasciwosci
+    {
+        ZbiorDanych<Wlasciwosc> Dane { get; }
+        IWlasciwosc Utworz();
+        IWlasciwosc Znajdz(Wlasciwosc wlasciwosc);
+    }
+
+    /// <summary>A property being edited.</summary>
+    public interface IWlasciwosc : InsERT.Mox.ObiektyBiznesowe.IObiektBiznesowy<Wlasciwosc>
+    {
+    }
+
+    internal class Wlasciwosci : IWlasciwosci
+    {
+        private readonly Uchwyt u;
+        public Wlasciwosci(Uchwyt u) { this.u = u; Dane = new ZbiorDanych<Wlasciwosc>(() => u.wlasciwosci); }
+        public ZbiorDanych<Wlasciwosc> Dane { get; }
+        public IWlasciwosc Utworz() { return new WlasciwoscBO(u, new Wlasciwosc()); }
+        public IWlasciwosc Znajdz(Wlasciwosc w) { return w == null ? null : new WlasciwoscBO(u, w); }
+    }
+
+    internal class WlasciwoscBO : IWlasciwosc
+    {
+        private readonly Uchwyt u;
+        private readonly List<InsERT.Mox.Validation.ITypedDataErrorInfo> bledy = new List<InsERT.Mox.Validation.ITypedDataErrorInfo>();
+        public WlasciwoscBO(Uchwyt u, Wlasciwosc w) { this.u = u; Dane = w; }
+        public Wlasciwosc Dane { get; }
+        public IEnumerable<InsERT.Mox.Validation.ITypedDataErrorInfo> Bledy { get { return bledy; } }
+
+        /// <summary>Checks the symbol (required, unique) and stores a new property with an id.</summary>
+        public bool Zapisz()
+        {
+            bledy.Clear();
+            var b = new InsERT.Mox.Validation.TypedDataErrorInfo();
+            if (string.IsNullOrWhiteSpace(Dane.Symbol)) b.Dodaj("Symbol", "Symbol jest wymagany.");
+            else if (u.wlasciwosci.Any(a => a != Dane && a.Symbol == Dane.Symbol)) b.Dodaj("Symbol", "Właściwość o tym symbolu już istnieje.");
+            if (!b.Puste) { bledy.Add(b); return false; }
+            if (Dane.Id == 0)
+            {
+                Dane.Id = ++u.ostatnieId;
+                u.wlasciwosci.Add(Dane);
+            }
+            return true;
+        }
+    }
+
+    public interface IGrupyAsortymentu { ZbiorDanych<GrupaAsortymentu> Dane { get; } }
+
+    internal class GrupyAsortymentu : IGrupyAsortymentu
+    {
+        public GrupyAsortymentu(Uchwyt u) { Dane = new ZbiorDanych<GrupaAsortymentu>(() => u.grupy); }
+        public ZbiorDanych<GrupaAsortymentu> Dane { get; }
+    }
+
+    public interface IRodzajeAsortymentu { RodzajeAsortymentuDomyslne DaneDomyslne { get; } }
+
+    /// <summary>The standard kinds of product.</summary>
+    public class RodzajeAsortymentuDomyslne
+    {
+        public RodzajAsortymentu Towar { get { return RodzajAsortymentu.Towar; } }
+        public RodzajAsortymentu Usluga { get { return RodzajAsortymentu.Usluga; } }
+        public RodzajAsortymentu Komplet { get { return RodzajAsortymentu.Komplet; } }
+    }
+
+    internal class RodzajeAsortymentu : IRodzajeAsortymentu
+    {
+        public RodzajeAsortymentuDomyslne DaneDomyslne { get; } = new RodzajeAsortymentuDomyslne();
     }
 
     internal class CechyAsortymentu : ICechyAsortymentu
@@ -403,6 +595,7 @@ namespace InsERT.Moria.Asortymenty
             var c = u.cechy.FirstOrDefault(a => a.Nazwa == nazwa);
             return c == null ? null : new CechaBO(u, c);
         }
+        public ICechaAsortymentu Znajdz(CechaAsortymentu cecha) { return cecha == null ? null : new CechaBO(u, cecha); }
     }
 
     internal class CechaBO : ICechaAsortymentu
@@ -412,6 +605,7 @@ namespace InsERT.Moria.Asortymenty
         public CechaBO(Uchwyt u, CechaAsortymentu c) { this.u = u; Dane = c; }
         public CechaAsortymentu Dane { get; }
         public IEnumerable<InsERT.Mox.Validation.ITypedDataErrorInfo> Bledy { get { return bledy; } }
+        public void Dispose() { }
 
         /// <summary>Checks the name (required, unique) and stores a new feature with an id.</summary>
         public bool Zapisz()
@@ -431,16 +625,59 @@ namespace InsERT.Moria.Asortymenty
     }
 
     /// <summary>A product being edited.</summary>
-    public interface IAsortyment : InsERT.Mox.ObiektyBiznesowe.IObiektBiznesowy<Asortyment>
+    public interface IAsortyment : InsERT.Mox.ObiektyBiznesowe.IObiektBiznesowy<Asortyment>, IDisposable
     {
+        JednostkiMiaryAsortymentu JednostkiMiary { get; }
+        DostawcyAsortymentu Dostawcy { get; }
+        ProducentAsortymentu Producent { get; }
+    }
+
+    /// <summary>The units of measure of a product being edited; the first is the main one.</summary>
+    public class JednostkiMiaryAsortymentu
+    {
+        private readonly Asortyment a;
+        internal JednostkiMiaryAsortymentu(Asortyment a) { this.a = a; }
+        public JednostkaMiaryAsortymentu DodajPodstawowaJednostkeMiary(JednostkaMiary jm)
+        {
+            var j = new JednostkaMiaryAsortymentu { JednostkaMiary = jm };
+            a.JednostkiMiar.Insert(0, j);
+            if (a.JednostkaSprzedazy == null) a.JednostkaSprzedazy = j;
+            return j;
+        }
+        public JednostkaMiaryAsortymentu PobierzPodstawowaJednostkaMiary() { return a.PodstawowaJednostkaMiaryAsortymentu; }
+    }
+
+    /// <summary>Adds suppliers to a product being edited.</summary>
+    public class DostawcyAsortymentu
+    {
+        private readonly Asortyment a;
+        internal DostawcyAsortymentu(Asortyment a) { this.a = a; }
+        public DaneAsortymentuDlaPodmiotu Dodaj(Podmiot podmiot)
+        {
+            var d = new DaneAsortymentuDlaPodmiotu { Podmiot = podmiot };
+            a.DaneDlaPodmiotow.Add(d);
+            return d;
+        }
+    }
+
+    /// <summary>Sets the manufacturer of a product being edited.</summary>
+    public class ProducentAsortymentu
+    {
+        private readonly Asortyment a;
+        internal ProducentAsortymentu(Asortyment a) { this.a = a; }
+        public void Ustaw(Podmiot podmiot) { a.Producent = podmiot; }
     }
 
     internal class AsortymentBO : IAsortyment
     {
         private readonly Uchwyt u;
         private readonly List<InsERT.Mox.Validation.ITypedDataErrorInfo> bledy = new List<InsERT.Mox.Validation.ITypedDataErrorInfo>();
-        public AsortymentBO(Uchwyt u, Asortyment a) { this.u = u; Dane = a; }
+        public AsortymentBO(Uchwyt u, Asortyment a) { this.u = u; Dane = a; Dostawcy = new DostawcyAsortymentu(a); Producent = new ProducentAsortymentu(a); JednostkiMiary = new JednostkiMiaryAsortymentu(a); }
         public Asortyment Dane { get; }
+        public JednostkiMiaryAsortymentu JednostkiMiary { get; }
+        public void Dispose() { }
+        public DostawcyAsortymentu Dostawcy { get; }
+        public ProducentAsortymentu Producent { get; }
         public IEnumerable<InsERT.Mox.Validation.ITypedDataErrorInfo> Bledy { get { return bledy; } }
 
         /// <summary>Checks the symbol (required, unique) and stores a new product with an id.</summary>
@@ -456,6 +693,7 @@ namespace InsERT.Moria.Asortymenty
             {
                 Dane.Id = ++u.ostatnieId;
                 u.asortymenty.Add(Dane);
+                foreach (var c in u.cenniki) Dane.PozycjeCennika.Add(new PozycjaCennika { Id = ++u.ostatnieId, Cennik = c, Asortyment = Dane });
             }
             return true;
         }
@@ -475,6 +713,7 @@ namespace InsERT.Moria.Asortymenty
         public DaneAsortymentow Dane { get; }
         public IAsortyment Utworz() { return new AsortymentBO(u, new Asortyment()); }
         public IAsortyment Znajdz(Asortyment asortyment) { return asortyment == null ? null : new AsortymentBO(u, asortyment); }
+        public IAsortyment Znajdz(string symbol) { return Znajdz(u.asortymenty.FirstOrDefault(a => a.Symbol == symbol)); }
     }
 }
 
@@ -545,12 +784,13 @@ namespace InsERT.Moria.Klienci
     public interface IPodmiot : InsERT.Mox.ObiektyBiznesowe.IObiektBiznesowy<Podmiot>
     {
         AdresPodmiotu DodajAdres(object rodzaj);
+        void NadajNumer();
     }
 
-    internal class Podmioty : IPodmioty
+    public class Podmioty : IPodmioty
     {
         private readonly Uchwyt u;
-        public Podmioty(Uchwyt u) { this.u = u; Dane = new ZbiorDanych<Podmiot>(() => u.podmioty); }
+        internal Podmioty(Uchwyt u) { this.u = u; Dane = new ZbiorDanych<Podmiot>(() => u.podmioty); }
         public ZbiorDanych<Podmiot> Dane { get; }
         public IPodmiot UtworzFirme() { return new PodmiotBO(u, new Podmiot { Typ = 2 }); }
         public IPodmiot UtworzOsobe() { return new PodmiotBO(u, new Podmiot { Typ = 1 }); }
@@ -568,6 +808,15 @@ namespace InsERT.Moria.Klienci
         public PodmiotBO(Uchwyt u, Podmiot p) { this.u = u; Dane = p; }
         public Podmiot Dane { get; }
         public IEnumerable<InsERT.Mox.Validation.ITypedDataErrorInfo> Bledy { get { return bledy; } }
+
+        /// <summary>Gives the customer the next free symbol when it has none.</summary>
+        public void NadajNumer()
+        {
+            if (!string.IsNullOrWhiteSpace(Dane.Sygnatura.PelnaSygnatura)) return;
+            int nr = u.podmioty.Count + 1;
+            while (u.podmioty.Any(p => p.Sygnatura.PelnaSygnatura == nr.ToString())) nr++;
+            Dane.Sygnatura.PelnaSygnatura = nr.ToString();
+        }
 
         public AdresPodmiotu DodajAdres(object rodzaj)
         {
@@ -728,5 +977,202 @@ namespace InsERT.Moria.Dokumenty.Logistyka
         }
 
         public void Dispose() { }
+    }
+}
+
+
+namespace InsERT.Moria.CennikiICeny
+{
+    using InsERT.Moria.Sfera;
+
+    public interface IPozycjeCennika
+    {
+        IPozycjaCennika Znajdz(PozycjaCennika pozycja);
+    }
+
+    /// <summary>A price list row being edited.</summary>
+    public interface IPozycjaCennika : IObiektBiznesowy<PozycjaCennika>
+    {
+    }
+
+    internal class PozycjeCennika : IPozycjeCennika
+    {
+        public PozycjeCennika(Uchwyt u) { }
+        public IPozycjaCennika Znajdz(PozycjaCennika pozycja) { return pozycja == null ? null : new PozycjaCennikaBO(pozycja); }
+    }
+
+    internal class PozycjaCennikaBO : IPozycjaCennika
+    {
+        private readonly List<ITypedDataErrorInfo> bledy = new List<ITypedDataErrorInfo>();
+        public PozycjaCennikaBO(PozycjaCennika p) { Dane = p; }
+        public PozycjaCennika Dane { get; }
+        public IEnumerable<ITypedDataErrorInfo> Bledy { get { return bledy; } }
+
+        /// <summary>The row is kept on its product; a negative price is refused.</summary>
+        public bool Zapisz()
+        {
+            bledy.Clear();
+            var b = new TypedDataErrorInfo();
+            if (Dane.CenaNetto < 0) b.Dodaj("CenaNetto", "Cena nie może być ujemna.");
+            if (!b.Puste) { bledy.Add(b); return false; }
+            return true;
+        }
+    }
+}
+
+namespace InsERT.Moria.PolaWlasne2
+{
+    using InsERT.Moria.Sfera;
+
+    public enum TypSkalarnyZaawansowanegoPolaWlasnego { Tekst = 0, Memo = 1, Logiczna = 2, DataCzas = 3, LiczbaRzeczywista = 4, LiczbaCałkowita = 5, LiczbaCalkowita = 5 }
+
+    /// <summary>The definition of a custom field: its name and type.</summary>
+    public interface IZaawansowanePoleWlasne
+    {
+        string Nazwa { get; }
+        TypSkalarnyZaawansowanegoPolaWlasnego Typ { get; }
+    }
+
+    /// <summary>A custom field defined for the objects of one type (e.g. Asortyment).</summary>
+    public class ZaawansowanePoleWlasne : IZaawansowanePoleWlasne
+    {
+        public Type TypObiektu { get; set; }
+        public string Nazwa { get; set; }
+        public TypSkalarnyZaawansowanegoPolaWlasnego Typ { get; set; }
+    }
+
+    public interface IZaawansowanePolaWlasne
+    {
+        bool SprobujPobracZaawansowanePolaWlasne<T>(out IEnumerable<IZaawansowanePoleWlasne> pola);
+    }
+
+    internal class ZaawansowanePolaWlasne : IZaawansowanePolaWlasne
+    {
+        private readonly Uchwyt u;
+        public ZaawansowanePolaWlasne(Uchwyt u) { this.u = u; }
+
+        /// <summary>The fields defined for type T; false when there are none.</summary>
+        public bool SprobujPobracZaawansowanePolaWlasne<T>(out IEnumerable<IZaawansowanePoleWlasne> pola)
+        {
+            pola = u.polaWlasne.Where(p => p.TypObiektu == typeof(T)).ToList();
+            return pola.Any();
+        }
+    }
+}
+
+namespace InsERT.Moria.Narzedzia.PolaWlasne2
+{
+    /// <summary>Reads and writes the custom field values of one object.</summary>
+    public interface IPolaWlasneAdv2Accessor
+    {
+        bool? PobierzWartoscTypuLogicznego(string nazwa);
+        int? PobierzWartoscTypuLiczbaCalkowita(string nazwa);
+        void UstawWartoscTypuLiczbaCalkowita(string nazwa, long? wartosc);
+        void UstawWartoscTypuLiczbaRzeczywista(string nazwa, decimal? wartosc);
+        void UstawWartoscTypuTekst(string nazwa, string wartosc);
+        void UstawWartoscTypuData(string nazwa, DateTime? wartosc);
+    }
+}
+
+namespace InsERT.Mox.DataAccess.EntityFramework
+{
+    using InsERT.Moria.Narzedzia.PolaWlasne2;
+    using InsERT.Moria.Sfera;
+
+    public static class PolaWlasneExtensions
+    {
+        /// <summary>The custom field values of the object; only the fields defined for its type can be set.</summary>
+        public static IPolaWlasneAdv2Accessor UtworzPolaWlasneAdv2Accessor(this Uchwyt u, object obiekt, bool doZapisu)
+        {
+            if (obiekt == null) throw new ArgumentNullException("obiekt");
+            return new PolaWlasneAccessor(u, obiekt);
+        }
+
+        private class PolaWlasneAccessor : IPolaWlasneAdv2Accessor
+        {
+            private readonly Uchwyt u;
+            private readonly object obiekt;
+            private readonly Dictionary<string, object> wartosci;
+
+            public PolaWlasneAccessor(Uchwyt u, object obiekt)
+            {
+                this.u = u;
+                this.obiekt = obiekt;
+                wartosci = u.wartosciPol.GetValue(obiekt, o => new Dictionary<string, object>());
+            }
+
+            private void Ustaw(string nazwa, object wartosc)
+            {
+                if (!u.polaWlasne.Any(p => p.Nazwa == nazwa && p.TypObiektu.IsInstanceOfType(obiekt)))
+                    throw new ArgumentException("Nie zdefiniowano pola własnego " + nazwa + ".");
+                wartosci[nazwa] = wartosc;
+            }
+
+            private object Pobierz(string nazwa)
+            {
+                object w;
+                return wartosci.TryGetValue(nazwa, out w) ? w : null;
+            }
+
+            public bool? PobierzWartoscTypuLogicznego(string nazwa) { return Pobierz(nazwa) as bool?; }
+            public int? PobierzWartoscTypuLiczbaCalkowita(string nazwa) { object w = Pobierz(nazwa); return w == null ? (int?)null : Convert.ToInt32(w); }
+            public void UstawWartoscTypuLiczbaCalkowita(string nazwa, long? wartosc) { Ustaw(nazwa, wartosc); }
+            public void UstawWartoscTypuLiczbaRzeczywista(string nazwa, decimal? wartosc) { Ustaw(nazwa, wartosc); }
+            public void UstawWartoscTypuTekst(string nazwa, string wartosc) { Ustaw(nazwa, wartosc); }
+            public void UstawWartoscTypuData(string nazwa, DateTime? wartosc) { Ustaw(nazwa, wartosc); }
+        }
+    }
+}
+
+namespace InsERT.Subiekt.Moria.Asortymenty
+{
+    using InsERT.Moria.ModelDanych;
+    using InsERT.Moria.Sfera;
+
+    public interface IModele
+    {
+        ZbiorDanych<Model> Dane { get; }
+        IModel Utworz();
+        IModel Znajdz(Model model);
+    }
+
+    /// <summary>A product model (the common card of variant products) being edited.</summary>
+    public interface IModel : InsERT.Mox.ObiektyBiznesowe.IObiektBiznesowy<Model>
+    {
+    }
+
+    internal class Modele : IModele
+    {
+        private readonly Uchwyt u;
+        public Modele(Uchwyt u) { this.u = u; Dane = new ZbiorDanych<Model>(() => u.modele); }
+        public ZbiorDanych<Model> Dane { get; }
+        public IModel Utworz() { return new ModelBO(u, new Model()); }
+        public IModel Znajdz(Model model) { return model == null ? null : new ModelBO(u, model); }
+    }
+
+    internal class ModelBO : IModel
+    {
+        private readonly Uchwyt u;
+        private readonly List<InsERT.Mox.Validation.ITypedDataErrorInfo> bledy = new List<InsERT.Mox.Validation.ITypedDataErrorInfo>();
+        public ModelBO(Uchwyt u, Model m) { this.u = u; Dane = m; }
+        public Model Dane { get; }
+        public IEnumerable<InsERT.Mox.Validation.ITypedDataErrorInfo> Bledy { get { return bledy; } }
+
+        /// <summary>Checks the symbol (required, unique) and the name, and stores a new model with an id.</summary>
+        public bool Zapisz()
+        {
+            bledy.Clear();
+            var b = new InsERT.Mox.Validation.TypedDataErrorInfo();
+            if (string.IsNullOrWhiteSpace(Dane.Sygnatura.PelnaSygnatura)) b.Dodaj("Sygnatura", "Symbol jest wymagany.");
+            else if (u.modele.Any(a => a != Dane && a.Sygnatura.PelnaSygnatura == Dane.Sygnatura.PelnaSygnatura)) b.Dodaj("Sygnatura", "Model o tym symbolu już istnieje.");
+            if (string.IsNullOrWhiteSpace(Dane.Nazwa)) b.Dodaj("Nazwa", "Nazwa jest wymagana.");
+            if (!b.Puste) { bledy.Add(b); return false; }
+            if (Dane.Id == 0)
+            {
+                Dane.Id = ++u.ostatnieId;
+                u.modele.Add(Dane);
+            }
+            return true;
+        }
     }
 }

@@ -47,6 +47,27 @@ namespace Welvavo.Tests.A2c004
             return (T)typeof(a2c_produkty).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
         }
 
+        /// <summary>Shows the screen for the shop and waits until its load worker has bound the list.</summary>
+        private static a2c_produkty Open(int sklep)
+        {
+            var form = new a2c_produkty
+            {
+                ConnStr = connStr,
+                Sklep = sklep,
+                uProdukty = new Produkty(connStr, appGlobal.programName, 0),
+                uObrazki = new Obrazki(connStr, appGlobal.programName, 0),
+                uWebserwis = new Webserwis(connStr, appGlobal.programName, 0),
+                uUstawienia = new Ustawienia(connStr, appGlobal.programName, 0)
+            };
+            form.Show();
+            var load = Field<BackgroundWorker>(form, "bWload");
+            RadGridView grid = Field<RadGridView>(form, "dGProdukty");
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while ((load.IsBusy || grid.DataSource == null) && DateTime.Now < end)
+                Application.DoEvents();
+            return form;
+        }
+
         [Fact]
         public void TheListLoadsTheShopsProductsAndSavesAnEdit()
         {
@@ -55,23 +76,9 @@ namespace Welvavo.Tests.A2c004
             int b = Produkt(sklep, "B-" + sklep, 20m);
             Produkt(sklep + 1, "C-" + sklep, 30m);
 
-            using (var form = new a2c_produkty
+            using (a2c_produkty form = Open(sklep))
             {
-                ConnStr = connStr,
-                Sklep = sklep,
-                uProdukty = new Produkty(connStr, appGlobal.programName, 0),
-                uObrazki = new Obrazki(connStr, appGlobal.programName, 0),
-                uWebserwis = new Webserwis(connStr, appGlobal.programName, 0),
-                uUstawienia = new Ustawienia(connStr, appGlobal.programName, 0)
-            })
-            {
-                form.Show();
-                var load = Field<BackgroundWorker>(form, "bWload");
                 RadGridView grid = Field<RadGridView>(form, "dGProdukty");
-                DateTime end = DateTime.Now.AddSeconds(30);
-                while ((load.IsBusy || grid.DataSource == null) && DateTime.Now < end)
-                    Application.DoEvents();
-
                 Assert.Equal(string.Empty, Field<string>(form, "errMsg"));
                 Assert.Equal(new[] { a, b }, form.xProduky.Select(p => p.Id).OrderBy(i => i).ToArray());
                 ProductModelView pa = form.xProduky.Single(p => p.Id == a);
@@ -85,6 +92,35 @@ namespace Welvavo.Tests.A2c004
             }
             Assert.True(Convert.ToBoolean(Sql("SELECT p_Eksport FROM produkty WHERE p_Id = @p0", a)));
             Assert.False(Convert.ToBoolean(Sql("SELECT p_Eksport FROM produkty WHERE p_Id = @p0", b)));
+        }
+
+        [Fact]
+        public void ClickingAProductShowsItsPhotos()
+        {
+            int sklep = new Random().Next(100000, 900000);
+            int a = Produkt(sklep, "A-" + sklep, 10m);
+            string plik = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "a2c_" + sklep + ".png");
+            using (var bmp = new System.Drawing.Bitmap(40, 20))
+                bmp.Save(plik, System.Drawing.Imaging.ImageFormat.Png);
+            Sql("INSERT INTO produkty_Zdjecia (pz_Produkt, pz_Plik, pz_Domyslne) VALUES (@p0, @p1, 1)", a, plik);
+            Sql("INSERT INTO produkty_Zdjecia (pz_Produkt, pz_Plik, pz_Domyslne, pz_Atrybut) VALUES (@p0, @p1, 0, 7)", a, plik);
+
+            using (a2c_produkty form = Open(sklep))
+            {
+                RadGridView grid = Field<RadGridView>(form, "dGProdukty");
+                DataGridViewCell n = ((DataGridView)grid).Rows[0].Cells["n"];
+                typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(n.ColumnIndex, 0) });
+                var img = Field<BackgroundWorker>(form, "bWimg");
+                RadGridView zdjecia = Field<RadGridView>(form, "dGVimg");
+                DateTime end = DateTime.Now.AddSeconds(30);
+                while ((img.IsBusy || zdjecia.DataSource == null) && DateTime.Now < end)
+                    Application.DoEvents();
+                // The product's own photo is shown; the photo of its attribute 7 is not.
+                Assert.Single((IEnumerable<a2c_produkty.ZdjeciaGrid>)zdjecia.DataSource);
+                form.Close();
+            }
+            System.IO.File.Delete(plik);
         }
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using InsERT.Moria.Asortymenty;
-using InsERT.Moria.Atrybuty.ModelDanych;
-using InsERT.Moria.CechyAtrybuty;
 using InsERT.Moria.CennikiICeny;
 using InsERT.Moria.Klienci;
 using InsERT.Moria.ModelDanych;
@@ -13,11 +11,11 @@ using lormeVan.Set.Atrybut;
 
 namespace lormeVan.Set.Produkty
 {
-    public class Nexo : iProdukty
+    public partial class Nexo : iProdukty
     {
         public string ErrMsg { get; set; }
 
-        public object Conn { get; set; }
+        public Uchwyt Conn { get; set; }
 
         public object Trans { get; set; }
 

@@ -10,9 +10,7 @@ namespace lormeVan.Set.Produkty
     /// </summary>
     public partial class Nexo : iProdukty
     {
-        public string ErrMsg { get; set; }
-        public object Conn { get; set; }
-        public object Trans { get; set; }
+        object iProdukty.Conn { get { return Conn; } set { Conn = (Uchwyt)value; } }
 
         private IQueryable<Asortyment> Asortymenty()
         {

@@ -9,7 +9,6 @@ using InsERT.Mox.DataAccess.EntityFramework;
 using InsERT.Mox.ObiektyBiznesowe;
 using InsERT.Mox.Validation;
 using InsERT.Subiekt.Moria.Asortymenty;
-using InsERT.Subiekt.Moria.FunkcjeAplikacji.MiejscaPrzechowywania;
 using System.Collections.Generic;
 using System;
 using System.Linq;

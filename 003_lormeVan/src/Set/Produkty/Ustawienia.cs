@@ -1,7 +1,7 @@
 namespace lormeVan.Set.Produkty
 {
     /// <summary>What a product update writes: everything, or only prices, names or weights.</summary>
-    public enum TypAktualizacji { PelnaAktualizacja, TylkoCena, TylkoNazwa, TylkoWaga, TylkoOpis, TylkoOpisSkrocony, TylkoEAN, TylkoKategorie }
+    public enum TypAktualizacji { PelnaAktualizacja, Domyslna = PelnaAktualizacja, TylkoCena, TylkoNazwa, TylkoWaga, TylkoOpis, TylkoOpisSkrocony, TylkoEAN, TylkoKategorie }
 
     /// <summary>The settings of a product export into the ERP (iProdukty.Konfiguracja).</summary>
     public class Ustawienia

@@ -128,7 +128,7 @@ namespace lormeVan.Set.Zamowienia
         public bool RozbijZamNaPodstawieZaawansRotacji { get; set; }
         public bool SaveMM { get; set; }
         public string SeparatorAtrybutu { get; set; }
-        public string StatusAktualizacjiProgram { get; set; }
+        public List<string> StatusAktualizacjiProgram { get; set; }
         public List<int> StatusRemove { get; set; }
         public List<int> StatusRW { get; set; }
         public int StatusZam { get; set; }
@@ -165,6 +165,7 @@ namespace lormeVan.Set.Zamowienia
             EmoBaza = PracownikName = SubPrefiksNazwa = SeparatorAtrybutu = PoCzymSzykacProduktu = string.Empty;
             PoleLokalizacja = PrefixProdukt = Miejsce = WykluczeniaSkladnikow = PoziomCenyText = PolePlatnosci = string.Empty;
             StatusRW = new List<int>();
+            StatusAktualizacjiProgram = new List<string>();
             StatusRemove = new List<int>();
             MultiplicationWarehouse = new List<int>();
             Distributors = new List<DistributorSearch>();
@@ -187,5 +188,10 @@ namespace lormeVan.Set.Zamowienia
     {
         public int FirmaId { get; set; }
         public bool PrzeliczajNaDomyslnaJednostke { get; set; }
+        public bool PrzeliczajNaGlownaJednostke { get; set; }
+        /// <summary>The WF-MAG user the documents are written as.</summary>
+        public int UzytkownikId { get; set; }
+        /// <summary>The open connection to the program's database (feature value ids of new products).</summary>
+        public System.Data.SqlClient.SqlConnection W2SConnection { get; set; }
     }
 }

@@ -262,7 +262,7 @@ namespace lormeVan.Set.Zamowienia
 		}
 
 		/// <summary>The VAT rate of this value, given as a fraction (0.23).</summary>
-		private static StawkaVat getVAT(decimal stawka, Uchwyt conn)
+		internal static StawkaVat getVAT(decimal stawka, Uchwyt conn)
 		{
 			return conn.PodajObiektTypu<InsERT.Moria.Konfiguracja.IStawkiVat>().Dane.Wszystkie().FirstOrDefault(a => a.Stawka == stawka);
 		}

@@ -1,4 +1,5 @@
 using emo.Context;
+using emo.Core.ERP;
 using emo.Core.ERP.Dokumenty;
 using emo.Core.Helpers;
 using lormeVan.Set.Kontrahent;
@@ -14,6 +15,7 @@ using System.Globalization;
 using System.Linq;
 using wapro = erp_api.wapro;
 using zamowienia = erp_api.wapro.dokumenty.zamowienia;
+using Dane = emo.Core.ERP.Dokumenty.Dane;
 
 namespace lormeVan.Set.Zamowienia
 {

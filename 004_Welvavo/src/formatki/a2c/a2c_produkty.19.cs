@@ -339,7 +339,7 @@ namespace Welvavo.formatki.a2c
             evLog?.WriteEntry(tekst, typ);
         }
 
-        /// <summary>The price in PLN of a price in the product's currency (rate Kurs; PLN: 1).</summary>
+        /// <summary>A compared price as the shop keeps it: in PLN, to the grosz (the shop's prices are in PLN).</summary>
         private decimal ToPLN(double cena)
         {
             return Math.Round((decimal)cena, 2);

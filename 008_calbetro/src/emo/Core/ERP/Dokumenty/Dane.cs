@@ -48,7 +48,8 @@ namespace emo.Core.ERP.Dokumenty
         public string KodKreskowyZamowienie { get; set; }
         public string StatusERP { get; set; }
         public string StatusERP2 { get; set; }
-        public string StatusAktualizacjiProgram { get; set; }
+        /// <summary>The ERP order states (WF-MAG) in which the order is not updated any more.</summary>
+        public List<string> StatusAktualizacjiProgram { get; set; }
         public string CenyPoziomText { get; set; }
         public string MagazynNazwa { get; set; }
         public string MsgBrakiZwrot { get; set; }
@@ -123,6 +124,7 @@ namespace emo.Core.ERP.Dokumenty
             Linie = new List<Linia>();
             PZ = new List<lormeVan.Set.Zamowienia.DropShippingOrder>();
             KP = new List<int>();
+            StatusAktualizacjiProgram = new List<string>();
             PolaWlasne = new List<UwagiPolaWlasne>();
             VatMaps = new List<lormeVan.Set.Zamowienia.VatMap>();
             Distributors = new List<lormeVan.Set.Zamowienia.DistributorSearch>();

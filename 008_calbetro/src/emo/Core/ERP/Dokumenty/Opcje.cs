@@ -124,5 +124,10 @@ namespace emo.Core.ERP.Dokumenty
             {
             }
         }
+
+        /// <summary>Settings of a supplier delivery (IZamowienia.DodajDostawe).</summary>
+        public class Dostawa
+        {
+        }
     }
 }
