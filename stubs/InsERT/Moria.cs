@@ -106,6 +106,8 @@ namespace InsERT.Moria.ModelDanych
     {
         public int Id { get; set; }
         public string Symbol { get; set; }
+        /// <summary>The product's code: its symbol.</summary>
+        public string Kod { get { return Symbol; } }
         public string Nazwa { get; set; }
         public bool Aktywny { get; set; } = true;
         public RodzajAsortymentu Rodzaj { get; set; }
@@ -224,6 +226,29 @@ namespace InsERT.Moria.ModelDanych
         public int Id { get; set; }
         public string Nazwa { get; set; }
         public int? Wzorzec { get; set; }
+        public bool Domyslny { get; set; }
+    }
+
+    /// <summary>A goods issue (WZ): its lines come off the warehouse.</summary>
+    public class DokumentWZ
+    {
+        public int Id { get; set; }
+        public Sygnatura NumerWewnetrzny { get; } = new Sygnatura();
+        public Magazyn Magazyn { get; set; }
+        public DateTime Data { get; set; } = DateTime.Now;
+        public List<PozycjaDokumentu> Pozycje { get; } = new List<PozycjaDokumentu>();
+        public DateTime DataWystawienia() { return Data; }
+    }
+
+    /// <summary>A sales document (invoice or receipt).</summary>
+    public class DokumentDS
+    {
+        public int Id { get; set; }
+        public Sygnatura NumerWewnetrzny { get; } = new Sygnatura();
+        public Podmiot Nabywca { get; set; }
+        public DateTime Data { get; set; } = DateTime.Now;
+        public List<PozycjaDokumentu> Pozycje { get; } = new List<PozycjaDokumentu>();
+        public DateTime DataWystawienia() { return Data; }
     }
 
     /// <summary>A customer: Typ 1 a person, 2 a company.</summary>
@@ -336,6 +361,7 @@ namespace InsERT.Moria.ModelDanych
         public DokumentZK Dokument { get; set; }
         public Asortyment Asortyment { get; set; }
         public Asortyment AsortymentAktualny { get { return Asortyment; } }
+        public Asortyment Towar { get { return Asortyment; } }
         public RodzajAsortymentu RodzajAsortymentu { get { return Asortyment != null ? Asortyment.Rodzaj : RodzajAsortymentu.Usluga; } }
         public string Symbol { get; set; }
         public string Nazwa { get; set; }
@@ -391,6 +417,12 @@ namespace InsERT.Moria.Sfera
             public readonly List<DokumentZK> zamowienia = new List<DokumentZK>();
             public readonly List<Cennik> cenniki = new List<Cennik>();
             public readonly List<GrupaAsortymentu> grupy = new List<GrupaAsortymentu>();
+            public readonly List<Panstwo> panstwa = new List<Panstwo>();
+            public readonly List<DokumentWZ> wydania = new List<DokumentWZ>();
+            public readonly List<DokumentDS> dokumentySprzedazy = new List<DokumentDS>();
+            public readonly List<WzorzecWydruku> wzorce = new List<WzorzecWydruku>();
+            public readonly List<string> wydrukowane = new List<string>();
+            public readonly List<KeyValuePair<int, int>> fiskalizowane = new List<KeyValuePair<int, int>>();
             public readonly List<Wlasciwosc> wlasciwosci = new List<Wlasciwosc>();
             public readonly List<Model> modele = new List<Model>();
             public readonly List<InsERT.Moria.PolaWlasne2.ZaawansowanePoleWlasne> polaWlasne = new List<InsERT.Moria.PolaWlasne2.ZaawansowanePoleWlasne>();
@@ -411,6 +443,16 @@ namespace InsERT.Moria.Sfera
         /// <summary>The price lists; a new product gets a row in each.</summary>
         public readonly List<Cennik> cenniki;
         public readonly List<GrupaAsortymentu> grupy;
+        public readonly List<Panstwo> panstwa;
+        /// <summary>Goods issues (WZ) and sales documents (invoices, receipts).</summary>
+        public readonly List<DokumentWZ> wydania;
+        public readonly List<DokumentDS> dokumentySprzedazy;
+        /// <summary>The print templates; Wzorzec is the TypWzorcaWydruku they print.</summary>
+        public readonly List<WzorzecWydruku> wzorce;
+        /// <summary>What the printing stand-in was handed: one line per export (template, document, file).</summary>
+        public readonly List<string> wydrukowane;
+        /// <summary>What the fiscal device stand-in was handed: (document id, device id).</summary>
+        public readonly List<KeyValuePair<int, int>> fiskalizowane;
         public readonly List<Wlasciwosc> wlasciwosci;
         public readonly List<Model> modele;
         /// <summary>The custom fields defined in the database (by the user in the ERP).</summary>
@@ -452,6 +494,12 @@ namespace InsERT.Moria.Sfera
             zamowienia = d.zamowienia;
             cenniki = d.cenniki;
             grupy = d.grupy;
+            panstwa = d.panstwa;
+            wydania = d.wydania;
+            dokumentySprzedazy = d.dokumentySprzedazy;
+            wzorce = d.wzorce;
+            wydrukowane = d.wydrukowane;
+            fiskalizowane = d.fiskalizowane;
             wlasciwosci = d.wlasciwosci;
             modele = d.modele;
             polaWlasne = d.polaWlasne;
@@ -472,6 +520,14 @@ namespace InsERT.Moria.Sfera
             else if (typeof(T) == typeof(InsERT.Moria.Asortymenty.IGrupyAsortymentu)) o = new InsERT.Moria.Asortymenty.GrupyAsortymentu(this);
             else if (typeof(T) == typeof(InsERT.Moria.Asortymenty.IRodzajeAsortymentu)) o = new InsERT.Moria.Asortymenty.RodzajeAsortymentu();
             else if (typeof(T) == typeof(InsERT.Subiekt.Moria.Asortymenty.IModele)) o = new InsERT.Subiekt.Moria.Asortymenty.Modele(this);
+            else if (typeof(T) == typeof(InsERT.Moria.Konfiguracja.IPanstwa)) o = new InsERT.Moria.Konfiguracja.Panstwa(this);
+            else if (typeof(T) == typeof(InsERT.Moria.Konfiguracja.IStatusyDokumentow)) o = new InsERT.Moria.Konfiguracja.StatusyDokumentow();
+            else if (typeof(T) == typeof(InsERT.Moria.Dokumenty.Logistyka.IWydaniaZewnetrzne)) o = new InsERT.Moria.Dokumenty.Logistyka.WydaniaZewnetrzne(this);
+            else if (typeof(T) == typeof(InsERT.Moria.Dokumenty.Logistyka.IKonfiguracje)) o = new InsERT.Moria.Dokumenty.Logistyka.Konfiguracje();
+            else if (typeof(T) == typeof(InsERT.Moria.Dokumenty.Logistyka.IDokumentySprzedazy)) o = new InsERT.Moria.Dokumenty.Logistyka.DokumentySprzedazy(this);
+            else if (typeof(T) == typeof(InsERT.Moria.Wydruki.IWydruki)) o = new InsERT.Moria.Wydruki.Wydruki(this);
+            else if (typeof(T) == typeof(InsERT.Moria.Urzadzenia.IUrzadzeniaZewnetrzne)) o = new InsERT.Moria.Urzadzenia.UrzadzeniaZewnetrzne();
+            else if (typeof(T) == typeof(InsERT.Moria.Urzadzenia.IFiskalizacjaDokumentu)) o = new InsERT.Moria.Urzadzenia.FiskalizacjaDokumentu(this);
             else if (typeof(T) == typeof(InsERT.Moria.CennikiICeny.IPozycjeCennika)) o = new InsERT.Moria.CennikiICeny.PozycjeCennika(this);
             else if (typeof(T) == typeof(InsERT.Moria.PolaWlasne2.IZaawansowanePolaWlasne)) o = new InsERT.Moria.PolaWlasne2.ZaawansowanePolaWlasne(this);
             if (o == null) throw new NotSupportedException(typeof(T).FullName);
@@ -722,6 +778,17 @@ namespace InsERT.Moria.Konfiguracja
     using InsERT.Moria.Sfera;
 
     public interface IStawkiVat { ZbiorDanych<StawkaVat> Dane { get; } }
+    public interface IPanstwa { ZbiorDanych<Panstwo> Dane { get; } }
+
+    internal class Panstwa : IPanstwa
+    {
+        public Panstwa(Uchwyt u) { Dane = new ZbiorDanych<Panstwo>(() => u.panstwa); }
+        public ZbiorDanych<Panstwo> Dane { get; }
+    }
+
+    /// <summary>The document statuses.</summary>
+    public interface IStatusyDokumentow { }
+    internal class StatusyDokumentow : IStatusyDokumentow { }
     public interface IJednostkiMiar { ZbiorDanych<JednostkaMiary> Dane { get; } }
 
     internal class StawkiVat : IStawkiVat
@@ -781,7 +848,7 @@ namespace InsERT.Moria.Klienci
     }
 
     /// <summary>A customer being edited.</summary>
-    public interface IPodmiot : InsERT.Mox.ObiektyBiznesowe.IObiektBiznesowy<Podmiot>
+    public interface IPodmiot : InsERT.Mox.ObiektyBiznesowe.IObiektBiznesowy<Podmiot>, IDisposable
     {
         AdresPodmiotu DodajAdres(object rodzaj);
         void NadajNumer();
@@ -808,6 +875,7 @@ namespace InsERT.Moria.Klienci
         public PodmiotBO(Uchwyt u, Podmiot p) { this.u = u; Dane = p; }
         public Podmiot Dane { get; }
         public IEnumerable<InsERT.Mox.Validation.ITypedDataErrorInfo> Bledy { get { return bledy; } }
+        public void Dispose() { }
 
         /// <summary>Gives the customer the next free symbol when it has none.</summary>
         public void NadajNumer()
@@ -903,6 +971,85 @@ namespace InsERT.Moria.Dokumenty.Logistyka
             foreach (var m in asortyment.Materialy) lista.Add(Dodaj(m, ilosc, m.JednostkaSprzedazy));
             return lista;
         }
+    }
+
+    public interface IWydaniaZewnetrzne
+    {
+        ZbiorDanych<DokumentWZ> Dane { get; }
+        IWydanieZewnetrzne Znajdz(DokumentWZ dokument);
+    }
+
+    /// <summary>A goods issue being edited.</summary>
+    public interface IWydanieZewnetrzne : IObiektBiznesowy<DokumentWZ>, IDisposable
+    {
+        DokumentWZ Dokument { get; }
+        void Usun();
+    }
+
+    internal class WydaniaZewnetrzne : IWydaniaZewnetrzne
+    {
+        private readonly Uchwyt u;
+        public WydaniaZewnetrzne(Uchwyt u) { this.u = u; Dane = new ZbiorDanych<DokumentWZ>(() => u.wydania); }
+        public ZbiorDanych<DokumentWZ> Dane { get; }
+        public IWydanieZewnetrzne Znajdz(DokumentWZ d) { return d == null ? null : new WydanieZewnetrzne(u, d); }
+    }
+
+    internal class WydanieZewnetrzne : IWydanieZewnetrzne
+    {
+        private readonly Uchwyt u;
+        private readonly List<ITypedDataErrorInfo> bledy = new List<ITypedDataErrorInfo>();
+        public WydanieZewnetrzne(Uchwyt u, DokumentWZ d) { this.u = u; Dokument = d; }
+        public DokumentWZ Dokument { get; }
+        public DokumentWZ Dane { get { return Dokument; } }
+        public IEnumerable<ITypedDataErrorInfo> Bledy { get { return bledy; } }
+
+        /// <summary>Removes the goods issue; its lines go back to the warehouse.</summary>
+        public void Usun()
+        {
+            foreach (var p in Dokument.Pozycje) Zwroc(p, p.Ilosc);
+            u.wydania.Remove(Dokument);
+        }
+
+        private void Zwroc(PozycjaDokumentu p, decimal ilosc)
+        {
+            var stan = p.Asortyment?.StanyMagazynowe.FirstOrDefault(s => s.Magazyn == Dokument.Magazyn);
+            if (stan != null) stan.IloscDostepna += ilosc;
+        }
+
+        /// <summary>Checks the lines (at least one, quantities above zero) and keeps the document.</summary>
+        public bool Zapisz()
+        {
+            bledy.Clear();
+            var b = new TypedDataErrorInfo();
+            if (Dokument.Pozycje.Count == 0) b.Dodaj("Pozycje", "Dokument nie ma pozycji.");
+            foreach (var p in Dokument.Pozycje.Where(p => p.Ilosc <= 0))
+                b.Dodaj("Ilosc", string.Format("Pozycja {0} ma niedodatnią ilość.", p.Symbol));
+            if (!b.Puste) { bledy.Add(b); return false; }
+            return true;
+        }
+
+        public void Dispose() { }
+    }
+
+    /// <summary>The default settings of the documents.</summary>
+    public interface IKonfiguracje { KonfiguracjeDomyslne DaneDomyslne { get; } }
+
+    public class KonfiguracjeDomyslne
+    {
+        public object WydanieZewnetrzne { get; } = new object();
+    }
+
+    internal class Konfiguracje : IKonfiguracje
+    {
+        public KonfiguracjeDomyslne DaneDomyslne { get; } = new KonfiguracjeDomyslne();
+    }
+
+    public interface IDokumentySprzedazy { ZbiorDanych<DokumentDS> Dane { get; } }
+
+    internal class DokumentySprzedazy : IDokumentySprzedazy
+    {
+        public DokumentySprzedazy(Uchwyt u) { Dane = new ZbiorDanych<DokumentDS>(() => u.dokumentySprzedazy); }
+        public ZbiorDanych<DokumentDS> Dane { get; }
     }
 
     internal class ZamowieniaOdKlientow : IZamowieniaOdKlientow
@@ -1173,6 +1320,170 @@ namespace InsERT.Subiekt.Moria.Asortymenty
                 u.modele.Add(Dane);
             }
             return true;
+        }
+    }
+}
+
+
+namespace InsERT.Moria.Wydruki.Enums
+{
+    /// <summary>The kind of document a print template prints.</summary>
+    public enum TypWzorcaWydruku { FakturaVat = 1, RachunekRachunekUproszczony = 2, Paragon = 3, ParagonFiskalny = 4 }
+}
+
+namespace InsERT.Moria.Wydruki.Parametry
+{
+    public enum FormatEksportu { FormatPDF = 0 }
+
+    /// <summary>How a printout is made: the templates it can use, the chosen one and where it is exported.</summary>
+    public class ParametryDrukowania
+    {
+        public IEnumerable<WzorzecWydruku> DostepneWzorce { get; internal set; }
+        public WzorzecWydruku WybranyWzorzec { get; set; }
+        public FormatEksportu FormatEksportu { get; set; }
+        public string NazwaDokumentuUzytkownika { get; set; }
+        public string SciezkaEksportu { get; set; }
+    }
+}
+
+namespace InsERT.Moria.Wydruki
+{
+    using System.IO;
+    using InsERT.Moria.Sfera;
+    using InsERT.Moria.Wydruki.Enums;
+    using InsERT.Moria.Wydruki.Parametry;
+
+    public interface IWydruki
+    {
+        IWydruk Utworz(TypWzorcaWydruku typ);
+    }
+
+    /// <summary>A printout of one object.</summary>
+    public interface IWydruk : IDisposable
+    {
+        object ObiektDoWydruku { get; set; }
+        ParametryDrukowania ParametryDrukowania { get; }
+        void Eksport();
+        IEnumerable<string> PobierzListeBledow();
+    }
+
+    internal class Wydruki : IWydruki
+    {
+        private readonly Uchwyt u;
+        public Wydruki(Uchwyt u) { this.u = u; }
+        public IWydruk Utworz(TypWzorcaWydruku typ) { return new Wydruk(u, typ); }
+    }
+
+    /// <summary>
+    /// The printing engine is not rebuilt: an export records what it was handed (Uchwyt.wydrukowane)
+    /// and writes a placeholder file named after the document at the export path.
+    /// </summary>
+    internal class Wydruk : IWydruk
+    {
+        private readonly Uchwyt u;
+        private readonly List<string> bledy = new List<string>();
+
+        public Wydruk(Uchwyt u, TypWzorcaWydruku typ)
+        {
+            this.u = u;
+            ParametryDrukowania = new ParametryDrukowania { DostepneWzorce = u.wzorce.Where(w => w.Wzorzec == (int)typ).ToList() };
+        }
+
+        public object ObiektDoWydruku { get; set; }
+        public ParametryDrukowania ParametryDrukowania { get; }
+
+        public void Eksport()
+        {
+            bledy.Clear();
+            if (ObiektDoWydruku == null) bledy.Add("Nie wskazano obiektu do wydruku.");
+            if (ParametryDrukowania.WybranyWzorzec == null) bledy.Add("Nie wybrano wzorca wydruku.");
+            if (string.IsNullOrEmpty(ParametryDrukowania.SciezkaEksportu)) bledy.Add("Nie wskazano ścieżki eksportu.");
+            if (bledy.Count > 0) return;
+            string plik = Path.Combine(ParametryDrukowania.SciezkaEksportu, ParametryDrukowania.NazwaDokumentuUzytkownika + ".pdf");
+            File.WriteAllText(plik, "%PDF-1.4\n% " + ParametryDrukowania.WybranyWzorzec.Nazwa + "\n%%EOF\n");
+            u.wydrukowane.Add(string.Format("{0};{1};{2}", ParametryDrukowania.WybranyWzorzec.Nazwa, ParametryDrukowania.NazwaDokumentuUzytkownika, plik));
+        }
+
+        public IEnumerable<string> PobierzListeBledow() { return bledy; }
+        public void Dispose() { }
+    }
+}
+
+namespace InsERT.Mox.Devices
+{
+    /// <summary>A device's error: a short and a detailed comment.</summary>
+    public class DeviceError
+    {
+        public string GeneralComment { get; set; }
+        public string DetailedComment { get; set; }
+    }
+
+    /// <summary>The result of a device operation.</summary>
+    public class DeviceResult
+    {
+        public IEnumerable<DeviceError> Errors { get; set; }
+    }
+}
+
+namespace InsERT.Moria.Urzadzenia.Core
+{
+    public class FiskalizacjaRozpoczetaEventArgs : EventArgs
+    {
+        public int IDDokumentu { get; set; }
+    }
+
+    public class FiskalizacjaZakonczonaEventArgs : EventArgs
+    {
+        public int IDDokumentu { get; set; }
+        public InsERT.Mox.Devices.DeviceResult Wynik { get; set; }
+    }
+
+    public class FiskalizacjaZablokowanaEventArgs : EventArgs
+    {
+        public int IDDokumentu { get; set; }
+        public Exception Wyjatek { get; set; }
+    }
+}
+
+namespace InsERT.Moria.Urzadzenia
+{
+    using InsERT.Moria.Sfera;
+    using InsERT.Moria.Urzadzenia.Core;
+
+    /// <summary>The external devices (fiscal printers, ...) set up in the ERP.</summary>
+    public interface IUrzadzeniaZewnetrzne { }
+    internal class UrzadzeniaZewnetrzne : IUrzadzeniaZewnetrzne { }
+
+    public interface IFiskalizacjaDokumentu
+    {
+        event EventHandler<FiskalizacjaRozpoczetaEventArgs> RozpoczetoFiskalizacje;
+        event EventHandler<FiskalizacjaZakonczonaEventArgs> ZakonczonoFiskalizacje;
+        event EventHandler<FiskalizacjaZablokowanaEventArgs> FiskalizacjaZablokowana;
+        void Fiskalizuj(int idDokumentu, int idUrzadzenia);
+    }
+
+    /// <summary>
+    /// The fiscal printer is a device and is not rebuilt: fiscalizing records the document and the
+    /// device (Uchwyt.fiskalizowane) and reports the end at once, with an error for an unknown document.
+    /// </summary>
+    internal class FiskalizacjaDokumentu : IFiskalizacjaDokumentu
+    {
+        private readonly Uchwyt u;
+        public FiskalizacjaDokumentu(Uchwyt u) { this.u = u; }
+
+        public event EventHandler<FiskalizacjaRozpoczetaEventArgs> RozpoczetoFiskalizacje;
+        public event EventHandler<FiskalizacjaZakonczonaEventArgs> ZakonczonoFiskalizacje;
+        public event EventHandler<FiskalizacjaZablokowanaEventArgs> FiskalizacjaZablokowana;
+
+        public void Fiskalizuj(int idDokumentu, int idUrzadzenia)
+        {
+            RozpoczetoFiskalizacje?.Invoke(this, new FiskalizacjaRozpoczetaEventArgs { IDDokumentu = idDokumentu });
+            var bledy = new List<InsERT.Mox.Devices.DeviceError>();
+            if (!u.dokumentySprzedazy.Any(d => d.Id == idDokumentu))
+                bledy.Add(new InsERT.Mox.Devices.DeviceError { GeneralComment = "Brak dokumentu.", DetailedComment = "Dokument " + idDokumentu + " nie istnieje." });
+            else
+                u.fiskalizowane.Add(new KeyValuePair<int, int>(idDokumentu, idUrzadzenia));
+            ZakonczonoFiskalizacje?.Invoke(this, new FiskalizacjaZakonczonaEventArgs { IDDokumentu = idDokumentu, Wynik = new InsERT.Mox.Devices.DeviceResult { Errors = bledy } });
         }
     }
 }

@@ -1,5 +1,5 @@
--- Stand-in for a WF-MAG company database (the ERP's own; not rebuilt): the customer tables that the
--- program's erp_api.wapro library writes and reads (003 lormeVan.Set.Kontrahent.WFMAG), in their
+-- Stand-in for a WF-MAG company database (the ERP's own; not rebuilt): the customer, article and order tables that the
+-- program's erp_api.wapro library writes and reads (003 lormeVan.Set.Kontrahent/Produkty/Zamowienia.WFMAG), in their
 -- plainest form. Loaded into database WFMAG.
 CREATE TABLE KONTRAHENT (
     ID_KONTRAHENTA int NOT NULL PRIMARY KEY,
@@ -87,6 +87,123 @@ CREATE TABLE ARTYKUL (
     NAZWA varchar(100) NULL,
     KOD_KRESKOWY varchar(20) NULL,
     VAT_SPRZEDAZY varchar(3) NULL,
-    VAT_ZAKUPU varchar(3) NULL
+    VAT_ZAKUPU varchar(3) NULL,
+    ID_ARTYKULU_PROD numeric(18,0) NULL,
+    RODZAJ varchar(20) NULL,
+    STAN decimal(18,4) NOT NULL DEFAULT 0,
+    CENA_ZAKUPU_NETTO decimal(18,4) NULL,
+    CENA_ZAKUPU_BRUTTO decimal(18,4) NULL
+);
+GO
+-- The order tables that the WF-MAG order writer (003 Zamowienia.WFMAG) and erp_api.wapro name.
+CREATE TABLE MAGAZYN (
+    ID_MAGAZYNU numeric(18,0) NOT NULL PRIMARY KEY,
+    ID_FIRMY numeric(18,0) NOT NULL,
+    NAZWA varchar(60) NULL
+);
+GO
+CREATE TABLE ZAMOWIENIE (
+    ID_ZAMOWIENIA numeric(18,0) NOT NULL PRIMARY KEY,
+    ID_FIRMY numeric(18,0) NOT NULL,
+    ID_MAGAZYNU numeric(18,0) NOT NULL,
+    ID_KONTRAHENTA numeric(18,0) NULL,
+    ID_UZYTKOWNIKA numeric(18,0) NULL,
+    DATA int NULL,
+    NUMER varchar(30) NULL,
+    NR_ZAMOWIENIA_KLIENTA varchar(50) NULL,
+    OBLICZANIE_WG_CEN varchar(1) NULL,
+    STAN_REALIZ varchar(20) NULL,
+    STATUS_ZAM varchar(40) NULL,
+    FORMA_PLATNOSCI varchar(50) NULL,
+    DNI_PLATNOSCI int NULL,
+    SEMAFOR int NULL,
+    FLAGA_STANU tinyint NOT NULL DEFAULT 0,
+    TYP tinyint NOT NULL DEFAULT 0,
+    AUTONUMER int NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE POZYCJA_ZAMOWIENIA (
+    ID_POZYCJI_ZAMOWIENIA numeric(18,0) NOT NULL PRIMARY KEY,
+    ID_ZAMOWIENIA numeric(18,0) NOT NULL,
+    LP int NOT NULL,
+    ID_ARTYKULU numeric(18,0) NOT NULL,
+    RODZAJ_ARTYKULU int NOT NULL,
+    ID_MAGAZYNU numeric(18,0) NOT NULL,
+    OPIS varchar(500) NULL,
+    TRANSAKCJA varchar(20) NULL,
+    ZAMOWIONO decimal(18,4) NOT NULL,
+    ZAMOWIONO_MAG decimal(18,4) NOT NULL,
+    JEDNOSTKA varchar(10) NULL,
+    PRZELICZNIK decimal(18,4) NOT NULL,
+    REZERWACJA bit NOT NULL,
+    RABAT decimal(18,4) NOT NULL,
+    CENA_NETTO decimal(18,4) NOT NULL,
+    CENA_BRUTTO decimal(18,4) NOT NULL,
+    CENA_WALUTA decimal(18,4) NOT NULL,
+    SYM_WALUTY varchar(3) NULL,
+    WARTOSC_NETTO decimal(18,2) NOT NULL,
+    WARTOSC_BRUTTO decimal(18,2) NOT NULL,
+    WARTOSC_VAT decimal(18,2) NOT NULL,
+    KOD_VAT int NOT NULL,
+    STAWKA_VAT decimal(18,2) NOT NULL,
+    DATA_DODANIA datetime NULL
+);
+GO
+CREATE TABLE FORMA_PLATNOSCI (
+    ID_FORMY numeric(18,0) NOT NULL PRIMARY KEY,
+    NAZWA varchar(50) NULL,
+    DNI_NALEZNOSCI int NULL
+);
+GO
+CREATE TABLE FORMA_DOSTAWY (
+    ID_FORMY_DOSTAWY numeric(18,0) NOT NULL PRIMARY KEY,
+    ID_FIRMY numeric(18,0) NOT NULL,
+    NAZWA varchar(50) NULL
+);
+GO
+CREATE TABLE DOSTAWA (
+    ID_DOSTAWY numeric(18,0) NOT NULL PRIMARY KEY,
+    ID_ZAMOWIENIA numeric(18,0) NOT NULL,
+    ID_DOK_MAGAZYNOWEGO numeric(18,0) NOT NULL,
+    ID_FORMY_DOSTAWY numeric(18,0) NOT NULL,
+    ID_MIEJSCA_DOSTAWY numeric(18,0) NOT NULL
+);
+GO
+CREATE TABLE JEDNOSTKA (
+    ID_JEDNOSTKI numeric(18,0) NOT NULL PRIMARY KEY,
+    ID_FIRMY numeric(18,0) NOT NULL,
+    ID_ARTYKULU numeric(18,0) NULL,
+    SKROT varchar(10) NULL,
+    PRZELICZNIK decimal(18,4) NULL,
+    DOMYSLNA_SPRZEDAZY bit NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE MAG_OPERATOR_PRZESYLKI (
+    ID_OPERATORA_PRZESYLKI int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ID_OPERATORA_AUKCJE int NOT NULL,
+    NAZWA varchar(50) NULL,
+    URL_SLEDZENIE varchar(200) NULL
+);
+GO
+CREATE TABLE TYP_DOKUMENTU_MAGAZYNOWEGO (
+    ID_TYPU numeric(18,0) NOT NULL PRIMARY KEY,
+    ID_FIRMY numeric(18,0) NULL,
+    SYGNATURA varchar(10) NULL
+);
+GO
+CREATE TABLE CENA_ARTYKULU (
+    ID_CENY numeric(18,0) NOT NULL PRIMARY KEY,
+    ID_ARTYKULU numeric(18,0) NOT NULL,
+    CENA_NETTO decimal(18,4) NOT NULL,
+    CENA_BRUTTO decimal(18,4) NOT NULL,
+    SYM_WALUTY varchar(3) NULL,
+    KURS_WALUTY decimal(18,4) NOT NULL,
+    ID_KATEGORII_TREE numeric(18,0) NOT NULL
+);
+GO
+CREATE TABLE KATEGORIA_ARTYKULU_TREE (
+    ID_KATEGORII_TREE numeric(18,0) NOT NULL PRIMARY KEY,
+    ID_FIRMY numeric(18,0) NOT NULL,
+    ID_MAGAZYNU numeric(18,0) NOT NULL
 );
 GO

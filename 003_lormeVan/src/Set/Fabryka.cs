@@ -10,8 +10,7 @@ namespace lormeVan.Set
 {
     /// <summary>
     /// Creates the writers of the user's ERP by program id: 1 (and any other) Subiekt GT (its
-    /// order writer is Navireo), 2 nexo, 3 WF-MAG. A program whose writer is not in the build yet
-    /// (README) is refused.
+    /// order writer is Navireo), 2 nexo, 3 WF-MAG.
     /// </summary>
     public static class Fabryka
     {
@@ -26,19 +25,17 @@ namespace lormeVan.Set
             switch (idProgramu)
             {
                 case 2: return new Zamowienia.Nexo();
-                case 3: throw Brak(idProgramu);
+                case 3: return new Zamowienia.WFMAG();
                 default: return new Zamowienia.Navireo();
             }
         }
 
         public static iKontrahent GetKlient(int idProgramu)
         {
-            // Kontrahent.WFMAG is handed out with the WF-MAG order writer, so that an import
-            // never writes a customer without its order.
             switch (idProgramu)
             {
                 case 2: return new Kontrahent.Nexo();
-                case 3: throw Brak(idProgramu);
+                case 3: return new Kontrahent.WFMAG();
                 default: return new Kontrahent.SubiektGT();
             }
         }
@@ -48,7 +45,7 @@ namespace lormeVan.Set
             switch (idProgramu)
             {
                 case 2: return new Produkty.Nexo();
-                case 3: throw Brak(idProgramu);
+                case 3: return new Produkty.WFMAG();
                 default: return new Produkty.SubiektGT();
             }
         }
@@ -67,11 +64,6 @@ namespace lormeVan.Set
         {
             if (typ == 0) return new Sklep();
             return new Zamowienia.Zestaw.Subiekt();
-        }
-
-        private static NotSupportedException Brak(int idProgramu)
-        {
-            return new NotSupportedException(string.Format("Program {0} nie jest obsługiwany.", idProgramu));
         }
     }
 }

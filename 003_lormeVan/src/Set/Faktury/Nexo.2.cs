@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using InsERT.Mox.API;
 using InsERT.Mox.ObiektyBiznesowe;
 using InsERT.Moria.ModelDanych;
-using InsERT.Moria.ModelOrganizacyjny;
+using InsERT.Moria.Magazyny;
 using InsERT.Moria.Dokumenty.Logistyka;
 using InsERT.Moria.Konfiguracja;
 using InsERT.Moria.Sfera;

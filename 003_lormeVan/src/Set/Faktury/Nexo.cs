@@ -12,7 +12,6 @@ using InsERT.Moria.Magazyny;
 using Newtonsoft.Json;
 using static System.Collections.Specialized.BitVector32;
 using lormeVan.Set.Zamowienia;
-using InsERT.Moria.ModelDanych.Ewidencje;
 
 namespace lormeVan.Set.Faktury
 {

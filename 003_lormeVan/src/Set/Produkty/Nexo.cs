@@ -13,6 +13,7 @@ using System.Collections.Generic;
 using System;
 using System.Linq;
 using System.Reflection;
+using Rozszerzenia = lormeVan.Set.Zamowienia.Rozszerzenia;
 
 namespace lormeVan.Set.Produkty
 {
