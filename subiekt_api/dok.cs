@@ -249,7 +249,7 @@ namespace subiekt_api.dok
             }
         }
 
-        /// <summary>Rewrites the totals of the document.</summary>
+        /// <summary>Rewrites the document's totals; true when it failed (no such document), as its caller reads it.</summary>
         public static bool ZmienKwoty(int id, Wartosci w, SqlConnection conn, SqlTransaction trans)
         {
             var kolumny = Pola(typeof(Wartosci)).Select(Kolumna).ToList();
@@ -257,7 +257,7 @@ namespace subiekt_api.dok
             {
                 Parametry(cmd, w);
                 cmd.Parameters.AddWithValue("@id", id);
-                return cmd.ExecuteNonQuery() > 0;
+                return cmd.ExecuteNonQuery() == 0;
             }
         }
     }

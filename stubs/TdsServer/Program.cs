@@ -60,6 +60,8 @@ namespace TdsServer
             pg.Open();
             string sql = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "bootstrap.sql"));
             using (var c = new NpgsqlCommand(sql, pg)) c.ExecuteNonQuery();
+            // The types made by the bootstrap (citext, the domains) must be known to every later connection.
+            pg.ReloadTypes();
             LearnNames(pg, null);
         }
 

@@ -453,7 +453,7 @@ namespace lormeVan.Set.Zamowienia
                     {
                         // The contractor's stored country takes precedence over the shop's country
                         // for line VAT.
-                        r = DodawaniePozycjiDoZamowienia(dok, poziomZDokumentu, dane, kursSubiekta, getDane.Country > 0 ? getDane.Country : dane.Kraj, dane.OrderPurchisePrice, true, dokumentSklepId: dane.SklepId, totalWithRabat: dane.BruttoRabat, kompensata: dane.Kompensata > 0, isUpdated: true, removeItems: itemToRemove);
+                        r = DodawaniePozycjiDoZamowienia(dok, poziomZDokumentu, dane, kursSubiekta, getDane.Country > 0 ? getDane.Country : dane.Kraj, dane.OrderPurchisePrice, true, dokumentSklepId: dane.SklepId, totalWithRabat: dane.BruttoRabat, kompensata: dane.Kompensata, isUpdated: true, removeItems: itemToRemove);
                     }
                 }
                 else
@@ -492,7 +492,7 @@ namespace lormeVan.Set.Zamowienia
                 }
                 else
                 {
-                    r = DodawaniePozycjiDoZamowienia(dok, poziomZDokumentu, dane, kursSubiekta, getDane.Country > 0 ? getDane.Country : dane.Kraj, dane.OrderPurchisePrice, dokumentSklepId: dane.SklepId, totalWithRabat: dane.BruttoRabat, kompensata: dane.Kompensata > 0);
+                    r = DodawaniePozycjiDoZamowienia(dok, poziomZDokumentu, dane, kursSubiekta, getDane.Country > 0 ? getDane.Country : dane.Kraj, dane.OrderPurchisePrice, dokumentSklepId: dane.SklepId, totalWithRabat: dane.BruttoRabat, kompensata: dane.Kompensata);
                 }
             }
             // Completion, the payment field and the flag run only after the header and the lines
@@ -558,7 +558,7 @@ namespace lormeVan.Set.Zamowienia
                 r = false;
                 ErrMsg = @" Problem przy dodaniu pozycji do zamówienia " + ErrMsg;
             }
-            else if (!subiekt_api.dok.dokument.ZmienKwoty(dok.Dok_Id, new subiekt_api.dok.dokument.Wartosci()
+            else if (subiekt_api.dok.dokument.ZmienKwoty(dok.Dok_Id, new subiekt_api.dok.dokument.Wartosci()
             {
                 //Dokument zmienamy od razu po aktualizowaniu pozycji
                 dok_KwDoZaplaty = dok.Dok_KwDoZaplaty,

@@ -76,7 +76,7 @@ namespace lormeVan.Set.Zamowienia
 
 					Wartosci wartosci;
 					if (!DodajLinie(zk, dane.Linie, dane.UstawieniaLinia, dane.SklepId, out wartosci, dane.BruttoRabat,
-						dane.Kompensata > 0, dane.CzyRezerwujemy, dane.VatMaps, dane.Kraj, isUpdated, dane.OrdersOnlyUpdateWithoutRemoveLines))
+						dane.Kompensata, dane.CzyRezerwujemy, dane.VatMaps, dane.Kraj, isUpdated, dane.OrdersOnlyUpdateWithoutRemoveLines))
 					{
 						if (EventID == 0) EventID = 3;
 						return false;

@@ -78,7 +78,7 @@ namespace emo.Core.web
         public decimal WartoscBrutto { get; set; }
         public decimal WartoscPoRabacieBrutto { get; set; }
         public decimal Dok_Zaplacono { get; set; }
-        public decimal Kompensata { get; set; }
+        public bool Kompensata { get; set; }
         public decimal KosztyDostawy { get; set; }
         public decimal Kurs { get; set; }
         public decimal? Dok_KwotaPobrania { get; set; }

@@ -76,7 +76,7 @@ namespace emo.Core.ERP.Dokumenty
         public decimal NettoUS { get; set; }
         public decimal BruttoRabat { get; set; }
         public decimal Zaplacono { get; set; }
-        public decimal Kompensata { get; set; }
+        public bool Kompensata { get; set; }
         public bool JestVatAuto { get; set; }
         public bool JestRuchMag { get; set; }
         public bool CzyDodacMM { get; set; }
