@@ -23,7 +23,7 @@ if ! "$pgbin/pg_isready" -q -h 127.0.0.1 -p "$pgport"; then
     mkdir -p "$data"; [ "$(id -u)" = 0 ] && chown postgres "$data"
     as_pg "'$pgbin/initdb' -D '$data' -U postgres --auth=trust -E UTF8 >/dev/null"
   fi
-  as_pg "'$pgbin/pg_ctl' -D '$data' -l '$data/log' -w -o \"-p $pgport -c listen_addresses=127.0.0.1 -c max_connections=300 -k /tmp\" start >/dev/null"
+  as_pg "'$pgbin/pg_ctl' -D '$data' -l '$data/log' -w -o \"-p $pgport -c listen_addresses=127.0.0.1 -c max_connections=300 -k /tmp\" start >/dev/null" 9>&-
 fi
 for _ in $(seq 60); do "$pgbin/pg_isready" -q -h 127.0.0.1 -p "$pgport" && break; sleep 0.5; done
 "$pgbin/psql" -h 127.0.0.1 -p "$pgport" -U postgres -tAc "SELECT 1 FROM pg_database WHERE datname='tds'" | grep -q 1 \
