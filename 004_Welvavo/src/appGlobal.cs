@@ -1,11 +1,11 @@
 namespace Welvavo
 {
     /// <summary>
-    /// The program's name and help file, shown by its screens.
+    /// The program's name (the one its settings paths are kept under, HelpersRejestry.GetRegistry) and help file.
     /// </summary>
     public static class appGlobal
     {
-        public static string programName = "Welvavo";
+        public static string programName = emo.Core.Programy.emo.Action2osc;
         public static string HelpProviderNamespace = "emohelp.chm";
     }
 }
