@@ -467,6 +467,31 @@ CREATE TABLE log_kategorie (
 );
 GO
 
+-- The category export (a2c_kategoria.Export): the shop's categories to send (those marked for export, by
+-- level; id_rodzica1: a second parent, none here), the shop's id of a category and of its parent.
+CREATE PROCEDURE _a2c_kategorieDoWyslania @ustid int
+AS
+    SELECT d.kat_Id AS Kat_Id, d.NazwaKategoria AS Nazwa, '' AS Opis, d.Symbol, d.Rodzic, d.Poziom AS poziom, 0 AS id_rodzica1
+    FROM a2c_HierarchiaKategoriiUstawKat h
+    JOIN a2c_KategorieDystrybutorzy d ON d.kat_Id = h.kat_Id
+    WHERE h.ust_Id = @ustid AND h.Eksport = 1;
+GO
+
+CREATE PROCEDURE a2c_ZwrocIdKategoriiSklepu @katID int, @katIDSklepowy int OUTPUT
+AS
+    SELECT @katIDSklepowy = ISNULL(MAX(Kato_KategoriaSklepu), 0) FROM kategorie_Sklepu WHERE kato_Kategoria = @katID;
+GO
+
+CREATE PROCEDURE a2c_ZwrocIdRodzicaWSklepie @symbol nvarchar(50), @ustawienie int, @katIDSklepowy int OUTPUT
+AS
+    SELECT @katIDSklepowy = ISNULL(MAX(s.Kato_KategoriaSklepu), 0)
+    FROM a2c_KategorieDystrybutorzy d
+    JOIN a2c_HierarchiaKategoriiUstawKat h ON h.kat_Id = d.Rodzic AND h.ust_Id = @ustawienie
+    JOIN kategorie_Sklepu s ON s.kato_Kategoria = d.Rodzic
+    WHERE d.Symbol = @symbol;
+GO
+
+
 -- The shop's distributors (dos_id: the shop), the top nodes of a2c_kategoria's tree.
 CREATE VIEW a2c_WszystkieKategorieDostawcow
 AS

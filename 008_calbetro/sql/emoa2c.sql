@@ -19,3 +19,13 @@ CREATE TABLE sklepy_ustawienia (
     PRIMARY KEY (su_Sklep, su_Path, su_Name)
 );
 GO
+
+-- The shop that the start opens (settings id 0): its Webserwis group under the program's own settings path
+-- (HelpersRejestry.GetRegistry(Action2osCommerce, "Webserwis")) points at the shop stand-in (stubs/Shop,
+-- http://127.0.0.1:18081/, login sklep / sklep123); Serwis, Login and Pwd are kept DES-encrypted (CryptoDES, the
+-- helpers' key), as HelpersRejestry.Encode writes them.
+INSERT INTO sklepy_ustawienia (su_Sklep, su_Path, su_Name, su_Value) VALUES
+    (0, 'calbetro.pl Jan Nowak\Welvavo\Serwis', 'Serwis', '7qRUu4twsSHvtg+UR12JCFxS3QAY/K+N'),
+    (0, 'calbetro.pl Jan Nowak\Welvavo\Serwis', 'Login', 'jgAzn063LnU='),
+    (0, 'calbetro.pl Jan Nowak\Welvavo\Serwis', 'Pwd', 'Zrgg7YTqlUbP2XFhqron0g==');
+GO

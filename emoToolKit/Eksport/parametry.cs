@@ -6,8 +6,7 @@ using emoToolKit.Eksport.Interface.GetDane;
 namespace emoToolKit.Eksport
 {
     /// <summary>
-    /// Sends products' parameters to the shop. No shop is set up yet: Wyslij throws
-    /// BrakSklepuException.
+    /// Sends products' parameters to the shop's web service (SklepREST): POST {address}/parameters.
     /// </summary>
     public class parametry
     {
@@ -31,11 +30,12 @@ namespace emoToolKit.Eksport
         }
 
         /// <summary>
-        /// Sends the parameters of one product (isRemove: the shop's other parameters of it go).
+        /// Sends the parameters of one product (isRemove: the shop's other parameters of it go); throws
+        /// with the shop's message when it refuses them.
         /// </summary>
         public void Wyslij(List<ParametrHelper> lista, bool isRemove)
         {
-            throw new BrakSklepuException();
+            new SklepREST(Conn, Sklep).Send("parameters?remove=" + (isRemove ? "true" : "false"), SendHelperREST.TypeREST.POST, lista);
         }
     }
 }

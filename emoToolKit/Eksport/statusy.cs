@@ -5,8 +5,8 @@ using emoToolKit.Eksport.Interface.GetDane;
 namespace emoToolKit.Eksport
 {
     /// <summary>
-    /// The shop's stock statuses and delivery times. No shop is set up yet: each download throws
-    /// BrakSklepuException.
+    /// The shop's order statuses (Wyslij), stock statuses and delivery times, through its web service
+    /// (SklepREST); without a shop set up each download throws BrakSklepuException.
     /// </summary>
     public class statusy
     {
@@ -37,19 +37,7 @@ namespace emoToolKit.Eksport
             ErrMsg = string.Empty;
             try
             {
-                emo.Core.Rejestry.Helpers.Webserwis ws = new emo.Core.Rejestry.Helpers.Webserwis(ConnStr, Typ, Sklep);
-                if (string.IsNullOrWhiteSpace(ws.Serwis))
-                    throw new BrakSklepuException();
-                System.Net.WebHeaderCollection headers = new System.Net.WebHeaderCollection();
-                if (!string.IsNullOrEmpty(ws.Login))
-                    headers[System.Net.HttpRequestHeader.Authorization] = "Basic " + System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(ws.Login + ":" + ws.Pwd));
-                byte[] body = System.Text.Encoding.UTF8.GetBytes(Newtonsoft.Json.JsonConvert.SerializeObject(Input));
-                string answer = SendHelperREST.Send(ws.Serwis.TrimEnd('/') + "/orders/" + Input.OrderId + "/status", SendHelperREST.TypeREST.PUT, body, "application/json", "application/json", headers);
-                if (SendHelperREST.LastStatusCode < 200 || SendHelperREST.LastStatusCode > 299)
-                {
-                    ErrMsg = string.Format("Sklep odpowiedział: {0} {1}", SendHelperREST.LastStatusCode, answer);
-                    return false;
-                }
+                new SklepREST(Conn, Sklep).Send("orders/" + Input.OrderId + "/status", SendHelperREST.TypeREST.PUT, Input);
                 return true;
             }
             catch (System.Exception ex)
@@ -67,16 +55,29 @@ namespace emoToolKit.Eksport
             Dane = dane;
         }
 
-        /// <summary>Delivery times of the shop (czas_Id, czas_Nazwa).</summary>
+        /// <summary>Delivery times of the shop (czas_Id, czas_Nazwa): GET {address}/delivery-times.</summary>
         public DataSet GETczasRealizacji()
         {
-            throw new BrakSklepuException();
+            return Lista("delivery-times", "czas_Id", "czas_Nazwa");
         }
 
-        /// <summary>Stock statuses of the shop (stat_id, stat_nazwa).</summary>
+        /// <summary>Stock statuses of the shop (stat_id, stat_nazwa): GET {address}/stock-statuses.</summary>
         public DataSet GETDostepnoscProduktow()
         {
-            throw new BrakSklepuException();
+            return Lista("stock-statuses", "stat_id", "stat_nazwa");
+        }
+
+        /// <summary>The shop's list of {Id, Name} as one table of the two columns.</summary>
+        private DataSet Lista(string path, string id, string nazwa)
+        {
+            DataTable t = new DataTable(path);
+            t.Columns.Add(id);
+            t.Columns.Add(nazwa);
+            foreach (Newtonsoft.Json.Linq.JToken x in new SklepREST(Conn, Sklep).Send(path, SendHelperREST.TypeREST.GET, null))
+                t.Rows.Add((string)x["Id"], (string)x["Name"]);
+            DataSet ds = new DataSet();
+            ds.Tables.Add(t);
+            return ds;
         }
     }
 }

@@ -13,9 +13,9 @@ using Newtonsoft.Json.Linq;
 namespace emoToolKit.Eksport
 {
     /// <summary>
-    /// Downloads a shop's orders from its web service (the shop's Webserwis settings: address, and login
-    /// for basic authentication): GET {address}/orders?from={date} gives the orders as a JSON list of
-    /// emo.Core.web.dok. Without an address set up no shop is reached (BrakSklepuException's message).
+    /// Downloads a shop's orders from its web service (SklepREST): GET {address}/orders?from={date} gives
+    /// the orders as a JSON list of emo.Core.web.dok. Without an address set up no shop is reached
+    /// (BrakSklepuException's message).
     /// </summary>
     public class zamowienia
     {
@@ -73,19 +73,9 @@ namespace emoToolKit.Eksport
             ErrMsg = string.Empty;
             try
             {
-                Webserwis ws = new Webserwis(Conn.ConnectionString, Typ, Sklep);
-                if (string.IsNullOrWhiteSpace(ws.Serwis))
-                    throw new BrakSklepuException();
-
                 DateTime od;
                 string from = DateTime.TryParse(dane.Data, out od) ? od.ToString("yyyy-MM-dd") : dane.Data;
-                WebHeaderCollection headers = new WebHeaderCollection();
-                if (!string.IsNullOrEmpty(ws.Login))
-                    headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(ws.Login + ":" + ws.Pwd));
-                string json = SendHelperREST.Send(ws.Serwis.TrimEnd('/') + "/orders?from=" + Uri.EscapeDataString(from ?? string.Empty),
-                    SendHelperREST.TypeREST.GET, null, null, "application/json", headers);
-                if (SendHelperREST.LastStatusCode != 200)
-                    throw new WebException(string.Format("Sklep odpowiedział: {0} {1}", SendHelperREST.LastStatusCode, json));
+                string json = new SklepREST(Conn, Sklep).Send("orders?from=" + Uri.EscapeDataString(from ?? string.Empty), SendHelperREST.TypeREST.GET, null).ToString();
 
                 List<dok> orders = JsonConvert.DeserializeObject<List<dok>>(json) ?? new List<dok>();
                 List<int> status = dane.Status ?? new List<int>();

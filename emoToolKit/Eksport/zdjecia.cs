@@ -5,8 +5,7 @@ using emo.Core.Rejestry.Helpers;
 namespace emoToolKit.Eksport
 {
     /// <summary>
-    /// Sends products' photos to the shop or its FTP. No shop is set up yet: ExportA2C fails
-    /// with the reason in the image's report.
+    /// Sends products' photos to the shop's web service (SklepREST): POST {address}/photos.
     /// </summary>
     public class zdjecia
     {
@@ -30,13 +29,31 @@ namespace emoToolKit.Eksport
         }
 
         /// <summary>
-        /// Sends one photo; true when it was sent, else the reason is in rapImg.Komunikat.
+        /// Sends one photo (the file or address ImgUrl); true when it was sent, with the shop's answer in
+        /// rapImg.Komunikat, else the reason is there.
         /// </summary>
         public static bool ExportA2C(ref RapProdukt rapProdukt, ref RapImg rapImg, Product produkt, string typWebserwisu, Webserwis webserwis, Obrazki obrazki, FTP ftp, int idUstawienia, string connStr, SqlConnection conn, EventLogHelper evLog)
         {
             rapImg.Plik = produkt.ImgUrl;
-            rapImg.Komunikat = BrakSklepuException.Komunikat;
-            return false;
+            try
+            {
+                System.Uri adres = new System.Uri(produkt.ImgUrl, System.UriKind.RelativeOrAbsolute);
+                byte[] obraz;
+                if (adres.IsAbsoluteUri && !adres.IsFile)
+                    using (System.Net.WebClient web = new System.Net.WebClient())
+                        obraz = web.DownloadData(adres);
+                else
+                    obraz = System.IO.File.ReadAllBytes(produkt.ImgUrl);
+                Newtonsoft.Json.Linq.JToken answer = new SklepREST(conn, idUstawienia).Send("photos", SendHelperREST.TypeREST.POST,
+                    new { Symbol = produkt.Symbol, Name = produkt.NazwaZdjecia, Main = produkt.Glowne, Base64 = System.Convert.ToBase64String(obraz) });
+                rapImg.Komunikat = (string)answer["Komunikat"];
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                rapImg.Komunikat = ex.Message;
+                return false;
+            }
         }
     }
 }

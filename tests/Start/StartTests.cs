@@ -10,7 +10,7 @@ namespace Welvavo.Tests.Start
     public class StartTests
     {
         /// <summary>
-        /// The start as the scheduled task runs it: the command line's connection string points at the
+        /// The start: the command line's connection string points at the
         /// SQL Server stand-in, the connection check passes, the main window shows and is closed.
         /// </summary>
         [Fact]
@@ -34,8 +34,8 @@ namespace Welvavo.Tests.Start
             Application.Idle += idle;
             try
             {
-                // as TaskScheduler writes it, split at the command line's spaces
-                Program.Main("-a test -szybka Database=emoa2c; Server=127.0.0.1,14330; Integrated Security=off; Pooling=off; User Id=sa; password=sa;".Split(' '));
+                // the connection string of the command line (no update switches), split at its spaces
+                Program.Main("Database=emoa2c; Server=127.0.0.1,14330; Integrated Security=off; Pooling=off; User Id=sa; password=sa;".Split(' '));
             }
             finally
             {

@@ -112,7 +112,7 @@ namespace Welvavo.Tests.Welvavo004
             shop.Start();
             try
             {
-                var ws = new Webserwis(connStr, "WelvaVo", Sklep) { Serwis = "http://127.0.0.1:" + port + "/api" };
+                var ws = new Webserwis(connStr, appGlobal.programName, Sklep) { Serwis = "http://127.0.0.1:" + port + "/api" };
                 ws.Save();
                 var uProdukty = new Produkty(connStr, "WelvaVo", Sklep) { StatusPobrania = new List<int> { 0 }, StatusAktualizacji = new List<int>(), StatusRemove = new List<int>() };
                 var evLog = new EventLogHelper(connStr);
