@@ -5,6 +5,7 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build Welvavo.slnx -c Debug -v q -nologo
 bash stubs/TdsServer/run.sh   # the SQL Server stand-in (PostgreSQL + TDS server)
+bash stubs/Marketplace/run.sh   # the marketplace (REST service and sign-in) stand-in
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
 xvfb-run -a mono "$runner" tests/bin/Debug/net48/Welvavo.Tests.dll -parallel none -xml tests/bin/result.xml

@@ -366,11 +366,19 @@ BEGIN
 END
 GO
 
--- a_zamowienia: the link between an imported order line and its ERP product.
+-- a_zamowienia: the link between an imported order line and its ERP product. The shop's offer (allegro_aukcje,
+-- made when missing) and, once per order, its transaction (allegro_aukcje_trans: the ERP document) are kept, as
+-- a_paczka, a_zamowienia_pobrane and the download's check (Allegro_newOrder_Allegro_CheckExist) read them.
 CREATE PROCEDURE p_msg_managerAP_addOrder @IdAukcji bigint, @IdProgramu int, @IdProgramuWeb int, @email nvarchar(100), @symbol nvarchar(100), @prod_erp int, @VatW decimal(18,4), @transCode uniqueidentifier
 AS
 BEGIN
     INSERT INTO allegro_zamowienia_komunikaty (zk_IdAukcji, zk_IdProgramu, zk_IdProgramuWeb, zk_Email, zk_Symbol, zk_ProduktERP, zk_VatW, zk_Transakcja)
     VALUES (@IdAukcji, @IdProgramu, @IdProgramuWeb, @email, @symbol, @prod_erp, @VatW, @transCode);
+    IF NOT EXISTS (SELECT 1 FROM allegro_aukcje WHERE au_Aukcja = @IdAukcji AND au_Sklep = @IdProgramuWeb)
+        INSERT INTO allegro_aukcje (au_Sklep, au_Aukcja, au_Subiekt, au_Symbol, au_VAT, au_Zakonczona)
+        VALUES (@IdProgramuWeb, @IdAukcji, @prod_erp, @symbol, @VatW * 100, 0);
+    IF NOT EXISTS (SELECT 1 FROM allegro_aukcje_trans t JOIN allegro_aukcje a ON a.au_Id = t.aut_Aukcja WHERE t.aut_TransakcjaGuid = @transCode AND a.au_Sklep = @IdProgramuWeb)
+        INSERT INTO allegro_aukcje_trans (aut_Aukcja, aut_Transakcja, aut_IdProgramu, aut_Email, aut_TransakcjaGuid)
+        SELECT TOP 1 au_Id, 0, @IdProgramu, @email, @transCode FROM allegro_aukcje WHERE au_Aukcja = @IdAukcji AND au_Sklep = @IdProgramuWeb;
 END
 GO

@@ -816,7 +816,6 @@ namespace allegro_api.Formatki
                             {
                                 using (SqlCommand sqlCommand = new SqlCommand("delete from allegro_kategorie where kat_Sklep = @Sklep", sqlConnection))
                                 {
-                                    sqlCommand.CommandType = CommandType.StoredProcedure;
                                     sqlCommand.Parameters.Add("@Sklep", SqlDbType.Int).Value = (object)this.IdUstawienia;
                                     int num = (int)sqlCommand.ExecuteNonQuery();
                                 }
@@ -882,7 +881,7 @@ namespace allegro_api.Formatki
 
         /// <summary>
         /// Builds the category tree under a single root whose Tag is "0". Top-level rows must
-        /// therefore have Rodzic = 0. Errors only set ErrMsg.
+        /// therefore have kat_Rodzic = 0. Errors only set ErrMsg.
         /// </summary>
         private void FillNode()
         {
@@ -900,22 +899,20 @@ namespace allegro_api.Formatki
         }
 
         /// <summary>
-        /// Adds a child node for every "map" row whose Rodzic equals the given id, labelled "name
-        /// (id)", then recurses on that row's id. Column 0 must be the id and column 1 the name.
+        /// Adds a child node for every "map" row (allegro_kategorie) whose kat_Rodzic equals the given
+        /// id, labelled "name (id)", then recurses on that row's kat_Id.
         /// Rows that loop back on an ancestor would recurse without end.
         /// </summary>
         public void rekurencja(int _rodzic, TreeNode _node)
         {
             try
             {
-                foreach (DataRow dataRow in this.DSA.Tables["map"].Select(string.Format("Rodzic = {0}", (object)_rodzic)))
+                foreach (DataRow dataRow in this.DSA.Tables["map"].Select(string.Format("kat_Rodzic = {0}", (object)_rodzic)))
                 {
-                    TreeNode node = _node.Nodes.Add(string.Format("{0} ({1})", (object)dataRow[1].ToString(), (object)dataRow[0].ToString()));
-                    node.Tag = (object)dataRow[0].ToString();
-                    int result = 0;
-                    // A CzySklep value above 0 marks the node as checked and bold. A value that is
-                    // missing or not numeric counts as 0.
-                    int.TryParse(dataRow["CzySklep"].ToString(), out result);
+                    TreeNode node = _node.Nodes.Add(string.Format("{0} ({1})", (object)dataRow["kat_Nazwa"].ToString(), (object)dataRow["kat_Id"].ToString()));
+                    node.Tag = (object)dataRow["kat_Id"].ToString();
+                    // A set kat_CzySklep marks the node as checked and bold.
+                    int result = dataRow["kat_CzySklep"] as bool? == true ? 1 : 0;
                     if (result > 0)
                     {
                         node.Checked = true;
@@ -927,7 +924,7 @@ namespace allegro_api.Formatki
                         node.NodeFont = new Font("Microsoft Sans Serif", 8f, FontStyle.Regular);
                     }
                     int num = 0;
-                    int.TryParse(dataRow[0].ToString(), out num);
+                    int.TryParse(dataRow["kat_Id"].ToString(), out num);
                     this.rekurencja(num, node);
                 }
             }
