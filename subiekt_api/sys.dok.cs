@@ -22,12 +22,14 @@ namespace subiekt_api
 
         /// <summary>
         /// The column a product is looked up by (a setting): a plain column name of tw__Towar,
-        /// tw_Symbol when none is given.
+        /// tw_Symbol when none is given; "Kod kreskowy" (what 007's order export passes) is the barcode.
         /// </summary>
         private static string Kolumna(string poCzym)
         {
             if (string.IsNullOrEmpty(poCzym) || poCzym.Equals("Symbol", StringComparison.OrdinalIgnoreCase))
                 return "tw_Symbol";
+            if (poCzym == "Kod kreskowy")
+                return "tw_PodstKodKresk";
             if (!poCzym.All(ch => char.IsLetterOrDigit(ch) || ch == '_'))
                 throw new ArgumentException("Nieprawidłowa kolumna wyszukiwania towaru: " + poCzym);
             return poCzym;

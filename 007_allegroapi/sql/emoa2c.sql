@@ -54,11 +54,9 @@ CREATE TABLE allegro_grupy (
 );
 GO
 
-CREATE TABLE allegro_uzytkownicy_dane (
-    akd_GUID nvarchar(50) NOT NULL,
-    akd_Nazwa nvarchar(255) NULL,
-    akd_Sklep int NULL
-);
+-- a_kategorie's price lists: those of the shop's account (allegro_cenniki); a mapping keeps the cen_Id.
+CREATE VIEW allegro_uzytkownicy_dane AS
+SELECT CAST(cen_Id AS nvarchar(50)) AS akd_GUID, cen_Nazwa AS akd_Nazwa, cen_Sklep AS akd_Sklep FROM allegro_cenniki;
 GO
 
 CREATE TABLE allegro_aukcje (
@@ -373,4 +371,15 @@ BEGIN
     INSERT INTO allegro_zamowienia_komunikaty (zk_IdAukcji, zk_IdProgramu, zk_IdProgramuWeb, zk_Email, zk_Symbol, zk_ProduktERP, zk_VatW, zk_Transakcja)
     VALUES (@IdAukcji, @IdProgramu, @IdProgramuWeb, @email, @symbol, @prod_erp, @VatW, @transCode);
 END
+GO
+
+-- a_konfiguracja "Sprawdź logowanie" (obiekty.Allegro.Logowanie): the marketplace accounts of the settings.
+CREATE TABLE sql_lista_ustawien (
+    us_id bigint IDENTITY(1,1) PRIMARY KEY,
+    us_login nvarchar(255) NULL,
+    us_Aktywne bit NOT NULL DEFAULT 1,
+    us_Aukcje bit NOT NULL DEFAULT 0,
+    us_DostawcaAukcji int NULL,
+    us_duplikat bigint NULL
+);
 GO

@@ -372,3 +372,34 @@ CREATE TABLE tw_Model (
     twm_Symbol nvarchar(20) NOT NULL
 );
 GO
+-- What the Allegro screens (007) read through their per-program SQL (konfiguracja of program 1, in
+-- 003_lormeVan/sql/emoa2c.sql): payment forms, users, kits and currency rates.
+CREATE TABLE sl_FormaPlatnosci (
+    fp_Id int NOT NULL PRIMARY KEY,
+    fp_Nazwa nvarchar(50) NOT NULL,
+    fp_Typ int NOT NULL DEFAULT 4,
+    fp_Termin int NOT NULL DEFAULT 0
+);
+GO
+CREATE TABLE pd_Uzytkownik (
+    uz_Id int NOT NULL PRIMARY KEY,
+    uz_Imie nvarchar(30) NULL,
+    uz_Nazwisko nvarchar(50) NULL
+);
+GO
+CREATE TABLE tw_Komplet (
+    kpl_IdKomplet int NOT NULL,
+    kpl_IdSkladnik int NOT NULL,
+    kpl_Liczba decimal(18,4) NOT NULL DEFAULT 1,
+    PRIMARY KEY (kpl_IdKomplet, kpl_IdSkladnik)
+);
+GO
+CREATE TABLE wl_KursWaluty (
+    kw_Id int IDENTITY(1,1) PRIMARY KEY,
+    kw_Waluta nvarchar(3) NOT NULL,
+    kw_IdBanku int NOT NULL DEFAULT 1,
+    kw_Data datetime NOT NULL,
+    kw_Kurs decimal(18,4) NOT NULL,
+    kw_LiczbaJednostek int NOT NULL DEFAULT 1
+);
+GO

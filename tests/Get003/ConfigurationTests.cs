@@ -16,7 +16,7 @@ namespace Welvavo.Tests.Get003
         {
             string connStr = SqlStandIn.ConnStr(emo.Core.Programy.bazy.emoa2c);
             using (var conn = new SqlConnection(connStr))
-            using (var cmd = new SqlCommand("DELETE FROM konfiguracja WHERE kon_Klucz = @k; INSERT INTO konfiguracja (kon_IdProgramu, kon_Klucz, kon_Wartosc) VALUES (3, @k, @v)", conn))
+            using (var cmd = new SqlCommand("DELETE FROM konfiguracja WHERE kon_IdProgramu = 3 AND kon_Klucz = @k; INSERT INTO konfiguracja (kon_IdProgramu, kon_Klucz, kon_Wartosc) VALUES (3, @k, @v)", conn))
             {
                 cmd.Parameters.AddWithValue("@k", "SQLKursWaluty");
                 cmd.Parameters.AddWithValue("@v", "SELECT kurs FROM waluty WHERE symbol = '{0}'");
@@ -26,7 +26,7 @@ namespace Welvavo.Tests.Get003
             ConfigurationManager.ConnStr = connStr;
 
             Assert.Equal("SELECT kurs FROM waluty WHERE symbol = '{0}'", ConfigurationManager.GetWartosc(3, "SQLKursWaluty"));
-            Assert.Equal(string.Empty, ConfigurationManager.GetWartosc(1, "SQLKursWaluty"));
+            Assert.Equal(string.Empty, ConfigurationManager.GetWartosc(2, "SQLKursWaluty"));
         }
     }
 }

@@ -26,16 +26,18 @@ namespace allegro_api.Formatki
             }
         }
 
+        /// <summary>In the module's own layout ("AllegroGenerator"), which shows the ERP's lists (konfiguracja ALLEGRO.ODCZYT.*).</summary>
         public static a_konfiguracja Konfiguracja(string connStr, string emoBaza, string appName)
         {
             int sklep = Sklep(connStr);
-            return new a_konfiguracja(connStr, emoBaza, appName) { IdUstawienia = sklep, IdProgramu = IdProgramu, uAllegro = new emo.Core.Rejestry.Helpers.Allegro(connStr, appName, sklep), evLog = new EventLogHelper(connStr) };
+            return new a_konfiguracja(connStr, emoBaza, "AllegroGenerator") { IdUstawienia = sklep, IdProgramu = IdProgramu, uAllegro = new emo.Core.Rejestry.Helpers.Allegro(connStr, appName, sklep), evLog = new EventLogHelper(connStr) };
         }
 
+        /// <summary>In its "allegro" layout: a category maps to a product group of the ERP (konfiguracja GetKategorieProdukt).</summary>
         public static a_kategorie Kategorie(string connStr, string emoBaza, string erpBaza, string appName)
         {
             int sklep = Sklep(connStr);
-            return new a_kategorie(connStr, appName, emoBaza, erpBaza) { ConnStrEmo = connStr, IdUstawienia = sklep, IdProgramu = IdProgramu, uAllegro = new emo.Core.Rejestry.Helpers.Allegro(connStr, appName, sklep), evLog = new EventLogHelper(connStr) };
+            return new a_kategorie(connStr, "allegro", emoBaza, erpBaza) { ConnStrEmo = connStr, IdUstawienia = sklep, IdProgramu = IdProgramu, uAllegro = new emo.Core.Rejestry.Helpers.Allegro(connStr, appName, sklep), evLog = new EventLogHelper(connStr) };
         }
 
         public static a_aukcje_nowe Aukcje(string connStr, string emoBaza, string erpBaza, string appName)

@@ -420,7 +420,8 @@ namespace allegro_api.Formatki
                     CennikLEO = cennik,
                     CzyBrutto = true,
                     CzyNIPUE = false,
-                    EmoBaza = this.EmoBaza,
+                    // The import's own settings (note template uwagi/sl_uwagi, payment map, statuses) are in emos2s.
+                    EmoBaza = emo.Core.Programy.bazy.emos2s,
                     IdProgramu = this.IdProgramu,
                     IdUstawienia = this.IdUstawienia,
                     SymbolToId = false,
@@ -437,7 +438,7 @@ namespace allegro_api.Formatki
                 int i = 1;
                 using (lormeVan.Set.Connection.iConnection emoConnection = lormeVan.Set.Fabryka.GetConn(this.IdProgramu))
                 {
-                    emoConnection.Dane = new lormeVan.Set.Connection.Wejcie { AppConfig = this.AppConfig, DefaultConfig = this.AppConfig, IdUstawienia = this.IdUstawienia };
+                    emoConnection.Dane = new lormeVan.Set.Connection.Wejcie { AppConfig = this.AppConfig, DefaultConfig = this.AppConfig, IdUstawienia = this.IdUstawienia, EmoDB = dane.EmoBaza };
                     if (emoConnection.Open(null))
                     {
                         emoToolKit.objekty.EventLog evLog = new emoToolKit.objekty.EventLog(emoConnection.GetSQLConn()) { Source = this.AppName };
