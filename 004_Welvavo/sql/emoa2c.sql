@@ -538,3 +538,9 @@ CREATE TABLE tw__Nazwa_Jezyk (
     tw__Nazwa_ID int NOT NULL,
     Wersja_ID int NOT NULL
 );
+
+-- Drop-shipping seed: a distributor whose drop-shipping service is the shop stand-in's (stubs/Shop; its address and
+-- login for shop 0 are settings in 008_calbetro/sql/emoa2c.sql), with its delivery and payment codes for shop 0.
+INSERT INTO sl_dystrybutor (dyst_Id, dyst_Nazwa, dyst_Prefiks) VALUES (1, 'Dystrybutor drop shipping', 'DS');
+INSERT INTO dystrybutor_orders (dorder_Sklep, dorder_Distributor, dorder_Delivery, dorder_Payment) VALUES (0, 1, 'KURIER', 'PRZELEW');
+GO

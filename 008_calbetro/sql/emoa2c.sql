@@ -19,3 +19,10 @@ CREATE TABLE sklepy_ustawienia (
     PRIMARY KEY (su_Sklep, su_Path, su_Name)
 );
 GO
+
+-- Drop-shipping login of shop 0 for distributor 1's service (emoToolKit.DropShipping: "{distributor}.Serwis",
+-- ".Login", ".Pwd" under path DropShipping): the shop stand-in's drop-shipping service (stubs/Shop).
+INSERT INTO sklepy_ustawienia (su_Sklep, su_Path, su_Name, su_Value) VALUES (0, 'DropShipping', '1.Serwis', 'http://127.0.0.1:18081/dropshipping');
+INSERT INTO sklepy_ustawienia (su_Sklep, su_Path, su_Name, su_Value) VALUES (0, 'DropShipping', '1.Login', 'dystrybutor');
+INSERT INTO sklepy_ustawienia (su_Sklep, su_Path, su_Name, su_Value) VALUES (0, 'DropShipping', '1.Pwd', 'dyst123');
+GO

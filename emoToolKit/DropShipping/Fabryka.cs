@@ -1,12 +1,18 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Text;
 using emoToolKit.DropShipping.Authorization;
+using emoToolKit.Eksport;
+using Newtonsoft.Json;
 
 namespace emoToolKit.DropShipping
 {
     /// <summary>
-    /// Picks the client of a distributor's drop-shipping service by the distributor's id. No distributor's
-    /// service has a client in the program, so every distributor is answered as not implemented and the
-    /// export screen reports its orders without sending them.
+    /// Picks the client of a distributor's drop-shipping service by the distributor's id. Every
+    /// distributor is reached through the same REST/JSON client; its address and login are the shop's
+    /// settings of path DropShipping named after the distributor ("{id}.Serwis", "{id}.Login", "{id}.Pwd").
     /// </summary>
     public static class Fabryka
     {
@@ -16,7 +22,10 @@ namespace emoToolKit.DropShipping
         }
     }
 
-    /// <summary>A distributor's drop-shipping service as the export screen uses it.</summary>
+    /// <summary>
+    /// A distributor's drop-shipping service: POST {Serwis}/orders with the order as JSON (HTTP basic
+    /// authentication with Login and Pwd) answers the distributor's order number and id.
+    /// </summary>
     public class DropShippingService
     {
         private List<AuthObject> login = new List<AuthObject>();
@@ -31,7 +40,7 @@ namespace emoToolKit.DropShipping
         /// <summary>Whether the program can send orders to this distributor.</summary>
         public virtual bool IsImplemented()
         {
-            return false;
+            return true;
         }
 
         /// <summary>Takes the shop's login settings for the service (sklepy_ustawienia, path DropShipping).</summary>
@@ -40,10 +49,35 @@ namespace emoToolKit.DropShipping
             login = settings ?? new List<AuthObject>();
         }
 
-        /// <summary>Sends the order; without a client for the distributor it answers with an error.</summary>
+        /// <summary>This distributor's setting of that name ("{id}.{name}"), "" when it is not set.</summary>
+        private string Setting(string name)
+        {
+            return login.Where(x => x.Name == DistributorId + "." + name).Select(x => x.Value).FirstOrDefault() ?? string.Empty;
+        }
+
+        /// <summary>Sends the order; an error (Error, ErrMsg) when no address is set or the service refuses it.</summary>
         public virtual Response MakeOrder(Input input)
         {
-            return new Response { Error = true, ErrMsg = string.Format("Brak obsługi drop shippingu dla dystrybutora {0}.", DistributorId) };
+            string serwis = Setting("Serwis").Trim();
+            if (serwis == string.Empty)
+                return new Response { Error = true, ErrMsg = string.Format("Brak adresu usługi drop shippingu dystrybutora {0} (ustawienie {0}.Serwis).", DistributorId) };
+            try
+            {
+                WebHeaderCollection headers = new WebHeaderCollection();
+                if (Setting("Login") != string.Empty)
+                    headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(Setting("Login") + ":" + Setting("Pwd")));
+                byte[] body = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(input));
+                string answer = SendHelperREST.Send(serwis.TrimEnd('/') + "/orders", SendHelperREST.TypeREST.POST, body, "application/json", "application/json", headers);
+                Response response = null;
+                try { response = JsonConvert.DeserializeObject<Response>(answer); } catch (JsonException) { }
+                if (SendHelperREST.LastStatusCode == 200 && response != null)
+                    return response;
+                return new Response { Error = true, ErrMsg = response != null && !string.IsNullOrEmpty(response.ErrMsg) ? response.ErrMsg : string.Format("Dystrybutor odpowiedział: {0} {1}", SendHelperREST.LastStatusCode, answer) };
+            }
+            catch (Exception ex)
+            {
+                return new Response { Error = true, ErrMsg = ex.Message };
+            }
         }
     }
 

@@ -37,7 +37,7 @@ namespace emoToolKit.Eksport
             ErrMsg = string.Empty;
             try
             {
-                emo.Core.Rejestry.Helpers.Webserwis ws = new emo.Core.Rejestry.Helpers.Webserwis(ConnStr, Typ, Sklep);
+                emo.Core.Rejestry.Helpers.Webserwis ws = new emo.Core.Rejestry.Helpers.Webserwis(ConnStr, Welvavo.appGlobal.programName, Sklep);
                 if (string.IsNullOrWhiteSpace(ws.Serwis))
                     throw new BrakSklepuException();
                 System.Net.WebHeaderCollection headers = new System.Net.WebHeaderCollection();

@@ -73,7 +73,7 @@ namespace emoToolKit.Eksport
             ErrMsg = string.Empty;
             try
             {
-                Webserwis ws = new Webserwis(Conn.ConnectionString, Typ, Sklep);
+                Webserwis ws = new Webserwis(Conn.ConnectionString, Welvavo.appGlobal.programName, Sklep);
                 if (string.IsNullOrWhiteSpace(ws.Serwis))
                     throw new BrakSklepuException();
 
