@@ -114,7 +114,7 @@ namespace Welvavo.Tests.Welvavo004
             {
                 var ws = new Webserwis(connStr, appGlobal.programName, Sklep) { Serwis = "http://127.0.0.1:" + port + "/api" };
                 ws.Save();
-                var uProdukty = new Produkty(connStr, appGlobal.programName, Sklep) { StatusPobrania = new List<int> { 0 }, StatusAktualizacji = new List<int>(), StatusRemove = new List<int>() };
+                var uProdukty = new Produkty(connStr, "WelvaVo", Sklep) { StatusPobrania = new List<int> { 0 }, StatusAktualizacji = new List<int>(), StatusRemove = new List<int>() };
                 var evLog = new EventLogHelper(connStr);
 
                 var loaded = a2c_dropshipping.ZaladujZamowienia(new a2c_dropshipping.LoadInput
