@@ -34,7 +34,9 @@ CREATE TABLE kategorie (
     kat_Marza decimal(18,2) NULL,
     kat_Eksport bit NOT NULL DEFAULT 0,
     kat_MarzaKwotowa bit NULL,
-    kat_Symbol nvarchar(255) NULL
+    kat_Symbol nvarchar(255) NULL,
+    kat_Poziom int NOT NULL DEFAULT 1,
+    kat_Sciezka nvarchar(1000) NULL
 );
 
 CREATE TABLE produkty_Ceny (
@@ -423,16 +425,13 @@ CREATE TABLE komunikaty (
 GO
 
 -- a2c_kategoria: the distributors' categories, their settings in the shop and the export log.
-CREATE TABLE a2c_KategorieDystrybutorzy (
-    kat_Id int IDENTITY(1,1) PRIMARY KEY,
-    Dystrybutor int NOT NULL,
-    Symbol nvarchar(255) NULL,
-    NazwaKategoria nvarchar(255) NULL,
-    sciezka nvarchar(1000) NULL,
-    Poziom int NOT NULL DEFAULT 1,
-    Rodzic int NOT NULL DEFAULT 0,
-    UzywaneWysylka bit NOT NULL DEFAULT 0
-);
+-- The distributors' categories are the rows of kategorie (the ids that products and margins name).
+CREATE VIEW a2c_KategorieDystrybutorzy
+AS
+    SELECT kat_Id, kat_Dystrybutor AS Dystrybutor, kat_Symbol AS Symbol, kat_Nazwa AS NazwaKategoria,
+           kat_Sciezka AS sciezka, kat_Poziom AS Poziom, ISNULL(kat_Rodzic, 0) AS Rodzic
+    FROM kategorie;
+GO
 
 CREATE TABLE a2c_kategorie (
     kat_Id int PRIMARY KEY,
@@ -440,7 +439,9 @@ CREATE TABLE a2c_kategorie (
     katego_waga decimal(18,3) NULL,
     kato_KategoriaSklepu int NULL,
     katego_MarzaProdukt bit NOT NULL DEFAULT 0,
-    katego_KwotaMarzy bit NOT NULL DEFAULT 0
+    katego_KwotaMarzy bit NOT NULL DEFAULT 0,
+    consofter bit NOT NULL DEFAULT 0,
+    kat_ProgramPartnerski int NULL
 );
 
 CREATE TABLE a2c_HierarchiaKategoriiUstawKat (
@@ -473,6 +474,110 @@ AS
     SELECT ds.dysts_Sklep AS dos_id, d.dyst_Id AS Id, d.dyst_Nazwa AS Symbol, 0 AS poziom
     FROM dystrybutor_sklep ds
     JOIN sl_dystrybutor d ON d.dyst_Id = ds.dysts_Dystrybutor;
+GO
+
+-- a2c_kategoria: the margin ranges of a category (grid columns 0 id, 1 margin, 2 from, 3 to).
+CREATE PROCEDURE a2c_PobierzKategoriaMarza @kat_Id int
+AS
+    SELECT katm_Id, katm_Marza, katm_Od, katm_Do FROM kategorie_Marza WHERE katm_Kategoria = @kat_Id ORDER BY katm_Od;
+GO
+
+-- a2c_kategoria: "Zmień marżę dla wszystkich" (@Marza, @ustawienie), or one shop category kept for the
+-- mapping (@kat_id, @Symbol, @SymbolKategori: its path, @dyst: the shop).
+CREATE TABLE a2c_KategorieSklepu (
+    ust_Id int NOT NULL,
+    kat_Id int NOT NULL,
+    Symbol nvarchar(255) NULL,
+    SymbolKategorii nvarchar(1000) NULL,
+    PRIMARY KEY (ust_Id, kat_Id)
+);
+GO
+
+CREATE PROCEDURE _a2c_PolecenieSQL @Marza decimal(18,2) = NULL, @ustawienie int = NULL, @kat_id int = NULL,
+    @Symbol nvarchar(255) = NULL, @SymbolKategori nvarchar(1000) = NULL, @dyst int = NULL
+AS
+BEGIN
+    IF @Marza IS NOT NULL
+        UPDATE a2c_kategorie SET kat_Marza = @Marza
+        WHERE kat_Id IN (SELECT kat_Id FROM a2c_HierarchiaKategoriiUstawKat WHERE ust_Id = @ustawienie);
+    IF @kat_id IS NOT NULL
+    BEGIN
+        DELETE FROM a2c_KategorieSklepu WHERE ust_Id = @dyst AND kat_Id = @kat_id;
+        INSERT INTO a2c_KategorieSklepu (ust_Id, kat_Id, Symbol, SymbolKategorii) VALUES (@dyst, @kat_id, @Symbol, @SymbolKategori);
+    END
+END
+GO
+
+-- a2c_kategoria: "Zmień wagę dla wszystkich".
+CREATE PROCEDURE _a2c_zmienWageWszystkie @kat_Waga decimal(18,3), @ustawienie int
+AS
+    UPDATE a2c_kategorie SET katego_waga = @kat_Waga
+    WHERE kat_Id IN (SELECT kat_Id FROM a2c_HierarchiaKategoriiUstawKat WHERE ust_Id = @ustawienie);
+GO
+
+-- a2c_kategoria: a mapping to a shop category that the shop no longer has is cleared.
+CREATE PROCEDURE a2c_OdpiszKatSklep @Kat_Id int
+AS
+    UPDATE a2c_kategorie SET kato_KategoriaSklepu = 0 WHERE kat_Id = @Kat_Id;
+GO
+
+-- a2c_kategoria: export ticks of all the shop's categories (root node) or of one distributor's (by name).
+CREATE PROCEDURE a2c_UstawStanWszystkiePojazdy @stan bit, @dyst int
+AS
+    UPDATE a2c_HierarchiaKategoriiUstawKat SET Eksport = @stan WHERE ust_Id = @dyst;
+GO
+
+CREATE PROCEDURE a2c_UstawStanDostawcePojazdy @dyst int = NULL, @dystn nvarchar(50), @wybrany bit
+AS
+    UPDATE a2c_HierarchiaKategoriiUstawKat SET Eksport = @wybrany
+    WHERE (@dyst IS NULL OR ust_Id = @dyst)
+      AND kat_Id IN (SELECT k.kat_Id FROM kategorie k JOIN sl_dystrybutor d ON d.dyst_Id = k.kat_Dystrybutor WHERE d.dyst_Nazwa = @dystn);
+GO
+
+-- a2c_kategoria: margin templates ("Zapisz jako szablon" keeps a category's ranges under a name,
+-- "Ustaw szablon" copies a template's ranges to a category).
+CREATE TABLE a2c_kategoriaMarzaSzablon (
+    sz_Id int IDENTITY(1,1) PRIMARY KEY,
+    sz_Nazwa nvarchar(50) NOT NULL,
+    sz_Ustawienie int NOT NULL
+);
+
+CREATE TABLE a2c_kategoriaMarzaSzablonPozycje (
+    szp_Id int IDENTITY(1,1) PRIMARY KEY,
+    szp_Szablon int NOT NULL,
+    szp_Od decimal(18,2) NOT NULL,
+    szp_Do decimal(18,2) NOT NULL,
+    szp_Marza decimal(18,2) NULL
+);
+GO
+
+CREATE PROCEDURE a2c_kategoriaMarzaSzablonOdKat @sz_nazwa nvarchar(50), @kat_id int, @Ustawienie int
+AS
+BEGIN
+    DECLARE @sz int;
+    INSERT INTO a2c_kategoriaMarzaSzablon (sz_Nazwa, sz_Ustawienie) VALUES (@sz_nazwa, @Ustawienie);
+    SET @sz = SCOPE_IDENTITY();
+    INSERT INTO a2c_kategoriaMarzaSzablonPozycje (szp_Szablon, szp_Od, szp_Do, szp_Marza)
+    SELECT @sz, katm_Od, katm_Do, katm_Marza FROM kategorie_Marza WHERE katm_Kategoria = @kat_id;
+END
+GO
+
+CREATE PROCEDURE a2c_kategoriaMarzaSzablonDoKat @sz_kategiaId int, @katId int
+AS
+    INSERT INTO kategorie_Marza (katm_Kategoria, katm_Od, katm_Do, katm_Marza)
+    SELECT @katId, szp_Od, szp_Do, szp_Marza FROM a2c_kategoriaMarzaSzablonPozycje WHERE szp_Szablon = @sz_kategiaId;
+GO
+
+-- a2c_kategoria: "Usuń produkty": the shop's products placed in the category, and taking a product out of its categories.
+CREATE PROCEDURE a2c_pobierzlistePozycjiAutomat @ustawienie int, @kat_id int
+AS
+    SELECT pk.pk_Produkt AS prod_id FROM produkty_Kategoria pk JOIN produkty p ON p.p_Id = pk.pk_Produkt
+    WHERE pk.pk_Kategoria = @kat_id AND p.p_Sklep = @ustawienie;
+GO
+
+CREATE PROCEDURE a2c_wyczyscPozycjeSkategorii @prod_id bigint
+AS
+    DELETE FROM produkty_Kategoria WHERE pk_Produkt = @prod_id;
 GO
 
 -- a2c_message: the API message log (column 3 is the message text).
@@ -538,3 +643,48 @@ CREATE TABLE tw__Nazwa_Jezyk (
     tw__Nazwa_ID int NOT NULL,
     Wersja_ID int NOT NULL
 );
+GO
+
+-- a2c_opic (a2c_produkty's description editor): a product's description (its own one before the
+-- distributor's) and the user's edit, kept as the product's own description (produkty_wlasne).
+CREATE PROCEDURE TOWARY_OPIS @TW_Id bigint, @DS_Id int, @DST_KodDostawcy nvarchar(255)
+AS
+    SELECT COALESCE(w.pw_Opis, p.p_Opis) AS Opis FROM produkty p LEFT JOIN produkty_wlasne w ON w.pw_Produkt = p.p_Id
+    WHERE p.p_Id = @TW_Id;
+GO
+
+CREATE PROCEDURE TOWARY_OPIS_UPDATE @TW_ID bigint, @TW_OPIS nvarchar(max)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM produkty_wlasne WHERE pw_Produkt = @TW_ID)
+        UPDATE produkty_wlasne SET pw_Opis = @TW_OPIS WHERE pw_Produkt = @TW_ID;
+    ELSE
+        INSERT INTO produkty_wlasne (pw_Produkt, pw_Opis) VALUES (@TW_ID, @TW_OPIS);
+END
+GO
+
+-- a2c_parametry_eksport: the shop's product parameters to send (the procedure's result is what the
+-- screen reads; its table type is declared by the screen's batch).
+CREATE TYPE dm_a2c_parametry_export AS TABLE (
+    Id bigint NULL,
+    SklepId int NULL,
+    Eksport bit NULL,
+    Symbol nvarchar(100) NULL,
+    Name nvarchar(255) NULL,
+    Value nvarchar(max) NULL,
+    Dystrybutor nvarchar(255) NULL
+);
+GO
+
+CREATE PROCEDURE mellero.dmsp_a2c_parametry_export @UstawId int
+AS
+    SELECT CAST(pp.pp_Id AS bigint) AS Id, p.p_Sklep AS SklepId, p.p_Eksport AS Eksport, p.p_PN AS Symbol,
+           par.par_Nazwa AS Name, w.parw_Wartosc AS Value, d.dyst_Nazwa AS Dystrybutor
+    FROM produkty_Parametr pp
+    JOIN produkty p ON p.p_Id = pp.pp_Produkt
+    JOIN parametry par ON par.par_Id = pp.pp_Parametr
+    LEFT JOIN parametry_Wartosci w ON w.parw_Id = pp.pp_Wartosc
+    LEFT JOIN sl_dystrybutor d ON d.dyst_Id = w.parw_Dystrybutor
+    WHERE p.p_Sklep = @UstawId
+    ORDER BY p.p_PN, par.par_Nazwa;
+GO

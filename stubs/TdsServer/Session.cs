@@ -802,6 +802,7 @@ namespace TdsServer
                 case "create":
                 case "alter":
                     if (DefineProc(t) || DefineFunction(t)) return;
+                    if (h2 == "type" && t.Count > 4 && t[3].Is("as") && t[4].Is("table")) { DefineTableType(t); return; }
                     if (h2 == "database") { PgExec("CREATE SCHEMA IF NOT EXISTS " + Rewriter.Ident(t[2].T)); Done(0, 0, false); return; }
                     if (h2 == "trigger" || (h2 == "or" && t.Count > 3 && t[3].Is("trigger"))) { w.Message(false, 0, 1, 0, "Triggers are not run by this stand-in.", Settings.ServerName, "", 1); return; }
                     break;
@@ -878,6 +879,24 @@ namespace TdsServer
             PgExec("CREATE TEMP TABLE" + sql.Substring("CREATE TABLE".Length));
         }
 
+        /// <summary>CREATE TYPE name AS TABLE (...): the columns, kept for DECLARE @v name.</summary>
+        void DefineTableType(List<Tok> t)
+        {
+            using var c = new NpgsqlCommand("INSERT INTO public.tds_types(db, name, body) VALUES (lower(@d), lower(@n), @b) ON CONFLICT (db, name) DO UPDATE SET body = excluded.body", pg);
+            c.Parameters.AddWithValue("d", db); c.Parameters.AddWithValue("n", t[2].T); c.Parameters.AddWithValue("b", string.Join(" ", t.Skip(5)));
+            c.ExecuteNonQuery();
+            tableTypes.Clear();
+        }
+
+        readonly Dictionary<string, string> tableTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        string TableType(string name)
+        {
+            if (tableTypes.TryGetValue(db + "." + name, out var body)) return body;
+            using var c = new NpgsqlCommand("SELECT body FROM public.tds_types WHERE db = lower(@d) AND name = lower(@n)", pg);
+            c.Parameters.AddWithValue("d", db); c.Parameters.AddWithValue("n", name);
+            return tableTypes[db + "." + name] = c.ExecuteScalar() as string;
+        }
+
         void Declare(List<Tok> t)
         {
             foreach (var part in SplitArgs(t, 1, t.Count))
@@ -886,6 +905,8 @@ namespace TdsServer
                 string name = part[0].T;
                 int i = 1; if (i < part.Count && part[i].Is("as")) i++;
                 if (i < part.Count && part[i].Is("table")) { DeclareTable(part); continue; }
+                if (i == part.Count - 1 && part[i].IsName && TableType(part[i].T) is string cols)
+                { DeclareTable(part.Take(i).Append(new Tok(TK.Word, "TABLE")).Concat(Lexer.Tokenize(cols)).ToList()); continue; }
                 int eq = part.FindIndex(x => x.IsSym("="));
                 var typeToks = part.Skip(i).Take((eq < 0 ? part.Count : eq) - i).ToList();
                 string type = string.Join("", typeToks.Select(x => x.T));

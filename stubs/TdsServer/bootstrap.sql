@@ -4,6 +4,7 @@
 CREATE EXTENSION IF NOT EXISTS citext;
 CREATE EXTENSION IF NOT EXISTS pgcrypto;
 CREATE TABLE IF NOT EXISTS public.tds_procs (db text, name text, params text, body text, PRIMARY KEY (db, name));
+CREATE TABLE IF NOT EXISTS public.tds_types (db text, name text, body text, PRIMARY KEY (db, name));
 CREATE TABLE IF NOT EXISTS public.tds_names (lname text PRIMARY KEY, name text);
 CREATE TABLE IF NOT EXISTS public.tds_loaded (file text PRIMARY KEY, hash text);
 CREATE SCHEMA IF NOT EXISTS master;

@@ -95,6 +95,40 @@ namespace Welvavo.Tests.A2c004
         }
 
         [Fact]
+        public void AProductDeletedFromTheListIsGoneWithItsRows()
+        {
+            int sklep = new Random().Next(100000, 900000);
+            int a = Produkt(sklep, "A-" + sklep, 10m);
+            int b = Produkt(sklep, "B-" + sklep, 20m);
+            Sql("INSERT INTO produkty_Zdjecia (pz_Produkt, pz_Dystrybutor, pz_Plik) VALUES (@p0, 1, 'a.png')", a);
+            // The deletion reaches the program's database through the main window's connection.
+            Welvavo.objekty.DbConfigParameters.cmdServer = "127.0.0.1,14330";
+            Welvavo.objekty.DbConfigParameters.cmdDatabase = "emoa2c";
+            Welvavo.objekty.DbConfigParameters.cmdUser = "sa";
+            Welvavo.objekty.DbConfigParameters.cmdPwd = "sa";
+            Welvavo.objekty.DbConfigParameters.cmdIsAuth = false;
+
+            using (a2c_produkty form = Open(sklep))
+            {
+                DataGridView grid = Field<RadGridView>(form, "dGProdukty");
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["Prod_ID"].Value) == a);
+                // The list's first columns "Id" and "Nazwa" show the product.
+                Assert.Equal(new object[] { a, "A-" + sklep }, new[] { row.Cells[0].Value, row.Cells["Name"].Value });
+
+                // The user selects product a and chooses "Usuń produkt".
+                grid.ClearSelection();
+                row.Selected = true;
+                Field<ToolStripMenuItem>(form, "usuńProduktToolStripMenuItem").PerformClick();
+                Assert.True(Field<string>(form, "errMsg") == string.Empty, Field<string>(form, "errMsg"));
+                Assert.Equal(new[] { b }, form.xProduky.Select(p => p.Id).ToArray());
+                form.Close();
+            }
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty WHERE p_Id = @p0", a)));
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT (SELECT COUNT(*) FROM produkty_Ceny WHERE pc_Produkt = @p0) + (SELECT COUNT(*) FROM produkty_Zdjecia WHERE pz_Produkt = @p0)", a)));
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty_Ceny WHERE pc_Produkt = @p0", b)));
+        }
+
+        [Fact]
         public void ClickingAProductShowsItsPhotos()
         {
             int sklep = new Random().Next(100000, 900000);

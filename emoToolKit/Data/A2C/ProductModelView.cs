@@ -95,6 +95,10 @@ namespace emoToolKit.Data.A2C
         [System.ComponentModel.Browsable(false)] public int? idStan_newStan { get { return IdS; } }
         [System.ComponentModel.Browsable(false)] public string productId { get { return Id.ToString(); } }
         [System.ComponentModel.Browsable(false)] public SalesScheme salesScheme { get { return new SalesScheme { id = (AtrybutId ?? 0).ToString() }; } }
+        // The fields of the list's designer columns "Id" (column 0), "Nazwa" and "Katalog" (bound, so not hidden).
+        public int pr_Prc { get { return Id; } }
+        public string Name { get { return Nazwa; } set { Nazwa = value; } }
+        public string Category { get { return Kategoria; } }
     }
 
     /// <summary>

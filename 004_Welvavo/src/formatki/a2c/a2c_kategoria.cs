@@ -153,7 +153,7 @@ namespace Welvavo.formatki.a2c
                     Conn.Open();
                     if (Conn.State == ConnectionState.Open)
                     {
-                        using (SqlCommand cmd = new SqlCommand("_a2c_PolecenieSQL", Conn))
+                        using (SqlCommand cmd = new SqlCommand("_a2c_PolecenieSQL", Conn) { CommandType = CommandType.StoredProcedure })
                         {
                             cmd.Parameters.Add("@Marza", SqlDbType.Decimal).Value = val;
                             cmd.Parameters.Add("@ustawienie", SqlDbType.Int).Value = sklep;
@@ -199,7 +199,7 @@ namespace Welvavo.formatki.a2c
                     Conn.Open();
                     if (Conn.State == ConnectionState.Open)
                     {
-                        using (SqlCommand cmd = new SqlCommand("_a2c_zmienWageWszystkie", Conn))
+                        using (SqlCommand cmd = new SqlCommand("_a2c_zmienWageWszystkie", Conn) { CommandType = CommandType.StoredProcedure })
                         {
                             cmd.Parameters.Add("@kat_Waga", SqlDbType.Decimal).Value = val;
                             cmd.Parameters.Add("@ustawienie", SqlDbType.Int).Value = sklep;
@@ -360,7 +360,7 @@ namespace Welvavo.formatki.a2c
                     // Every other distributor shows only Symbol.
                     if (_dystrybutor == 17)
                     {
-                        _node2 = _node.Nodes.Add($"{r["Symbol"].ToString()} ({r["Nazwa"].ToString()})");
+                        _node2 = _node.Nodes.Add($"{r["Symbol"].ToString()} ({r["NazwaKategoria"].ToString()})");
                     }
                     else
                     {
@@ -369,7 +369,7 @@ namespace Welvavo.formatki.a2c
                     
                     // The Tag holds the category id as a string. The click, check and double-click
                     // handlers parse it back with int.TryParse.
-                    _node2.Tag = r["Id"].ToString();
+                    _node2.Tag = r["kat_Id"].ToString();
 
                     bool c = false;
                     // Eksport that fails to parse as a bool leaves the node unchecked.
@@ -380,7 +380,7 @@ namespace Welvavo.formatki.a2c
                     _node2.Checked = c;
 
                     int rodzic = 0;
-                    int.TryParse(r["Rodzic"].ToString(), out rodzic);
+                    int.TryParse(r["kat_Id"].ToString(), out rodzic);
                     rekurencja(_dystrybutor, rodzic, _poziom + 1, _node2);
                 }
             }
@@ -1077,7 +1077,7 @@ namespace Welvavo.formatki.a2c
                                         {
                                             r["kato_KategoriaSklepu"] = 0;
 
-                                            using (SqlCommand cmd = new SqlCommand("a2c_OdpiszKatSklep", Conn))
+                                            using (SqlCommand cmd = new SqlCommand("a2c_OdpiszKatSklep", Conn) { CommandType = CommandType.StoredProcedure })
                                             {
                                                 cmd.Parameters.Add("@Kat_Id", SqlDbType.Int).Value = kategoria;
                                                 cmd.ExecuteNonQuery();
@@ -1120,7 +1120,7 @@ namespace Welvavo.formatki.a2c
             dGMarze.RowValidating -= dGMarze_RowValidating;
             using (DataSet dst = new DataSet())
             {
-                using (SqlCommand ZapytanieLista = new SqlCommand("a2c_PobierzKategoriaMarza", Conn))
+                using (SqlCommand ZapytanieLista = new SqlCommand("a2c_PobierzKategoriaMarza", Conn) { CommandType = CommandType.StoredProcedure })
                 {
                     ZapytanieLista.Parameters.Add("@kat_Id", SqlDbType.Int).Value = kategoria; 
                     using (SqlDataAdapter DaneListaAdapter = new SqlDataAdapter(ZapytanieLista))
@@ -1622,7 +1622,7 @@ namespace Welvavo.formatki.a2c
 
                                 using (DataSet dss = new DataSet())
                                 {
-                                    using (SqlCommand ZapytanieLista = new SqlCommand("a2c_PobierzKategoriaMarza", Conn)
+                                    using (SqlCommand ZapytanieLista = new SqlCommand("a2c_PobierzKategoriaMarza", Conn) { CommandType = CommandType.StoredProcedure }
                                     )
                                     {
                                         ZapytanieLista.Parameters.Add("@kat_Id", SqlDbType.Int).Value = kategoria;

@@ -100,7 +100,7 @@ namespace Welvavo.formatki.a2c
         private void zmodyfikujOpisProduktuToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Opens the description editor as a modal dialog. This window waits until it closes.
-            a2c_opic frm = new a2c_opic();
+            a2c_opic frm = new a2c_opic { ConnStr = ConnStr };
             frm.ShowDialog();
         }
 

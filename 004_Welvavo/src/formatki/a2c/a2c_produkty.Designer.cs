@@ -1148,6 +1148,13 @@ namespace Welvavo.formatki.a2c
             this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "id_produkt", FieldName = "Id", HeaderText = "Id produktu", ReadOnly = true, IsVisible = false });
             this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "id_fizyczny_produkt", FieldName = "AtrybutId", HeaderText = "Id wariantu", ReadOnly = true, IsVisible = false });
             this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "n", HeaderText = "Zdjęcia", ReadOnly = true });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "ds", FieldName = "DystrybutorId", HeaderText = "ds", ReadOnly = true, IsVisible = false });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "idsProduktu", FieldName = "Id", HeaderText = "idsProduktu", ReadOnly = true, IsVisible = false });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "kodDostawcy", FieldName = "KodDostawcyOrig", HeaderText = "kodDostawcy", ReadOnly = true, IsVisible = false });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Asortyment", FieldName = "Symbol", HeaderText = "Asortyment", ReadOnly = true, IsVisible = false });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Produkt", FieldName = "Id", HeaderText = "Produkt", ReadOnly = true, IsVisible = false });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Dystrybutor", FieldName = "DystrybutorId", HeaderText = "Dystrybutor", ReadOnly = true, IsVisible = false });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Kod Dostawcy", FieldName = "KodDostawcyOrig", HeaderText = "Kod Dostawcy", ReadOnly = true, IsVisible = false });
             this.dGProdukty.MasterTemplate.EnableFiltering = true;
             this.dGProdukty.MasterTemplate.EnableGrouping = false;
             this.dGProdukty.MasterTemplate.MultiSelect = true;
