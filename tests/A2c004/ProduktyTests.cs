@@ -16,8 +16,9 @@ namespace Welvavo.Tests.A2c004
 {
     /// <summary>
     /// The product list (formatki/a2c/a2c_produkty) on the program's database emoa2c through the
-    /// SQL Server stand-in: it loads the shop's products with their prices, and an edit in the
-    /// list is saved to its product only.
+    /// SQL Server stand-in: it loads the shop's products with their prices, an edit in the list is
+    /// saved to its product only, "Usuń produkt" deletes a product with its rows, and "Wgraj Html/opis"
+    /// opens the product's description and saves the edit as its own.
     /// </summary>
     public class ProduktyTests
     {
@@ -126,6 +127,42 @@ namespace Welvavo.Tests.A2c004
             Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty WHERE p_Id = @p0", a)));
             Assert.Equal(0, Convert.ToInt32(Sql("SELECT (SELECT COUNT(*) FROM produkty_Ceny WHERE pc_Produkt = @p0) + (SELECT COUNT(*) FROM produkty_Zdjecia WHERE pz_Produkt = @p0)", a)));
             Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty_Ceny WHERE pc_Produkt = @p0", b)));
+        }
+
+        [Fact]
+        public void TheDescriptionEditorOfAProductLoadsAndSavesItsDescription()
+        {
+            int sklep = new Random().Next(100000, 900000);
+            int a = Produkt(sklep, "A-" + sklep, 10m);
+            Sql("UPDATE produkty SET p_Opis = '<p>dostawca</p>' WHERE p_Id = @p0", a);
+
+            using (a2c_produkty form = Open(sklep))
+            {
+                DataGridView grid = Field<RadGridView>(form, "dGProdukty");
+                grid.Rows[0].Selected = true;
+                string pokazany = null;
+                using (var timer = new Timer { Interval = 200 })
+                {
+                    // The user edits the text in the editor that "Wgraj Html/opis" opens and saves it.
+                    timer.Tick += (s, e) =>
+                    {
+                        a2c_opic opic = Application.OpenForms.OfType<a2c_opic>().FirstOrDefault();
+                        if (opic == null || pokazany != null) return;
+                        BindingFlags f = BindingFlags.Instance | BindingFlags.NonPublic;
+                        pokazany = ((SpiceLogic.WinHTMLEditor.WinForm.WinFormHtmlEditor)typeof(a2c_opic).GetField("wFHEditor", f).GetValue(opic)).BodyHtml;
+                        opic.opis = "<p>opis sklepu</p>";
+                        Assert.True((bool)typeof(a2c_opic).GetMethod("OpisSave", f).Invoke(opic, null));
+                        typeof(a2c_opic).GetField("zamknij", f).SetValue(opic, false);
+                        opic.Close();
+                    };
+                    timer.Start();
+                    Field<ToolStripMenuItem>(form, "tStMIOpisProduktu").PerformClick();
+                }
+                Assert.Equal(string.Empty, Field<string>(form, "errMsg"));
+                Assert.Equal("<p>dostawca</p>", pokazany);
+                form.Close();
+            }
+            Assert.Equal("<p>opis sklepu</p>", Sql("SELECT pw_Opis FROM produkty_wlasne WHERE pw_Produkt = @p0", a));
         }
 
         [Fact]
