@@ -134,8 +134,8 @@ namespace Welvavo.Tests.Shop004
         public void TheCategoryExportSendsATwoLevelTreeThatTheTreeScreenReadsBack()
         {
             int sklep = NowySklep();
-            int dom = Convert.ToInt32(Sql("INSERT INTO a2c_KategorieDystrybutorzy (Dystrybutor, Symbol, NazwaKategoria, Poziom, Rodzic) VALUES (1, @p0, @p1, 1, 0); SELECT CAST(SCOPE_IDENTITY() AS int)", "K" + sklep, "Kuchnia " + sklep));
-            int garnki = Convert.ToInt32(Sql("INSERT INTO a2c_KategorieDystrybutorzy (Dystrybutor, Symbol, NazwaKategoria, Poziom, Rodzic) VALUES (1, @p0, @p1, 2, @p2); SELECT CAST(SCOPE_IDENTITY() AS int)", "G" + sklep, "Garnki " + sklep, dom));
+            int dom = Convert.ToInt32(Sql("INSERT INTO kategorie (kat_Dystrybutor, kat_Symbol, kat_Nazwa, kat_Poziom, kat_Rodzic) VALUES (1, @p0, @p1, 1, 0); SELECT CAST(SCOPE_IDENTITY() AS int)", "K" + sklep, "Kuchnia " + sklep));
+            int garnki = Convert.ToInt32(Sql("INSERT INTO kategorie (kat_Dystrybutor, kat_Symbol, kat_Nazwa, kat_Poziom, kat_Rodzic) VALUES (1, @p0, @p1, 2, @p2); SELECT CAST(SCOPE_IDENTITY() AS int)", "G" + sklep, "Garnki " + sklep, dom));
             Sql("INSERT INTO a2c_HierarchiaKategoriiUstawKat (ust_Id, kat_Id, Eksport) VALUES (@p0, @p1, 1), (@p0, @p2, 1)", sklep, dom, garnki);
 
             using (var kategoria = new a2c_kategoria(connStr) { sklep = sklep })
