@@ -299,7 +299,7 @@ namespace TdsServer
                         proc = pl == "sp_prepexec" ? "sp_executesql" : "sp_prepare";
                     }
                 }
-                if (proc == "sp_prepare" || ps.Count == 0) { }
+                if (proc == "sp_prepare" || pl == "sp_unprepare") { }
                 else if (proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
                 {
                     string sql = (string)ps[0].Value;
@@ -500,10 +500,11 @@ namespace TdsServer
         {
             List<Stmt> stmts;
             var toks = Lexer.Tokenize(sql);
+            var seen = new HashSet<string>();   // a name is spelled as this batch first writes it (result columns too)
             for (int i = 0; i < toks.Count; i++)
             {
                 var t = toks[i];
-                if (t.IsName && !t.T.StartsWith("#") || t.K == TK.Str && i > 0 && toks[i - 1].Is("as")) { var l = t.L; if (!names.ContainsKey(l) || t.K != TK.Word) names[l] = t.T; }
+                if (t.IsName && !t.T.StartsWith("#") || t.K == TK.Str && i > 0 && toks[i - 1].Is("as")) { var l = t.L; if (seen.Add(l) || t.K != TK.Word) names[l] = t.T; }
             }
             stmts = new Parser(toks).ParseAll();
             try
@@ -1029,7 +1030,7 @@ namespace TdsServer
             if (!(t[i].Is("procedure") || t[i].Is("proc"))) return false;
             i++;
             var nameToks = new List<Tok>();
-            while (i < t.Count && (t[i].IsName || t[i].IsSym("."))) { nameToks.Add(t[i]); i++; }
+            while (i < t.Count && (t[i].IsSym(".") || t[i].IsName && (nameToks.Count == 0 || nameToks[^1].IsSym(".")))) { nameToks.Add(t[i]); i++; }
             var parts = nameToks.Where(x => x.IsName).Select(x => x.T).ToList();
             string pname = parts[^1].ToLowerInvariant();
             string pdb = parts.Count >= 3 ? parts[^3] : db;

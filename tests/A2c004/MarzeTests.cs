@@ -12,7 +12,8 @@ namespace Welvavo.Tests.A2c004
     /// <summary>
     /// The margins screen (formatki/a2c/a2c_marze) on the program's database emoa2c through the
     /// SQL Server stand-in: a row the user adds is saved and comes back on the next load; an edit
-    /// whose "Cena od" is not below "Cena do" is refused.
+    /// whose "Cena od" is not below "Cena do" is refused; an edit is saved when the user moves to
+    /// another row.
     /// </summary>
     public class MarzeTests
     {
@@ -72,8 +73,6 @@ namespace Welvavo.Tests.A2c004
             using (a2c_marze form = Open(sklep))
             {
                 DataGridView grid = Field<DataGridView>(form, "dGMarze");
-                // Mono's grid also raises UserAddedRow when the bound grid is shown, which saves a default
-                // row (margin 20, prices 0); the row typed here is the one with margin 15.
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow && r.Cells["DGMarzaCol"].Value is decimal && (decimal)r.Cells["DGMarzaCol"].Value == 15m);
                 Assert.Equal(10m, Convert.ToDecimal(row.Cells["DGCenaOdCol"].Value));
                 Assert.Equal(50m, Convert.ToDecimal(row.Cells["DGCenaDoCol"].Value));
@@ -108,6 +107,37 @@ namespace Welvavo.Tests.A2c004
                 cmd.Parameters.AddWithValue("@id", id);
                 conn.Open();
                 Assert.Equal(20m, Convert.ToDecimal(cmd.ExecuteScalar()));
+            }
+        }
+
+        [Fact]
+        public void AMarginEditedInTheGridIsSavedWhenTheUserMovesToAnotherRow()
+        {
+            int id;
+            using (var conn = new SqlConnection(connStr))
+            using (var cmd = new SqlCommand("DELETE FROM marze WHERE mar_sklep = 0; INSERT INTO marze (mar_sklep, mar_marza, mar_cenaod, mar_cenado, mar_kwotowa) VALUES (0, 10, 100, 1000, 0); INSERT INTO marze (mar_sklep, mar_marza, mar_cenaod, mar_cenado, mar_kwotowa) VALUES (0, 20, 0, 100, 0); SELECT CAST(SCOPE_IDENTITY() AS int)", conn))
+            {
+                conn.Open();
+                id = Convert.ToInt32(cmd.ExecuteScalar());
+            }
+            using (var menu = new MenuScreen("Marże"))
+            {
+                DataGridView grid = menu.Field<DataGridView>("dGMarze");
+                menu.WaitFor(() => grid.DataSource != null);
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow && Convert.ToInt32(r.Cells["DGID"].Value) == id);
+                grid.CurrentCell = row.Cells["DGMarzaCol"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "25";
+                grid.CurrentCell = grid.Rows[row.Index == 0 ? 1 : 0].Cells["DGMarzaCol"];
+                Assert.Empty(menu.Messages);
+            }
+            using (var conn = new SqlConnection(connStr))
+            using (var cmd = new SqlCommand("SELECT mar_marza FROM marze WHERE mar_sklep = 0 ORDER BY mar_id", conn))
+            using (var table = new System.Data.DataTable())
+            {
+                new SqlDataAdapter(cmd).Fill(table);
+                // the two rows, the edited one saved; opening the screen saved no other row
+                Assert.Equal(new[] { 10m, 25m }, table.Rows.Cast<System.Data.DataRow>().Select(r => (decimal)r[0]));
             }
         }
 

@@ -35,7 +35,7 @@ namespace Welvavo.formatki.a2c
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(a2c_marze));
-            this.dGMarze = new System.Windows.Forms.DataGridView();
+            this.dGMarze = new Stubs.WinForms.DataGridView();
             this.cMSusunMarze = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.tsmiUsunMarze = new System.Windows.Forms.ToolStripMenuItem();
             this.bWLoad = new System.ComponentModel.BackgroundWorker();

@@ -32,7 +32,7 @@ namespace Welvavo.formatki.a2c
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(a2c_slownik));
             this.panel1 = new System.Windows.Forms.Panel();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.dGVpro = new System.Windows.Forms.DataGridView();
+            this.dGVpro = new Stubs.WinForms.DataGridView();
             this.cMSusun = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.usuńWierszToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.panel2 = new System.Windows.Forms.Panel();

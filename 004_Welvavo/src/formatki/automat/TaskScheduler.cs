@@ -527,10 +527,10 @@ namespace Welvavo.formatki.automat
 
                     switch (czasCo)
                     {
-                        case "Dni": tsTimeBetween = TimeSpan.FromMinutes(doubleRepetitionValue); break;
+                        case "Dni": tsTimeBetween = TimeSpan.FromDays(doubleRepetitionValue); break;
                         case "Godziny": tsTimeBetween = TimeSpan.FromHours(doubleRepetitionValue); break;
                         case "lata": tsTimeBetween = TimeSpan.FromDays(doubleRepetitionValue); break;
-                        case "Minuty": tsTimeBetween = TimeSpan.FromDays(doubleRepetitionValue); break;
+                        case "Minuty": tsTimeBetween = TimeSpan.FromMinutes(doubleRepetitionValue); break;
                         case "Dekady": tsTimeBetween = TimeSpan.FromHours(doubleRepetitionValue); break;
                         // Any unit not listed falls back to a 24 hour interval. This includes
                         // "mies" and free text, since cBTimeUnit is not a drop-down list.

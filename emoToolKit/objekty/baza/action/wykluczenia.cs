@@ -59,14 +59,17 @@ namespace emoToolKit.objekty.baza.action
             }
         }
 
+        // An exclusion and an exception are opposites (a2c_slownik flips the other flag): both are stored.
         public static void ZmienWyklucz(int id, bool wartosc, SqlConnection conn)
         {
             Zmien("wyk_wyklucz", SqlDbType.Bit, id, wartosc, conn);
+            Zmien("wyk_wyjatek", SqlDbType.Bit, id, !wartosc, conn);
         }
 
         public static void ZmienWyjatek(int id, bool wartosc, SqlConnection conn)
         {
             Zmien("wyk_wyjatek", SqlDbType.Bit, id, wartosc, conn);
+            Zmien("wyk_wyklucz", SqlDbType.Bit, id, !wartosc, conn);
         }
 
         public static void ZmienSlowo(int id, string wartosc, SqlConnection conn)
