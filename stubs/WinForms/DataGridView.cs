@@ -42,7 +42,7 @@ namespace Stubs.WinForms
         {
             DataGridViewCell cell = CurrentCell;
             CurrencyManager manager = Manager;
-            if (cell != null && addedRow == null && cell.OwningRow.IsNewRow && (manager == null || manager.List is IBindingList))
+            if (cell != null && addedRow == null && cell.OwningRow.IsNewRow && !ReadOnly && !cell.ReadOnly && (manager == null || manager.List is IBindingList))
             {
                 int column = cell.ColumnIndex, index = cell.RowIndex;
                 own = true;
