@@ -109,14 +109,7 @@ namespace Welvavo.Tests.A2c004
 
         private static void Sql(string sql, params object[] values)
         {
-            using (var conn = new SqlConnection(connStr))
-            using (var cmd = new SqlCommand(sql, conn))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                conn.Open();
-                cmd.ExecuteNonQuery();
-            }
+            Settings.SqlStandIn.Scalar(connStr, sql, values);
         }
     }
 

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -24,14 +23,7 @@ namespace Welvavo.Tests.A2c004
 
         private static object Sql(string sql, params object[] args)
         {
-            using (var conn = new SqlConnection(connStr))
-            using (var cmd = new SqlCommand(sql, conn))
-            {
-                for (int i = 0; i < args.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                conn.Open();
-                return cmd.ExecuteScalar();
-            }
+            return SqlStandIn.Scalar(connStr, sql, args);
         }
 
         /// <summary>A product of the distributor's report: the goods, their name (version 1), the report line.</summary>

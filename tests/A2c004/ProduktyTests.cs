@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -26,14 +25,7 @@ namespace Welvavo.Tests.A2c004
 
         private static object Sql(string sql, params object[] args)
         {
-            using (var conn = new SqlConnection(connStr))
-            using (var cmd = new SqlCommand(sql, conn))
-            {
-                for (int i = 0; i < args.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                conn.Open();
-                return cmd.ExecuteScalar();
-            }
+            return SqlStandIn.Scalar(connStr, sql, args);
         }
 
         private static int Produkt(int sklep, string symbol, decimal cena)

@@ -27,6 +27,19 @@ namespace Welvavo.Tests.Settings
             return "Data Source=127.0.0.1,14330;Initial Catalog=" + database + ";User ID=sa;Password=sa";
         }
 
+        /// <summary>Runs sql on the database of connStr with the values as @p0, @p1, ...; the first column of its first row.</summary>
+        public static object Scalar(string connStr, string sql, params object[] values)
+        {
+            using (var conn = new System.Data.SqlClient.SqlConnection(connStr))
+            using (var cmd = new System.Data.SqlClient.SqlCommand(sql, conn))
+            {
+                for (int i = 0; i < values.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                conn.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
         /// <summary>The work tree: the first folder upwards that holds stubs/TdsServer/run.sh.</summary>
         private static string Root(string dir)
         {

@@ -33,14 +33,7 @@ namespace Welvavo.Tests.Shop004
 
         private static object Sql(string sql, params object[] args)
         {
-            using (var conn = new SqlConnection(connStr))
-            using (var cmd = new SqlCommand(sql, conn))
-            {
-                for (int i = 0; i < args.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                conn.Open();
-                return cmd.ExecuteScalar();
-            }
+            return SqlStandIn.Scalar(connStr, sql, args);
         }
 
         /// <summary>A new shop whose Webserwis settings point at the stand-in.</summary>
