@@ -62,6 +62,19 @@ namespace Welvavo
             parent.DropDownItems.Add(text, null, (s, e) => OpenScreen(create()));
         }
 
+        // Mono's Application.Exit (which Mono also calls after an unhandled exception when it shows no error dialog) raises
+        // FormClosing on every open form, the MDI children too, as Windows does, and then closes and disposes each form with
+        // its closing events suppressed; its WM_CLOSE to this window would still raise FormClosing on the MDI children a second
+        // time (MdiFormClosing), which Windows does not. That message is left out: Exit disposes the window next.
+        private static readonly System.Reflection.FieldInfo closingSuppressed = typeof(Form).GetField("suppress_closing_events", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == 0x0010 && closingSuppressed != null && (bool)closingSuppressed.GetValue(this))
+                return;
+            base.WndProc(ref m);
+        }
+
         public Form OpenScreen(Form screen)
         {
             screen.MdiParent = this;

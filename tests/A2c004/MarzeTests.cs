@@ -141,6 +141,19 @@ namespace Welvavo.Tests.A2c004
             }
         }
 
+        [Fact]
+        public void TheScreenClosesItsConnectionOnceWhenTheProgramExits()
+        {
+            using (var menu = new MenuScreen("Marże"))
+            {
+                menu.WaitFor(() => menu.Field<DataGridView>("dGMarze").DataSource != null);
+                // as Mono does after an unhandled exception (or its error dialog's Quit): the screen's FormClosing runs once
+                Application.Exit();
+                menu.WaitFor(() => true);
+                Assert.Null(menu.Field<SqlConnection>("aso"));
+            }
+        }
+
         /// <summary>Closes the message boxes the screen shows, so that the test goes on.</summary>
         private static Timer CloseMessageBoxes()
         {
