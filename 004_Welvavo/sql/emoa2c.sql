@@ -279,6 +279,115 @@ AS
     FROM produkty_Rozmiary WHERE pr_Produkt = @id ORDER BY pr_Rozmiar;
 GO
 
+-- a2c_parametry_produkt (a2c_produkty, "Parametry dla produktu"): a product's parameters, one row per value
+-- (sklep: the value's distributor, 0 the user's own list; grupa: parameters have no group here; varchar4: the
+-- supplier's key of the parameter), the distributors whose values it has, a distributor's value copied into the
+-- own list (replacing an own value of that name), an own value edited, and a_nowy_parametr's new own value.
+-- f_parametr_produkt: the product's parameter rows by rowid, as the screen deletes them.
+CREATE VIEW f_parametr_produkt
+AS
+    SELECT pp_Id AS rowid, pp_Produkt, pp_Parametr, pp_Wartosc FROM produkty_Parametr;
+GO
+
+CREATE PROCEDURE a2_parametry_produkt_f_listuj @produkt bigint
+AS
+    SELECT pp.pp_Id AS f_par_prod_l_rowid, pp.pp_Parametr AS parametr_produkt, w.parw_Dystrybutor AS sklep,
+           par.par_Nazwa AS nazwa, w.parw_Wartosc AS varchar1, '' AS grupa, pp.par_ID AS varchar4
+    FROM produkty_Parametr pp
+    JOIN parametry par ON par.par_Id = pp.pp_Parametr
+    JOIN parametry_Wartosci w ON w.parw_Id = pp.pp_Wartosc
+    WHERE pp.pp_Produkt = @produkt
+    ORDER BY w.parw_Dystrybutor, par.par_Nazwa;
+GO
+
+CREATE PROCEDURE a2_parametry_produkt_a_listuj @produkt bigint
+AS
+    SELECT w.parw_Dystrybutor AS sklep, MAX(d.dyst_Nazwa) AS nazwa
+    FROM produkty_Parametr pp
+    JOIN parametry_Wartosci w ON w.parw_Id = pp.pp_Wartosc
+    LEFT JOIN sl_dystrybutor d ON d.dyst_Id = w.parw_Dystrybutor
+    WHERE pp.pp_Produkt = @produkt AND w.parw_Dystrybutor <> 0
+    GROUP BY w.parw_Dystrybutor
+    ORDER BY w.parw_Dystrybutor;
+GO
+
+CREATE PROCEDURE a2_parametr_produkt_dodaj @Nazwa nvarchar(50), @Sklep int, @Wartosc nvarchar(max), @Produkt int,
+    @Widoczny bit = 1, @Grupa char(32) = NULL, @Kolejnosc int = 0, @Wartosc_Hash nvarchar(32) = NULL,
+    @Jednostka nvarchar(50) = NULL, @Smart nvarchar(50) = NULL, @Zakres int = 0, @Zrodlo nvarchar(50) = NULL
+AS
+BEGIN
+    DECLARE @par int, @wartoscId int;
+    SELECT @par = MIN(par_Id) FROM parametry WHERE par_Sklep = @Sklep AND par_Nazwa = @Nazwa;
+    IF @par IS NULL
+    BEGIN
+        INSERT INTO parametry (par_Sklep, par_Nazwa) VALUES (@Sklep, @Nazwa);
+        SET @par = SCOPE_IDENTITY();
+    END
+    DELETE FROM produkty_Parametr WHERE pp_Produkt = @Produkt AND pp_Parametr = @par
+        AND pp_Wartosc IN (SELECT parw_Id FROM parametry_Wartosci WHERE parw_Dystrybutor = 0);
+    INSERT INTO parametry_Wartosci (parw_Parametr, parw_Dystrybutor, parw_Wartosc, pw_Produkt) VALUES (@par, 0, @Wartosc, @Produkt);
+    SET @wartoscId = SCOPE_IDENTITY();
+    INSERT INTO produkty_Parametr (pp_Produkt, pp_Parametr, pp_Wartosc) VALUES (@Produkt, @par, @wartoscId);
+END
+GO
+
+CREATE PROCEDURE a2_parametr_produkt_edytuj_wartosc @rowid bigint, @Wartosc nvarchar(max)
+AS
+    UPDATE parametry_Wartosci SET parw_Wartosc = @Wartosc
+    WHERE parw_Id = (SELECT pp_Wartosc FROM produkty_Parametr WHERE pp_Id = @rowid);
+GO
+
+CREATE PROCEDURE dodaj_parametr @par_name nvarchar(50), @id_sklepu int, @par_value nvarchar(max), @id_towaru int,
+    @par_hidden bit = 1, @par_name_hash char(32) = NULL, @id_kategorii int = 0, @par_value_hash nvarchar(32) = NULL,
+    @allegro_key nvarchar(50) = NULL, @allegro_id nvarchar(50) = NULL, @ean13 int = 0
+AS
+    EXEC a2_parametr_produkt_dodaj @Nazwa = @par_name, @Sklep = @id_sklepu, @Wartosc = @par_value, @Produkt = @id_towaru;
+GO
+
+-- a2c_nowy_dystrybutor (a2c_dystrybutorzy, "Dodaj nowego dystrybutora"): a new distributor (in sl_dystrybutor)
+-- with the link to its price and stock file, the file's type and the distributor's branch (p_linki_select
+-- gives the branches to choose from).
+CREATE TABLE action_2_sklep.Typ_Pliku (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    Nazwa nvarchar(50) NOT NULL
+);
+
+CREATE TABLE action_2_sklep.Debit_Branza (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    Nazwa nvarchar(100) NOT NULL
+);
+
+CREATE TABLE action_2_sklep.linki (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    dystrybutor int NOT NULL,
+    nazwa_dystrybutora nvarchar(50) NOT NULL,
+    link nvarchar(255) NOT NULL,
+    typ_pliku int NULL,
+    link_stan_magazynowy bit NOT NULL DEFAULT 0,
+    debit_branza_id int NULL
+);
+GO
+
+CREATE PROCEDURE action_2_sklep.p_linki_select
+AS
+    SELECT Id, Nazwa FROM action_2_sklep.Debit_Branza ORDER BY Nazwa;
+GO
+
+CREATE PROCEDURE action_2_sklep.p_linki_insert @typ_pliku int = NULL, @link nvarchar(255), @nazwa_dystrybutora nvarchar(50),
+    @link_stan_magazynowy bit = 0, @debit_branza_id int = NULL
+AS
+BEGIN
+    DECLARE @dyst int;
+    SELECT @dyst = ISNULL(MAX(dyst_Id), 0) + 1 FROM sl_dystrybutor;
+    INSERT INTO sl_dystrybutor (dyst_Id, dyst_Nazwa) VALUES (@dyst, @nazwa_dystrybutora);
+    INSERT INTO action_2_sklep.linki (dystrybutor, nazwa_dystrybutora, link, typ_pliku, link_stan_magazynowy, debit_branza_id)
+    VALUES (@dyst, @nazwa_dystrybutora, @link, @typ_pliku, @link_stan_magazynowy, @debit_branza_id);
+END
+GO
+
+INSERT INTO action_2_sklep.Typ_Pliku (Nazwa) VALUES ('CSV'), ('XML'), ('XLSX');
+GO
+
 -- a2c_produkty_w_kategorii: products placed in the shop's categories (Resources.INSkat/DELkat).
 CREATE TABLE produkty_kategorie_sklep (
     pks_Id int IDENTITY(1,1) PRIMARY KEY,

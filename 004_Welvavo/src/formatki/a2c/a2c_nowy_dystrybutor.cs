@@ -157,7 +157,7 @@ namespace Welvavo.formatki.a2c
             })
             {
               using (SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(selectCommand))
-                sqlDataAdapter.Fill(this.ds, "Linki");
+                sqlDataAdapter.Fill(this.ds, "Debit_Branza");
             }
             using (SqlCommand selectCommand = new SqlCommand("Select id, Nazwa from Action_2_Sklep.Typ_Pliku", this.Conn)
             {

@@ -371,7 +371,7 @@ namespace Welvavo.formatki.a2c
             {
               using (SqlCommand cmd = new SqlCommand("a2_parametr_produkt_edytuj_wartosc", c))
               {
-                cmd.CommandType = CommandType.Text;
+                cmd.CommandType = CommandType.StoredProcedure;
 
                 cmd.Parameters.Add("@rowid", SqlDbType.BigInt).Value = rowid;
                 // The edited value is always read from varchar1 whichever column changed.

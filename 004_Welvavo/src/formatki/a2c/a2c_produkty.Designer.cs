@@ -1155,6 +1155,7 @@ namespace Welvavo.formatki.a2c
             this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Produkt", FieldName = "Id", HeaderText = "Produkt", ReadOnly = true, IsVisible = false });
             this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Dystrybutor", FieldName = "DystrybutorId", HeaderText = "Dystrybutor", ReadOnly = true, IsVisible = false });
             this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Kod Dostawcy", FieldName = "KodDostawcyOrig", HeaderText = "Kod Dostawcy", ReadOnly = true, IsVisible = false });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "tw_Nazwa", FieldName = "Name", HeaderText = "tw_Nazwa", ReadOnly = true, IsVisible = false });
             this.dGProdukty.MasterTemplate.EnableFiltering = true;
             this.dGProdukty.MasterTemplate.EnableGrouping = false;
             this.dGProdukty.MasterTemplate.MultiSelect = true;
