@@ -123,6 +123,12 @@ CREATE TABLE produkty_sklep (
     psk_Wirtualny int NULL
 );
 
+-- a2c_produkty's export with "only updated" (DeleteDataAktualizacji): the shop's product update records by date.
+CREATE TABLE A2C_Produkty_Parametry_Aktualizacje (
+    Sklep int NOT NULL,
+    Data datetime NOT NULL
+);
+
 CREATE TABLE produkty_Zdjecia (
     pz_Id int IDENTITY(1,1) PRIMARY KEY,
     pz_Produkt int NOT NULL,

@@ -468,7 +468,6 @@ namespace Welvavo.formatki.a2c
                         // shop.
                         using (SqlCommand cmd = new SqlCommand("DELETE FROM A2C_Produkty_Parametry_Aktualizacje WHERE Data <= @data AND Sklep = @sklep", conn))
                         {
-                            cmd.CommandType = System.Data.CommandType.StoredProcedure;
                             // The 30-second limit bounds how long the DELETE may block the worker.
                             cmd.CommandTimeout = 30;           // BARDZO WAŻNE, 30 SEK
                             cmd.Parameters.Add("@data", SqlDbType.DateTime).Value = _data;
