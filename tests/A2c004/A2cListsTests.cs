@@ -127,12 +127,7 @@ namespace Welvavo.Tests.A2c004
 
         public MenuScreen(string entry)
         {
-            Settings.SqlStandIn.ConnStr("emoa2c");
-            DbConfigParameters.cmdServer = "127.0.0.1,14330";
-            DbConfigParameters.cmdDatabase = "emoa2c";
-            DbConfigParameters.cmdUser = "sa";
-            DbConfigParameters.cmdPwd = "sa";
-            DbConfigParameters.cmdIsAuth = false;
+            Settings.SqlStandIn.ProgramDatabase();
             // the screens' workers report back on this thread (in WaitFor), as on the program's UI thread
             if (!(System.Threading.SynchronizationContext.Current is WindowsFormsSynchronizationContext))
                 System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());

@@ -26,14 +26,7 @@ namespace Welvavo.Tests.A2c004
 
         private static object Sql(string sql, params object[] args)
         {
-            using (var conn = new SqlConnection(connStr))
-            using (var cmd = new SqlCommand(sql, conn))
-            {
-                for (int i = 0; i < args.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                conn.Open();
-                return cmd.ExecuteScalar();
-            }
+            return SqlStandIn.Scalar(connStr, sql, args);
         }
 
         private static T Field<T>(object o, string name)
@@ -122,11 +115,7 @@ namespace Welvavo.Tests.A2c004
         /// </summary>
         private void Parametry(int produkt, Action<a2c_parametry_produkt> user, Action<a_nowy_parametr> nowy = null)
         {
-            DbConfigParameters.cmdServer = "127.0.0.1,14330";
-            DbConfigParameters.cmdDatabase = "emoa2c";
-            DbConfigParameters.cmdUser = "sa";
-            DbConfigParameters.cmdPwd = "sa";
-            DbConfigParameters.cmdIsAuth = false;
+            Settings.SqlStandIn.ProgramDatabase();
             if (!(System.Threading.SynchronizationContext.Current is WindowsFormsSynchronizationContext))
                 System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Func<Form, bool> loaded = f => !Field<BackgroundWorker>(f, "bWload").IsBusy && Field<DataGridView>(f, "dGpar").DataSource != null;

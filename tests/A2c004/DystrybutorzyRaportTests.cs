@@ -39,11 +39,7 @@ namespace Welvavo.Tests.A2c004
         [Fact]
         public void TheReportWritesTheProductsTheShopDoesNotList()
         {
-            Welvavo.objekty.DbConfigParameters.cmdServer = "127.0.0.1,14330";
-            Welvavo.objekty.DbConfigParameters.cmdDatabase = "emoa2c";
-            Welvavo.objekty.DbConfigParameters.cmdUser = "sa";
-            Welvavo.objekty.DbConfigParameters.cmdPwd = "sa";
-            Welvavo.objekty.DbConfigParameters.cmdIsAuth = false;
+            Settings.SqlStandIn.ProgramDatabase();
             var rnd = new Random();
             int sklep = rnd.Next(100000, 900000);
             int dystrybutor = rnd.Next(100000, 900000);

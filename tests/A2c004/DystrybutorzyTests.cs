@@ -20,14 +20,7 @@ namespace Welvavo.Tests.A2c004
 
         private static object Sql(string sql, params object[] args)
         {
-            using (var conn = new SqlConnection(connStr))
-            using (var cmd = new SqlCommand(sql, conn))
-            {
-                for (int i = 0; i < args.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                conn.Open();
-                return cmd.ExecuteScalar();
-            }
+            return SqlStandIn.Scalar(connStr, sql, args);
         }
 
         private static int Produkt(int sklep, string nazwa, int dystrybutor)
@@ -41,11 +34,7 @@ namespace Welvavo.Tests.A2c004
         public void DeletingProductsRemovesOnlyTheSelectedDistributorsProducts()
         {
             // The deletion reads the program's configured database (Main.GetConnemoDB), not the form's.
-            Welvavo.objekty.DbConfigParameters.cmdServer = "127.0.0.1,14330";
-            Welvavo.objekty.DbConfigParameters.cmdDatabase = "emoa2c";
-            Welvavo.objekty.DbConfigParameters.cmdUser = "sa";
-            Welvavo.objekty.DbConfigParameters.cmdPwd = "sa";
-            Welvavo.objekty.DbConfigParameters.cmdIsAuth = false;
+            Settings.SqlStandIn.ProgramDatabase();
             var rnd = new Random();
             int sklep = rnd.Next(100000, 900000);
             int dystrybutor = rnd.Next(100000, 900000);

@@ -95,11 +95,7 @@ namespace Welvavo.Tests.A2c004
             int b = Produkt(sklep, "B-" + sklep, 20m);
             Sql("INSERT INTO produkty_Zdjecia (pz_Produkt, pz_Dystrybutor, pz_Plik) VALUES (@p0, 1, 'a.png')", a);
             // The deletion reaches the program's database through the main window's connection.
-            Welvavo.objekty.DbConfigParameters.cmdServer = "127.0.0.1,14330";
-            Welvavo.objekty.DbConfigParameters.cmdDatabase = "emoa2c";
-            Welvavo.objekty.DbConfigParameters.cmdUser = "sa";
-            Welvavo.objekty.DbConfigParameters.cmdPwd = "sa";
-            Welvavo.objekty.DbConfigParameters.cmdIsAuth = false;
+            Settings.SqlStandIn.ProgramDatabase();
 
             using (a2c_produkty form = Open(sklep))
             {

@@ -27,6 +27,18 @@ namespace Welvavo.Tests.Settings
             return "Data Source=127.0.0.1,14330;Initial Catalog=" + database + ";User ID=sa;Password=sa";
         }
 
+        /// <summary>Makes the stand-in's emoa2c the program's configured database (DbConfigParameters, user sa), as the
+        /// start's command line does.</summary>
+        public static void ProgramDatabase()
+        {
+            ConnStr("emoa2c");
+            Welvavo.objekty.DbConfigParameters.cmdServer = "127.0.0.1,14330";
+            Welvavo.objekty.DbConfigParameters.cmdDatabase = "emoa2c";
+            Welvavo.objekty.DbConfigParameters.cmdUser = "sa";
+            Welvavo.objekty.DbConfigParameters.cmdPwd = "sa";
+            Welvavo.objekty.DbConfigParameters.cmdIsAuth = false;
+        }
+
         /// <summary>Runs sql on the database of connStr with the values as @p0, @p1, ...; the first column of its first row.</summary>
         public static object Scalar(string connStr, string sql, params object[] values)
         {

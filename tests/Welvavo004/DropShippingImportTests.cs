@@ -73,11 +73,7 @@ namespace Welvavo.Tests.Welvavo004
             using (var p = Process.Start(new ProcessStartInfo("bash", "stubs/TdsServer/run.sh") { WorkingDirectory = Root(), UseShellExecute = false }))
                 p.WaitForExit();
             string connStr = Settings.SqlStandIn.ConnStr("emoa2c");
-            DbConfigParameters.cmdServer = "127.0.0.1,14330";
-            DbConfigParameters.cmdDatabase = "emoa2c";
-            DbConfigParameters.cmdUser = "sa";
-            DbConfigParameters.cmdPwd = "sa";
-            DbConfigParameters.cmdIsAuth = false;
+            Settings.SqlStandIn.ProgramDatabase();
 
             Execute(connStr, "DELETE FROM zamowienia_lines WHERE lzl_Document IN (SELECT lz_Id FROM zamowienia WHERE lz_Sklep = @s); DELETE FROM zamowienia_adres WHERE lza_Dokument IN (SELECT lz_Id FROM zamowienia WHERE lz_Sklep = @s); " +
                 "DELETE FROM zamowienia WHERE lz_Sklep = @s; DELETE FROM Documents_Processing WHERE proc_SklepId = @s; DELETE FROM produkty_Ceny WHERE pc_Produkt IN (SELECT p_Id FROM produkty WHERE p_Sklep = @s); DELETE FROM produkty WHERE p_Sklep = @s");
