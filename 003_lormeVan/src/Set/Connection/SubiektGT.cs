@@ -31,7 +31,7 @@ namespace lormeVan.Set.Connection
                 Dane.sqlConn = new SqlConnection(ConnStr);
                 Dane.sqlConn.Open();
                 Dane.ErpDB = dbConfig.DatabaseName;
-                Dane.Conn = Dane.sqlConn;
+                Dane.Conn = Erp(dbConfig);
                 return true;
             }
             catch (Exception ex)
@@ -39,6 +39,12 @@ namespace lormeVan.Set.Connection
                 ErrMsg = Error.GetError(ex.Message);
                 return false;
             }
+        }
+
+        /// <summary>What the writers get as Dane.Conn: here the ERP's SQL connection.</summary>
+        protected virtual object Erp(DbConnectionConfiguration dbConfig)
+        {
+            return Dane.sqlConn;
         }
 
         public SqlConnection GetSQLConn()
