@@ -21,6 +21,7 @@ CREATE TABLE produkty (
     p_VAT decimal(18,2) NOT NULL DEFAULT 23,
     p_Waga decimal(18,3) NOT NULL DEFAULT 0,
     p_Wykluczenie bit NOT NULL DEFAULT 0,
+    p_Producent int NULL,
     p_Opis nvarchar(max) NULL
 );
 
@@ -272,8 +273,9 @@ GO
 CREATE PROCEDURE producenci_szukaj @sklep int, @szukaj nvarchar(255)
 AS
     SELECT Id AS pID, Id, sklep, eksport,
-           (SELECT COUNT(*) FROM produkty p WHERE p.p_Sklep = pr.sklep) AS produkty,
-           0 AS kategorie, marza, producent
+           (SELECT COUNT(*) FROM produkty p WHERE p.p_Producent = pr.Id) AS produkty,
+           (SELECT COUNT(DISTINCT pk.pk_Kategoria) FROM produkty p JOIN produkty_Kategoria pk ON pk.pk_Produkt = p.p_Id
+            WHERE p.p_Producent = pr.Id) AS kategorie, marza, producent
     FROM producenci pr
     WHERE sklep = @sklep AND producent LIKE @szukaj ORDER BY producent;
 GO
@@ -350,9 +352,9 @@ AS
     EXEC a2_parametr_produkt_dodaj @Nazwa = @par_name, @Sklep = @id_sklepu, @Wartosc = @par_value, @Produkt = @id_towaru;
 GO
 
--- a2c_nowy_dystrybutor (a2c_dystrybutorzy, "Dodaj nowego dystrybutora"): a new distributor (in sl_dystrybutor)
--- with the link to its price and stock file, the file's type and the distributor's branch (p_linki_select
--- gives the branches to choose from).
+-- a2c_nowy_dystrybutor (a2c_dystrybutorzy, "Dodaj nowego dystrybutora"): a new distributor (in sl_dystrybutor,
+-- linked in dystrybutor_sklep to the shop of the distributors screen) with the link to its price and stock file,
+-- the file's type and the distributor's branch (p_linki_select gives the branches to choose from).
 CREATE TABLE action_2_sklep.Typ_Pliku (
     id int IDENTITY(1,1) PRIMARY KEY,
     Nazwa nvarchar(50) NOT NULL
@@ -380,7 +382,7 @@ AS
 GO
 
 CREATE PROCEDURE action_2_sklep.p_linki_insert @typ_pliku int = NULL, @link nvarchar(255), @nazwa_dystrybutora nvarchar(50),
-    @link_stan_magazynowy bit = 0, @debit_branza_id int = NULL
+    @link_stan_magazynowy bit = 0, @debit_branza_id int = NULL, @sklep int
 AS
 BEGIN
     DECLARE @dyst int;
@@ -388,6 +390,7 @@ BEGIN
     INSERT INTO sl_dystrybutor (dyst_Id, dyst_Nazwa) VALUES (@dyst, @nazwa_dystrybutora);
     INSERT INTO action_2_sklep.linki (dystrybutor, nazwa_dystrybutora, link, typ_pliku, link_stan_magazynowy, debit_branza_id)
     VALUES (@dyst, @nazwa_dystrybutora, @link, @typ_pliku, @link_stan_magazynowy, @debit_branza_id);
+    INSERT INTO dystrybutor_sklep (dysts_Sklep, dysts_Dystrybutor) VALUES (@sklep, @dyst);
 END
 GO
 

@@ -14,7 +14,8 @@ namespace Welvavo.Tests.A2c004
     /// <summary>
     /// A2C screens opened from the main window's menu, on rows of shop 0 that a user would have
     /// (SQL Server stand-in, database emoa2c): the API messages, the shop's error log exported to
-    /// .xlsx, a delivery cost added in the grid, a word of the exclusion dictionary typed and ticked.
+    /// .xlsx, a delivery cost added in the grid, a word of the exclusion dictionary typed and ticked, the
+    /// producers with the counts of their products and of these products' categories.
     /// </summary>
     public class A2cListsTests
     {
@@ -96,6 +97,24 @@ namespace Welvavo.Tests.A2c004
                 Assert.Equal("Hurtownia B", grid.Rows[row].Cells["kd_Distributor"].FormattedValue);
             }
             Assert.Equal(new[] { "9102 0 5 12" }, Rows("SELECT kd_Distributor, CAST(kd_From AS int), CAST(kd_To AS int), CAST(kd_Price AS int) FROM delivery_cost WHERE kd_Sklep = 0"));
+        }
+
+        [Fact]
+        public void TheProducersCountTheirProductsAndTheirCategories()
+        {
+            string x = Guid.NewGuid().ToString("N");
+            Sql("INSERT INTO producenci (sklep, producent) VALUES (0, @p0), (0, @p1); INSERT INTO kategorie (kat_Sklep, kat_Nazwa) VALUES (0, @p0), (0, @p1)", "A" + x, "B" + x);
+            // producer A: three products in two categories; B: one product
+            foreach (string[] pk in new[] { new[] { "A", "A" }, new[] { "A", "A" }, new[] { "A", "B" }, new[] { "B", "A" } })
+                Sql("INSERT INTO produkty (p_Sklep, p_Nazwa, p_Producent) SELECT 0, @p0, Id FROM producenci WHERE producent = @p0;"
+                    + " INSERT INTO produkty_Kategoria (pk_Produkt, pk_Kategoria) SELECT SCOPE_IDENTITY(), kat_Id FROM kategorie WHERE kat_Nazwa = @p1", pk[0] + x, pk[1] + x);
+            using (var menu = new MenuScreen("Producenci"))
+            {
+                var grid = menu.Field<DataGridView>("dGVpro");
+                menu.WaitFor(() => grid.DataSource != null);
+                Assert.Equal(new[] { "A 3 2", "B 1 1" }, grid.Rows.Cast<DataGridViewRow>().Where(r => r.Cells["producent"].Value.ToString().EndsWith(x))
+                    .Select(r => r.Cells["producent"].Value.ToString()[0] + " " + r.Cells["produkty"].Value + " " + r.Cells["kategorie"].Value).ToArray());
+            }
         }
 
         private static string[] Rows(string sql)

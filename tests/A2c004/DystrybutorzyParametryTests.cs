@@ -5,6 +5,8 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using emoToolKit.formatki.ListaPlikow;
+using Telerik.WinControls.UI;
 using Welvavo.formatki.a2c;
 using Welvavo.objekty;
 using Welvavo.Tests.Settings;
@@ -16,7 +18,8 @@ namespace Welvavo.Tests.A2c004
     /// A product's parameters (a2c_parametry_produkt, opened by "Parametry dla produktu" of A2C > Produkty in the
     /// main window) and a new distributor (a2c_nowy_dystrybutor, "Dodaj nowego dystrybutora" of the distributors
     /// screen as the category screen opens it), on the SQL Server stand-in's emoa2c: the own and the distributors'
-    /// lists, a distributor's value copied to the own list, an own value edited, a new one added, one deleted.
+    /// lists, a distributor's value copied to the own list, an own value edited, a new one added, one deleted; the
+    /// new distributor in the shop's list.
     /// </summary>
     public class DystrybutorzyParametryTests
     {
@@ -222,18 +225,25 @@ namespace Welvavo.Tests.A2c004
         }
 
         [Fact]
-        public void ANewDistributorIsAddedWithItsFileLink()
+        public void ANewDistributorIsAddedWithItsFileLinkAndListedForTheShop()
         {
             string nazwa = "Hurtownia " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int sklep = new Random().Next(100000, 900000);
             int xml = Convert.ToInt32(Sql("SELECT id FROM action_2_sklep.Typ_Pliku WHERE Nazwa = 'XML'"));
-            // The distributors screen as ac_pliki (offered by A2C > Kategorie) opens it.
+            object[] lista = null;
+            // The distributors screen of a shop as ac_pliki (offered by A2C > Kategorie to a shop without distributors) opens it.
             Drive(() =>
             {
-                using (Form dystrybutorzy = new CennikDystrybutorzyCreator().CreateDystrybutorzyForm(connStr, 0, null))
+                using (var pliki = new ac_pliki(new CennikDystrybutorzyCreator()) { Sklep = sklep, ConnStr = connStr })
                 {
-                    dystrybutorzy.Show();
+                    pliki.Show();
+                    Field<Button>(pliki, "butDystrybutorzy").PerformClick();
+                    Form dystrybutorzy = Application.OpenForms.OfType<a2c_dystrybutorzy>().Last();
                     WaitFor(() => !Field<BackgroundWorker>(dystrybutorzy, "bWload").IsBusy);
                     Field<ToolStripMenuItem>(dystrybutorzy, "dodajNowegoDystrybutoraToolStripMenuItem").PerformClick();
+                    var grid = Field<RadGridView>(dystrybutorzy, "dgvDystrybutorzy");
+                    WaitFor(() => grid.Rows.Any());
+                    lista = grid.Rows.Select(r => r.Cells["Nazwa"].Value).ToArray();
                     dystrybutorzy.Close();
                 }
             }, (typeof(a2c_nowy_dystrybutor), f => !Field<BackgroundWorker>(f, "bwLoad").IsBusy && Field<ComboBox>(f, "cbTypPliku").DataSource != null, f =>
@@ -245,6 +255,7 @@ namespace Welvavo.Tests.A2c004
             }));
             Assert.Contains(messages, m => m.Contains("Dystrybutor " + nazwa + " został dodany."));
             Assert.Equal("http://127.0.0.1/cennik.xml " + xml, Sql("SELECT l.link + ' ' + CAST(l.typ_pliku AS nvarchar(10)) FROM action_2_sklep.linki l JOIN sl_dystrybutor d ON d.dyst_Id = l.dystrybutor WHERE d.dyst_Nazwa = @p0", nazwa));
+            Assert.Equal(new object[] { nazwa }, lista);
         }
     }
 }

@@ -68,6 +68,7 @@ namespace Welvavo.Tests.A2c004
             int a = Produkt(sklep, "A-" + sklep, 10m);
             int b = Produkt(sklep, "B-" + sklep, 20m);
             Produkt(sklep + 1, "C-" + sklep, 30m);
+            Sql("INSERT INTO producenci (sklep, producent) VALUES (@p0, 'Bosch'); UPDATE produkty SET p_Producent = SCOPE_IDENTITY() WHERE p_Id = @p1", sklep, a);
 
             using (a2c_produkty form = Open(sklep))
             {
@@ -77,6 +78,7 @@ namespace Welvavo.Tests.A2c004
                 ProductModelView pa = form.xProduky.Single(p => p.Id == a);
                 Assert.Equal(10m, pa.CenaZakupu);
                 Assert.Equal(5m, pa.Dostepnosc);
+                Assert.Equal("Bosch", pa.Producent);
 
                 // The user ticks "Eksport" of product a in the list.
                 GridViewRowInfo row = grid.Rows.Cast<GridViewRowInfo>().Single(r => Convert.ToInt32(r.Cells["Prod_ID"].Value) == a);

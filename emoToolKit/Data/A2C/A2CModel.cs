@@ -31,6 +31,7 @@ namespace emoToolKit.Data.A2C
         public virtual DbSet<produkty_Zdjecia> produkty_Zdjecia { get; set; }
         public virtual DbSet<produkty_wlasne> produkty_wlasne { get; set; }
         public virtual DbSet<sl_dystrybutor> sl_dystrybutor { get; set; }
+        public virtual DbSet<producenci> producenci { get; set; }
         public virtual DbSet<dystrybutor_sklep> dystrybutor_sklep { get; set; }
         public virtual DbSet<delivery_cost> delivery_costs { get; set; }
         public virtual DbSet<sl_czas_realizacji> sl_czas_realizacji { get; set; }

@@ -27,6 +27,7 @@ namespace emoToolKit.Data.A2C
         public decimal p_VAT { get; set; }
         public decimal p_Waga { get; set; }
         public bool p_Wykluczenie { get; set; }
+        public int? p_Producent { get; set; }
         public string p_Opis { get; set; }
         public virtual ICollection<produkty_Parametr> produkty_Parametr { get; set; }
 

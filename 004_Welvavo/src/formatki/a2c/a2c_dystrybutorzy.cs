@@ -347,6 +347,7 @@ namespace Welvavo.formatki.a2c
         {
             a2c_nowy_dystrybutor ND = new a2c_nowy_dystrybutor();
             ND.Conn = Conn;
+            ND.sklep = sklep;
             ND.ShowDialog();
             // ShowDialog blocks until the add dialog closes, so the reload runs after a possible
             // insert. It is skipped if a load is already running.

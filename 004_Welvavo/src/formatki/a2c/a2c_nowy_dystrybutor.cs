@@ -19,6 +19,9 @@ namespace Welvavo.formatki.a2c
 
         private DataSet ds;
 
+        // The shop of the distributors screen, to which the new distributor is linked.
+        public int sklep;
+
         public System.Data.SqlClient.SqlConnection Conn
         {
           get
@@ -105,6 +108,7 @@ namespace Welvavo.formatki.a2c
                 // non-empty.
                 sqlCommand.Parameters.Add("link_stan_magazynowy", SqlDbType.Bit).Value = (object) (string.IsNullOrEmpty(this.txtLink.Text.ToString().Trim()) ? 0 : 1);
                 sqlCommand.Parameters.Add("debit_branza_id", SqlDbType.Int).Value = this.cbBranza.SelectedValue;
+                sqlCommand.Parameters.Add("sklep", SqlDbType.Int).Value = this.sklep;
                 sqlCommand.ExecuteNonQuery();
               }
             }

@@ -104,6 +104,7 @@ namespace Welvavo.formatki.a2c
                     List<produkty_wlasne> xWlasne = db.produkty_wlasne.Where(w => ids.Contains(w.pw_Produkt)).ToList();
                     List<produkty_Kategoria> xProdKat = db.produkty_Kategoria.Where(k => ids.Contains(k.pk_Produkt)).ToList();
                     List<sl_dystrybutor> xDystrybutorzy = db.sl_dystrybutor.ToList();
+                    List<producenci> xProducenci = db.producenci.Where(x => x.sklep == sklepId).ToList();
                     xKategorie = db.kategories.Where(k => k.kat_Sklep == sklepId).ToList();
                     List<int> katIds = xKategorie.Select(k => k.kat_Id).ToList();
                     xKategoriaMarza = db.kategorie_Marza.Where(m => katIds.Contains(m.katm_Kategoria)).ToList();
@@ -158,6 +159,8 @@ namespace Welvavo.formatki.a2c
                             Wykluczenie = p.p_Wykluczenie,
                             Dystrybutor = d?.dyst_Nazwa,
                             DystrybutorId = c?.pc_Dystrybutor ?? 0,
+                            ProducentId = p.p_Producent,
+                            Producent = xProducenci.FirstOrDefault(x => x.Id == p.p_Producent)?.producent,
                             Kategoria = kat?.kat_Nazwa,
                             CategoryName = kat?.kat_Nazwa,
                             KategoriaId = kat?.kat_Id,
