@@ -30,6 +30,11 @@ INSERT INTO sklepy_ustawienia (su_Sklep, su_Path, su_Name, su_Value) VALUES
     (0, 'calbetro.pl Jan Nowak\Welvavo\Serwis', 'Pwd', 'Zrgg7YTqlUbP2XFhqron0g==');
 GO
 
+-- Its product symbol column (Produkty.SklepSymbolProduktu), which the Allegro lists read: the column that the products'
+-- SQL of Subiekt GT (konfiguracja Allegro.Symbole of program 1) gives as the symbol.
+INSERT INTO sklepy_ustawienia (su_Sklep, su_Path, su_Name, su_Value) VALUES (0, 'calbetro.pl Jan Nowak\Welvavo\Produkty', 'SklepSymbolProduktu', 'tw_Symbol');
+GO
+
 -- Drop-shipping login of shop 0 for distributor 1's service (emoToolKit.DropShipping: "{distributor}.Serwis",
 -- ".Login", ".Pwd" under path DropShipping): the shop stand-in's drop-shipping service (stubs/Shop).
 INSERT INTO sklepy_ustawienia (su_Sklep, su_Path, su_Name, su_Value) VALUES (0, 'DropShipping', '1.Serwis', 'http://127.0.0.1:18081/dropshipping');

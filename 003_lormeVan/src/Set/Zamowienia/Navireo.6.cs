@@ -280,7 +280,10 @@ namespace lormeVan.Set.Zamowienia
                 bool czyCecha;
                 string cechaSymbol;
                 int towar = SzukajSymbolu(lp, itm, ustawienia, out czyCecha, out cechaSymbol);
-                int vatId = ZnajdzVat(itm, vatMaps);
+                // The product's own rate when the settings say so or the line carries no rate.
+                int vatId = (ustawienia.VATzSubiektGT || itm.VatW == 0m) && towar > 0
+                    ? subiekt_api.sys.Liczba("SELECT tw_IdVatSp FROM tw__Towar WHERE tw_Id = @p0", (SqlConnection)Conn, (SqlTransaction)Trans, towar)
+                    : ZnajdzVat(itm, vatMaps);
                 if (vatId == 0)
                 {
                     ErrMsg = string.Format("Nie odnaleziono stawki VAT {0} dla pozycji {1}: {2}", itm.VatS, lp, itm.Symbol);
