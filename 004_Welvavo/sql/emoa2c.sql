@@ -36,7 +36,8 @@ CREATE TABLE kategorie (
     kat_MarzaKwotowa bit NULL,
     kat_Symbol nvarchar(255) NULL,
     kat_Poziom int NOT NULL DEFAULT 1,
-    kat_Sciezka nvarchar(1000) NULL
+    kat_Sciezka nvarchar(1000) NULL,
+    kat_UzywaneWysylka bit NOT NULL DEFAULT 0
 );
 
 CREATE TABLE produkty_Ceny (
@@ -544,7 +545,8 @@ GO
 CREATE VIEW a2c_KategorieDystrybutorzy
 AS
     SELECT kat_Id, kat_Dystrybutor AS Dystrybutor, kat_Symbol AS Symbol, kat_Nazwa AS NazwaKategoria,
-           kat_Sciezka AS sciezka, kat_Poziom AS Poziom, ISNULL(kat_Rodzic, 0) AS Rodzic
+           kat_Sciezka AS sciezka, kat_Poziom AS Poziom, ISNULL(kat_Rodzic, 0) AS Rodzic,
+           kat_Id AS Id, kat_UzywaneWysylka AS UzywaneWysylka
     FROM kategorie;
 GO
 

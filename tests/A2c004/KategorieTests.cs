@@ -12,7 +12,8 @@ namespace Welvavo.Tests.A2c004
     /// <summary>
     /// The category screen (formatki/a2c/a2c_kategoria) on the program's database emoa2c through the
     /// SQL Server stand-in: the tree shows the shop's distributors with their categories, a click on
-    /// a category shows its margin ranges.
+    /// a category shows its margin ranges. Opened from the menu (shop 0, the shop stand-in answering):
+    /// the tree loads with the shop's categories; a margin range typed is saved when the user leaves its row.
     /// </summary>
     public class KategorieTests
     {
@@ -77,6 +78,68 @@ namespace Welvavo.Tests.A2c004
                 DataGridViewRow zakres = marze.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow);
                 Assert.Equal(new[] { 15m, 0m, 100m }, new[] { 1, 2, 3 }.Select(i => Convert.ToDecimal(zakres.Cells[i].Value)).ToArray());
                 form.Close();
+            }
+        }
+
+        /// <summary>Shop 0, as the menu opens the screen, with two distributors and a category of each.</summary>
+        private static int[] Sklep0()
+        {
+            const string stare = "(SELECT kat_Id FROM kategorie WHERE kat_Dystrybutor IN (9201, 9202))";
+            Sql("DELETE FROM a2c_HierarchiaKategoriiUstawKat WHERE kat_Id IN " + stare + "; DELETE FROM a2c_kategorie WHERE kat_Id IN " + stare
+                + "; DELETE FROM kategorie_Marza WHERE katm_Kategoria IN " + stare + "; DELETE FROM kategorie WHERE kat_Id IN " + stare);
+            Sql("DELETE FROM dystrybutor_sklep WHERE dysts_Dystrybutor IN (9201, 9202); DELETE FROM sl_dystrybutor WHERE dyst_Id IN (9201, 9202);"
+                + " INSERT INTO sl_dystrybutor (dyst_Id, dyst_Nazwa) VALUES (9201, 'D9201'), (9202, 'D9202'); INSERT INTO dystrybutor_sklep (dysts_Sklep, dysts_Dystrybutor) VALUES (0, 9201), (0, 9202)");
+            return new[] { Kategoria(0, 9201, "AGD", 0, 1), Kategoria(0, 9202, "Kable", 0, 1) };
+        }
+
+        private static TreeView Drzewo(MenuScreen menu)
+        {
+            TreeView tree = menu.Field<TreeView>("tVKategorie");
+            menu.WaitFor(() => !menu.Field<BackgroundWorker>("bWLoad").IsBusy && tree.Nodes.Count > 0);
+            return tree;
+        }
+
+        [Fact]
+        public void TheTreeLoadsWithTheShopsCategoriesFromTheMenu()
+        {
+            Sklep0();
+            using (var menu = new MenuScreen("Kategorie"))
+            {
+                TreeView tree = Drzewo(menu);
+                Assert.Equal(string.Empty, menu.Field<string>("errMsg"));
+                TreeNode[] dystrybutorzy = tree.Nodes[0].Nodes.Cast<TreeNode>().Where(n => n.Text.StartsWith("D92")).ToArray();
+                Assert.Equal(new[] { "AGD", "Kable" }, dystrybutorzy.Select(n => n.Nodes.Cast<TreeNode>().Single().Text));
+                Assert.True(menu.Field<Button>("butEksport").Enabled);
+                // the shop stand-in's categories (its seed, and what other tests sent), offered for the mapping
+                var sklepu = menu.Field<System.Data.DataSet>("dsk").Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => (string)r["Symbol"]);
+                Assert.Empty(new[] { "Dom", "Kuchnia", "Ogród" }.Except(sklepu));
+            }
+        }
+
+        [Fact]
+        public void AMarginRangeTypedIsSavedWhenTheUserLeavesItsRow()
+        {
+            int agd = Sklep0()[0];
+            Sql("INSERT INTO kategorie_Marza (katm_Kategoria, katm_Od, katm_Do, katm_Marza) VALUES (@p0, 0, 100, 15)", agd);
+            using (var menu = new MenuScreen("Kategorie"))
+            {
+                TreeNode node = Drzewo(menu).Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "D9201").Nodes[0];
+                Action click = () => typeof(a2c_kategoria).GetMethod("tVKategorie_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(menu.Screen, new object[] { node.TreeView, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
+                click();
+                DataGridView grid = menu.Field<DataGridView>("dGMarze");
+                int row = grid.NewRowIndex;
+                foreach (var typed in new[] { new[] { "katm_Marza", "12" }, new[] { "katm_Od", "100" }, new[] { "katm_Do", "500" } })
+                {
+                    grid.CurrentCell = grid.Rows[row].Cells[typed[0]];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = typed[1];
+                }
+                grid.CurrentCell = grid.Rows[0].Cells["katm_Marza"];
+                Assert.Empty(menu.Messages);
+                Assert.Equal("12 100 500", Sql("SELECT CONCAT(CAST(katm_Marza AS int), ' ', CAST(katm_Od AS int), ' ', CAST(katm_Do AS int)) FROM kategorie_Marza WHERE katm_Kategoria = @p0 AND katm_Od = 100", agd));
+                click();
+                Assert.Equal(new[] { 15m, 12m }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToDecimal(r.Cells["katm_Marza"].Value)));
             }
         }
     }

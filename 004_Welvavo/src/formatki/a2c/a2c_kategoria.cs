@@ -437,7 +437,7 @@ namespace Welvavo.formatki.a2c
                         #region KATEGORIE_DYSTRYBUTORA
 
                         c = new SqlCommand(
-                            $"SELECT d.kat_Id,Symbol,NazwaKategoria,sciezka ,Poziom,Dystrybutor,Rodzic,kd.Eksport,k.kat_Marza, k.katego_waga,k.kato_KategoriaSklepu,k.katego_MarzaProdukt,k.katego_KwotaMarzy FROM a2c_HierarchiaKategoriiUstawKat kd LEFT OUTER JOIN a2c_KategorieDystrybutorzy d ON d.kat_Id = kd.kat_Id LEFT OUTER JOIN a2c_kategorie k ON k.kat_Id = kd.kat_Id WHERE kd.ust_Id =@dyst ORDER BY Poziom",
+                            $"SELECT d.kat_Id,Symbol,NazwaKategoria,sciezka ,Poziom,Dystrybutor,Rodzic,d.UzywaneWysylka,kd.Eksport,k.kat_Marza, k.katego_waga,k.kato_KategoriaSklepu,k.katego_MarzaProdukt,k.katego_KwotaMarzy FROM a2c_HierarchiaKategoriiUstawKat kd LEFT OUTER JOIN a2c_KategorieDystrybutorzy d ON d.kat_Id = kd.kat_Id LEFT OUTER JOIN a2c_kategorie k ON k.kat_Id = kd.kat_Id WHERE kd.ust_Id =@dyst ORDER BY Poziom",
                             Conn);
                         c.Parameters.Add("@dyst", SqlDbType.Int).Value = sklep;
                         da = new SqlDataAdapter(c);
@@ -531,7 +531,7 @@ namespace Welvavo.formatki.a2c
                                                 dot["IUKategorii"] = int.Parse(_n.Attributes["IUKategorii"].Value.ToString());
                                                 dot["UzywaneWysylka"] = 0;
 
-                                                foreach (DataRow r in ds.Tables["nazwa"].Select($"Kat_Id = {_id}"))
+                                                foreach (DataRow r in ds.Tables["ust"].Select($"Kat_Id = {_id}"))
                                                 {
                                                     r["UzywaneWysylka"] = true;
                                                 }
@@ -567,7 +567,7 @@ namespace Welvavo.formatki.a2c
                                             }
                                         }
 
-                                        foreach (DataRow r in ds.Tables["nazwa"].Select())
+                                        foreach (DataRow r in ds.Tables["ust"].Select())
                                         {
                                             int dyst = 0;
                                             int.TryParse(r["Dystrybutor"].ToString(), out dyst);
@@ -2412,7 +2412,7 @@ namespace Welvavo.formatki.a2c
             dodajPodkategorieWgProducentówToolStripMenuItem = new ToolStripMenuItem();
             usuńMapowanieKategoriiToolStripMenuItem = new ToolStripMenuItem();
             gBmarze = new GroupBox();
-            dGMarze = new DataGridView();
+            dGMarze = new Stubs.WinForms.DataGridView();
             cMSusunMarze = new ContextMenuStrip(components);
             usuńMarżeToolStripMenuItem = new ToolStripMenuItem();
             zapiszJakoSzablonToolStripMenuItem = new ToolStripMenuItem();
