@@ -7,6 +7,7 @@ dotnet build Welvavo.slnx -c Debug -v q -nologo
 bash stubs/TdsServer/run.sh   # the SQL Server stand-in (PostgreSQL + TDS server)
 bash stubs/Shop/run.sh        # the shop web service stand-in (and the drop-shipping service)
 bash stubs/Marketplace/run.sh # the marketplace (REST service and sign-in) stand-in
+bash stubs/Smtp/run.sh        # the mail server stand-in (python3-aiosmtpd)
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
 xvfb-run -a mono "$runner" tests/bin/Debug/net48/Welvavo.Tests.dll -parallel none -xml tests/bin/result.xml

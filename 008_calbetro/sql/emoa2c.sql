@@ -30,6 +30,15 @@ INSERT INTO sklepy_ustawienia (su_Sklep, su_Path, su_Name, su_Value) VALUES
     (0, 'calbetro.pl Jan Nowak\Welvavo\Serwis', 'Pwd', 'Zrgg7YTqlUbP2XFhqron0g==');
 GO
 
+-- Its SMTP group points at the mail server stand-in (stubs/Smtp, 127.0.0.1:18025, no login): sender
+-- sklep@example.test, To raporty@example.test (Port, Mail and To DES-encrypted like the values above).
+INSERT INTO sklepy_ustawienia (su_Sklep, su_Path, su_Name, su_Value) VALUES
+    (0, 'calbetro.pl Jan Nowak\Welvavo\SMTP', 'Host', '127.0.0.1'),
+    (0, 'calbetro.pl Jan Nowak\Welvavo\SMTP', 'Port', 'ez2MU0CD0lc='),
+    (0, 'calbetro.pl Jan Nowak\Welvavo\SMTP', 'Mail', 'YkF/LMxctZ7IRZmyKEUd+sSuDaQb7p5I'),
+    (0, 'calbetro.pl Jan Nowak\Welvavo\SMTP', 'To', '87bj72pok4OLWeRvgRm6poMVsPCDZ6gF');
+GO
+
 -- Drop-shipping login of shop 0 for distributor 1's service (emoToolKit.DropShipping: "{distributor}.Serwis",
 -- ".Login", ".Pwd" under path DropShipping): the shop stand-in's drop-shipping service (stubs/Shop).
 INSERT INTO sklepy_ustawienia (su_Sklep, su_Path, su_Name, su_Value) VALUES (0, 'DropShipping', '1.Serwis', 'http://127.0.0.1:18081/dropshipping');

@@ -70,8 +70,9 @@ namespace Welvavo.Tests.Welvavo004
         [Fact]
         public void TwoDownloadedOrdersAreStoredAndReported()
         {
-            using (var p = Process.Start(new ProcessStartInfo("bash", "stubs/TdsServer/run.sh") { WorkingDirectory = Root(), UseShellExecute = false }))
-                p.WaitForExit();
+            foreach (string standIn in new[] { "stubs/TdsServer/run.sh", "stubs/Smtp/run.sh" })
+                using (var p = Process.Start(new ProcessStartInfo("bash", standIn) { WorkingDirectory = Root(), UseShellExecute = false }))
+                    p.WaitForExit();
             string connStr = Settings.SqlStandIn.ConnStr("emoa2c");
             Settings.SqlStandIn.ProgramDatabase();
 
@@ -110,7 +111,8 @@ namespace Welvavo.Tests.Welvavo004
             {
                 var ws = new Webserwis(connStr, appGlobal.programName, Sklep) { Serwis = "http://127.0.0.1:" + port + "/api" };
                 ws.Save();
-                var uProdukty = new Produkty(connStr, "WelvaVo", Sklep) { StatusPobrania = new List<int> { 0 }, StatusAktualizacji = new List<int>(), StatusRemove = new List<int>() };
+                var uProdukty = new Produkty(connStr, "WelvaVo", Sklep) { StatusPobrania = new List<int> { 0 }, StatusAktualizacji = new List<int>(), StatusRemove = new List<int>(),
+                    SendOrdersReport = true, SendOrdersErrorReport = true };
                 var evLog = new EventLogHelper(connStr);
 
                 var loaded = a2c_dropshipping.ZaladujZamowienia(new a2c_dropshipping.LoadInput
@@ -124,14 +126,23 @@ namespace Welvavo.Tests.Welvavo004
                 Assert.True(loaded.showOrder.All(o => o.Import));
                 Assert.Equal(2, Count(connStr, "SELECT COUNT(*) FROM Documents_Processing WHERE proc_SklepId = @s AND proc_TypeId = 0"));
 
+                // order 910402's report row fails: its JSON can't be made at the first try
+                int tries = 0;
+                loaded.lOrders.Single(o => o.Id == 910402).Adresy[0] = new Lazy<adres>(() => tries++ == 0 ? throw new InvalidOperationException() : new adres(), LazyThreadSafetyMode.PublicationOnly);
+                DateTime sent = DateTime.Now.AddSeconds(-1);
                 var exported = a2c_dropshipping.export(new a2c_dropshipping.ExportInput
                 {
                     worker = new BackgroundWorker { WorkerReportsProgress = true }, uProdukty = uProdukty, lOrders = loaded.lOrders,
-                    showOrder = loaded.showOrder, evLog = evLog, IdUstawienia = Sklep
+                    showOrder = loaded.showOrder, evLog = evLog, IdUstawienia = Sklep, uSMTP = new SMTP(connStr, appGlobal.programName, 0)
                 });
 
                 Assert.Equal(2, exported.showReport.Count);
-                Assert.All(exported.showReport, r => Assert.True(r.Transakcja && long.Parse(r.Zamowienie) > 0, r.Komunikat));
+                Assert.True(exported.showReport.Single(r => r.Id == 910401).Transakcja && long.Parse(exported.showReport.Single(r => r.Id == 910401).Zamowienie) > 0);
+                Assert.False(exported.showReport.Single(r => r.Id == 910402).Transakcja);
+                // the error report (only the failed order) reached the mail server stand-in as shop 0's SMTP settings name it
+                string mail = Directory.GetFiles(Path.Combine(Environment.GetEnvironmentVariable("SMTP_DIR") ?? "/tmp/smtp_stub", "mail/new")).Where(f => File.GetLastWriteTime(f) >= sent)
+                    .Select(File.ReadAllText).Select(m => Encoding.UTF8.GetString(Convert.FromBase64String(m.Substring(m.IndexOf("\n\n") + 2)))).Single(m => m.Contains("910402"));
+                Assert.DoesNotContain("910401", mail);
                 Assert.Equal(2, Count(connStr, "SELECT COUNT(*) FROM zamowienia WHERE lz_Sklep = @s AND lz_IdSklepu IN (910401, 910402)"));
                 Assert.Equal(2, Count(connStr, "SELECT COUNT(*) FROM zamowienia_adres WHERE lza_Typ = 2 AND lza_Dokument IN (SELECT lz_Id FROM zamowienia WHERE lz_Sklep = @s)"));
                 Assert.Equal(2, Count(connStr, "SELECT COUNT(*) FROM zamowienia_lines WHERE lzl_SKU = 'KUB-1' AND lzl_Distributor = 7 AND lzl_Document IN (SELECT lz_Id FROM zamowienia WHERE lz_Sklep = @s)"));

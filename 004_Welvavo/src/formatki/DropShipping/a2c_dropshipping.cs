@@ -559,7 +559,7 @@ namespace Welvavo.formatki.DropShipping
         private void bWexport_DoWork(object sender, DoWorkEventArgs e)
         {
             BackgroundWorker bw = (BackgroundWorker)sender;
-            ExportResult xRes = export(new ExportInput { worker = bw, uProdukty = uProdukty, lOrders = lOrders, showOrder = showOrder, evLog = evLog, IdUstawienia = IdUstawienia});
+            ExportResult xRes = export(new ExportInput { worker = bw, uProdukty = uProdukty, lOrders = lOrders, showOrder = showOrder, evLog = evLog, IdUstawienia = IdUstawienia, uSMTP = uSMTP});
             errMsg = xRes.errMsg;
             showReport = xRes.showReport;
         }
@@ -893,12 +893,12 @@ namespace Welvavo.formatki.DropShipping
                                 List<ReportViewModel> sendOrderErrReport = export.showReport.Where(a => a.Transakcja == false && a.Komunikat != "Pominięto").ToList();
                                 if (sendOrderErrReport.Count > 0)
                                 {
-                                    SendRaport(sendOrderErrReport);
+                                    SendRaport(sendOrderErrReport, input);
                                 }
                             }
                             else
                             {
-                                SendRaport(export.showReport);
+                                SendRaport(export.showReport, input);
                             }
                         }
                     }
@@ -1122,9 +1122,20 @@ namespace Welvavo.formatki.DropShipping
 
         #region Send Raport
 
-        private static void SendRaport(List<ReportViewModel> report)
+        /// <summary>
+        /// Mails the report rows, each with its order as JSON, to the SMTP settings' address; a failed
+        /// send is logged.
+        /// </summary>
+        private static void SendRaport(List<ReportViewModel> report, ExportInput input)
         {
-            
+            emoToolKit.ERP.email emailSend = new emoToolKit.ERP.email(input.uSMTP.Pwd, input.uSMTP.User, input.uSMTP.Mail, input.uSMTP.Host, input.uSMTP.To, input.uSMTP.SMTPSSL, input.uSMTP.SMTPTLS, input.uSMTP.Port);
+            emailSend.Subject = "Drop Shipping - raport zamówień";
+            emailSend.Body = String.Join(Environment.NewLine + Environment.NewLine, report.Select(r => String.Format("Id: {0}, Klient: {1}, Zamówienie: {2}, Ilość pozycji: {3}, Kwota: {4}, Transakcja: {5}{6}Komunikat: {7}{6}{8}",
+                r.Id, r.Klient, r.Zamowienie, r.Ilosc, r.Kwota, r.Transakcja, Environment.NewLine, r.Komunikat, r.Shop)));
+            if (!emailSend.Send(input.uSMTP.To) && input.evLog != null)
+            {
+                input.evLog.WriteEntry(string.Format("Błąd wysyłania raportu zamówień! {0}", emailSend.ErrMsg), EventLogEntryType.Error);
+            }
         }
         #endregion
 
@@ -1224,6 +1235,7 @@ namespace Welvavo.formatki.DropShipping
             public List<dok> lOrders { get; set; }
             public int IdUstawienia { get; set; }
             public emo.Core.Helpers.EventLogHelper evLog { get; set; }
+            public emo.Core.Rejestry.Helpers.SMTP uSMTP { get; set; }
         }
 
         public class ExportResult
