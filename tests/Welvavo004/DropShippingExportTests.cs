@@ -115,15 +115,45 @@ namespace Welvavo.Tests.Welvavo004
         [Fact]
         public void OrderDetailsShowTheLinesTotalAndBuyer()
         {
-            using (var details = new a2c_dropshippingOrderDetails(100001, 0))
+            // an order downloaded for shop 0 (the one the main menu opens) that is the shop's order 100001
+            Sql("DELETE FROM zamowienia WHERE lz_Sklep = 0 AND lz_NumerSklepu = 'DS-100001'; INSERT INTO zamowienia (lz_NumerSklepu, lz_Sklep, lz_Data, lz_Zaplacono, lz_IdSklepu, lz_Status, lz_Suma) " +
+                "VALUES ('DS-100001', 0, GETDATE(), 0, 100001, 1, 123.44)");
+            if (!(System.Threading.SynchronizationContext.Current is WindowsFormsSynchronizationContext))
+                System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            string[] skus = null;
+            string total = null, buyer = null;
+            using (var main = new Main())
+            using (var timer = new Timer { Interval = 100 })
             {
-                details.Show();
-                var lines = (Telerik.WinControls.UI.RadGridView)details.Controls.Find("dGVOrderDetails", true).Single();
-                Assert.Equal(1, lines.Rows.Count);
-                Assert.Equal("KUB-1", lines.Rows[0].Cells["colProductSku"].Value);
-                Assert.Equal(123.44m, decimal.Parse(details.Controls.Find("lblKwotaDoZaplaty", true).Single().Text));
-                Assert.Contains("Jan Kowalski", details.Controls.Find("lblNabywcaDane", true).Single().Text);
+                // the details window that the double-click opens is read and closed
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var details in Application.OpenForms.OfType<a2c_dropshippingOrderDetails>().ToList())
+                    {
+                        var lines = (DataGridView)details.Controls.Find("dGVOrderDetails", true).Single();
+                        skus = lines.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["colProductSku"].Value).ToArray();
+                        total = details.Controls.Find("lblKwotaDoZaplaty", true).Single().Text;
+                        buyer = details.Controls.Find("lblNabywcaDane", true).Single().Text;
+                        details.Close();
+                    }
+                };
+                timer.Start();
+                main.Show();
+                main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(i => i.Text == "Drop Shipping").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Eksport zamówień").PerformClick();
+                var screen = main.MdiChildren.OfType<a2c_dropshippingEksport>().Single();
+                var grid = (DataGridView)screen.Controls.Find("dGVzam", true).Single();
+                DateTime end = DateTime.Now.AddSeconds(30);
+                while (!grid.Rows.Cast<DataGridViewRow>().Any(r => (string)r.Cells["Number"].Value == "DS-100001") && DateTime.Now < end)
+                    Application.DoEvents();
+                int row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Number"].Value == "DS-100001").Index;
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["Id"].Index, row) });
+                screen.Close();
             }
+            Sql("DELETE FROM zamowienia WHERE lz_Sklep = 0 AND lz_NumerSklepu = 'DS-100001'");
+            Assert.Equal(new[] { "KUB-1" }, skus);
+            Assert.Equal(123.44m, decimal.Parse(total));
+            Assert.Contains("Jan Kowalski", buyer);
         }
     }
 }

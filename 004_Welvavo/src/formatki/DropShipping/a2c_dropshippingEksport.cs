@@ -1227,11 +1227,11 @@ namespace Welvavo.formatki.DropShipping
                 {
                     int IdOrder = 0;
                     GridViewCellInfo selectedCell = dGVzam.Rows[e.RowIndex].Cells["Id"];
-                    // If the cell is not a number, IdOrder stays 0 and the details window opens
-                    // with that id.
+                    // The window reads the shop's order, so it is handed the listed order's shop id
+                    // (lz_IdSklepu); if the cell is not a number, no order matches and it gets 0.
                     int.TryParse(selectedCell.Value.ToString(), out IdOrder);
 
-                    a2c_dropshippingOrderDetails frmDetails = new a2c_dropshippingOrderDetails(IdOrder, IdUstawienia);
+                    a2c_dropshippingOrderDetails frmDetails = new a2c_dropshippingOrderDetails(lOrders.Where(x => x.lz_Id == IdOrder).Select(x => x.lz_IdSklepu).FirstOrDefault() ?? 0, IdUstawienia);
                     frmDetails.ShowDialog();
                 }
             }
