@@ -1,8 +1,12 @@
+using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using emo.Connection.Connection.Configuration;
 using emo.Connection.Formatka;
 using emo.Core.Cryptography;
+using Welvavo.objekty;
 using Welvavo.Tests.Settings;
 using Xunit;
 
@@ -45,6 +49,55 @@ namespace Welvavo.Tests.Polaczenie
             checkPolaczenie failed = Check(config);
             Assert.True(failed.Error);
             Assert.Equal("Nie udało się połączyć z bazą danych..", failed.Msg);
+        }
+
+        /// <summary>
+        /// The start with a wrong password on the command line: the failed check offers the configuration,
+        /// the right password typed there and saved is checked and used, and the main window opens.
+        /// </summary>
+        [Fact]
+        public void TheConfigurationRepairsAWrongPasswordOfTheCommandLine()
+        {
+            SqlStandIn.ConnStr(emo.Core.Programy.bazy.emoa2c);
+            bool saved = false, shown = false;
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var forms = Application.OpenForms.Cast<Form>().ToList();
+                    foreach (Form f in forms.Where(f => f.GetType().Name.Contains("MessageBox") || clock.Elapsed > TimeSpan.FromSeconds(60)))
+                        f.Close();
+                    Form top = forms.LastOrDefault();
+                    Button button = null;
+                    if (top is dbConfig && !saved)
+                    {
+                        saved = true;
+                        top.Controls.Find("tbHaslo", true).Single().Text = "sa";
+                        button = (Button)top.Controls.Find("butZapisz", true).Single();
+                    }
+                    else if (top is checkPolaczenie && !saved && top.Controls.Find("butKonf", true).Single().Enabled)
+                        button = (Button)top.Controls.Find("butKonf", true).Single();
+                    else if (top is Main && top.Visible)
+                    {
+                        shown = true;
+                        top.Close();
+                    }
+                    // pressed from the window's own message loop, as a click is
+                    if (button != null) top.BeginInvoke((Action)button.PerformClick);
+                };
+                timer.Start();
+                try
+                {
+                    Program.Main("Database=emoa2c; Server=127.0.0.1,14330; Integrated Security=off; Pooling=off; User Id=sa; password=zle;".Split(' '));
+                }
+                finally
+                {
+                    DbConfigParameters.cmdServer = DbConfigParameters.cmdDatabase = DbConfigParameters.cmdUser = DbConfigParameters.cmdPwd = null;
+                    DbConfigParameters.cmdIsAuth = null;
+                }
+            }
+            Assert.True(saved && shown);
         }
 
         private static checkPolaczenie Check(IDbConnectionConfiguration config)

@@ -3,7 +3,7 @@ namespace Welvavo.objekty
 {
     /// <summary>
     /// Every getter returns the command-line override when one is set, else the saved user setting.
-    /// Setters write only to the settings and never change the overrides.
+    /// A setter writes the setting and drops its override, so what dbConfig saves is what is used.
     /// </summary>
     sealed class DbConfigParameters : emo.Connection.Connection.Configuration.IDbConnectionConfigurationParameters, emo.Connection.Connection.Configuration.IDbConnectionConfiguration
     {
@@ -52,7 +52,7 @@ namespace Welvavo.objekty
                     return cmdServer;
                 return Welvavo.Properties.Settings.Default.sqlServer;
             }
-            set { Welvavo.Properties.Settings.Default.sqlServer = value; }
+            set { Welvavo.Properties.Settings.Default.sqlServer = value; cmdServer = null; }
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace Welvavo.objekty
                     return cmdDatabase;
                 return Welvavo.Properties.Settings.Default.sqlBaza;
             }
-            set { Welvavo.Properties.Settings.Default.sqlBaza = value; }
+            set { Welvavo.Properties.Settings.Default.sqlBaza = value; cmdDatabase = null; }
         }
 
         public string UserName
@@ -84,7 +84,7 @@ namespace Welvavo.objekty
                     return emo.Core.Cryptography.CryptoDES.Encrypt(cmdUser, "/*865*/");
                 return Welvavo.Properties.Settings.Default.sqlUser;
             }
-            set { Welvavo.Properties.Settings.Default.sqlUser = value; }
+            set { Welvavo.Properties.Settings.Default.sqlUser = value; cmdUser = null; }
         }
 
         public string AppUserName
@@ -95,7 +95,7 @@ namespace Welvavo.objekty
                     return emo.Core.Cryptography.CryptoDES.Encrypt(cmdAppUser, "/*865*/");
                 return Welvavo.Properties.Settings.Default.NexoUID;
             }
-            set { Welvavo.Properties.Settings.Default.NexoUID = value; }
+            set { Welvavo.Properties.Settings.Default.NexoUID = value; cmdAppUser = null; }
         }
 
         public string Password
@@ -105,7 +105,7 @@ namespace Welvavo.objekty
                     return emo.Core.Cryptography.CryptoDES.Encrypt(cmdPwd, "/*865*/");
                 return Welvavo.Properties.Settings.Default.sqlPwd;
             }
-            set { Welvavo.Properties.Settings.Default.sqlPwd = value; }
+            set { Welvavo.Properties.Settings.Default.sqlPwd = value; cmdPwd = null; }
         }
 
         public string AppPassword
@@ -116,7 +116,7 @@ namespace Welvavo.objekty
                     return emo.Core.Cryptography.CryptoDES.Encrypt(cmdAppPwd, "/*865*/");
                 return Welvavo.Properties.Settings.Default.NexoPwd;
             }
-            set { Welvavo.Properties.Settings.Default.NexoPwd = value; }
+            set { Welvavo.Properties.Settings.Default.NexoPwd = value; cmdAppPwd = null; }
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace Welvavo.objekty
                     return cmdIsAuth.Value;
                 return Welvavo.Properties.Settings.Default.sqlNT;
             }
-            set { Welvavo.Properties.Settings.Default.sqlNT = value; }
+            set { Welvavo.Properties.Settings.Default.sqlNT = value; cmdIsAuth = null; }
         }
 
         public bool IsNavireo
@@ -141,7 +141,7 @@ namespace Welvavo.objekty
                     return cmdIsNavireo.Value;
                 return Welvavo.Properties.Settings.Default.isNavireo;
             }
-            set { Welvavo.Properties.Settings.Default.isNavireo = value; }
+            set { Welvavo.Properties.Settings.Default.isNavireo = value; cmdIsNavireo = null; }
         }
 
         #endregion
