@@ -33,6 +33,15 @@ GO
 -- Its product symbol column (Produkty.SklepSymbolProduktu), which the Allegro lists read: the column that the products'
 -- SQL of Subiekt GT (konfiguracja Allegro.Symbole of program 1) gives as the symbol.
 INSERT INTO sklepy_ustawienia (su_Sklep, su_Path, su_Name, su_Value) VALUES (0, 'calbetro.pl Jan Nowak\Welvavo\Produkty', 'SklepSymbolProduktu', 'tw_Symbol');
+-- Its SMTP group points at the mail server stand-in (stubs/Smtp, 127.0.0.1:18025, no login): sender
+-- sklep@example.test, To raporty@example.test (Port, Mail and To DES-encrypted like the values above).
+INSERT INTO sklepy_ustawienia (su_Sklep, su_Path, su_Name, su_Value) VALUES
+    (0, 'calbetro.pl Jan Nowak\Welvavo\SMTP', 'Host', '127.0.0.1'),
+    (0, 'calbetro.pl Jan Nowak\Welvavo\SMTP', 'Port', 'ez2MU0CD0lc='),
+    (0, 'calbetro.pl Jan Nowak\Welvavo\SMTP', 'Mail', 'YkF/LMxctZ7IRZmyKEUd+sSuDaQb7p5I'),
+    (0, 'calbetro.pl Jan Nowak\Welvavo\SMTP', 'To', '87bj72pok4OLWeRvgRm6poMVsPCDZ6gF');
+-- and the drop-shipping import mails its orders report (Produkty.SendOrdersReport), which no screen sets.
+INSERT INTO sklepy_ustawienia (su_Sklep, su_Path, su_Name, su_Value) VALUES (0, 'calbetro.pl Jan Nowak\Welvavo\Produkty', 'SendOrdersReport', 'true');
 GO
 
 -- Drop-shipping login of shop 0 for distributor 1's service (emoToolKit.DropShipping: "{distributor}.Serwis",
