@@ -725,6 +725,46 @@ AS
     DELETE FROM produkty_Kategoria WHERE pk_Produkt = @prod_id;
 GO
 
+-- a2c_kategoria: "Dodaj podkategorie wg producentów": each of the shop's categories gets a subcategory per producer of
+-- its products (named by the producer, in the shop's tree with the category's tick and margin settings; one already
+-- there is kept) and these products move into it. A category named by the producer is not divided again.
+CREATE PROCEDURE A2c_produktyProducenci @ustawienie int
+AS
+BEGIN
+    DECLARE @kat int, @producent int, @nazwa nvarchar(255), @pod int;
+    DECLARE podzial CURSOR LOCAL STATIC FOR
+        SELECT DISTINCT k.kat_Id, pr.Id, pr.producent
+        FROM a2c_HierarchiaKategoriiUstawKat h
+        JOIN kategorie k ON k.kat_Id = h.kat_Id
+        JOIN produkty_Kategoria pk ON pk.pk_Kategoria = k.kat_Id
+        JOIN produkty p ON p.p_Id = pk.pk_Produkt
+        JOIN producenci pr ON pr.Id = p.p_Producent
+        WHERE h.ust_Id = @ustawienie AND p.p_Sklep = @ustawienie AND ISNULL(k.kat_Symbol, '') <> pr.producent
+        ORDER BY k.kat_Id, pr.producent;
+    OPEN podzial;
+    FETCH NEXT FROM podzial INTO @kat, @producent, @nazwa;
+    WHILE @@FETCH_STATUS = 0
+    BEGIN
+        SELECT @pod = MIN(kat_Id) FROM kategorie WHERE kat_Rodzic = @kat AND kat_Symbol = @nazwa;
+        IF @pod IS NULL
+        BEGIN
+            INSERT INTO kategorie (kat_Sklep, kat_Dystrybutor, kat_Nazwa, kat_Symbol, kat_Rodzic, kat_Poziom)
+            SELECT @ustawienie, kat_Dystrybutor, @nazwa, @nazwa, kat_Id, kat_Poziom + 1 FROM kategorie WHERE kat_Id = @kat;
+            SET @pod = SCOPE_IDENTITY();
+            INSERT INTO a2c_HierarchiaKategoriiUstawKat (ust_Id, kat_Id, Eksport)
+            SELECT ust_Id, @pod, Eksport FROM a2c_HierarchiaKategoriiUstawKat WHERE ust_Id = @ustawienie AND kat_Id = @kat;
+            INSERT INTO a2c_kategorie (kat_Id, kat_Marza, katego_waga, katego_MarzaProdukt, katego_KwotaMarzy)
+            SELECT @pod, kat_Marza, katego_waga, katego_MarzaProdukt, katego_KwotaMarzy FROM a2c_kategorie WHERE kat_Id = @kat;
+        END
+        UPDATE produkty_Kategoria SET pk_Kategoria = @pod
+        WHERE pk_Kategoria = @kat AND pk_Produkt IN (SELECT p_Id FROM produkty WHERE p_Producent = @producent AND p_Sklep = @ustawienie);
+        FETCH NEXT FROM podzial INTO @kat, @producent, @nazwa;
+    END
+    CLOSE podzial;
+    DEALLOCATE podzial;
+END
+GO
+
 -- a2c_message: the API message log (column 3 is the message text).
 CREATE TABLE a2c_message (
     id int IDENTITY(1,1) PRIMARY KEY,

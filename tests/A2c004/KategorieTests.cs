@@ -142,5 +142,27 @@ namespace Welvavo.Tests.A2c004
                 Assert.Equal(new[] { 15m, 12m }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToDecimal(r.Cells["katm_Marza"].Value)));
             }
         }
+
+        [Fact]
+        public void TheCategorysProductsGoToSubcategoriesOfTheirProducers()
+        {
+            int agd = Sklep0()[0];
+            string x = Guid.NewGuid().ToString("N");
+            Sql("INSERT INTO producenci (sklep, producent) VALUES (0, @p0), (0, @p1)", "A" + x, "B" + x);
+            foreach (string producent in new[] { "A", "A", "B" })
+                Sql("INSERT INTO produkty (p_Sklep, p_Nazwa, p_Producent) SELECT 0, @p0, Id FROM producenci WHERE producent = @p0;"
+                    + " INSERT INTO produkty_Kategoria (pk_Produkt, pk_Kategoria) SELECT SCOPE_IDENTITY(), @p1", producent + x, agd);
+            using (var menu = new MenuScreen("Kategorie"))
+            {
+                Drzewo(menu);
+                menu.Field<ToolStripMenuItem>("dodajPodkategorieWgProducentówToolStripMenuItem").PerformClick();
+                TreeNode node = Drzewo(menu).Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "D9201").Nodes[0];
+                Assert.Empty(menu.Messages);
+                Assert.Equal(new[] { "A" + x, "B" + x }, node.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            }
+            // each product is in its producer's subcategory of the category
+            Assert.Equal(3, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty p JOIN producenci pr ON pr.Id = p.p_Producent JOIN produkty_Kategoria pk ON pk.pk_Produkt = p.p_Id"
+                + " JOIN kategorie k ON k.kat_Id = pk.pk_Kategoria AND k.kat_Symbol = pr.producent AND k.kat_Rodzic = @p0", agd)));
+        }
     }
 }
