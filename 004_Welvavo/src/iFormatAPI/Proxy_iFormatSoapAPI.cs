@@ -113,7 +113,7 @@ namespace Welvavo.Properties {
         /// </summary>
         internal static string EndGetProdukty {
             get {
-                return "SELECT p.p_Id AS id, CAST(CASE WHEN k.pks_Produkt IS NULL THEN 0 ELSE 1 END AS bit) AS jest, p.p_Nazwa AS nazwa, p.p_PN AS PN FROM produkty p LEFT JOIN produkty_kategorie_sklep k ON k.pks_Produkt = p.p_Id AND k.pks_Kategoria = @kat WHERE p.p_Sklep = @id_drzewa ORDER BY p.p_Nazwa";
+                return "SELECT p.p_Id AS id, CAST(CASE WHEN k.pks_Produkt IS NULL THEN 0 ELSE 1 END AS bit) AS jest, p.p_Nazwa AS nazwa, p.p_PN AS Symbol FROM produkty p LEFT JOIN produkty_kategorie_sklep k ON k.pks_Produkt = p.p_Id AND k.pks_Kategoria = @kat WHERE p.p_Sklep = @id_drzewa ORDER BY p.p_Nazwa";
             }
         }
         
