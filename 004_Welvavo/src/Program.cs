@@ -11,10 +11,10 @@ namespace Welvavo
     static class Program
     {
         /// <summary>
-        /// Takes the connection settings of the command line, checks the connection the way 006's
-        /// checkPolaczenie does (it offers the configuration when the check fails) and opens the
-        /// MDI main window; a scheduled product update (-a with -szybka, -pelna or -przyrostowa)
-        /// runs without it and ends the program.
+        /// Takes the connection settings of the command line; a scheduled product update (-a with -szybka,
+        /// -pelna or -przyrostowa) runs without a window and ends the program. Otherwise checks the
+        /// connection the way 006's checkPolaczenie does (it offers the configuration when the check
+        /// fails) and opens the MDI main window.
         /// </summary>
         [STAThread]
         internal static void Main(string[] args)
@@ -22,6 +22,8 @@ namespace Welvavo
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             ParseCommandLine(args);
+            if (AktualizacjaProduktow(args))
+                return;
             DbConfigParameters config = new DbConfigParameters();
             using (checkPolaczenie check = new checkPolaczenie(Welvavo.Main.GetConnStr(30), config, new ApplicationParameters { AppName = "dbo.A2S", BazaEmo = emo.Core.Programy.bazy.emoa2c }))
             {
@@ -29,8 +31,7 @@ namespace Welvavo
                 if (check.Error)
                     return;
             }
-            if (!AktualizacjaProduktow(args))
-                Application.Run(new Main());
+            Application.Run(new Main());
         }
 
         /// <summary>
@@ -40,7 +41,8 @@ namespace Welvavo
         /// Niezaktualizowane, the task screen's cBHideNotUpdated), -bezzdj / -rebuilt (photos not sent / sent
         /// anew: Obrazki.Update 0 / 1), -ukryjiloscizero (hide products out of stock: Dostepnosc). Runs
         /// a2c_produkty's load and export for the settings' shop without showing it; false when the
-        /// command line names no update.
+        /// command line names no update. When the database does not answer, the failure goes to the
+        /// update's log and the exit code is 1.
         /// </summary>
         internal static bool AktualizacjaProduktow(string[] args)
         {
@@ -48,7 +50,14 @@ namespace Welvavo
             int tryb = args.Contains("-pelna") ? 1 : args.Contains("-szybka") ? 2 : args.Contains("-przyrostowa") ? 3 : 0;
             if (a < 0 || a + 1 >= args.Length || tryb == 0)
                 return false;
-            string ustawienie = args[a + 1], connStr = Welvavo.Main.GetConnStr(30);
+            string ustawienie = args[a + 1], connStr = Welvavo.Main.GetConnStr(30), msg;
+            var evLog = new emo.Core.Helpers.EventLogHelper(connStr);
+            if (!emo.Connection.Connection.Helpers.ConnectionHelper.CheckConnection(connStr, out msg))
+            {
+                evLog.WriteEntry("Nie udało się połączyć z bazą danych.. " + msg, System.Diagnostics.EventLogEntryType.Error);
+                Environment.ExitCode = 1;
+                return true;
+            }
             var uProdukty = new emo.Core.Rejestry.Helpers.Produkty(connStr, ustawienie, 0) { Aktualizacja = tryb };
             var uObrazki = new emo.Core.Rejestry.Helpers.Obrazki(connStr, ustawienie, 0);
             if (args.Contains("-ukryjniedostepne")) uProdukty.Niezaktualizowane = true;
@@ -59,7 +68,7 @@ namespace Welvavo
             {
                 ConnStr = connStr, wTle = true, TylkoAktualizacja = args.Contains("-ograniczona"), uProdukty = uProdukty, uObrazki = uObrazki,
                 uWebserwis = new emo.Core.Rejestry.Helpers.Webserwis(connStr, ustawienie, 0), uUstawienia = new emo.Core.Rejestry.Helpers.Ustawienia(connStr, ustawienie, 0),
-                evLog = new emo.Core.Helpers.EventLogHelper(connStr)
+                evLog = evLog
             })
                 produkty.AktualizujWTle();
             return true;

@@ -136,12 +136,28 @@ namespace Welvavo.Tests.Shop004
             int domSklep = Convert.ToInt32(Sql("SELECT Kato_KategoriaSklepu FROM kategorie_Sklepu WHERE kato_Kategoria = @p0", dom));
             Assert.True(domSklep > 0);
 
+            string symbol = "SYM-" + sklep;
+            Produkt(sklep, symbol);
+            Produkt(sklep, symbol + "-2");
             using (var drzewo = new a2c_produkty_w_kategorii(connStr) { sklep = sklep })
             {
-                Call(drzewo, "bWload_DoWork", null, null);
+                drzewo.Show();
+                Wait(Field<BackgroundWorker>(drzewo, "bWload"));
                 DataRow row = Field<DataSet>(drzewo, "ds").Tables[0].Select().Single(r => (string)r["Name"] == "Garnki " + sklep);
                 Assert.Equal(2, (int)row["Level"]);
                 Assert.Equal(domSklep, (int)row["ParentID"]);
+
+                // Garnki clicked, its product ticked, then the search by symbol shows the ticked products with that symbol
+                TreeNode wezel = Field<TreeView>(drzewo, "tVkat").Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "Kuchnia " + sklep).Nodes[0];
+                Call(drzewo, "tVkat_NodeMouseClick", null, new TreeNodeMouseClickEventArgs(wezel, MouseButtons.Left, 1, 0, 0));
+                Wait(Field<BackgroundWorker>(drzewo, "bwProdukty"));
+                var grid = Field<DataGridView>(drzewo, "dgvProdukty");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["nazwa"].Value == symbol).Cells["jest"];
+                grid.CurrentCell.Value = true;
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["nazwa"].Value == symbol + "-2").Cells["jest"];
+                Field<RadioButton>(drzewo, "rBsymbol").Checked = true;
+                Field<TextBox>(drzewo, "txtSzukaj").Text = symbol;
+                Assert.Equal(new[] { symbol }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (string)r.Cells["Symbol"].Value));
             }
         }
 
@@ -195,25 +211,30 @@ namespace Welvavo.Tests.Shop004
         }
 
         [Fact]
-        public void AScheduledQuickUpdateSendsTheProductsWithoutAWindow()
+        public void AScheduledQuickUpdateSendsTheProductsWithoutAWindowAndEndsWithCode1WhenTheDatabaseRefuses()
         {
             NowySklep();
             int a = Produkt(0, "CRON-" + Guid.NewGuid().ToString("N").Substring(0, 8));
-            bool main = false;
-            EventHandler idle = (s, e) => main |= Application.OpenForms.OfType<Main>().Any();
+            bool okno = false;
+            EventHandler idle = (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList()) { okno = true; f.Close(); } };
             Application.Idle += idle;
             try
             {
                 // as TaskScheduler writes it, split at the command line's spaces
-                Program.Main(("-a " + appGlobal.programName + " -szybka -ukryjniedostepne -bezzdj Database=emoa2c; Server=127.0.0.1,14330; Integrated Security=off; Pooling=off; User Id=sa; password=sa;").Split(' '));
+                Func<string, string[]> zadanie = pwd => ("-a " + appGlobal.programName + " -szybka -ukryjniedostepne -bezzdj Database=emoa2c; Server=127.0.0.1,14330; Integrated Security=off; Pooling=off; User Id=sa; password=" + pwd + ";").Split(' ');
+                Program.Main(zadanie("sa"));
+                Assert.Equal(0, Environment.ExitCode);
+                Program.Main(zadanie("zle"));   // a wrong password: no window either, and the exit code 1
+                Assert.Equal(1, Environment.ExitCode);
             }
             finally
             {
+                Environment.ExitCode = 0;
                 Application.Idle -= idle;
                 DbConfigParameters.cmdServer = DbConfigParameters.cmdDatabase = DbConfigParameters.cmdUser = DbConfigParameters.cmdPwd = null;
                 DbConfigParameters.cmdIsAuth = null;
             }
-            Assert.False(main);
+            Assert.False(okno);
             Assert.NotNull(WSklepie(a));
         }
     }
