@@ -1,7 +1,8 @@
 // Stand-in for the SpiceLogic WinForms HTML editor (SpiceLogic.WinHTMLEditor.WinForm.WinFormHtmlEditor and
 // the option types its designer code sets), which no registry serves. A UserControl whose editing surface is
 // a multi-line TextBox holding the HTML text: BodyHtml gives back the HTML it was given, as edited; the tool
-// bar's format buttons wrap the selection in their tags; the Save button raises SaveButtonClicked.
+// bars wrap their buttons into rows and the buttons show their names as text; the format buttons wrap the
+// selection in their tags; the Save button raises SaveButtonClicked.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -61,48 +62,57 @@ namespace SpiceLogic.WinHTMLEditor.WinForm
         internal void Save(object sender) { if (SaveButtonClicked != null) SaveButtonClicked(sender, EventArgs.Empty); }
     }
 
+    /// <summary>A tool bar button showing its name as text: the host's designer code clears Text and sets no image.</summary>
+    public class NamedButton : ToolStripButton
+    {
+        private readonly string name;
+        public NamedButton(string name) { this.name = name; Text = name; }
+        public override string Text { set { base.Text = string.IsNullOrEmpty(value) ? name : value; } }
+        public override ToolStripItemDisplayStyle DisplayStyle { set { base.DisplayStyle = value == ToolStripItemDisplayStyle.Image ? ToolStripItemDisplayStyle.ImageAndText : value; } }
+    }
+
     public class WinFormHtmlEditor : UserControl
     {
         private readonly TextBox editor = new TextBox { Multiline = true, ScrollBars = ScrollBars.Both, AcceptsReturn = true, AcceptsTab = true, WordWrap = true, Dock = DockStyle.Fill };
 
-        public ToolStrip Toolbar1 { get; } = new ToolStrip { Dock = DockStyle.Top };
-        public ToolStrip Toolbar2 { get; } = new ToolStrip { Dock = DockStyle.Top };
+        public ToolStrip Toolbar1 { get; } = new ToolStrip { Dock = DockStyle.Top, LayoutStyle = ToolStripLayoutStyle.Flow };
+        public ToolStrip Toolbar2 { get; } = new ToolStrip { Dock = DockStyle.Top, LayoutStyle = ToolStripLayoutStyle.Flow };
         public ToolStrip ToolbarFooter { get; } = new ToolStrip { Dock = DockStyle.Bottom };
-        public ToolStripButton BtnNew { get; } = new ToolStripButton();
-        public ToolStripButton BtnOpen { get; } = new ToolStripButton();
-        public ToolStripButton BtnSave { get; } = new ToolStripButton();
-        public ToolStripButton BtnPrint { get; } = new ToolStripButton();
-        public ToolStripButton BtnCut { get; } = new ToolStripButton();
-        public ToolStripButton BtnCopy { get; } = new ToolStripButton();
-        public ToolStripButton BtnPaste { get; } = new ToolStripButton();
-        public ToolStripButton BtnPasteFromMSWord { get; } = new ToolStripButton();
-        public ToolStripButton BtnFormatUndo { get; } = new ToolStripButton();
-        public ToolStripButton BtnFormatRedo { get; } = new ToolStripButton();
-        public ToolStripButton BtnFormatReset { get; } = new ToolStripButton();
-        public ToolStripButton BtnSearch { get; } = new ToolStripButton();
-        public ToolStripButton BtnSpellCheck { get; } = new ToolStripButton();
-        public ToolStripButton BtnBold { get; } = new ToolStripButton();
-        public ToolStripButton BtnItalic { get; } = new ToolStripButton();
-        public ToolStripButton BtnUnderline { get; } = new ToolStripButton();
-        public ToolStripButton BtnStrikeThrough { get; } = new ToolStripButton();
-        public ToolStripButton BtnSuperScript { get; } = new ToolStripButton();
-        public ToolStripButton BtnSubscript { get; } = new ToolStripButton();
-        public ToolStripButton BtnFontColor { get; } = new ToolStripButton();
-        public ToolStripButton BtnHighlightColor { get; } = new ToolStripButton();
-        public ToolStripButton BtnHyperlink { get; } = new ToolStripButton();
-        public ToolStripButton BtnImage { get; } = new ToolStripButton();
-        public ToolStripButton BtnInsertYouTubeVideo { get; } = new ToolStripButton();
-        public ToolStripButton BtnTable { get; } = new ToolStripButton();
-        public ToolStripButton BtnSymbol { get; } = new ToolStripButton();
-        public ToolStripButton BtnHorizontalRule { get; } = new ToolStripButton();
-        public ToolStripButton BtnOrderedList { get; } = new ToolStripButton();
-        public ToolStripButton BtnUnOrderedList { get; } = new ToolStripButton();
-        public ToolStripButton BtnAlignLeft { get; } = new ToolStripButton();
-        public ToolStripButton BtnAlignCenter { get; } = new ToolStripButton();
-        public ToolStripButton BtnAlignRight { get; } = new ToolStripButton();
-        public ToolStripButton BtnOutdent { get; } = new ToolStripButton();
-        public ToolStripButton BtnIndent { get; } = new ToolStripButton();
-        public ToolStripButton BtnBodyStyle { get; } = new ToolStripButton();
+        public ToolStripButton BtnNew { get; } = new NamedButton("New");
+        public ToolStripButton BtnOpen { get; } = new NamedButton("Open");
+        public ToolStripButton BtnSave { get; } = new NamedButton("Save");
+        public ToolStripButton BtnPrint { get; } = new NamedButton("Print");
+        public ToolStripButton BtnCut { get; } = new NamedButton("Cut");
+        public ToolStripButton BtnCopy { get; } = new NamedButton("Copy");
+        public ToolStripButton BtnPaste { get; } = new NamedButton("Paste");
+        public ToolStripButton BtnPasteFromMSWord { get; } = new NamedButton("PasteFromMSWord");
+        public ToolStripButton BtnFormatUndo { get; } = new NamedButton("FormatUndo");
+        public ToolStripButton BtnFormatRedo { get; } = new NamedButton("FormatRedo");
+        public ToolStripButton BtnFormatReset { get; } = new NamedButton("FormatReset");
+        public ToolStripButton BtnSearch { get; } = new NamedButton("Search");
+        public ToolStripButton BtnSpellCheck { get; } = new NamedButton("SpellCheck");
+        public ToolStripButton BtnBold { get; } = new NamedButton("Bold");
+        public ToolStripButton BtnItalic { get; } = new NamedButton("Italic");
+        public ToolStripButton BtnUnderline { get; } = new NamedButton("Underline");
+        public ToolStripButton BtnStrikeThrough { get; } = new NamedButton("StrikeThrough");
+        public ToolStripButton BtnSuperScript { get; } = new NamedButton("SuperScript");
+        public ToolStripButton BtnSubscript { get; } = new NamedButton("Subscript");
+        public ToolStripButton BtnFontColor { get; } = new NamedButton("FontColor");
+        public ToolStripButton BtnHighlightColor { get; } = new NamedButton("HighlightColor");
+        public ToolStripButton BtnHyperlink { get; } = new NamedButton("Hyperlink");
+        public ToolStripButton BtnImage { get; } = new NamedButton("Image");
+        public ToolStripButton BtnInsertYouTubeVideo { get; } = new NamedButton("InsertYouTubeVideo");
+        public ToolStripButton BtnTable { get; } = new NamedButton("Table");
+        public ToolStripButton BtnSymbol { get; } = new NamedButton("Symbol");
+        public ToolStripButton BtnHorizontalRule { get; } = new NamedButton("HorizontalRule");
+        public ToolStripButton BtnOrderedList { get; } = new NamedButton("OrderedList");
+        public ToolStripButton BtnUnOrderedList { get; } = new NamedButton("UnOrderedList");
+        public ToolStripButton BtnAlignLeft { get; } = new NamedButton("AlignLeft");
+        public ToolStripButton BtnAlignCenter { get; } = new NamedButton("AlignCenter");
+        public ToolStripButton BtnAlignRight { get; } = new NamedButton("AlignRight");
+        public ToolStripButton BtnOutdent { get; } = new NamedButton("Outdent");
+        public ToolStripButton BtnIndent { get; } = new NamedButton("Indent");
+        public ToolStripButton BtnBodyStyle { get; } = new NamedButton("BodyStyle");
         public ToolStripComboBox CmbFontName { get; } = new ToolStripComboBox();
         public ToolStripComboBox CmbFontSize { get; } = new ToolStripComboBox();
         public ToolStripComboBox CmbTitleInsert { get; } = new ToolStripComboBox();
