@@ -224,8 +224,11 @@ namespace Welvavo.Tests.Shop004
                 Func<string, string[]> zadanie = pwd => ("-a " + appGlobal.programName + " -szybka -ukryjniedostepne -bezzdj Database=emoa2c; Server=127.0.0.1,14330; Integrated Security=off; Pooling=off; User Id=sa; password=" + pwd + ";").Split(' ');
                 Program.Main(zadanie("sa"));
                 Assert.Equal(0, Environment.ExitCode);
-                Program.Main(zadanie("zle"));   // a wrong password: no window either, and the exit code 1
-                Assert.Equal(1, Environment.ExitCode);
+                var stderr = Console.Error; var bledy = new System.IO.StringWriter();
+                Console.SetError(bledy);
+                try { Program.Main(zadanie("zle")); } finally { Console.SetError(stderr); }   // a wrong password: no window either,
+                Assert.Equal(1, Environment.ExitCode);                                        // the exit code 1, the failure on stderr
+                Assert.Contains("Nie udało się połączyć z bazą danych", bledy.ToString());
             }
             finally
             {

@@ -28,8 +28,8 @@ namespace emo.Core.Helpers
 
         public void WriteEntry(string message, EventLogEntryType type)
         {
-            // A log entry that cannot be written is dropped: the callers write from their own
-            // error handlers and go on.
+            // A log entry that the database cannot take goes to standard error: the callers write from
+            // their own error handlers and go on.
             try
             {
                 using (SqlConnection conn = new SqlConnection(ConnStr))
@@ -47,6 +47,7 @@ namespace emo.Core.Helpers
             }
             catch (Exception)
             {
+                Console.Error.WriteLine(message);
             }
         }
 
