@@ -616,6 +616,17 @@ AS
     JOIN sl_dystrybutor d ON d.dyst_Id = ds.dysts_Dystrybutor;
 GO
 
+-- The export of a product (a2c_produkty.Przetworz): its categories with their ids in the shop (KategoriaId;
+-- KluczObcy, Kategoria: the category's own id and name), newest link (Id) or newest mapping to the shop (Changed) first.
+CREATE VIEW produkty_kategorie_v
+AS
+    SELECT pk.pk_Id AS Id, pk.pk_Produkt AS ProduktId, ks.Kato_KategoriaSklepu AS KategoriaId,
+           CAST(k.kat_Id AS nvarchar(20)) AS KluczObcy, k.kat_Nazwa AS Kategoria, ks.kato_Id AS Changed
+    FROM produkty_Kategoria pk
+    JOIN kategorie k ON k.kat_Id = pk.pk_Kategoria
+    JOIN kategorie_Sklepu ks ON ks.kato_Kategoria = pk.pk_Kategoria;
+GO
+
 -- a2c_kategoria: the margin ranges of a category (grid columns 0 id, 1 margin, 2 from, 3 to).
 CREATE PROCEDURE a2c_PobierzKategoriaMarza @kat_Id int
 AS

@@ -16,8 +16,8 @@ namespace Welvavo.Tests.A2c004
     /// <summary>
     /// The product list (formatki/a2c/a2c_produkty) on the program's database emoa2c through the
     /// SQL Server stand-in: it loads the shop's products with their prices, an edit in the list is
-    /// saved to its product only, "Usuń produkt" deletes a product with its rows, and "Wgraj Html/opis"
-    /// opens the product's description and saves the edit as its own.
+    /// saved to its product only, marking for export writes only the flags, "Usuń produkt" deletes a
+    /// product with its rows, and "Wgraj Html/opis" opens the product's description and saves the edit as its own.
     /// </summary>
     public class ProduktyTests
     {
@@ -85,6 +85,57 @@ namespace Welvavo.Tests.A2c004
             }
             Assert.True(Convert.ToBoolean(Sql("SELECT p_Eksport FROM produkty WHERE p_Id = @p0", a)));
             Assert.False(Convert.ToBoolean(Sql("SELECT p_Eksport FROM produkty WHERE p_Id = @p0", b)));
+        }
+
+        /// <summary>The menu item's click, then waits for the worker it starts.</summary>
+        private static void Menu(a2c_produkty form, string item, string worker)
+        {
+            Field<ToolStripMenuItem>(form, item).PerformClick();
+            var bw = Field<BackgroundWorker>(form, worker);
+            DateTime end = DateTime.Now.AddSeconds(30);
+            do Application.DoEvents(); while (bw.IsBusy && DateTime.Now < end);
+            Assert.Equal(string.Empty, Field<string>(form, "errMsg"));
+        }
+
+        private const string Kolumny = "SELECT CONCAT(p_Nazwa, '|', p_PN, '|', p_Ean, '|', p_Marza, '|', p_Opis, '|', p_VAT, '|', p_Waga) FROM produkty WHERE p_Id = @p0";
+
+        [Fact]
+        public void MarkingAllInTheDatabaseWritesOnlyTheFlags()
+        {
+            int sklep = new Random().Next(100000, 900000);
+            int a = Produkt(sklep, "A-" + sklep, 10m);
+            Sql("UPDATE produkty SET p_Marza = 12.5, p_Opis = 'opis', p_VAT = 23, p_Waga = 1.25 WHERE p_Id = @p0", a);
+            object przed = Sql(Kolumny, a);
+
+            using (a2c_produkty form = Open(sklep))
+            {
+                Menu(form, "ZaznaczWbazie", "bWzaznaczEksport");   // Zaznacz (Export) > W bazie
+                form.Close();
+            }
+            Assert.True(Convert.ToBoolean(Sql("SELECT p_Eksport FROM produkty WHERE p_Id = @p0", a)));
+            Assert.True(Convert.ToBoolean(Sql("SELECT p_SendPrice FROM produkty WHERE p_Id = @p0", a)));
+            Assert.Equal(przed, Sql(Kolumny, a));
+        }
+
+        [Fact]
+        public void MarkingTheSelectedRowsInTheDatabaseMarksOnlyThem()
+        {
+            int sklep = new Random().Next(100000, 900000);
+            int a = Produkt(sklep, "A-" + sklep, 10m);
+            int b = Produkt(sklep, "B-" + sklep, 20m);
+            Sql("UPDATE produkty SET p_Ean = NULL WHERE p_Id = @p0", b);   // b has no EAN
+
+            using (a2c_produkty form = Open(sklep))
+            {
+                DataGridView grid = Field<RadGridView>(form, "dGProdukty");
+                grid.ClearSelection();
+                grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["Prod_ID"].Value) == a).Selected = true;
+                Menu(form, "ZaznaczBazieWybrane", "bWzaznaczEksportWybrane");   // Zaznacz wybrane > Baza
+                form.Close();
+            }
+            Assert.True(Convert.ToBoolean(Sql("SELECT p_Eksport FROM produkty WHERE p_Id = @p0", a)));
+            Assert.False(Convert.ToBoolean(Sql("SELECT p_Eksport FROM produkty WHERE p_Id = @p0", b)));
+            Assert.Equal("A-" + sklep, Sql("SELECT p_Nazwa FROM produkty WHERE p_Id = @p0", a));
         }
 
         [Fact]

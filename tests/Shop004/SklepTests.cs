@@ -94,6 +94,40 @@ namespace Welvavo.Tests.Shop004
             return Sklep("products").FirstOrDefault(p => (string)p["Key"] == produkt.ToString());
         }
 
+        /// <summary>A2C > Produkty for the shop: the update that the menu item's handler loads, then "Eksport".</summary>
+        private static void Eksport(int sklep, string menu)
+        {
+            var uProdukty = new Produkty(connStr, appGlobal.programName, 0) { Niezaktualizowane = true };
+            using (var form = new a2c_produkty { ConnStr = connStr, Sklep = sklep, uProdukty = uProdukty, uObrazki = new Obrazki(connStr, appGlobal.programName, 0),
+                uWebserwis = new Webserwis(connStr, appGlobal.programName, 0), uUstawienia = new Ustawienia(connStr, appGlobal.programName, 0) })
+            {
+                form.Show();
+                Wait(Field<BackgroundWorker>(form, "bWload"));
+                Call(form, menu, null, EventArgs.Empty);
+                Wait(Field<BackgroundWorker>(form, "bWload"));
+                form.butExport.PerformClick();
+                Wait(form.bWeksport);
+                Assert.Equal(string.Empty, Field<string>(form, "errMsg"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheFullUpdateSendsAProductWithoutEanWithItsCategory()
+        {
+            int sklep = NowySklep();
+            int a = Produkt(sklep, "E-" + sklep);
+            int kat = Convert.ToInt32(Sql("INSERT INTO kategorie (kat_Dystrybutor, kat_Nazwa) VALUES (1, @p0); SELECT CAST(SCOPE_IDENTITY() AS int)", "Kubki " + sklep));
+            // no EAN; its category, exported to the shop as the shop's category number sklep
+            Sql("UPDATE produkty SET p_Ean = NULL WHERE p_Id = @p0; INSERT INTO produkty_Kategoria (pk_Produkt, pk_Kategoria) VALUES (@p0, @p1); " +
+                "INSERT INTO kategorie_Sklepu (kato_Kategoria, Kato_KategoriaSklepu) VALUES (@p1, @p2)", a, kat, sklep);
+
+            Eksport(sklep, "dokładnaToolStripMenuItem_Click");   // full update
+            JToken pa = WSklepie(a);
+            Assert.Equal("", (string)pa["Ean"]);
+            Assert.Equal(new[] { sklep }, pa["Categories"].Select(k => (int)k).ToArray());
+        }
+
         [Fact]
         public void TheQuickUpdateSendsTwoProductsAndHidesOneNotUpdated()
         {
@@ -103,19 +137,7 @@ namespace Welvavo.Tests.Shop004
             int stary = (int)Sklep("products", "[{\"Id\":0,\"Key\":\"stary-" + sklep + "\",\"Symbol\":\"S-" + sklep + "\"}]")[0]["Id"];
             Sql("INSERT INTO produkty_sklep (psk_Produkt, psk_Sklep, psk_Dystrybutor, psk_IdSklepu, psk_Modyfikacja) VALUES (-1, @p0, 1, @p1, @p2)", sklep, stary, DateTime.Now.AddDays(-2));
 
-            var uProdukty = new Produkty(connStr, appGlobal.programName, 0) { Niezaktualizowane = true };
-            using (var form = new a2c_produkty { ConnStr = connStr, Sklep = sklep, uProdukty = uProdukty, uObrazki = new Obrazki(connStr, appGlobal.programName, 0),
-                uWebserwis = new Webserwis(connStr, appGlobal.programName, 0), uUstawienia = new Ustawienia(connStr, appGlobal.programName, 0) })
-            {
-                form.Show();
-                Wait(Field<BackgroundWorker>(form, "bWload"));
-                Call(form, "szybkaToolStripMenuItem_Click", null, EventArgs.Empty);   // A2C > Produkty, quick update
-                Wait(Field<BackgroundWorker>(form, "bWload"));
-                form.butExport.PerformClick();
-                Wait(form.bWeksport);
-                Assert.Equal(string.Empty, Field<string>(form, "errMsg"));
-                form.Close();
-            }
+            Eksport(sklep, "szybkaToolStripMenuItem_Click");   // quick update
             JToken pa = WSklepie(a), pb = WSklepie(b);
             Assert.Equal("A-" + sklep, (string)pa["Symbol"]);
             Assert.True((bool)pa["Visible"] && (bool)pb["Visible"]);

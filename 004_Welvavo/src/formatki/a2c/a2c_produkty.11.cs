@@ -147,10 +147,10 @@ namespace Welvavo.formatki.a2c
                     if (zmianyWbazie)
                     {
                         // Only the id and the two flags are set on each produkty entity;
-                        // BulkUpdate matches rows by key and writes these values in batches of
-                        // 100.
+                        // BulkUpdate matches rows by key and writes these two columns only, in
+                        // batches of 100.
                         var lProdukty = join.Select(m => new produkty() { IdProdukt = m.Produkt, eprod_eksportuj = m.Eksport, eProd_sendPrice = m.SendPrice });
-                        lDB.BulkUpdate(lProdukty, x => x.BatchSize = 100);
+                        lDB.BulkUpdate(lProdukty, x => { x.BatchSize = 100; x.ColumnInputExpression = c => new { c.p_Eksport, c.p_SendPrice }; });
                     }
                 }
                 dGProdukty.CellValueChanged += dGProdukty_CellValueChanged;
@@ -209,9 +209,8 @@ namespace Welvavo.formatki.a2c
                     dGProdukty.CellValueChanged -= dGProdukty_CellValueChanged;
                     using (A2CModel lDB = new A2CModel(ConnStr))
                     {
-                        // Selected rows are matched to xProduky by bar code, so a selected row
-                        // whose eProd_KodKreskowy is null throws here and the error is shown when
-                        // the worker completes.
+                        // Selected rows are matched to xProduky by bar code (the grid's hidden
+                        // column eProd_KodKreskowy).
                         List<string> fnd = SelectedRows.Cast<GridViewDataRowInfo>().Select(m => m.Cells["eProd_KodKreskowy"].Value.ToString()).ToList();
 
                         List<ProductModelView> join = xProduky.Join(fnd, d => d.eProd_KodKreskowy, f => f, (d, f) => new { d }).Select(m => m.d).ToList();
@@ -220,7 +219,7 @@ namespace Welvavo.formatki.a2c
                         if (zmianyWbazie)
                         {
                             var lProdukty = join.Select(m => new produkty() { IdProdukt = m.Produkt, eprod_eksportuj = m.Eksport, eProd_sendPrice = m.SendPrice });
-                            lDB.BulkUpdate(lProdukty, x => x.BatchSize = 100);
+                            lDB.BulkUpdate(lProdukty, x => { x.BatchSize = 100; x.ColumnInputExpression = c => new { c.p_Eksport, c.p_SendPrice }; });
                         }
                     }
                     dGProdukty.CellValueChanged += dGProdukty_CellValueChanged;

@@ -139,7 +139,7 @@ namespace Welvavo.formatki.a2c
                             AtrybutId = ps?.psk_Atrybut ?? 0,
                             Symbol = p.p_PN,
                             Nazwa = !string.IsNullOrWhiteSpace(w?.pw_Nazwa) ? w.pw_Nazwa : p.p_Nazwa,
-                            EAN = !string.IsNullOrWhiteSpace(w?.pw_EAN) ? w.pw_EAN : p.p_Ean,
+                            EAN = !string.IsNullOrWhiteSpace(w?.pw_EAN) ? w.pw_EAN : p.p_Ean ?? string.Empty,
                             PartNo = c?.pc_KodDostawcy,
                             KodDostawcyOrig = c?.pc_KodDostawcy,
                             Typ = "1",

@@ -1153,6 +1153,7 @@ namespace Welvavo.formatki.a2c
             this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "kodDostawcy", FieldName = "KodDostawcyOrig", HeaderText = "kodDostawcy", ReadOnly = true, IsVisible = false });
             this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Asortyment", FieldName = "Symbol", HeaderText = "Asortyment", ReadOnly = true, IsVisible = false });
             this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Produkt", FieldName = "Id", HeaderText = "Produkt", ReadOnly = true, IsVisible = false });
+            this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "eProd_KodKreskowy", FieldName = "EAN", HeaderText = "eProd_KodKreskowy", ReadOnly = true, IsVisible = false });
             this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Dystrybutor", FieldName = "DystrybutorId", HeaderText = "Dystrybutor", ReadOnly = true, IsVisible = false });
             this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "Kod Dostawcy", FieldName = "KodDostawcyOrig", HeaderText = "Kod Dostawcy", ReadOnly = true, IsVisible = false });
             this.dGProdukty.MasterTemplate.Columns.Add(new Telerik.WinControls.UI.GridViewTextBoxColumn { Name = "tw_Nazwa", FieldName = "Name", HeaderText = "tw_Nazwa", ReadOnly = true, IsVisible = false });
