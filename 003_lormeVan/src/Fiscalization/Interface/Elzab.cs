@@ -67,6 +67,7 @@ namespace lormeVan.Fiscalization.Interface
             // reported count stay 0.
             int[] tablicaVat = new int[7];
 
+            bool polaczono = false;
             try
             {
                 if (!string.IsNullOrEmpty(ip))
@@ -80,6 +81,7 @@ namespace lormeVan.Fiscalization.Interface
 
                 if (d == 0)
                 {
+                    polaczono = true;
                     int tabNr;
                     int tab1;
                     int tab2;
@@ -146,15 +148,16 @@ namespace lormeVan.Fiscalization.Interface
                     if (d == 0)
                     {
                         // Quantities are rounded to 2 decimals, as they are for the item lines.
-                        // For example, price 12.50 and qty 1.234 give 12.50 × 1.23 = 15.375.
+                        // For example, price 12.50 and qty 1.234 give 12.50 × 1.23 = 15.375,
+                        // and each item total is rounded to 2 decimals as on the printer, giving 15.38.
                         decimal sum = 0;
                         foreach (Line item in lines)
                         {
-                            sum += item.Price * Math.Round(item.Qty, 2);
+                            sum += Math.Round(item.Price * Math.Round(item.Qty, 2), 2, MidpointRounding.AwayFromZero);
                         }
 
-                        // The payment is sent before the receipt begins, in hundredths. The cast
-                        // truncates, so 15.375 gives 1537.
+                        // The payment is sent before the receipt begins, in hundredths. The sum
+                        // already has 2 decimals, so 15.38 gives 1538.
                         if (((d = Fiscalization.Tools.Elzab.pFillPayment(1, param.PaymentName, (int)(sum * 100), 0)) == 0))
                             if ((d = Fiscalization.Tools.Elzab.ReceiptBegin()) == 0)
                             {
@@ -196,12 +199,15 @@ namespace lormeVan.Fiscalization.Interface
                                     if (success)
                                         if ((d = Fiscalization.Tools.Elzab.OpenDrawer(1)) == 0)
                                             if ((d = Fiscalization.Tools.Elzab.ReceiptEnd(0)) == 0)
+                                            {
+                                                polaczono = false;
                                                 if ((d = Fiscalization.Tools.Elzab.CommunicationEnd()) == 0)
                                                     return new Message()
                                                     {
                                                         Error = false,
                                                         Msg = "Fiskalizacja przebiegła pomyślnie"
                                                     };
+                                            }
                                 }
                                 else
                                 {
@@ -246,6 +252,11 @@ namespace lormeVan.Fiscalization.Interface
                     Msg = ex.Message
                 };
             }
+            finally
+            {
+                if (polaczono)
+                    Fiscalization.Tools.Elzab.CommunicationEnd();
+            }
 
             return f;
         }
@@ -263,7 +274,7 @@ namespace lormeVan.Fiscalization.Interface
                 int val = 0;
                  // val always equals i here, because it parses i's own string form.
                  int.TryParse(i.ToString(), out val);
-                if ((val == 0 && i == 10000 && vatName == "DYSPOZYCYJNA") || val == vatRate )//Trwale nieprzypisana
+                if (vatName == "DYSPOZYCYJNA" ? i == 10000 : val == vatRate)//Trwale nieprzypisana
                 {
                     break;
                 }
@@ -398,6 +409,7 @@ namespace lormeVan.Fiscalization.Interface
                             break;
                     }
                 }
+                Fiscalization.Tools.Elzab.CommunicationEnd();
             }
             else
             {
