@@ -301,7 +301,7 @@ namespace lormeVan.Fiscalization.Interface
 
                         hRequest = ToolPosnet.POS_CreateRequestEx(hLocalDevice,
                                                      pntdriver.POS_REQUEST_TYPE_PRINT_FISCAL_RECEIPT_SUBTOTAL,
-                                                        $"PRZYCISK_F={(int)sumPozycji},TEKST_ZAPLATY={paymentName} ID_ZAPLATY={paymentId}");
+                                                        $"PRZYCISK_F={(int)sumPozycji},TEKST_ZAPLATY={paymentName},ID_ZAPLATY={paymentId}");
 
                         ToolPosnet.POS_PostRequest(hRequest, 0);
                         ToolPosnet.POS_WaitForRequestCompleted(hRequest, 5000);
@@ -532,11 +532,11 @@ namespace lormeVan.Fiscalization.Interface
             }
             catch (Exception ex)
             {
-                // An exception here is returned with Error false, so callers continue as if the
-                // rates were read.
+                // An exception here is returned with Error true, so callers stop before any line
+                // is printed.
                 result = new Message()
                 {
-                    Error = false,
+                    Error = true,
                     Msg = $"{Lang.lang["Blad.Ogolny"]}{ex.Message}{Environment.NewLine}{Lang.lang["Dane.Ogolny"]}{Environment.NewLine}{ex.StackTrace}"
                 };
             }
