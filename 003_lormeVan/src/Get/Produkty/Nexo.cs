@@ -258,11 +258,11 @@ namespace lormeVan.Get.Produkty
 				}
 				if (this.Wlasciwosci.Pola.Nowosc == string.Empty || this.Wlasciwosci.Pola.Nowosc == "()")
 				{
-					this.Wlasciwosci.Pola.Nowosc = "Isnull((select true from [dbo].[cecCechaInfo] ci INNER JOIN [dbo].[cecLepiszaInfo] li ON ci.ceh_CechaId = li.lei_CechaId INNER JOIN [dbo].[cenUstawienia] u ON u.[cen_UstawienieId] = ci.ceh_UstawienieId WHERE pro_ProdId = li.lei_ObiektId and u.[cen_UstawienieId] = @poID and ci.ceh_Rodzaj = 3 AND lei_Nazwa LIKE 'novelty_xpress' WITH (nolock)), 0)";
+					this.Wlasciwosci.Pola.Nowosc = "Isnull((select 1 from [dbo].[cecCechaInfo] ci INNER JOIN [dbo].[cecLepiszaInfo] li ON ci.ceh_CechaId = li.lei_CechaId INNER JOIN [dbo].[cenUstawienia] u ON u.[cen_UstawienieId] = ci.ceh_UstawienieId WHERE pro_ProdId = li.lei_ObiektId and u.[cen_UstawienieId] = @poID and ci.ceh_Rodzaj = 3 AND lei_Nazwa LIKE 'novelty_xpress'), 0)";
 				}
 				if (this.Wlasciwosci.Pola.Promocja == string.Empty || this.Wlasciwosci.Pola.Promocja == "()")
 				{
-					this.Wlasciwosci.Pola.Promocja = "Isnull((select true from [dbo].[cecCechaInfo] ci INNER JOIN [dbo].[cecLepiszaInfo] li ON ci.ceh_CechaId = li.lei_CechaId INNER JOIN [dbo].[cenUstawienia] u ON u.[cen_UstawienieId] = ci.ceh_UstawienieId WHERE pro_ProdId = li.lei_ObiektId and u.[cen_UstawienieId] = @poID and ci.ceh_Rodzaj = 3 AND lei_Nazwa LIKE 'promotion_xpress' WITH (nolock)), 0)";
+					this.Wlasciwosci.Pola.Promocja = "Isnull((select 1 from [dbo].[cecCechaInfo] ci INNER JOIN [dbo].[cecLepiszaInfo] li ON ci.ceh_CechaId = li.lei_CechaId INNER JOIN [dbo].[cenUstawienia] u ON u.[cen_UstawienieId] = ci.ceh_UstawienieId WHERE pro_ProdId = li.lei_ObiektId and u.[cen_UstawienieId] = @poID and ci.ceh_Rodzaj = 3 AND lei_Nazwa LIKE 'promotion_xpress'), 0)";
 				}
 				if (this.Wlasciwosci.Pola.Start == string.Empty || this.Wlasciwosci.Pola.Start == "()")
 				{
@@ -270,7 +270,7 @@ namespace lormeVan.Get.Produkty
 				}
 				if (this.Wlasciwosci.Pola.Bestseller == string.Empty || this.Wlasciwosci.Pola.Bestseller == "()")
 				{
-					this.Wlasciwosci.Pola.Bestseller = "Isnull((select true from [dbo].[cecCechaInfo] ci INNER JOIN [dbo].[cecLepiszaInfo] li ON ci.ceh_CechaId = li.lei_CechaId INNER JOIN [dbo].[cenUstawienia] u ON u.[cen_UstawienieId] = ci.ceh_UstawienieId WHERE pro_ProdId = li.lei_ObiektId and u.[cen_UstawienieId] = @poID and ci.ceh_Rodzaj = 3 AND lei_Nazwa LIKE 'bestseller_xpress' WITH (nolock)), 0)";
+					this.Wlasciwosci.Pola.Bestseller = "Isnull((select 1 from [dbo].[cecCechaInfo] ci INNER JOIN [dbo].[cecLepiszaInfo] li ON ci.ceh_CechaId = li.lei_CechaId INNER JOIN [dbo].[cenUstawienia] u ON u.[cen_UstawienieId] = ci.ceh_UstawienieId WHERE pro_ProdId = li.lei_ObiektId and u.[cen_UstawienieId] = @poID and ci.ceh_Rodzaj = 3 AND lei_Nazwa LIKE 'bestseller_xpress'), 0)";
 				}
 				if (this.Wlasciwosci.Pola.Zapowiedz == string.Empty || this.Wlasciwosci.Pola.Zapowiedz == "()")
 				{
@@ -282,7 +282,7 @@ namespace lormeVan.Get.Produkty
 				}
 				if (this.Wlasciwosci.Pola.Wyprzedaz == string.Empty || this.Wlasciwosci.Pola.Wyprzedaz == "()")
 				{
-					this.Wlasciwosci.Pola.Wyprzedaz = "Isnull((select true from [dbo].[cecCechaInfo] ci INNER JOIN [dbo].[cecLepiszaInfo] li ON ci.ceh_CechaId = li.lei_CechaId  INNER JOIN [dbo].[cenUstawienia] u ON u.[cen_UstawienieId] = ci.ceh_UstawienieId WHERE pro_ProdId = li.lei_ObiektId and u.[cen_UstawienieId] = @poID and ci.ceh_Rodzaj = 3 AND lei_Nazwa LIKE 'sale_end_at' WITH (nolock)), 0)";
+					this.Wlasciwosci.Pola.Wyprzedaz = "Isnull((select 1 from [dbo].[cecCechaInfo] ci INNER JOIN [dbo].[cecLepiszaInfo] li ON ci.ceh_CechaId = li.lei_CechaId  INNER JOIN [dbo].[cenUstawienia] u ON u.[cen_UstawienieId] = ci.ceh_UstawienieId WHERE pro_ProdId = li.lei_ObiektId and u.[cen_UstawienieId] = @poID and ci.ceh_Rodzaj = 3 AND lei_Nazwa LIKE 'sale_end_at'), 0)";
 				}
 				if (this.Wlasciwosci.Pola.Spedytor == string.Empty || this.Wlasciwosci.Pola.Wyprzedaz == "()")
 				{
@@ -290,15 +290,15 @@ namespace lormeVan.Get.Produkty
 				}
 				if (this.Wlasciwosci.Pola.Gabaryt == string.Empty || this.Wlasciwosci.Pola.Gabaryt == "()")
 				{
-					this.Wlasciwosci.Pola.Gabaryt = ", Isnull((select true from [dbo].[cecCechaInfo] ci INNER JOIN [dbo].[cecLepiszaInfo] li ON ci.ceh_CechaId = li.lei_CechaId  INNER JOIN [dbo].[cenUstawienia] u ON u.[cen_UstawienieId] = ci.ceh_UstawienieId WHERE pro_ProdId = li.lei_ObiektId and u.[cen_UstawienieId] = @poID and ci.ceh_Rodzaj = 3 AND lei_Nazwa LIKE 'uses_bulky_delivery')),0) as [Gabaryt]";
+					this.Wlasciwosci.Pola.Gabaryt = ", Isnull((select 1 from [dbo].[cecCechaInfo] ci INNER JOIN [dbo].[cecLepiszaInfo] li ON ci.ceh_CechaId = li.lei_CechaId  INNER JOIN [dbo].[cenUstawienia] u ON u.[cen_UstawienieId] = ci.ceh_UstawienieId WHERE pro_ProdId = li.lei_ObiektId and u.[cen_UstawienieId] = @poID and ci.ceh_Rodzaj = 3 AND lei_Nazwa LIKE 'uses_bulky_delivery'),0) as [Gabaryt]";
 				}
 				if (this.Wlasciwosci.Pola.Negocjacja == string.Empty || this.Wlasciwosci.Pola.Negocjacja == "()")
 				{
-					this.Wlasciwosci.Pola.Negocjacja = ", Isnull((select true from [dbo].[cecCechaInfo] ci INNER JOIN [dbo].[cecLepiszaInfo] li ON ci.ceh_CechaId = li.lei_CechaId  INNER JOIN [dbo].[cenUstawienia] u ON u.[cen_UstawienieId] = ci.ceh_UstawienieId WHERE pro_ProdId = li.lei_ObiektId and u.[cen_UstawienieId] = @poID and ci.ceh_Rodzaj = 3 AND lei_Nazwa LIKE 'uzgadnianie_ceny'),0) as [Negocjacja]";
+					this.Wlasciwosci.Pola.Negocjacja = ", Isnull((select 1 from [dbo].[cecCechaInfo] ci INNER JOIN [dbo].[cecLepiszaInfo] li ON ci.ceh_CechaId = li.lei_CechaId  INNER JOIN [dbo].[cenUstawienia] u ON u.[cen_UstawienieId] = ci.ceh_UstawienieId WHERE pro_ProdId = li.lei_ObiektId and u.[cen_UstawienieId] = @poID and ci.ceh_Rodzaj = 3 AND lei_Nazwa LIKE 'uzgadnianie_ceny'),0) as [Negocjacja]";
 				}
 				if (this.Wlasciwosci.Pola.Lokalizacja == string.Empty || this.Wlasciwosci.Pola.Lokalizacja == "()")
 				{
-					this.Wlasciwosci.Pola.Lokalizacja = ", Isnull((select true from [dbo].[cecCechaInfo] ci INNER JOIN [dbo].[cecLepiszaInfo] li ON ci.ceh_CechaId = li.lei_CechaId  INNER JOIN [dbo].[cenUstawienia] u ON u.[cen_UstawienieId] = ci.ceh_UstawienieId WHERE pro_ProdId = li.lei_ObiektId and u.[cen_UstawienieId] = @poID and ci.ceh_Rodzaj = 3 AND lei_Nazwa LIKE 'location_exact' WITH (nolock)), 0) as [Lokalizacja]";
+					this.Wlasciwosci.Pola.Lokalizacja = ", Isnull((select 1 from [dbo].[cecCechaInfo] ci INNER JOIN [dbo].[cecLepiszaInfo] li ON ci.ceh_CechaId = li.lei_CechaId  INNER JOIN [dbo].[cenUstawienia] u ON u.[cen_UstawienieId] = ci.ceh_UstawienieId WHERE pro_ProdId = li.lei_ObiektId and u.[cen_UstawienieId] = @poID and ci.ceh_Rodzaj = 3 AND lei_Nazwa LIKE 'location_exact'), 0) as [Lokalizacja]";
 				}
 				string text = string.Empty;
 				string text2 = "WHERE pro_usuniety = 0 and cen_usuniety = 0 and tak_usuniety = 0 and prc_usuniety = 0 and lep_usuniety=0";
@@ -318,7 +318,7 @@ namespace lormeVan.Get.Produkty
 					text2 = "(select top 1 lep_Smiec from cecLepiszaInfo with(nolock) where lep_ObiektId = pro_ProdId and lep_CentrumId = cell.cen_Centrum and lep_CechaId = '-1' and lep_Slownik = 0)=0";
 					if (this.Wlasciwosci.ProduktyRoznicaCzas > 0)
 					{
-						text2 += string.Format(" and dateadd({0},{1},coalesce((cast(lep_DataModyfikacji as datetime) + cast(lep_GodzinaModyfikacji as datetime)), (cast(lep_DataLepiszaInfo as datetime) + cast(lep_GodzinaLepiszaInfo as datetime)))) > getdate()", this.Wlasciwosci.ProduktyRoznicaCzas, Pomoc.WybierzCzas(this.Wlasciwosci.ProduktRoznicaJednostka));
+						text2 += string.Format(" and dateadd({1},{0},coalesce((cast(lep_DataModyfikacji as datetime) + cast(lep_GodzinaModyfikacji as datetime)), (cast(lep_DataLepiszaInfo as datetime) + cast(lep_GodzinaLepiszaInfo as datetime)))) > getdate()", this.Wlasciwosci.ProduktyRoznicaCzas, (this.Wlasciwosci.ProduktRoznicaJednostka == "H") ? "hour" : ((this.Wlasciwosci.ProduktRoznicaJednostka == "S") ? "second" : "minute"));
 					}
 					text2 += " and cennik_view.pro_ilosc>0  ";
 				}
@@ -385,14 +385,14 @@ namespace lormeVan.Get.Produkty
 				string text15 = "false";
 				if (!string.IsNullOrEmpty(this.Wlasciwosci.jakieRezerwacje))
 				{
-					text15 = string.Format("case when rez.rez_ZlecenieId in (@jakieRezerwacje) then true else false end", this.Wlasciwosci.jakieRezerwacje);
+					text15 = string.Format("case when rez.rez_ZlecenieId in ({0}) then 1 else 0 end", this.Wlasciwosci.jakieRezerwacje);
 				}
 				string arg = string.Empty;
 				using (emo.Context.dcDataContext dcDataContext = new emo.Context.dcDataContext(this.Conn))
 				{
 					((DataContext)dcDataContext).Transaction = sqlTransaction;
 					((DataContext)dcDataContext).CommandTimeout = 0;
-					List<Nexo.CollationViewModel> list2 = ((DataContext)dcDataContext).ExecuteQuery<Nexo.CollationViewModel>("SELECT 'Nexo' = default_collation_name,'emos2s' = convert(nvarchar(1000), DATABASEPROPERTYEX({0}, 'Collation'))", new object[]
+					List<Nexo.CollationViewModel> list2 = ((DataContext)dcDataContext).ExecuteQuery<Nexo.CollationViewModel>("SELECT 'Nexo' = collation_name,'emos2s' = convert(nvarchar(1000), DATABASEPROPERTYEX({0}, 'Collation')) FROM sys.databases WHERE name = {0}", new object[]
 					{
 						((DataContext)dcDataContext).Connection.Database
 					}).ToList<Nexo.CollationViewModel>();
@@ -512,7 +512,14 @@ namespace lormeVan.Get.Produkty
 					evLog.WriteEntry("<Error> " + ex.Message, EventLogEntryType.Error);
 				}
 			}
-			sqlTransaction.Rollback();
+			if (list != null)
+			{
+				sqlTransaction.Commit();
+			}
+			else
+			{
+				sqlTransaction.Rollback();
+			}
 			sqlTransaction = null;
 			result = list;
 			return result;
@@ -582,9 +589,6 @@ namespace lormeVan.Get.Produkty
 				Environment.NewLine,
 				"#tmpPromoHurtowe as (select DISTINCT tpw_towid as gtuh_TowId, ceh_PromoRatio as ceh_PromoRatiohurt,tow_Marza as gtuh_Marza, tpw_Termin as grt_DoKiedyh, min(convert(datetime,tpw_Termin)) as gtu_DATAh, tpw_Wartosc  as grt_OdKiedyh, Typ as grt_TryDzialaniehurt ,Prog, 0 as Stala, 0 as Kwota,  tpw_Gui as [GrD_GRDId] from CDN.[tmp_promocje_hurt] join cennik_view with (noexpand) on cennik_view.tow_towId = tmp_promocje_hurt.tpw_towid where tpw_Promo = 1 and isnull(Zrodlo,1)!=4 group by tpw_towid, ceh_PromoRatio, tow_Marza, tpw_Termin, tpw_Wartosc, Typ,cennik_view.tow_towid , Prog ,tpw_Gui),",
 				this.SQLIlosc(czyPromocje),
-				",",
-				Environment.NewLine,
-				this.SQLIlosc(czyPromocje),
 				" ",
 				Environment.NewLine,
 				"select ID_AUKCJI = Cast(symbol as nvarchar(50)),",
@@ -593,7 +597,7 @@ namespace lormeVan.Get.Produkty
 				Environment.NewLine,
 				"	SYMBOL_MAGAZYNU_GL =  Cast(symbol as nvarchar(50)),",
 				Environment.NewLine,
-				"	Ilosc = IlProd + CAST( pro_ProdId AS NVARCHAR(20)),",
+				"	Ilosc = IlProd,",
 				Environment.NewLine,
 				"	Cena = convert(decimal(16,2), cena),",
 				Environment.NewLine,
