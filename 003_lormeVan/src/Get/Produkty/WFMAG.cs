@@ -203,12 +203,12 @@ namespace lormeVan.Get.Produkty
 
         /// <summary>
         /// Builds the czyDlaCiebie column. It is a constant 1 unless the "changed recently" flag is
-        /// on.
+        /// on with a positive time.
         /// </summary>
         private string ProduktyRoznica()
         {
             string ret = "1 as czyDlaCiebie";
-            if (Wlasciwosci.ProduktRoznica)
+            if (Wlasciwosci.ProduktRoznica && Wlasciwosci.ProduktyRoznicaCzas > 0)
             {
                 // Example: with ProduktyRoznicaCzas = 7 the result is "CASE WHEN DATEDIFF(day,
                 // towar.tw_DataModyfikacji, dbo.Now()) < 7 THEN CAST(1 as BIT) ELSE CAST(0 as BIT)
