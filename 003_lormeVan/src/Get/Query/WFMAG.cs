@@ -137,7 +137,7 @@ namespace lormeVan.Get.Query
             return @"
                         UPDATE iai_produkty SET zdjecie1Ftp = 1
                         FROM iai_produkty
-                        JOIN tw_Towar ON towId = ttv_IdTowar
+                        JOIN tw_Towar ON towId = towidTowar
                         WHERE towZdjecie IS NOT NULL";
         }
         /// <summary>
@@ -148,7 +148,7 @@ namespace lormeVan.Get.Query
             return @"
                         UPDATE iai_produkty SET zdjecie1Ftp = null
                         FROM iai_produkty
-                        JOIN tw_Towar ON towId = ttv_IdTowar
+                        JOIN tw_Towar ON towId = towidTowar
                         WHERE towZdjecie IS NULL";
         }
         /// <summary>
@@ -274,7 +274,7 @@ namespace lormeVan.Get.Query
     SET @seriaVat = (select vas.VaS_Nazwa from [dbo].[dok__Dokument] zam
 	LEFT JOIN [dbo].[fk__dokVat] vat ON vat.[fkv_Rodzaj] = 4 AND [fkv_MatDokRodzaj] = 2 AND [fkv_MatDokNumer] = zam.dok_NrPelny
     left join [dbo].[fk__DokVATStawka] vasX on vasX.vas_IDFkDokVAT = vat.fkv_ID and vasX.vas_Stawka = (select max(vas_Stawka) from [dbo].[fk__DokVATStawka] where vas_IDFkDokVAT = vat.fkv_ID)
-	INNER JOIN [dbo].[fk__DokVATStawka] vas ON vas.[vas_Stawka] = vat.[fkv_StawkaVAT]
+	INNER JOIN [dbo].[fk__DokVATStawka] vas ON vas.[vas_Stawka] = vat.[fkv_StawkaVAT] AND vas.vas_IDFkDokVAT = vat.fkv_ID
 	WHERE [zam].[dok_Id] = @id_zam)
 
     select max(Numer) from (
@@ -458,7 +458,7 @@ namespace lormeVan.Get.Query
     and twc_Wartosc != 0
 ),
 iai_TowarCecha as (
-	select 0 as cecCecId, 0 as atrId, twc_IdTowar as cecTowId, twc_GIDNumer as cecHashAtr
+	select 0 as cecCecId, 0 as atrId, twc_IdTowar as cecTowId, twc_GIDNumer as cecHashAtr, twc_IdGrupa as cecIdGrupa
 	from tw__GrupaCecha
 	where status = 0
     and twc_Wartosc != 0
@@ -470,7 +470,7 @@ select cecHashAtr from iai_TowarCecha)
 union
 select * from iai_cechy where TowarCechaId in (
 	select twc_GIDNumer from iai_TowarCecha
-	join tw__GrupaCecha twc2 on twc_IdGrupa = twc2.twc_IdGrupa
+	join tw__GrupaCecha twc2 on cecIdGrupa = twc2.twc_IdGrupa
 	where twc2.twc_WartoscAtr = 0)";
         }
         public string parametryProduktu()
@@ -542,7 +542,7 @@ select * from iai_cechy where TowarCechaId in (
 
 	select il.ant_CechaID as KombinacjaId, il.ant_ElemID as TowarDlaKtorego, tw.tw_Id as TowarStaly -- towar staly
     from [$(dbo)].TwrPowiazania il
-    join tw__Towar tw on tw.tw_Id = il.ant_CechaID
+    join tw__Towar tw on tw.tw_Id = il.ant_ElemID
     where tw.tw_PozStanow = 0
 	and il.ant_CechaID not in (select pwz_IdGrupy from TwrPowiazanieGrupaPozycji where pwz_IdGrupy collate database_default = il.ant_CechaID collate database_default)
 	and tw.tw_PozStanow = 0";
@@ -620,7 +620,7 @@ select * from iai_cechy where TowarCechaId in (
 		                        FROM iai_cechy WHERE (iai_cechy.TowarCechaId = twc_GIDNumer)) AS iaiSKLEP, Mtwc_IdTowar AS twc_IdTowar, 
 	                        (CAST(atrId AS VARCHAR) + CAST(Mtwc_IdTowar AS VARCHAR)) + CAST(twc_GIDNumer AS varchar) AS twcTowID, *,
 			                (select count(*) from dbo.[@WAFIRMA] WAF
-				            inner join tw__grupaceha twc on twc.twc_IdGrupa = waf.wafCecha where twc.twc_IdTowar = Mtwc_IdTowar) AS wafId,
+				            inner join tw__GrupaCecha twc on twc.twc_IdGrupa = waf.wafCecha where twc.twc_IdTowar = Mtwc_IdTowar) AS wafId,
 			                (select tw_nazwa from tw__towar where tw_id = Mtwc_IdTowar) AS twTowar,
 			                case
 				            when 
@@ -704,7 +704,7 @@ N'' as magglowny,
 left(isnull(cast(a.tw_BlokadaKomp as int), (CASE WHEN (SELECT use_AutomatBlokadyPrzyRealizacjiZamowien FROM USTAWIENIAEMO) <>0 then 1 else 0 END)),1) AS towBlokadaKomp,
 case
 when a.tw_Status < 1 then '2'
-when (ts_StanStatus &1 ) = 0 Def then '2'
+when (ts_StanStatus &1 ) = 0 then '2'
 else '1'
 end as towStatus,
 a.tw_Flaga as towFlaga
