@@ -213,12 +213,12 @@ namespace lormeVan.Get.Ustawienia
         {
             _ErrMsg = string.Empty;
             DataTable d = new DataTable(dataTable);
+            // Remembers the connection's current database so it can be switched back after
+            // querying in baza. Without this, later loaders that pass no baza would run
+            // against the wrong database.
+            string currentDB = string.Empty;
             try
             {
-                // Remembers the connection's current database so it can be switched back after
-                // querying in baza. Without this, later loaders that pass no baza would run
-                // against the wrong database.
-                string currentDB = string.Empty;
                 if (baza != null && baza != string.Empty)
                 {
                     currentDB = _conn.Database;
@@ -256,13 +256,24 @@ namespace lormeVan.Get.Ustawienia
             catch (Exception ex)
             {
                 _ErrMsg = ex.Message;
+                if (currentDB != string.Empty)
+                {
+                    try
+                    {
+                        if (_conn.Database != currentDB)
+                            _conn.ChangeDatabase(currentDB);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
             }
             return d;
         }
 
         public DataTable LadowanieNazwyProduktu()
         {
-            string Query = $"select idn_Nazwa as opis from Od_dIdentyfikator where id_Typ = 7";
+            string Query = $"select idn_Nazwa as opis from Od_dIdentyfikator where idn_Typ = 7";
             return FillDT("NazwaProduktu", Query);
         }
 
