@@ -109,10 +109,9 @@ namespace lormeVan.Get.Ustawienia
                 ParameterName = "IdUstawienia"
             });
 
-            // This uses CommandType.Text with the bare name emo.CzasDostepnosc and no baza, unlike
-            // LadowanieCzasuRealizacji, which calls emo.CzasRealizacji as a stored procedure in
-            // BazaUstawien.
-            return FillDT(QueryTable.czas_dostepnosc, "emo.CzasDostepnosc", par, null, CommandType.Text);
+            // Like LadowanieCzasuRealizacji, this calls emo.CzasDostepnosc as a stored procedure
+            // in BazaUstawien.
+            return FillDT(QueryTable.czas_dostepnosc, "emo.CzasDostepnosc", par, BazaUstawien, CommandType.StoredProcedure);
         }
 
         public DataTable LadowanieUrzadzenFiskalnych()
@@ -218,8 +217,8 @@ namespace lormeVan.Get.Ustawienia
             {
                 string tmpbaza = string.Empty;
 
-                // As in FillDT, a failure after ChangeDatabase leaves Conn on baza, because the
-                // restore is skipped.
+                // A failure after ChangeDatabase leaves Conn on baza, because the restore is
+                // skipped.
                 if (baza != null && baza != string.Empty)
                 {
                     tmpbaza = Conn.Database;
@@ -270,14 +269,12 @@ namespace lormeVan.Get.Ustawienia
             // empty or only partly filled, so callers must check ErrMsg and not rely on the row
             // count alone.
             var dt = new DataTable(dataTable);
+            string tmpbaza = string.Empty;
 
             try
             {
-                string tmpbaza = string.Empty;
-
                 // The database is switched only when baza is given. If the query throws, the
-                // switch back below is skipped and Conn stays on baza for every later call until
-                // something changes it again.
+                // catch switches back, so later calls without baza use the original database.
                 if (baza != null && baza != string.Empty)
                 {
                     tmpbaza = Conn.Database;
@@ -314,6 +311,17 @@ namespace lormeVan.Get.Ustawienia
                 // Any exception is caught, and only its message is kept. The caller gets the table
                 // as it stood at the failure point.
                 ErrMsg = Ex.Message;
+                if (tmpbaza != string.Empty)
+                {
+                    try
+                    {
+                        if (Conn.Database != tmpbaza)
+                            Conn.ChangeDatabase(tmpbaza);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
             }
 
             return dt;
