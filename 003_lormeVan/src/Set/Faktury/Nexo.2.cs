@@ -131,7 +131,7 @@ namespace lormeVan.Set.Faktury
                             {
                                 // Only the first invoice line with this code is used. When several
                                 // lines share a code, the rest are ignored.
-                                var line = doc.Lines.Where(p => p.SKU.Trim() == poz.Towar.Kod.Trim()).FirstOrDefault();
+                                var line = doc.Lines.Where(p => (p.SKU == "BbPraca" ? "BBPraca" : p.SKU).Trim() == poz.Towar.Kod.Trim()).FirstOrDefault();
                                 if (line == null)
                                 {
                                     list.Add(poz);
