@@ -61,10 +61,12 @@ namespace lormeVan.Set.Faktury
                     {
                         //start fiskalizacji
                         fiskalizacja.ZakonczonoFiskalizacje += Fiskalizacja_ZakonczonoFiskalizacje;
+                        fiskalizacja.FiskalizacjaZablokowana += Fiskalizacja_FiskalizacjaZablokowana;
 
                         // The entry must exist before Fiskalizuj starts, because the
                         // end-of-fiscalization handler looks it up and would hit a null entry if
                         // the event fired first.
+                        isFiscal.RemoveAll(x => x.DokumentId == input.DokId && x.DeviceId == idUrzadzenia);
                         isFiscal.Add(new EndFiscal() { DeviceId = idUrzadzenia, DokumentId = input.DokId, Status = false });
                         fiskalizacja.Fiskalizuj(input.DokId, idUrzadzenia);
 
@@ -127,12 +129,11 @@ namespace lormeVan.Set.Faktury
 
                             if (input.WybranyWzorzec != null)
                             {
-                                // Only entries whose Wzorzec equals the numeric value of the print
-                                // type are kept, so the template is then looked up by that same
-                                // number. An empty WybranyWzorzec gives null here, and the first
+                                // The first available template whose id is among the selected ones
+                                // is used. An empty WybranyWzorzec matches nothing, and the first
                                 // available template is used.
-                                List<int?> sWzroce = input.WybranyWzorzec.Where(x => x.Wzorzec == (int)typDruku).Select(a => a.Wzorzec).ToList(); //ustawienie wskazanego wzorca
-                                InsERT.Moria.ModelDanych.WzorzecWydruku wz = dostepne.Where(a => a.Wzorzec == sWzroce.FirstOrDefault()).FirstOrDefault(); //ustawienie wskazanego wzorca
+                                List<int?> sWzroce = input.WybranyWzorzec.Select(a => a.Wzorzec).ToList(); //ustawienie wskazanego wzorca
+                                InsERT.Moria.ModelDanych.WzorzecWydruku wz = dostepne.Where(a => sWzroce.Contains(a.Wzorzec)).FirstOrDefault(); //ustawienie wskazanego wzorca
                                 if (wz != null)
                                 {
                                     wydruk.ParametryDrukowania.WybranyWzorzec = wz;
@@ -210,9 +211,9 @@ namespace lormeVan.Set.Faktury
         private void Fiskalizacja_ZakonczonoFiskalizacje(object sender, FiskalizacjaZakonczonaEventArgs e)
         {
             // Looks up the entry by document id only, so with two entries for the same document on
-            // different devices the first one added is updated. Entries are never removed from
-            // isFiscal, so an earlier finished entry for the same document can win, and the list
-            // grows with every receipt.
+            // different devices the first one added is updated. Entries are removed only when the
+            // same document is sent again to the same device, so an earlier finished entry for the
+            // same document on another device can win, and the list grows with every new receipt.
             EndFiscal stopOct = isFiscal.Where(x => x.DokumentId == e.IDDokumentu).FirstOrDefault();
             stopOct.Msg = "Fiskalizacja zakończona";
             //dołączenie komunikatów błędów z fiskalizacji
@@ -286,9 +287,9 @@ namespace lormeVan.Set.Faktury
                             // template marked Domyslny, and only then to the first one available.
                             if(input.WybranyWzorzec != null && input.WybranyWzorzec.Count > 0)
                             {
-                                List<int?> wybierz = input.WybranyWzorzec.Where(x => x.Wzorzec == (int)typ).Select(a => a.Wzorzec).ToList(); //ustawienie wskazanego wzorca
+                                List<int?> wybierz = input.WybranyWzorzec.Select(a => a.Wzorzec).ToList(); //ustawienie wskazanego wzorca
 
-                                InsERT.Moria.ModelDanych.WzorzecWydruku wz = dostepne.Where(a => a.Wzorzec == wybierz.FirstOrDefault()).FirstOrDefault(); //ustawienie wskazanego wzorca
+                                InsERT.Moria.ModelDanych.WzorzecWydruku wz = dostepne.Where(a => wybierz.Contains(a.Wzorzec)).FirstOrDefault(); //ustawienie wskazanego wzorca
                                 if(wz != null)
                                 {
                                     wydruk.ParametryDrukowania.WybranyWzorzec = wz;
@@ -372,9 +373,9 @@ namespace lormeVan.Set.Faktury
 
                 using (var proc = System.Diagnostics.Process.Start(process))
                 {
-                    // Waits with no timeout for the tool to exit. Standard output is redirected
-                    // but never read, so a tool that writes more than the pipe buffer can block,
-                    // and this wait then never returns.
+                    // Waits with no timeout for the tool to exit. Standard output is read to the
+                    // end first, so the tool cannot block on a full pipe buffer.
+                    proc.StandardOutput.ReadToEnd();
                     proc.WaitForExit();
                 }
 
