@@ -185,7 +185,7 @@ namespace lormeVan.Set.Faktury
                 {
                     // Private persons are looked up by a primary contact equal to the e-mail. When
                     // d.Email is null, a primary contact with a null value could match.
-                    Podmiot zl = px.Dane.Wszystkie().Where(tx => tx.Typ == 1 && tx.Kontakty.Contains(tx.Kontakty.Where(tx1 => tx1.Wartosc == d.Email && tx1.Podstawowy == true).FirstOrDefault())).FirstOrDefault();
+                    Podmiot zl = d.Email != null && d.Email.Contains("noreply.bol.com") ? null : px.Dane.Wszystkie().Where(tx => tx.Typ == 1 && tx.Kontakty.Contains(tx.Kontakty.Where(tx1 => tx1.Wartosc == d.Email && tx1.Podstawowy == true).FirstOrDefault())).FirstOrDefault();
                     if (zl == null && !string.IsNullOrEmpty(d.Email) && !string.IsNullOrEmpty(d.Phone))
                     {
                         // Addresses containing "noreply.bol.com" are shared between customers and
@@ -297,9 +297,9 @@ namespace lormeVan.Set.Faktury
                                             msg.Result = true;
                                             msg.Msg = "Dodano klienta do sfery po Emailu+Telefonie";
                                             msg.Id = osoba.Dane.Id;
-                                            // zl is always null here, so Kraj stays 0 for a newly
-                                            // created person even when an address country was set.
-                                            msg.Kraj = zl?.AdresPodstawowy?.Panstwo?.Id ?? 0;
+                                            // zl is always null here, so Kraj comes from the country
+                                            // set on the new address.
+                                            msg.Kraj = ax.Panstwo?.Id ?? 0;
 
                                         }
                                     }
