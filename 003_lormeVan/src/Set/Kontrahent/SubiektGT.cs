@@ -159,9 +159,9 @@ namespace lormeVan.Set.Kontrahent
                 using (SqlCommand objCmd = new SqlCommand("subiekt_getKontrahentAutoSubiekt", (SqlConnection)Conn))
                 {
                     objCmd.Transaction = (SqlTransaction)Trans;
-                    // The procedure name is sent as CommandType.Text. All three parameters are
+                    // The procedure name is sent as CommandType.StoredProcedure. All three parameters are
                     // InputOutput, so the command reads back what the server writes into them.
-                    objCmd.CommandType = CommandType.Text;
+                    objCmd.CommandType = CommandType.StoredProcedure;
                     objCmd.Parameters.Add("@create", SqlDbType.Bit).Value = false;
                     objCmd.Parameters["@create"].Direction = ParameterDirection.InputOutput;
                     objCmd.Parameters.Add("@value", SqlDbType.Int).Value = 0;
@@ -558,7 +558,7 @@ namespace lormeVan.Set.Kontrahent
 
             if (!obj.Dodaj())
             {
-                wynik = true;
+                wynik = false;
                 this.ErrMsg = "Błąd: " + obj.ErrMsg;
             }
 
@@ -754,6 +754,7 @@ namespace lormeVan.Set.Kontrahent
 
             if (!obj.Zmien())
             {
+                wynik = false;
                 this.ErrMsg = "Błąd: " + obj.ErrMsg;
             }
             return wynik;
