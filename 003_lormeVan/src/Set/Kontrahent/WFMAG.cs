@@ -108,7 +108,7 @@ namespace lormeVan.Set.Kontrahent
                 // Falls back to e-mail when the phone search found nothing (Id below 1) or was
                 // skipped. The nip check always holds here because this branch is reached only
                 // with an empty tax number.
-                if (k.Id < 1 && mail != string.Empty && nip == string.Empty)
+                if (k.Id < 1 && mail != string.Empty && string.IsNullOrEmpty(nip))
                     k.Id = erp_api.wapro.sys.ZnajdzKontrahentaEmail(mail, FirmaId, (SqlConnection)this.connValue, (SqlTransaction)this.transValue);
 
             }
