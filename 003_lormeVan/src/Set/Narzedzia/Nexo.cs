@@ -147,6 +147,10 @@ namespace lormeVan.Set.Narzedzia
                         foreach (FileInfo file in dir.GetFiles())
                         {
                             string oFile = file.FullName.Replace(nexoPath, wspath);
+                            if (string.Equals(oFile, file.FullName, StringComparison.OrdinalIgnoreCase))
+                            {
+                                continue;
+                            }
                             if (File.Exists(oFile))
                             {
                                 FileInfo oDfile = new FileInfo(oFile);
