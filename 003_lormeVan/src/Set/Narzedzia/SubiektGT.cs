@@ -46,7 +46,7 @@ namespace lormeVan.Set.Narzedzia
                 // Re-links notes to the k2_grt row whose description matches. Only rows whose
                 // current id differs are updated.
                 wykonanie.Add("update dbo.k2_Uwagi set grt_Id = gt.grt_Id from k2_Uwagi u left join dbo.k2_grt gt on gt.grt_Opis = u.grt_Opis where xxx_GIDType = 16 and u.grt_Id <> gt.grt_Id");
-                wykonanie.Add("update dbo.k2_gr_cen set gc_Nazwa = left(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(grgr_opis, '0', ''), '1', ''), '2', ''), '3', ''), '4', ''), '5', ''), '6', ''), '7', ''), '8', ''), '9', ''), 0, 25)");
+                wykonanie.Add("update dbo.k2_gr_cen set gc_Nazwa = left(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(grgr_opis, '0', ''), '1', ''), '2', ''), '3', ''), '4', ''), '5', ''), '6', ''), '7', ''), '8', ''), '9', ''), 25)");
                 // Resets the currency price fields on every row of k2_gr_cen, not only on changed
                 // ones.
                 wykonanie.Add("update dbo.k2_gr_cen set gc_PriceCurrencyWartosc = 0, gc_PriceCurrencyGrupa = 0, gc_PriceCurrencySymbol = null, gc_PriceCurrencyInclusion = 0");
@@ -58,7 +58,7 @@ namespace lormeVan.Set.Narzedzia
 
                 // magazyn
                 wykonanie.Add("update dbo.tw__Towar set tw_AKT = 1 where tw_AKT <> 1");
-                wykonanie.Add("update set dbo.k2_Uwagi k2.grt_Id = kh.kh_OdbiorcaDomyslny from k2_Uwagi k2 inner join dbo._ArtMagazyn am on am.idtw_Id = k2.xxx_Id inner join kh__Kontrahent kh on kh.kh_KntNumer = am.kontrahent where k2.xxx_GIDType = 16");
+                wykonanie.Add("update k2 set k2.grt_Id = kh.kh_OdbiorcaDomyslny from dbo.k2_Uwagi k2 inner join dbo._ArtMagazyn am on am.idtw_Id = k2.xxx_Id inner join kh__Kontrahent kh on kh.kh_KntNumer = am.kontrahent where k2.xxx_GIDType = 16");
 
                 // zakup
                 wykonanie.Add("update dbo.k2_Zalaczniki set xxx_AddOn = ''");
