@@ -145,12 +145,15 @@ namespace lormeVan.Set.Produkty
                 Podmiot zdostawca2 = Firmy.Dane.Wszystkie().Where(dostawca2 => $"{dostawca2.NazwaSkrocona}" == Dostawca).FirstOrDefault();
                 if (zdostawca2 == null)
                 {
-                    // The result of Zapisz is not checked here, so on a failed save the re-query
-                    // finds nothing and zdostawca2 stays null.
+                    // On a failed save the method reports false, the re-query finds nothing and
+                    // zdostawca2 stays null, so no supplier is added.
                     IPodmiot nowa = ((Uchwyt) Conn).PodajObiektTypu<Podmioty>().UtworzFirme();
                     nowa.NadajNumer();
                     nowa.Dane.NazwaSkrocona = Dostawca;
-                    nowa.Zapisz();
+                    if (!nowa.Zapisz())
+                    {
+                        wynik = false;
+                    }
                     Podmiot dostawca = Firmy.Dane.Wszystkie().Where(dostawca1 => $"{dostawca1.NazwaSkrocona}" == Dostawca).FirstOrDefault();
                     if (dostawca != null)
                     {
@@ -160,7 +163,7 @@ namespace lormeVan.Set.Produkty
 
                 // The supplier is added only when no supplier with the same short name is already
                 // on the item, so repeated calls do not duplicate it.
-                if (jestTowar.Dane.Dostawcy().Where(PodmiotOcc => $"{PodmiotOcc.Podmiot.NazwaSkrocona}" == Dostawca).Count() == 0)
+                if (zdostawca2 != null && jestTowar.Dane.Dostawcy().Where(PodmiotOcc => $"{PodmiotOcc.Podmiot.NazwaSkrocona}" == Dostawca).Count() == 0)
                 {
                     jestTowar.Dostawcy.Dodaj(zdostawca2);
                 }
@@ -296,7 +299,7 @@ namespace lormeVan.Set.Produkty
                         Firmy = null;
                     }
                 }
-                else
+                else if (zprodutsym != null)
                 {
                     if (jestTowar.Dane.Dostawcy().Where(dostawca => $"{dostawca.Podmiot.NazwaSkrocona}" == Producent).Count() == 0)
                     {
