@@ -41,6 +41,8 @@ namespace lormeVan.Set.Produkty
 
                     // The product found by barcode replaces the symbol passed in, so the symbol
                     // lookup further down finds the same product by its symbol.
+                    if (tempAsortyment == null)
+                        return idProduktu;
                     symbol = tempAsortyment.Symbol;
                 }//wyszukaj po kodach EAN
                 else if (poCzymSzkac == "kod")
@@ -51,6 +53,9 @@ namespace lormeVan.Set.Produkty
                             .Wszystkie()
                             .Where(x => x.Dostawcy().Where(z => z.Symbol == symbol).Count() == 1)
                             .FirstOrDefault();
+
+                    if (tempAsortyment != null)
+                        symbol = tempAsortyment.Symbol;
                 }
 
                 // The final lookup is always by symbol. The id stays 0 when no product has that
@@ -203,10 +208,8 @@ namespace lormeVan.Set.Produkty
 
                                         state.Result = false;
 
-                                        // A failed save leaves the loop at once: this product's
-                                        // state is not added to the result, and the remaining
-                                        // products are not processed in this call.
-                                        break;
+                                        // A failed save keeps its message in this product's
+                                        // state, and the loop moves on to the next product.
                                     }
                                     else
                                     {
