@@ -421,10 +421,9 @@ namespace lormeVan.Set.Produkty
                         }
                         if (TowarId > 0)
                         {
-                            // The item is loaded again by symbol, both after a create and when
-                            // only ProgramId was known. With ProgramId set, the symbol must still
-                            // match an existing item, or towar is null here.
-                            using (towar = ctxProdukt.Znajdz(produkt.Symbol))
+                            // The item is loaded again by TowarId, both after a create and when
+                            // only ProgramId was known.
+                            using (towar = ctxProdukt.Znajdz(ctxProdukt.Dane.Wszystkie().Where(a => a.Id == this.TowarId).FirstOrDefault()))
                             {               
                                 if (grupa != null)
                                 {
@@ -693,7 +692,7 @@ namespace lormeVan.Set.Produkty
                             // Prices are set on a freshly loaded item after the main save, so
                             // price handling sees the saved state. This too is skipped once ret is
                             // false.
-                            using (towar = ctxProdukt.Znajdz(produkt.Symbol))
+                            using (towar = ctxProdukt.Znajdz(ctxProdukt.Dane.Wszystkie().Where(a => a.Id == this.TowarId).FirstOrDefault()))
                             {
                                 if (ret && Konfiguracja.CzyAktualizowacCeny | updateTowaru)
                                 {
@@ -708,9 +707,13 @@ namespace lormeVan.Set.Produkty
                     }
                     else if (TowarId > 0 && Konfiguracja.Typ == TypAktualizacji.TylkoNazwa)
                     {
-                        // In name-only mode towar is set only when the symbol or EAN lookup found
-                        // the item. With ProgramId alone, towar is null here and the resulting
-                        // exception is caught at the end of the method.
+                        // In name-only mode the item is loaded by TowarId when it was not found
+                        // by symbol, so ProgramId alone is enough here.
+                        if (towar == null)
+                        {
+                            Asortyment a1 = ctxProdukt.Dane.Wszystkie().Where(a => a.Id == this.TowarId).FirstOrDefault();
+                            towar = ctxProdukt.Znajdz(a1);
+                        }
                         towar.Dane.Nazwa = produkt.Nazwa;
                         if (!towar.Zapisz())
                         {
@@ -727,7 +730,7 @@ namespace lormeVan.Set.Produkty
                     }
                     else if (TowarId > 0 && Konfiguracja.Typ == TypAktualizacji.TylkoCena)
                     {
-                        using (towar = ctxProdukt.Znajdz(produkt.Symbol))
+                        using (towar = ctxProdukt.Znajdz(ctxProdukt.Dane.Wszystkie().Where(a => a.Id == this.TowarId).FirstOrDefault()))
                         {
                             if (!DodajCeny(towar, produkt.Ceny, produkt.Symbol, true))
                             {
@@ -759,7 +762,7 @@ namespace lormeVan.Set.Produkty
                         }
 
                         // In description-only mode, variant items get their URL, sizes and first
-                        // extra field. The changes are never saved. towar is reused for each
+                        // extra field, and each is saved. towar is reused for each
                         // variant, and variants without a symbol are skipped.
                         if (firstSave || (produkt.Atrybuty != null && Konfiguracja.CzyAtrybut && !string.IsNullOrEmpty(Konfiguracja.SeperatorAtrybutu)))
                         {
@@ -855,6 +858,18 @@ namespace lormeVan.Set.Produkty
                                                 }
                                             }
                                         }
+                                        if (!towar.Zapisz())
+                                        {
+                                            foreach (ITypedDataErrorInfo error in towar.Bledy)
+                                            {
+                                                foreach (var memberError in error.MemberErrors)
+                                                {
+                                                    ErrMsg += string.Format("Wystąpił błąd przy aktualizacji właściwości produktu {0} | {1}^{2}", atr.Symbol, memberError.Key, "\r\n");
+                                                }
+                                            }
+
+                                            ret = false;
+                                        }
                                     }
                                 }
                             }
@@ -862,6 +877,11 @@ namespace lormeVan.Set.Produkty
                     }
                     else if (TowarId > 0 && Konfiguracja.Typ == TypAktualizacji.TylkoOpisSkrocony)
                     {
+                        if (towar == null)
+                        {
+                            Asortyment a1 = ctxProdukt.Dane.Wszystkie().Where(a => a.Id == this.TowarId).FirstOrDefault();
+                            towar = ctxProdukt.Znajdz(a1);
+                        }
                         towar.Dane.Opis = produkt.KrotkiOpis;
                         if (!towar.Zapisz())
                         {
@@ -886,6 +906,11 @@ namespace lormeVan.Set.Produkty
                         // variants are still handled below.
                         if (!string.IsNullOrWhiteSpace(produkt.EAN))
                         {
+                            if (towar == null)
+                            {
+                                Asortyment a1 = ctxProdukt.Dane.Wszystkie().Where(a => a.Id == this.TowarId).FirstOrDefault();
+                                towar = ctxProdukt.Znajdz(a1);
+                            }
                             jmObj = towar.JednostkiMiary.PobierzPodstawowaJednostkaMiary();
                             if (jmObj.PodstawowyKodKreskowy == null)
                             {
@@ -925,8 +950,8 @@ namespace lormeVan.Set.Produkty
                         }
 
                         // Only variants with a non-blank EAN are handled. A null Atrybuty list
-                        // throws here and is caught as a general error.
-                        foreach (Atrybut atr in produkt.Atrybuty.Where(a => !string.IsNullOrWhiteSpace(a.EAN)))
+                        // means there are no variants.
+                        foreach (Atrybut atr in (produkt.Atrybuty ?? Enumerable.Empty<Atrybut>()).Where(a => !string.IsNullOrWhiteSpace(a.EAN)))
                         {
                             sku = atr.Symbol;
                             towar = ctxProdukt.Znajdz(sku);
@@ -969,6 +994,11 @@ namespace lormeVan.Set.Produkty
                     {
                         // In weight-only mode the weight is written even when it is zero, unlike
                         // the default mode.
+                        if (towar == null)
+                        {
+                            Asortyment a1 = ctxProdukt.Dane.Wszystkie().Where(a => a.Id == this.TowarId).FirstOrDefault();
+                            towar = ctxProdukt.Znajdz(a1);
+                        }
                         towar.Dane.PodstawowaJednostkaMiaryAsortymentu.Masa = produkt.Waga;
                         if (!towar.Zapisz())
                         {
@@ -1279,17 +1309,15 @@ namespace lormeVan.Set.Produkty
                                                 foreach (var prop in towar.Dane.WlasciwosciAsortymentu)
                                                 {
                                                     // Existing properties lose all features. Each is
-                                                    // then given the first recorded feature of every
-                                                    // property, so every variant ends up with the same
-                                                    // features, taken from the first attribute.
+                                                    // then given the feature recorded for the current
+                                                    // variant for that same property.
                                                     prop.CechyAsortymentu.Clear();
-                                                    foreach (AddWlasciwosc aw in lAddWlasciwosc.Where(c => c.CechaNexo != null))
+                                                    foreach (AddWlasciwosc aw in lAddWlasciwosc.Where(c => c.CechaNexo != null && c.SKU == prop.Wlasciwosc.Symbol))
                                                     {
                                                         var currentProp = ctx.Dane.Wszystkie().Where(w => w.Symbol == aw.SKU).FirstOrDefault();
-                                                        // FirstOrDefault takes the entry from the first
-                                                        // attribute that used this property. It may differ
-                                                        // from the current variant a.
-                                                        var currentSKU = lModelWlasciwosc.Where(w => w.SKU_Wlasciwosci == aw.SKU).FirstOrDefault();
+                                                        // The entry recorded for the current variant a
+                                                        // is used.
+                                                        var currentSKU = lModelWlasciwosc.Where(w => w.SKU_Wlasciwosci == aw.SKU && w.Symbol == a.Symbol).FirstOrDefault();
                                                         if (currentSKU != null)
                                                         {
                                                             if (prop.CechyAsortymentu.Where(w => w == currentSKU.Cecha).Count() == 0)
@@ -1305,8 +1333,8 @@ namespace lormeVan.Set.Produkty
                                             {
                                                 // A variant without properties gets one for each
                                                 // model property, in the same order as the model.
-                                                // Each is required and unique and carries the first
-                                                // recorded feature.
+                                                // Each is required and unique and carries the
+                                                // feature recorded for this variant.
                                                 int lp = 1;
                                                 foreach (AddWlasciwosc aw in lAddWlasciwosc)
                                                 {
@@ -1323,7 +1351,7 @@ namespace lormeVan.Set.Produkty
                                                     }
 
 
-                                                    var currentSKU = lModelWlasciwosc.Where(w => w.SKU_Wlasciwosci == aw.SKU).FirstOrDefault();
+                                                    var currentSKU = lModelWlasciwosc.Where(w => w.SKU_Wlasciwosci == aw.SKU && w.Symbol == a.Symbol).FirstOrDefault();
                                                     if (currentSKU != null)
                                                     {
                                                         if (wlasciwoscAs.CechyAsortymentu.Where(w => w == currentSKU.Cecha).Count() == 0)
