@@ -595,7 +595,7 @@ namespace lormeVan.Set.Produkty
                     Int32.TryParse(cm2.Parameters["@NowaCecha"].Value.ToString(), out __idCecha);
                 }
 
-                symbol = string.Format("{0}{1}{2}", symbol, __idCecha, Konfiguracja.SeperatorAtrybutu);
+                symbol = string.Format("{0}{2}{1}", symbol, __idCecha, Konfiguracja.SeperatorAtrybutu);
 
                 _dodatkowyOpis2 = string.Format("{0}={1}", atr.Cecha2, atr.Wartosc2);
             }
@@ -1378,7 +1378,7 @@ namespace lormeVan.Set.Produkty
                     // Each variant's price falls back to the parent's retail price when the
                     // variant has none. A failure on one variant is recorded and the loop
                     // continues with the next.
-                    foreach (var atrybut in produkt.Atrybuty)
+                    foreach (var atrybut in produkt.Atrybuty ?? Enumerable.Empty<Atrybut>())
                     {
                         try
                         {
@@ -1420,7 +1420,7 @@ namespace lormeVan.Set.Produkty
 
                             var czyNowyProdukt = idProdukt > 1 ? false : true;
 
-                            if (ku && (Konfiguracja.CzyAktualizowacCeny || czyNowyProdukt))
+                            if (ku && idProdukt > 0 && (Konfiguracja.CzyAktualizowacCeny || czyNowyProdukt))
                             {
                                 if (!DodajCeny(idProdukt, p.Ceny, produkt.StawkaVAT, czyNowyProdukt || Konfiguracja.CzyAktualizowacCeny))
                                 {
@@ -1514,7 +1514,7 @@ namespace lormeVan.Set.Produkty
                     }
 
                     // Variant EANs are written to the products found by each attribute symbol.
-                    foreach (Atrybut atr in produkt.Atrybuty)
+                    foreach (Atrybut atr in produkt.Atrybuty ?? Enumerable.Empty<Atrybut>())
                     {
                         string symbol = atr.Symbol;
                         int idProdukt = produktSystem.znajdzTowar(symbol);
@@ -1654,8 +1654,10 @@ namespace lormeVan.Set.Produkty
                                         // "name=value" categories.
                                         if (ku && czyAtr)
                                         {
-                                            if (DodajRozmiarModel(idProdukt, atr, Konfiguracja.IdUstawienia))
-                                                PrzypiszModel(idProduktu, idProdukt);
+                                            if (!DodajRozmiarModel(idProdukt, atr, Konfiguracja.IdUstawienia) || PrzypiszModel(idProduktu, idProdukt) <= 0)
+                                            {
+                                                ku = false;
+                                            }
                                         }
                                         else if (ku)
                                         {
@@ -1850,7 +1852,6 @@ namespace lormeVan.Set.Produkty
 
                                     if (ol.Dodaj())
                                     {
-                                        ku = true;
                                         i++;
                                     }
                                     else
@@ -1949,7 +1950,6 @@ namespace lormeVan.Set.Produkty
 
                                 if (ol.Dodaj())
                                 {
-                                    ku = true;
                                     i++;
                                 }
                                 else
@@ -2032,6 +2032,7 @@ namespace lormeVan.Set.Produkty
             catch (Exception ex)
             {
                 ErrMsg = ex.Message;
+                ku = false;
             }
 
             return ku;
