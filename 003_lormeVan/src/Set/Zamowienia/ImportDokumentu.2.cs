@@ -222,8 +222,8 @@ namespace lormeVan.Set.Zamowienia
                 decimal.TryParse(ConfigurationManager.GetWartosc(program, ConfigurationManager.ROZNICA_ZAOKRAGLENIA_DOKUMENTU), out roznicaCalosc);
                 // Raises the discount in steps taken from ROZNICA_ZAOKRAGLENIA_DOKUMENTU until the
                 // line sum falls below the target. If that setting is missing or not a number, the
-                // step is 0 and the loop does not end once entered.
-                while (zDok.WartoscPoRabacieBrutto <= wartoscTmpBrutto2)
+                // step is 0 and the loop is skipped.
+                while (roznicaCalosc > 0 && zDok.WartoscPoRabacieBrutto <= wartoscTmpBrutto2)
                 {
                     tmpBrutto = 0;
                     wartoscTmpBrutto2 = 0;
@@ -291,10 +291,10 @@ namespace lormeVan.Set.Zamowienia
                         {
                             decimal.TryParse(dl.Rabat.Replace("%", ""), out dRabat);
                             decimal nowaCena = Math.Round(dl.CenaBrutto * (1 - dRabat / 100), 2);
-                            nowaCena += roznica;
+                            nowaCena += roznica / dl.Ilosc;
                             decimal newDiscount = dRabat;
                             // Grossed up by the line's own discount so that, after the discount is
-                            // applied again, the line's unit price rises by about roznica.
+                            // applied again, the line's value rises by about roznica.
                             dl.CenaBrutto = Math.Round(nowaCena / (1 - newDiscount / 100), 2);
                             dl.CenaNetto = Math.Round(dl.CenaBrutto / (1 + dl.VatW), 4);
                             dl.Wartosc = dl.CenaNetto * dl.Ilosc;
@@ -347,7 +347,7 @@ namespace lormeVan.Set.Zamowienia
                         {
 
 
-                            dl = zDok.Linie.Cast<emo.Core.web.dok_line>().Where(c => c.CenaBrutto >= roznica).FirstOrDefault();
+                            dl = zDok.Linie.Cast<emo.Core.web.dok_line>().Where(c => c.Ilosc >= 1).FirstOrDefault();
 
                             // One unit is taken off the matched line and re-added below as a
                             // separate one-unit line priced so that the document total comes out
