@@ -107,7 +107,7 @@ namespace lormeVan.Set.Zamowienia
 
                     case 14:
                         {
-                            if (_symbol == "OS-DOSTAWA-KURIER")
+                            if (_symbol == "OS-DOSTAWA-KURIER" || _symbol == "kur-OS-DOSTAWA")
                                 czy_usluga = true;
                             else
                                 czy_usluga = false;
@@ -151,13 +151,14 @@ namespace lormeVan.Set.Zamowienia
 
                     case 17:
                         {
-                            if (_symbol == "OS-DOSTAWA-INPOST")
+                            if (_symbol == "OS-DOSTAWA-INPOST" || _symbol == "OS-DOSTAWA-KURIER")
                                 czy_usluga = true;
                             else
                                 czy_usluga = false;
                             break;
                         }
 
+                    case 10:
                     case 11:
                         {
                             if (_symbol == "OS-DOSTAWA")
