@@ -341,13 +341,13 @@ namespace lormeVan.Set.Zamowienia
                     }
 
                     int grupa = 0;
-                    // A group named by the shop is used only when the lookup returns a negative
+                    // A group named by the shop is used only when the lookup returns a positive
                     // value. If the shop sends a group name, the configured default group is not
                     // used at all.
                     if (zDok.Dok_Grupa != string.Empty)
                     {
                         int getGrupa = kon.GetIdGrupy(zDok.Dok_Grupa);
-                        if (getGrupa < 0)
+                        if (getGrupa > 0)
                             grupa = getGrupa;
                     }
                     else if (d.GrupaKontrahenta > 0)
@@ -1366,7 +1366,7 @@ namespace lormeVan.Set.Zamowienia
                         }
                     }
 
-                    // The discount counts as a percentage in both cases. For example, a gross
+                    // A złoty discount is turned into a percentage of the gross price. For example, a gross
                     // price of 50 with "10%" adds 45.00 per unit to the totals.
                     decimal p = 0;
                     if (l.Rabat.Contains("%"))
@@ -1375,7 +1375,7 @@ namespace lormeVan.Set.Zamowienia
                     }
                     else
                     {
-                        p = l.Rabat.ToDecimal("zł");
+                        p = l.CenaBrutto != 0 ? l.Rabat.ToDecimal("zł") / l.CenaBrutto * 100 : 0;
                     }
 
                     if (zl.CzyUsluga || zl.CzyUslugaJednorazowa)
@@ -1818,10 +1818,10 @@ namespace lormeVan.Set.Zamowienia
                     
                     daneZ.UstawieniaLinia.Magazyn = item.Warehouse;
 
-                    // Only stock lines go into each order. Regular and one-off services are left
-                    // out of every order here.
-                    daneZ.Linie = linie.Where(x => x.Warehouse == item.Warehouse && x.Company == item.Company
-                    && (x.CzyUsluga == false && x.CzyUslugaJednorazowa == false)).ToList();
+                    // Stock lines go into the order of their group. Regular and one-off services
+                    // all go into the first order.
+                    daneZ.Linie = linie.Where(x => (x.Warehouse == item.Warehouse && x.Company == item.Company
+                    && (x.CzyUsluga == false && x.CzyUslugaJednorazowa == false)) || (firstOrder == 0 && (x.CzyUsluga || x.CzyUslugaJednorazowa))).ToList();
 
                     // On failure, firstOrder takes this attempt's id even when an earlier order
                     // succeeded.
