@@ -97,7 +97,7 @@ where pwp_tpp_id={0} and rtrim(pwp_tekst)={1}
                                         // Matching is exact and case-sensitive against the trimmed
                                         // Name; when several rows share a name, the first returned
                                         // wins.
-                                        var fieldData = fieldsData.Where(x => x.Name == field.Pole).FirstOrDefault();
+                                        var fieldData = fieldsData.Where(x => x.Name == field.Wartosc).FirstOrDefault();
 
                                         if (fieldData != null)
                                         {
