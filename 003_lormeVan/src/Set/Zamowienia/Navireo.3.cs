@@ -29,7 +29,7 @@ namespace lormeVan.Set.Zamowienia
                 // itm.Symbol (Tw_kodtowaru, the service check) sees the prefixed value. For
                 // example, prefix "AB" and symbol "X1" give "ABX1".
                 itm.Symbol = string.Format("{0}{1}", Ustawienia.PrefixProdukt, itm.Symbol);
-                cechaSymbol = string.Format("{0}{1}", Ustawienia.PrefixProdukt, cechaSymbol);
+                cechaSymbol = string.IsNullOrEmpty(cechaSymbol) ? cechaSymbol : string.Format("{0}{1}", Ustawienia.PrefixProdukt, cechaSymbol);
             }
             bool ret = true;
             string symbol = string.Empty;
@@ -210,9 +210,9 @@ namespace lormeVan.Set.Zamowienia
             // inserted.
             int outtwid = subiekt_api.sys.znajdzTowar(ins.Tw_symbol,(SqlConnection)this.Conn, (SqlTransaction)this.Trans);
 
-            // Dodaj runs first, so the product may already have been inserted when an existing
-            // symbol sends control to the duplicate branch below.
-            if (ins.Dodaj() == true && outtwid < 1 && outtwid != ins.Tw_id)
+            // Dodaj runs only when no product with this symbol exists, so the duplicate branch
+            // below is reached without inserting anything.
+            if (outtwid < 1 && outtwid != ins.Tw_id && ins.Dodaj() == true)
             {
                 towar = ins.Tw_id;
                 // The new id and symbol are recorded so the caller can track products created
@@ -225,7 +225,7 @@ namespace lormeVan.Set.Zamowienia
                 // The purchase gross price is the purchase price times (1 + Vat), rounded to 2
                 // places. For example, 100.00 at Vat 0.23 gives 123.00. Note the argument order
                 // against the cenaZakB/cenaZakN parameters.
-                if (ret && !InsertCeny(LP, ins.Tw_id, Ustawienia.Waluta, itm.CenaNetto, itm.CenaBrutto, itm.CenaZakupu, Math.Round(itm.CenaZakupu * (decimal)(1 + itm.Vat), 2)))
+                if (ret && !InsertCeny(LP, ins.Tw_id, Ustawienia.Waluta, itm.CenaNetto, itm.CenaBrutto, Math.Round(itm.CenaZakupu * (decimal)(1 + itm.Vat), 2), itm.CenaZakupu))
                 {
                     ret = false;
                 }
@@ -463,14 +463,21 @@ namespace lormeVan.Set.Zamowienia
                     fld1 = model.Nazwa;
                     Pole1 = model.Wartosc;
                 }
-                // cechaType becomes 2 only when the second attribute is complete. If the first one
-                // is incomplete, the pair search still runs with empty atr1 and fld1.
-                if (model.Nazwa2 != string.Empty && model.Wartosc2 != string.Empty)
+                // cechaType becomes 2 only when both attributes are complete. If the first one
+                // is incomplete, the second attribute is searched alone as the single attribute.
+                if (model.Nazwa2 != string.Empty && model.Wartosc2 != string.Empty && cechaType == 1)
                 {
                     atr2 = string.Format("[{0}]-[{1}]", model.Nazwa2, model.Wartosc2);
                     cechaType = 2;
                     Pole2 = model.Wartosc2;
                     fld2 = model.Nazwa2;
+                }
+                else if (model.Nazwa2 != string.Empty && model.Wartosc2 != string.Empty)
+                {
+                    atr1 = string.Format("[{0}]-[{1}]", model.Nazwa2, model.Wartosc2);
+                    cechaType = 1;
+                    Pole1 = model.Wartosc2;
+                    fld1 = model.Nazwa2;
                 }
             }
             else if (Ustawienia.CzyAtrybutyModel && itm.Atrybut != null)
