@@ -224,7 +224,7 @@ namespace lormeVan.Set.Zamowienia
                                         "where tw.tw_Id = {0} " +
                                       ") as zapt " +
                                       "left join[dok__Dokument] zat on zat.dok_Id = zapt.dok_Id " +
-                                      "left join[dok__POzycja] zap on(((zat.dok_Przelicznik >= 1 and zapt.tw_Id = zap.tw_Id) or(zat.dok_Przelicznik < 1 and zap.ob_Przelicznik >= zat.dok_Przelicznik and twp_Receptura = 0 and twp_JestOpakowaniem = 1)) and(zap.dok_Id = zat.dok_Id) / and zapt.mag_Id = zap.mag_Id/) " +
+                                      "left join[dok__POzycja] zap on(((zat.dok_Przelicznik >= 1 and zapt.tw_Id = zap.tw_Id) or(zat.dok_Przelicznik < 1 and zap.ob_Przelicznik >= zat.dok_Przelicznik and twp_Receptura = 0 and twp_JestOpakowaniem = 1)) and(zap.dok_Id = zat.dok_Id) /* and zapt.mag_Id = zap.mag_Id*/) " +
                                       "left join tw__Towar tg on tg.tw_Id = zap.tw_Id " +
                                       "where zap.ob_IdTw = {0} /*and zapt.dok_DataWyst = zapt.dok_DataWystMag */ " +
                             "order by zapt.dok_DataWystMag DESC, /*GetDAte(), */ zapt.dok_id DESC " +
@@ -317,8 +317,8 @@ namespace lormeVan.Set.Zamowienia
                                                     ob_NumerSeryjny = (string)row.Field<string>("ob_NumerSeryjny"),
                                                     ob_Opis = (string)row.Field<string>("ob_Opis"),
                                                     ob_WartMag = row.Field<decimal?>("ob_WartMag").GetValueOrDefault(),
-                                                    przychod = row.Field<decimal?>("przychod").GetValueOrDefault(),
-                                                    rozchod = row.Field<decimal?>("rozchod").GetValueOrDefault()
+                                                    przychod = row.Field<int?>("przychod").GetValueOrDefault(),
+                                                    rozchod = row.Field<int?>("rozchod").GetValueOrDefault()
 
                                                 });
                                             }
