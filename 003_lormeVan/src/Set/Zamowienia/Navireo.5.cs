@@ -289,8 +289,8 @@ namespace lormeVan.Set.Zamowienia
 
                             InsERT.Kontrahent kontr = null;
 
-                            // Ustawienia.Kontrahent only decides whether a contractor is looked up
-                            // at all. When it is 0, no contractor is set and the document stays
+                            // Ustawienia.Kontrahent is the id of the contractor that is looked up.
+                            // When it is 0, no contractor is set and the document stays
                             // deferred.
                             if (kt != null && kt.Liczba > 0 && Ustawienia.Kontrahent != 0)
                             {
@@ -298,8 +298,12 @@ namespace lormeVan.Set.Zamowienia
                                 + kt.Liczba + ", odpytuję o kontrahenta o id " + Ustawienia.Kontrahent);
                                 foreach (object x in kt)
                                 {
-                                    kontr = (InsERT.Kontrahent)x;
-                                    break;
+                                    var k = (InsERT.Kontrahent)x;
+                                    if (Convert.ToInt64(k.Identyfikator) == Convert.ToInt64(Ustawienia.Kontrahent))
+                                    {
+                                        kontr = k;
+                                        break;
+                                    }
                                 }
                             }
 
