@@ -236,7 +236,7 @@ namespace lormeVan.Set.Zamowienia
                                      JOIN order_items ON order_items.id = OIS.order_item_id
                                      JOIN items ITEMI ON order_items.item_id = ITEMI.id
                                      JOIN tw__Towar Towary ON ITEMI.ID = Towary.tw_Id
-                                       WHERE MSR.order_id = @zamowienieId
+                                       WHERE MSR.order_id = {0}
                                          AND MSR.deleted_at IS NULL
                                         AND STA.type='ORDER_ITEM' AND STA.priority > 10
                                         AND Towary.ST_Akt + Towary.ST_Zam<Towary.ST_Min 
@@ -397,6 +397,7 @@ namespace lormeVan.Set.Zamowienia
                 {
                     using (SqlCommand comm = new SqlCommand("UstawStatus", (SqlConnection)Conn))
                     {
+                        comm.CommandType = CommandType.StoredProcedure;
                         comm.Transaction = (SqlTransaction)Trans;
                         comm.Parameters.Add("@Dostawa", SqlDbType.NVarChar, 255).Value = DostawaTekst;
                         comm.Parameters.Add("@Platnosc", SqlDbType.NVarChar, 255).Value = PlatnoscTekst;
