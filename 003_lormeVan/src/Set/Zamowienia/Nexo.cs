@@ -133,7 +133,7 @@ namespace lormeVan.Set.Zamowienia
 							dok.Dokument.Pozycje.Remove(xLine);
 						}
 
-						if (!xLine.RodzajAsortymentu.CzyUsluga())
+						if (linia != null && !xLine.RodzajAsortymentu.CzyUsluga())
 							wyjscie.SumaIlosci += xLine.Ilosc;
 
 						// Marks the incoming line as already applied to an existing position.
@@ -145,7 +145,7 @@ namespace lormeVan.Set.Zamowienia
 				// A symbol that matches any inactive product aborts the whole import with EventID
 				// 16, before anything is looked up.
 				var allAsortymenty = iasortymenty.Dane.Nieaktywne().ToList();
-				foreach (var itm in NoweLinie.Where((Linia a) => !a.Pomin))
+				foreach (var itm in NoweLinie.Where((Linia a) => !a.Pomin && !a.IsUpdated))
 				{
 					if (allAsortymenty.FirstOrDefault((Asortyment a) => a.Symbol == itm.Symbol) != null)
 					{
@@ -214,7 +214,7 @@ namespace lormeVan.Set.Zamowienia
 							}
 						}
 
-						if (Ustawienia.PobierzZamiennik)
+						if (Ustawienia.PobierzZamiennik && item != null)
 						{
 							// When the configured warehouse has no stock record, or available
 							// stock is zero or less, the product is replaced. The replacement
