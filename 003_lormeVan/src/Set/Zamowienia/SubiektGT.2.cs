@@ -49,7 +49,7 @@ namespace lormeVan.Set.Zamowienia
                     // on Conn inside Trans.
                     using (var db = new dcDataContext(((SqlConnection)Conn).ConnectionString))
                     {
-                        var sql = @"SELECT(towar.ob_TowId) as TowarId,(towar.ob_MagId) as Magazyn,(towar.ob_Ilosc) as Stan,ISNULL((towar.ob_Rez),0) as Rezerwacja from vwRW_IlaCena_Zr towar  WHERE towar.ob_TowId=@Symbol";
+                        var sql = @"SELECT(towar.ob_TowId) as TowarId,(towar.ob_MagId) as Magazyn,(towar.ob_Ilosc) as Stan,ISNULL((towar.ob_Rez),0) as Rezerwacja from vwRW_IlaCena_Zr towar  WHERE towar.ob_TowId={0}";
 
                         var stanTowaru = db.ExecuteQuery<ProductRotation>(sql, towId).ToList();
                         foreach (var stan in stanTowaru)
@@ -158,7 +158,8 @@ namespace lormeVan.Set.Zamowienia
                             // quantities in date order.
                             using (SqlCommand comm = new SqlCommand(string.Format(@"select 
                                                                                         mr.mr_Data,
-                                                                                        mr.mr_dkID,
+                                                                                        mr.mr_dkID as dok_id,
+                                                                                        dok.dok_NrPelny as dok_nrpelny,
                                                                                         mr.mr_Id,
                                                                                         ma.Nazwa,
                                                                                         dok.adrh_Nazwa,
@@ -384,6 +385,7 @@ namespace lormeVan.Set.Zamowienia
             {
                 using (SqlCommand comm = new SqlCommand(sql, (SqlConnection)Conn))
                 {
+                    comm.CommandType = CommandType.StoredProcedure;
                     comm.Transaction = (SqlTransaction)Trans;
 
                     comm.Parameters.Add("idDok", SqlDbType.Int).Value = dokId;
