@@ -82,7 +82,7 @@ namespace lormeVan.Set.Zamowienia
                                 VatS = linia.VatS,
                                 VatW = linia.VatW,
                                 Warehouse = linia.Warehouse,
-                                Wartosc = Math.Round(linia.CenaBrutto * ilosc, 2),
+                                Wartosc = Math.Round(linia.CenaBrutto * num1, 2),
                                 WspolczynnikRotacji = linia.WspolczynnikRotacji,
                                 Zestaw = linia.Zestaw,
                                 Waga = linia.Waga,
