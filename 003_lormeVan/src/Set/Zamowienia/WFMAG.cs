@@ -386,6 +386,7 @@ namespace lormeVan.Set.Zamowienia
             catch (Exception ex)
             {
                 this.ErrMsg = SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-1225559098 - -1333831342) ^ 108313662) + ex.Message;
+                flag = false;
             }
             return flag;
         }
@@ -882,7 +883,10 @@ namespace lormeVan.Set.Zamowienia
                         foreach (string s in noUpdated)
                         {
                             string noUpdate = s;
-                            int num = list1.Where<WFMAG.Status>(x => x.KOD == noUpdate).FirstOrDefault<WFMAG.Status>().Automatyczny;
+                            WFMAG.Status status = list1.Where<WFMAG.Status>(x => x.KOD == noUpdate).FirstOrDefault<WFMAG.Status>();
+                            if (status == null)
+                                continue;
+                            int num = status.Automatyczny;
                             if (num == 1 && noUpdate == zamowienie.STAN_REALIZ && string.IsNullOrEmpty(zamowienie.STATUS_ZAM))
                                 return SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-550219463 ^ -550177871);
                             if (num == 0 && noUpdate == zamowienie.STATUS_ZAM)
@@ -956,13 +960,13 @@ namespace lormeVan.Set.Zamowienia
                         if (kursSredni.HasValue)
                             return kursyWalut.KURS_SREDNI;
                     }
-                    decimal? nullable = new decimal?(0.0M);
+                    decimal? nullable = new decimal?();
                     return nullable;
                 }
             }
             catch
             {
-                decimal? nullable = new decimal?(0.0M);
+                decimal? nullable = new decimal?();
                 return nullable;
             }
         }
@@ -1187,7 +1191,7 @@ namespace lormeVan.Set.Zamowienia
                                     EAN = noweLinie.EAN,
                                     erpId = towarQty.ID,
                                     Id = noweLinie.Id,
-                                    Ilosc = num,
+                                    Ilosc = towarQty.Qty,
                                     JM = noweLinie.JM,
                                     JMs = noweLinie.JMs,
                                     Nazwa = noweLinie.Nazwa,
@@ -1202,7 +1206,7 @@ namespace lormeVan.Set.Zamowienia
                                     VatS = noweLinie.VatS,
                                     VatW = noweLinie.VatW,
                                     Warehouse = noweLinie.Warehouse,
-                                    Wartosc = num * noweLinie.CenaNetto,
+                                    Wartosc = towarQty.Qty * noweLinie.CenaNetto,
                                     WspolczynnikRotacji = noweLinie.WspolczynnikRotacji,
                                     Zestaw = noweLinie.Zestaw
                                 });
