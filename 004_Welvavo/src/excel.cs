@@ -87,7 +87,7 @@ namespace Welvavo
                         CellReference = allaFen.a2c.A
                     };
                     cell.CellValue = new CellValue("Symbol");
-                    cell.DataType = new EnumValue<CellValues>(CellValues.InlineString);
+                    cell.DataType = new EnumValue<CellValues>(CellValues.String);
 
                     row.AppendChild(cell);
 
@@ -97,7 +97,7 @@ namespace Welvavo
                     };
 
                     cell.CellValue = new CellValue("Symbol Dostawcy");
-                    cell.DataType = new EnumValue<CellValues>(CellValues.InlineString);
+                    cell.DataType = new EnumValue<CellValues>(CellValues.String);
                     row.AppendChild(cell);
 
 
@@ -107,7 +107,7 @@ namespace Welvavo
                     };
 
                     cell.CellValue = new CellValue("Nazwa");
-                    cell.DataType = new EnumValue<CellValues>(CellValues.InlineString);
+                    cell.DataType = new EnumValue<CellValues>(CellValues.String);
                     row.AppendChild(cell);
 
 
@@ -117,7 +117,7 @@ namespace Welvavo
                     };
 
                     cell.CellValue = new CellValue("Dystrybutor");
-                    cell.DataType = new EnumValue<CellValues>(CellValues.InlineString);
+                    cell.DataType = new EnumValue<CellValues>(CellValues.String);
                     row.AppendChild(cell);
 
 
@@ -127,7 +127,7 @@ namespace Welvavo
                     };
 
                     cell.CellValue = new CellValue("Modyfikacja");
-                    cell.DataType = new EnumValue<CellValues>(CellValues.InlineString);
+                    cell.DataType = new EnumValue<CellValues>(CellValues.String);
                     row.AppendChild(cell);
                     // The header row is attached only after all five header cells are built.
                     SheetData data = document.WorkbookPart.WorksheetParts.First().Worksheet.GetFirstChild<SheetData>();
@@ -150,7 +150,7 @@ namespace Welvavo
                         // Every value passes through zleZnaki.XmlString before it becomes cell
                         // text. Symbol has no null check, unlike the next four fields.
                         cell.CellValue = new CellValue(emoToolKit.objekty.zleZnaki.XmlString(p.Symbol.ToString()));
-                        cell.DataType = new EnumValue<CellValues>(CellValues.InlineString);
+                        cell.DataType = new EnumValue<CellValues>(CellValues.String);
                         row.AppendChild(cell);
 
                         cell = new Cell()
@@ -159,7 +159,7 @@ namespace Welvavo
                         };
                         // A null field gives an empty cell, so each row always has five cells.
                         cell.CellValue = new CellValue(emoToolKit.objekty.zleZnaki.XmlString(p.SymbolDostawcy == null ? string.Empty : p.SymbolDostawcy.ToString()));
-                        cell.DataType = new EnumValue<CellValues>(CellValues.InlineString);
+                        cell.DataType = new EnumValue<CellValues>(CellValues.String);
                         row.AppendChild(cell);
 
                         cell = new Cell()
@@ -167,7 +167,7 @@ namespace Welvavo
                             CellReference = $"C{licznik}"
                         };
                         cell.CellValue = new CellValue(emoToolKit.objekty.zleZnaki.XmlString(p.NazwaProduktu == null ? string.Empty : p.NazwaProduktu.ToString()));
-                        cell.DataType = new EnumValue<CellValues>(CellValues.InlineString);
+                        cell.DataType = new EnumValue<CellValues>(CellValues.String);
                         row.AppendChild(cell);
 
                         cell = new Cell()
@@ -175,7 +175,7 @@ namespace Welvavo
                             CellReference = $"D{licznik}"
                         };
                         cell.CellValue = new CellValue(emoToolKit.objekty.zleZnaki.XmlString(p.Dystrybutor == null ? string.Empty : p.Dystrybutor.ToString()));
-                        cell.DataType = new EnumValue<CellValues>(CellValues.InlineString);
+                        cell.DataType = new EnumValue<CellValues>(CellValues.String);
                         row.AppendChild(cell);
 
                         cell = new Cell()
@@ -186,7 +186,7 @@ namespace Welvavo
                         // The date is written as ToString() text, so its format follows the
                         // current culture and Excel sees text, not a date.
                         cell.CellValue = new CellValue(emoToolKit.objekty.zleZnaki.XmlString(p.Modyfikacja == null ? string.Empty : p.Modyfikacja.ToString()));
-                        cell.DataType = new EnumValue<CellValues>(CellValues.InlineString);
+                        cell.DataType = new EnumValue<CellValues>(CellValues.String);
                         row.AppendChild(cell);
                         data.AppendChild(row);
 
