@@ -329,8 +329,8 @@ namespace Welvavo.formatki.DropShipping
                             ctx.BulkInsert(result);
 
                         // The export object's own log entries are copied here only when a log is
-                        // given. Later WriteEntry calls in this loop use input.evLog without that
-                        // check.
+                        // given. Later WriteEntry calls in this loop are skipped when no log is
+                        // given.
                         if (input.evLog != null && eksOrd.evLog != null && eksOrd.evLog.Count > 0)
                         {
                             foreach (emo.Core.Helpers.New.EventLogHelper evLog in eksOrd.evLog)
@@ -369,7 +369,7 @@ namespace Welvavo.formatki.DropShipping
 
                                 if (processingOrder != null)
                                 {
-                                    input.evLog.WriteEntry(string.Format("Zamówienie: Transakcja Z={0} jest aktualnie eksportowane. Pomijam...!", zDok.Id, zDok.Numer), EventLogEntryType.Error);
+                                    input.evLog?.WriteEntry(string.Format("Zamówienie: Transakcja Z={0} jest aktualnie eksportowane. Pomijam...!", zDok.Id, zDok.Numer), EventLogEntryType.Error);
                                     docDel.Add(zDok);
                                 }
                                 else if (checkOrderExist == null || isChange0Status || input.ZamUpdate)
@@ -378,7 +378,7 @@ namespace Welvavo.formatki.DropShipping
                                     // not listed again. Status 0 is exempt from this rule.
                                     if (checkOrderExist != null && removeOrderStatus.Contains(zDok.Status) && zDok.Status != 0)
                                     {
-                                        input.evLog.WriteEntry(string.Format("Zamówienie: Transakcja Z={0}, o statusie: {1}, istnieje w bazie Subiekta i ma status technologiczny zupdate! Pomijam...", zDok.Id, statusName), EventLogEntryType.Error);
+                                        input.evLog?.WriteEntry(string.Format("Zamówienie: Transakcja Z={0}, o statusie: {1}, istnieje w bazie Subiekta i ma status technologiczny zupdate! Pomijam...", zDok.Id, statusName), EventLogEntryType.Error);
                                     }
                                     else
                                     {
@@ -448,7 +448,7 @@ namespace Welvavo.formatki.DropShipping
                                 }
                                 else
                                 {
-                                    input.evLog.WriteEntry("Zamówienie: Transakcja Z=" + zDok.Id.ToString() + " jest w bazie! Pomijam...", EventLogEntryType.Error);
+                                    input.evLog?.WriteEntry("Zamówienie: Transakcja Z=" + zDok.Id.ToString() + " jest w bazie! Pomijam...", EventLogEntryType.Error);
                                 }
                             }
                         }
@@ -653,8 +653,8 @@ namespace Welvavo.formatki.DropShipping
                                         adres adrDos = null;
                                         // These checks only set a message and do not stop the
                                         // order. With fewer than two addresses, Adresy[1] below
-                                        // throws. The inner catch logs that, and the report still
-                                        // counts the order as saved.
+                                        // throws. The inner catch logs that, and the report marks
+                                        // the order as failed.
                                         if (zDok.Adresy.Count == 0)
                                         {
                                             export.errMsg = "Brak adresu Sprzedawcy dla zamówienia o numerze: " + zDok.Numer;
@@ -727,7 +727,7 @@ namespace Welvavo.formatki.DropShipping
                                                 lza_Kod = adrDos.Kod,
                                                 lza_Kraj = adrDos.Kraj,
                                                 lza_Miasto = adrDos.Miasto,
-                                                lza_Nazwa = !String.IsNullOrWhiteSpace(adrKor.NIP) ? adrKor.Nazwa : string.Format("{0} {1}", adrKor.Imie, adrKor.Nazwisko),
+                                                lza_Nazwa = !String.IsNullOrWhiteSpace(adrDos.NIP) ? adrDos.Nazwa : string.Format("{0} {1}", adrDos.Imie, adrDos.Nazwisko),
                                                 lza_Nazwisko = adrDos.Nazwisko,
                                                 lza_NIP = adrDos.NIP,
                                                 lza_Typ = 3,
@@ -787,6 +787,7 @@ namespace Welvavo.formatki.DropShipping
                                 }
                                 catch (Exception ex3)
                                 {
+                                    czy2 = false;
                                     if (input.evLog != null)
                                     {
                                         input.evLog.WriteEntry(string.Format("Błąd zapisu zamówienia w bazie eksportu zamówień... Zamówienie: {0}, Błąd: {1}", zDok.Numer, ex3.Message), EventLogEntryType.Error);
