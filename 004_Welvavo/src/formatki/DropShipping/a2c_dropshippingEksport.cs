@@ -44,7 +44,7 @@ namespace Welvavo.formatki.DropShipping
 
         /// <summary>
         /// Every order loaded and locked by this window. Export walks this list, not showOrder, and
-        /// the closing code releases locks for exactly these orders.
+        /// the closing code releases locks for those of these orders that are listed in showOrder.
         /// </summary>
         private List<emoToolKit.Data.A2C.zamowienia> lOrders = new List<emoToolKit.Data.A2C.zamowienia>();
 
@@ -295,7 +295,7 @@ namespace Welvavo.formatki.DropShipping
 
                                 if (answerRemove != null)
                                 {
-                                    input.evLog.WriteEntry($"Ex.GetOrders: [SklepId: {dok.lz_Id}, SklepNr: {dok.lz_NumerSklepu}] is processing", EventLogEntryType.Error);
+                                    input.evLog?.WriteEntry($"Ex.GetOrders: [SklepId: {dok.lz_Id}, SklepNr: {dok.lz_NumerSklepu}] is processing", EventLogEntryType.Error);
                                 }
                                 else
                                 {
@@ -492,7 +492,7 @@ namespace Welvavo.formatki.DropShipping
         /// <summary>
         /// Static and UI-free. It processes each loaded order in turn, and every loaded order gets
         /// exactly one report row: sent, failed, skipped or unchecked. At the end it releases the
-        /// locks of all loaded orders.
+        /// locks of all listed orders.
         /// </summary>
         public static ExportResult export(ExportInput input)
         {
@@ -726,7 +726,7 @@ namespace Welvavo.formatki.DropShipping
 
                                         ReportViewModel w = new ReportViewModel();
                                         w.Id = doc.Id;
-                                        w.Klient = drAdresView.lza_Nazwa;
+                                        w.Klient = doc.F_Nazwa;
                                         w.Zamowienie = dr.lz_NumerSklepu;
                                         w.Dostawa = dr.lz_Dostawa;
                                         w.Ilosc = iloscPozycji;
@@ -781,8 +781,8 @@ namespace Welvavo.formatki.DropShipping
                                                     Phone = drInvoiceView.lza_Telefon,
                                                     Postcode = drInvoiceView.lza_Kod,
                                                     Street = drInvoiceView.lza_Ulica,
-                                                    CompanyName = !string.IsNullOrWhiteSpace(drAdresView.lza_NIP) ? drAdresView.lza_Nazwa : string.Empty,
-                                                    VATNumber = drAdresView.lza_NIP
+                                                    CompanyName = !string.IsNullOrWhiteSpace(drAdresView?.lza_NIP) ? drAdresView.lza_Nazwa : string.Empty,
+                                                    VATNumber = drAdresView?.lza_NIP
                                                 },
                                                 Invoice = new Adress
                                                 {
@@ -908,7 +908,7 @@ namespace Welvavo.formatki.DropShipping
                                             /// **************************************************** */
                                             ReportViewModel u = new ReportViewModel();
                                             u.Id = doc.Id;
-                                            u.Klient = drAdresView.lza_Nazwa;
+                                            u.Klient = doc.F_Nazwa;
                                             u.Zamowienie = dr.lz_NumerSklepu;
                                             u.Dostawa = dr.lz_Dostawa;
                                             u.Ilosc = iloscPozycji;
@@ -934,7 +934,7 @@ namespace Welvavo.formatki.DropShipping
                                             /* **************************************************** */
                                             ReportViewModel w = new ReportViewModel();
                                             w.Id = doc.Id;
-                                            w.Klient = drAdresView.lza_Nazwa;
+                                            w.Klient = doc.F_Nazwa;
                                             w.Zamowienie = dr.lz_NumerSklepu;
                                             w.Dostawa = dr.lz_Dostawa;
                                             w.Ilosc = iloscPozycji;
@@ -964,7 +964,7 @@ namespace Welvavo.formatki.DropShipping
                                     /* **************************************************** */
                                     ReportViewModel w = new ReportViewModel();
                                     w.Id = dr.lz_Id;
-                                    w.Klient = drAdresView.lza_Nazwa;
+                                    w.Klient = doc.F_Nazwa;
                                     w.Zamowienie = dr.lz_NumerSklepu;
                                     w.Dostawa = dr.lz_Dostawa;
                                     w.Ilosc = iloscPozycji;
@@ -1047,12 +1047,12 @@ namespace Welvavo.formatki.DropShipping
                     }
                 }
 
-                // Locks are released for every loaded order, sent or not, so the next load can
+                // Locks are released for every listed order, sent or not, so the next load can
                 // list the unsent ones again. This runs on a fresh context after the send loop,
                 // and also after cancellation.
                 using (A2CModel db = new A2CModel(Main.GetConnStr(30)))
                 {
-                    foreach (var zDok in input.lOrders)
+                    foreach (var zDok in input.lOrders.Where(o => input.showOrder.Any(s => s.Id == o.lz_Id)))
                     {
                         /* **************************************************** */
                         /* USUWAMY ZAMÓWIENIA Z TABELI PROCESSING               */
@@ -1116,6 +1116,8 @@ namespace Welvavo.formatki.DropShipping
 
                 dGVzam.DataSource = null;
                 dGVzam.Rows.Clear();
+                showOrder = new List<OrderViewModel>();
+                lOrders = new List<emoToolKit.Data.A2C.zamowienia>();
             }
             butExport.Enabled = true;
             butPrzerwa.Enabled = false;
@@ -1221,7 +1223,7 @@ namespace Welvavo.formatki.DropShipping
         {
             // Index 0 is the Import checkbox column. A double-click opens details only on the Id
             // column.
-            if (e.ColumnIndex > 0)
+            if (e.ColumnIndex > 0 && e.RowIndex >= 0)
             {
                 if (e.Column.Name == "Id")
                 {
@@ -1325,7 +1327,7 @@ namespace Welvavo.formatki.DropShipping
                 /* **************************************************** */
                 using (A2CModel db = new A2CModel(Main.GetConnStr(30)))
                 {
-                    foreach (var zDok in this.lOrders)
+                    foreach (var zDok in this.lOrders.Where(o => showOrder.Any(s => s.Id == o.lz_Id)))
                     {
                         /* **************************************************** */
                         /* USUWAMY ZAMÓWIENIA Z TABELI PROCESSING               */
