@@ -96,9 +96,9 @@ namespace Welvavo.formatki.DropShipping
                     // The grid is bound last, so any failure above leaves it empty.
                     dGVOrderDetails.DataSource = Orders;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
