@@ -45,9 +45,10 @@ namespace Welvavo.formatki.a2c
                     else if (dgv.CurrentCell.OwningColumn.Name == Dystrybutorzy.KOL_DYST_PARAMETR)
                     {
                         val = dgv.Rows[e.RowIndex].Cells[Dystrybutorzy.KOL_DYST_PARAMETR + "_" + Kontrolka.STRING].Value.ToString();
-                        // CommandType is left as Text here, so only the procedure name is executed
-                        // and the added parameters are not bound as procedure arguments.
+                        // CommandType is set to StoredProcedure here, so the added parameters are
+                        // bound as procedure arguments.
                         cmd = new SqlCommand("sp_dystrybutor_ustaw_parametr", Conn);
+                        cmd.CommandType = CommandType.StoredProcedure;
 
                         cmd.Parameters.Add("@p_id", SqlDbType.Int).Value = id;
                         cmd.Parameters.Add("@p_dyst_Parametr", SqlDbType.NVarChar, 255).Value = val;
@@ -74,6 +75,7 @@ namespace Welvavo.formatki.a2c
                         if (b_spr == true)
                         {
                             cmd = new SqlCommand("sp_dystrybutor_ustaw_przedrostek", Conn);
+                            cmd.CommandType = CommandType.StoredProcedure;
 
                             cmd.Parameters.Add("@p_id", SqlDbType.Int).Value = id;
                             // The prefix parameter is sized to 5 characters, so a longer value is
@@ -84,6 +86,7 @@ namespace Welvavo.formatki.a2c
                             // The shop's products are refreshed only after the new prefix is
                             // stored, since this procedure runs right after the prefix update.
                             cmd = new SqlCommand("sp_dystrybutor_aktualizuj_produkty", Conn);
+                            cmd.CommandType = CommandType.StoredProcedure;
 
                             cmd.Parameters.Add("@p_sklep", SqlDbType.Int).Value = sklep;
                             cmd.Parameters.Add("@p_dyst_id", SqlDbType.Int).Value = id;
@@ -116,10 +119,10 @@ namespace Welvavo.formatki.a2c
                         val_SCIEZKA = dgv.Rows[e.RowIndex].Cells[Dystrybutorzy.KOL_DYST_SCIEZKA + "_" + Kontrolka.STRING].Value.ToString();
                         using (A2CModel db = new A2CModel(ConnStr))
                         {
-                            // This lookup filters by supplier only, not by shop, so the first link
-                            // row for that supplier in any shop is updated. When none exists,
+                            // This lookup filters by supplier and shop, so the link row for the
+                            // current shop is updated. When none exists,
                             // SaveChanges still runs and saves nothing.
-                            dystrybutor_sklep entity = db.dystrybutor_sklep.Where(p => p.dysts_Dystrybutor == id).FirstOrDefault();
+                            dystrybutor_sklep entity = db.dystrybutor_sklep.Where(p => p.dysts_Sklep == sklep && p.dysts_Dystrybutor == id).FirstOrDefault();
                             if (entity != null)
                             {
                                 entity.dyst_Sciezka = val_SCIEZKA;
@@ -134,8 +137,8 @@ namespace Welvavo.formatki.a2c
                             dgv.Rows[e.RowIndex].Cells[Dystrybutorzy.KOL_DYST_NAZWA_ALLEGRO + "_" + Kontrolka.BOOL].Value.ToString(), out b);
                         using (A2CModel db = new A2CModel(ConnStr))
                         {
-                            // Matches by supplier only, the same way as the path update above.
-                            dystrybutor_sklep entity = db.dystrybutor_sklep.Where(p => p.dysts_Dystrybutor == id).FirstOrDefault();
+                            // Matches by supplier and shop, the same way as the path update above.
+                            dystrybutor_sklep entity = db.dystrybutor_sklep.Where(p => p.dysts_Sklep == sklep && p.dysts_Dystrybutor == id).FirstOrDefault();
                             if (entity!=null)
                             {
                                 entity.dysts_NazwaDuzaLitera = b;
