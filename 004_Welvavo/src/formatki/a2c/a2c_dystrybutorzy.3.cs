@@ -67,7 +67,7 @@ namespace Welvavo.formatki.a2c
                                    ,@zdj_AllegroID
                                    ,@zdj_CennikDodatkowy)", Conn))
                         {
-                            cmd1.CommandType = CommandType.StoredProcedure;
+                            cmd1.CommandType = CommandType.Text;
 
                             cmd1.Parameters.Add("@zdj_ProduktID", SqlDbType.Int);
                             cmd1.Parameters.Add("@zdj_Default", SqlDbType.Bit);
@@ -75,6 +75,7 @@ namespace Welvavo.formatki.a2c
                             cmd1.Parameters.Add("@zdj_Url", SqlDbType.NVarChar, 255);
                             cmd1.Parameters.Add("@zdj_UrlCRC", SqlDbType.NVarChar, 32);
                             cmd1.Parameters.Add("@zdj_AllegroID", SqlDbType.Int);
+                            cmd1.Parameters.AddWithValue("@zdj_CennikDodatkowy", DBNull.Value);
 
                             cmd.Prepare();
 
@@ -134,7 +135,7 @@ namespace Welvavo.formatki.a2c
                       WHERE pp_Dystrybutor = @dystrybutor", Conn))
                 {
                     cmd.CommandTimeout = 5000;
-                    cmd.CommandType = CommandType.StoredProcedure;
+                    cmd.CommandType = CommandType.Text;
                     cmd.Parameters.Add("@dystrybutor", 
                         SqlDbType.Int).Value = dystrybutor;
 
