@@ -175,7 +175,7 @@ namespace Welvavo.formatki.a2c
                             dc.BulkDelete(produkty_kategoriaBulk);
 
                             var produkty_RozmiaryBulk = (from p in item
-                                                         join pr in dc.produkty_Rozmiary.Where(x => x.pr_Dystrybutor == dystrybutor && x.produkty.p_Sklep == sklep) on p.p_Id equals pr.pr_Produkt
+                                                         join pr in dc.produkty_Rozmiary on p.p_Id equals pr.pr_Produkt
                                                          select pr).ToList();
 
                             List<emoToolKit.Data.A2C.produkty_Parametr> PP = new List<emoToolKit.Data.A2C.produkty_Parametr>();
@@ -196,11 +196,11 @@ namespace Welvavo.formatki.a2c
                             });
 
                             var produkty_skleepBulk = (from p in item
-                                                       join psk in dc.produkty_sklep.Where(x => x.psk_Dystrybutor == dystrybutor && x.psk_Sklep == sklep) on p.p_Id equals psk.psk_Produkt
+                                                       join psk in dc.produkty_sklep on p.p_Id equals psk.psk_Produkt
                                                        select psk).ToList();
 
                             var produkty_ZdjeciaBulk = (from p in item
-                                                        join pr in dc.produkty_Zdjecia.Where(x => x.pz_Dystrybutor == dystrybutor && x.produkty.p_Sklep == sklep) on p.p_Id equals pr.pz_Produkt
+                                                        join pr in dc.produkty_Zdjecia on p.p_Id equals pr.pz_Produkt
                                                         select pr).ToList();
 
                             var produkty_wlasneBulk = item.Join(dc.produkty_wlasne, o => o.p_Id, i => i.ow_Produkt, (pro, pw) => new { pw, pro }).Select(x => x.pw);
