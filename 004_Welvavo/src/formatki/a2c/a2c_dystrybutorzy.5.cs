@@ -48,7 +48,7 @@ namespace Welvavo.formatki.a2c
 
                     // Built on the same filter as parametrWitrosci, so it has to run before the
                     // values are deleted; once they are gone it matches nothing.
-                    var parametry = db.parametry_Wartosci.Where(x => x.parw_Dystrybutor == dystrybutor && x.parametry.par_Sklep == sklep).Select(x => x.parametry);
+                    var parametry = db.parametry_Wartosci.Where(x => x.parw_Dystrybutor == dystrybutor && x.parametry.par_Sklep == sklep).Select(x => x.parametry).ToList();
                     // Product parameters go first, then values, then the parameter rows they
                     // reference, so no deleted parent is still referenced by a remaining child.
                     db.BulkDelete(productParams);
