@@ -90,7 +90,7 @@ namespace Welvavo.formatki.a2c
         /// </summary>
         private void dgvEV_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (!bWdel.IsBusy)
+            if (!bWdel.IsBusy && !(bWLoad.IsBusy && e.KeyCode == Keys.F8))
             {
                 // Ctrl+F8 has to be tested before plain F8, because the plain F8 test also matches
                 // when Ctrl is held.
