@@ -113,10 +113,10 @@ namespace Welvavo.formatki.a2c {
 		private void _factoryBtnSave_Click(object sender, System.EventArgs e) {
 			this.opis = this.wFHEditor.BodyHtml;
 			if(this.OpisSave()) {
-				// Once a save succeeds this flag is never set back. Later closes skip the save
-				// prompt even if the text was edited again.
-				this.zamknij = false;
 				if(MessageBox.Show("Opis zapisany! Zamkn¹æ okno Edytora?", "Zapisano", MessageBoxButtons.YesNo) == DialogResult.Yes) {
+					// The save prompt is skipped only for this close. If the user keeps editing,
+					// a later close asks again.
+					this.zamknij = false;
 					this.Close();
 				}
 			}
