@@ -208,8 +208,8 @@ namespace Welvavo.formatki.a2c
         }
 
         /// <summary>
-        /// Stops the spinner and asks bWexport to cancel. The send loop itself runs to the end of
-        /// the current pass.
+        /// Stops the spinner and asks bWexport to cancel. The send loop stops after the batch
+        /// being sent.
         /// </summary>
         private void butPrzerwij_Click(object sender, EventArgs e)
         {
@@ -224,6 +224,7 @@ namespace Welvavo.formatki.a2c
         private void butExport_Click(object sender, EventArgs e)
         {
             przerwij = false;
+            errMsg = String.Empty;
 
             // During export the spinner sits over the grid and shows the percentage text set in
             // bWexport_ProgressChanged.
@@ -285,6 +286,8 @@ namespace Welvavo.formatki.a2c
                             // all of its ticked parameters together.
                             foreach (String symbol in Products.Where(x => x.Eksport == true).Select(x => x.Symbol).Distinct().ToList())
                             {
+                                if (przerwij || worker.CancellationPending)
+                                    break;
                                 // Example: ticked rows A/colour, A/size, B/weight give two Wyslij
                                 // calls, one with two helpers and one with one.
                                 var ea = Products.Where(x => x.Symbol == symbol && x.Eksport == true).Select(a => new ParametrHelper
@@ -338,8 +341,10 @@ namespace Welvavo.formatki.a2c
         }
         private void bWexport_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // errMsg is cleared only when loading, so a message set by an earlier export can still
-            // be non-empty here.
+            // errMsg is cleared when loading and when an export starts; an exception thrown out of
+            // the worker is copied into it here.
+            if (e.Error != null)
+                errMsg = e.Error.Message;
             if (errMsg != String.Empty)
             {
                 if (!wTle)
