@@ -15,6 +15,7 @@ namespace Welvavo.formatki.a2c
         private string szukaj;
         private DataSet ds;
         public int sklep;
+        private readonly object connLock = new object();
         #endregion
 
         #region Właściwość
@@ -122,7 +123,7 @@ namespace Welvavo.formatki.a2c
                 // empty phrase is sent as "%%".
                 sC.Parameters.Add("@szukaj", SqlDbType.NVarChar, 255).Value = string.Format("%{0}%", szukaj); 
                 SqlDataAdapter sDA = new SqlDataAdapter(sC);
-                sDA.Fill(ds, "producenci");
+                lock (connLock) { sDA.Fill(ds, "producenci"); }
             }
             catch (Exception ex)
             {
@@ -175,21 +176,21 @@ namespace Welvavo.formatki.a2c
                         // default is what gets saved.
                         bool.TryParse(oGrid.Rows[e.RowIndex].Cells["eksport"].Value.ToString(), out eksport);
                         int.TryParse(oGrid.Rows[e.RowIndex].Cells["pID"].Value.ToString(), out pID);
-                        producenci.ZmienEksport(pID,eksport,Conn);
+                        lock (connLock) { producenci.ZmienEksport(pID,eksport,Conn); }
                     }
                     //Marża
                     else if(e.ColumnIndex == 6)
                     {
                         decimal.TryParse(oGrid.Rows[e.RowIndex].Cells["marza"].Value.ToString(), out marza);
                         int.TryParse(oGrid.Rows[e.RowIndex].Cells["Id"].Value.ToString(), out pID);
-                        producenci.ZmienMarze(pID, marza, Conn);
+                        lock (connLock) { producenci.ZmienMarze(pID, marza, Conn); }
                     }
                     //Nazwa producenta
                     else if (e.ColumnIndex == 7)
                     {
                         producent = oGrid.Rows[e.RowIndex].Cells["producent"].Value.ToString();
                         int.TryParse(oGrid.Rows[e.RowIndex].Cells["Id"].Value.ToString(), out pID);
-                        producenci.ZmienNazwe(pID, producent, Conn);
+                        lock (connLock) { producenci.ZmienNazwe(pID, producent, Conn); }
                     }
                 }
                 catch (Exception ex)
