@@ -283,6 +283,7 @@ namespace Welvavo.formatki.a2c
                                     // The prices are recalculated because the fixed price is one
                                     // of the inputs; the new value was set on the cached row just
                                     // above.
+                                    marza = Convert.ToDecimal(product.Marza);
                                     product.CenaSprzedazy = product.CenaZakupu.GetPrice(new objekty.ExtensionMethods.input { grosik = aktZaokraglenieGrosik, marza = marza, kategoria = product.KategoriaId ?? 0, large = aktOplataLarge, oplata = product.Oplata, round = aktZaokraglenie, sklep = Sklep, ustalona = product.CenaUstalona, vat = product.VAT, xKategorie = new List<kategorie>(), xKategorieMarze = new List<kategorie_Marza>(), xMarze = new List<marza>() });
                                     product.CenaBrutto = product.CenaZakupu.GetPriceBrutto(new objekty.ExtensionMethods.input { grosik = aktZaokraglenieGrosik, marza = marza, kategoria = product.KategoriaId ?? 0, large = aktOplataLarge, oplata = product.Oplata, round = aktZaokraglenie, sklep = Sklep, ustalona = product.CenaUstalona, vat = product.VAT, xKategorie = new List<kategorie>(), xKategorieMarze = new List<kategorie_Marza>(), xMarze = new List<marza>() });
 
