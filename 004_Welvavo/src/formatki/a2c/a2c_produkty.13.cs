@@ -213,6 +213,7 @@ namespace Welvavo.formatki.a2c
             }
             catch (Exception ex)
             {
+                errMsg = ex.Message;
                 if (this.evLog != null)
                 {
                     evLog.WriteEntry(string.Format("a2c_produkty :: bWusun_Ceny :: {0}", ex.Message), EventLogEntryType.Error);
@@ -265,6 +266,7 @@ namespace Welvavo.formatki.a2c
             }
             catch (Exception ex)
             {
+                errMsg = ex.Message;
                 if (this.evLog != null)
                 {
                     evLog.WriteEntry(string.Format("a2c_produkty :: bWusunRozmiar :: {0}", ex.Message), EventLogEntryType.Error);
@@ -320,6 +322,7 @@ namespace Welvavo.formatki.a2c
             }
             catch (Exception ex)
             {
+                errMsg = ex.Message;
                 if (this.evLog != null)
                 {
                     evLog.WriteEntry(string.Format("a2c_produkty :: bWusun_Parametry :: {0}", ex.Message), EventLogEntryType.Error);
@@ -374,6 +377,7 @@ namespace Welvavo.formatki.a2c
             }
             catch (Exception ex)
             {
+                errMsg = ex.Message;
                 if (this.evLog != null)
                 {
                     evLog.WriteEntry(string.Format("a2c_produkty :: bWusunProd :: {0}", ex.Message), EventLogEntryType.Error);
@@ -560,7 +564,7 @@ namespace Welvavo.formatki.a2c
 
         /// <summary>
         /// Unlike the other workers, this one does not clear errMsg, so its completed handler can
-        /// show a message left over from an earlier task. Its own failures are only logged.
+        /// show a message left over from an earlier task. Its own failures are logged and stored in errMsg.
         /// </summary>
         private void bWbezkategorii_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -615,6 +619,7 @@ namespace Welvavo.formatki.a2c
             }
             catch (Exception ex)
             {
+                errMsg = ex.Message;
                 if (this.evLog != null)
                 {
                     this.evLog.WriteEntry(string.Format("format: {0}", ex.Message), EventLogEntryType.Error);
