@@ -112,14 +112,14 @@ namespace Welvavo.formatki.a2c
         /// </summary>
         private void tSMIUsunStare_Click(object sender, EventArgs e)
         {
-            if (MessageBox.Show(this, "tmpstrin", "seterror", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            if (!bwUniwersalny.IsBusy && MessageBox.Show(this, "tmpstrin", "seterror", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 // The job code is set before the worker starts, because DoWork reads typAkcji to
                 // choose the action.
                 typAkcji = "jspro";
                 tSPBar.Style = ProgressBarStyle.Marquee;
-                // Nothing checks IsBusy here. RunWorkerAsync throws InvalidOperationException if
-                // bwUniwersalny is still running.
+                // IsBusy is checked above, because RunWorkerAsync throws InvalidOperationException
+                // if bwUniwersalny is still running.
                 bwUniwersalny.RunWorkerAsync();
             }
         }
@@ -663,9 +663,8 @@ namespace Welvavo.formatki.a2c
             string NazwaDystrybiutora = string.Empty;
             using (A2CModel x = new A2CModel(ConnStr))
             {
-                // Only the first dystrybutor_sklep row for the distributor is used. If there are
-                // several, the others are ignored.
-                var pik = x.dystrybutor_sklep.Where(z => z.dysts_Dystrybutor == dyst).Select(y => y.dyst_Sciezka).ToList().FirstOrDefault();
+                // The distributor's dystrybutor_sklep row for this shop gives the path.
+                var pik = x.dystrybutor_sklep.Where(z => z.dysts_Sklep == this.Sklep && z.dysts_Dystrybutor == dyst).Select(y => y.dyst_Sciezka).ToList().FirstOrDefault();
                 if (!string.IsNullOrWhiteSpace(pik))
                 {
                     pikEks = pik.ToString();
