@@ -327,6 +327,9 @@ namespace Welvavo.formatki.a2c
 
             finally
             {
+                if (gr != null) gr.Dispose();
+                if (newImg != null) newImg.Dispose();
+                if (img != null) img.Dispose();
                 newImg = null;
                 gr = null;
                 img = null;
