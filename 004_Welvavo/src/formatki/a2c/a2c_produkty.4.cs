@@ -172,7 +172,7 @@ namespace Welvavo.formatki.a2c
                 {
                     if (productList != null)
                     {
-                        List<long> xCompare = new List<long>();
+                        ConcurrentBag<long> xCompare = new ConcurrentBag<long>();
 
                         int i = 0;
                         int ile = productList.Count();
@@ -183,7 +183,7 @@ namespace Welvavo.formatki.a2c
                               i++;
 
                               ProductModelView p = product.p;
-                              decimal cenaSklepy = (decimal)p.CenaSklep;
+                              decimal cenaSklepy = p.CenaSklep ?? 0;
                               decimal cenaTwPrice = (decimal)p.TwPrice;
                               decimal ilSklepy = p.IloscSklep ?? 0;
                               decimal ilTwPrice = p.Dostepnosc;
