@@ -141,6 +141,7 @@ namespace Welvavo.formatki.a2c
             {
                 switch (_name.Length)
                 {
+                    case 9:
                     case 14:
                         switch (_name[0])
                         {
@@ -158,13 +159,21 @@ namespace Welvavo.formatki.a2c
                                 }
 
                                 break;
+                            case 'S':
+                                if (_name == "SklepCenaSpec1")
+                                {
+                                    return false;
+                                }
+
+                                break;
                         }
 
                         break;
                     case 12:
+                    case 13:
                         switch (_name[5])
                         {
-                            case 'd':
+                            case 'o':
                                 if (_name == "A2CProductId")
                                 {
                                     return false;
@@ -181,21 +190,12 @@ namespace Welvavo.formatki.a2c
                         }
 
                         break;
-                    case 13:
-                        if (_name == "SklepCenaSpec1")
-                        {
-                            return false;
-                        }
-
-                        break;
-                    case 6:
+                    case 8:
                         if (_name == "Aktualny")
                         {
                             return false;
                         }
 
-                        break;
-                    case 7:
                         if (_name == "sA2CHash")
                         {
                             return false;
