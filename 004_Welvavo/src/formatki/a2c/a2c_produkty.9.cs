@@ -61,15 +61,11 @@ namespace Welvavo.formatki.a2c
             bool isfind = false;
             Regex reg;
 
-            // Only ^, $, ( and ) are escaped here. Any other regex metacharacter in an entry still
-            // acts as pattern syntax.
+            // All regex metacharacters in an entry are escaped here, so the entry matches as
+            // literal text.
             foreach (DataRow z in _dt.Select("t = 'w'", "s"))
             {
-                reg = new Regex(String.Format(@"\b{0}\b", z["nazwa"].ToString().
-                                                        Replace(@"^", @"\^").
-                                                        Replace(@"$", @"\$").
-                                                        Replace(@"(", @"\(").
-                                                        Replace(@")", @"\)")), RegexOptions.IgnoreCase);
+                reg = new Regex(String.Format(@"\b{0}\b", Regex.Escape(z["nazwa"].ToString())), RegexOptions.IgnoreCase);
                 if (!isfind)
                     if (reg.IsMatch(_nazwa))
                     {
@@ -81,9 +77,8 @@ namespace Welvavo.formatki.a2c
             // sprawdz wykluczenia
             foreach (DataRow z in _dt.Select("t = 'b'", "s"))
             {
-                // Entries of type 'b' are used without escaping, so their text is read as a regex
-                // pattern as it stands.
-                reg = new Regex(String.Format(@"\b{0}\b", z["nazwa"].ToString()), RegexOptions.IgnoreCase);
+                // Entries of type 'b' are escaped the same way, so they match as literal text too.
+                reg = new Regex(String.Format(@"\b{0}\b", Regex.Escape(z["nazwa"].ToString())), RegexOptions.IgnoreCase);
                 // The exclusion pass has an effect only after an include match. The first
                 // exclusion that matches clears the result.
                 if (isfind)
