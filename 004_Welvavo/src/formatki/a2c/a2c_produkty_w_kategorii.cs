@@ -88,6 +88,7 @@ namespace Welvavo.formatki.a2c
                 // The tree stays disabled until bwProdukty_RunWorkerCompleted turns it back on.
                 // This keeps kategoria from changing while the worker reads it.
                 tVkat.Enabled = false;
+                dgvProdukty.Enabled = false;
 
                 if (!bwProdukty.IsBusy)
                 {
@@ -233,6 +234,7 @@ namespace Welvavo.formatki.a2c
 
                 if (txt.Text == string.Empty)
                 {
+                    dv.RowFilter = string.Empty;
                     dgvProdukty.DataSource = dtProdukty.DefaultView;
                 }
                 else
@@ -242,20 +244,41 @@ namespace Welvavo.formatki.a2c
                         // Single quotes are doubled so the DataView expression stays valid. For
                         // example, O'Neil becomes O''Neil. The Symbol and Kategoria modes show
                         // only ticked rows; the name mode shows all rows.
-                        dv.RowFilter = string.Format("[Symbol] like '%{0}%' and [jest] = True", txt.Text.Replace("'", "''"));
+                        dv.RowFilter = string.Format("[Symbol] like '%{0}%' and [jest] = True", EscapeLike(txt.Text));
                     }
                     else if (this.rbKategoria.Checked)
                     {
-                        dv.RowFilter = string.Format("[nazwa] like '%{0}%' and [jest] = True", txt.Text.Replace("'", "''"));
+                        dv.RowFilter = string.Format("[nazwa] like '%{0}%' and [jest] = True", EscapeLike(txt.Text));
                     }
                     else
                     {
-                        dv.RowFilter = string.Format("[nazwa] like '%{0}%'", txt.Text.Replace("'", "''"));
+                        dv.RowFilter = string.Format("[nazwa] like '%{0}%'", EscapeLike(txt.Text));
                     }
                     this.dgvProdukty.DataSource = dv;
                 }
             }
 
+        }
+
+        private static string EscapeLike(string s)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            foreach (char c in s)
+            {
+                if (c == '[' || c == ']' || c == '*' || c == '%')
+                {
+                    sb.Append('[').Append(c).Append(']');
+                }
+                else if (c == '\'')
+                {
+                    sb.Append("''");
+                }
+                else
+                {
+                    sb.Append(c);
+                }
+            }
+            return sb.ToString();
         }
 
         /// <summary>
