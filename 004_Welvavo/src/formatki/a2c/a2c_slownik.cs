@@ -36,6 +36,7 @@ namespace Welvavo.formatki.a2c
         {
             // The load is started before the controls are switched to busy, so the search button
             // stays off until RunWorkerCompleted turns it back on.
+            dGVpro.Enabled = false;
             bWload.RunWorkerAsync();// wczytanie danych
             butSzukaj.Enabled = false;
             tSPBar.Style = ProgressBarStyle.Marquee;
@@ -67,6 +68,7 @@ namespace Welvavo.formatki.a2c
         {
             try
             {
+                errMsg = string.Empty;
                 ds = new DataSet();
                 SqlCommand cmd = new SqlCommand("aSprawdzWykluczenie", Conn);
                 cmd.CommandType = CommandType.StoredProcedure;
@@ -80,8 +82,8 @@ namespace Welvavo.formatki.a2c
             }
             catch (Exception ex)
             {
-                // errMsg is never cleared, so after one failure every later load reports an error
-                // as well.
+                // errMsg is cleared at the start of each load, so only the current failure is
+                // reported.
                 errMsg = ex.Message;
                 return;
             }
@@ -118,6 +120,7 @@ namespace Welvavo.formatki.a2c
                 dGVpro.CellValueChanged += dGVpro_CellValueChanged;
             }
             butSzukaj.Enabled = true;
+            dGVpro.Enabled = true;
             tSPBar.Style = ProgressBarStyle.Blocks;
         }
 
@@ -125,6 +128,7 @@ namespace Welvavo.formatki.a2c
         {
             szukaj = txtSzukaj.Text;
             butSzukaj.Enabled = false;
+            dGVpro.Enabled = false;
             tSPBar.Style = ProgressBarStyle.Marquee;
             bWload.RunWorkerAsync();
         }
@@ -148,6 +152,7 @@ namespace Welvavo.formatki.a2c
                 {
                     emoToolKit.objekty.baza.action.wykluczenia wyk = new emoToolKit.objekty.baza.action.wykluczenia();
                     wyk.Conn = Conn;
+                    bool usunieto = false;
                     foreach (DataGridViewRow row in dGVpro.SelectedRows)
                     {
                         int wyk_id = 0;
@@ -167,11 +172,9 @@ namespace Welvavo.formatki.a2c
                                 }
                                 else
                                 {
-                                    // After a delete the list is reloaded from the database. A
-                                    // second delete in the same loop can start a reload while one
-                                    // is already running, which the BackgroundWorker does not
-                                    // allow; that exception is caught below.
-                                    bWload.RunWorkerAsync();
+                                    // After a delete the list is reloaded from the database once
+                                    // the loop has finished.
+                                    usunieto = true;
                                 }
                             }
                             else
@@ -179,6 +182,11 @@ namespace Welvavo.formatki.a2c
                                 MessageBox.Show(this, "Zapisz wykluczenie, zanim będziesz chciał je usunąć!", "Błąd!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                         }
+                    }
+                    if (usunieto)
+                    {
+                        dGVpro.Enabled = false;
+                        bWload.RunWorkerAsync();
                     }
                 }
                 catch (Exception ex)
@@ -241,7 +249,7 @@ namespace Welvavo.formatki.a2c
         {
             try
             {
-                Regex reg = new Regex(@"^[a-zA-Z]+[0-9]", RegexOptions.IgnoreCase);
+                Regex reg = new Regex(@"^[a-zA-Z]", RegexOptions.IgnoreCase);
                 DataGridView DGV = (DataGridView)sender;
                 DataGridViewColumn col = DGV.Columns[e.ColumnIndex];
                 if (col.Name == "wyk_wyklucz" || col.Name == "wyk_wyjatek" || col.Name == "wyk_slowo")
@@ -284,9 +292,9 @@ namespace Welvavo.formatki.a2c
                     }
                     else if (col.Name == "wyk_slowo")
                     {
-                        // The pattern needs one or more letters followed by a digit at the start,
-                        // so "abc1" passes and plain "abc" or "1abc" does not; on a miss the word
-                        // is blanked and the blank value is still saved.
+                        // The pattern needs a letter at the start, so "abc" and "abc1" pass and
+                        // "1abc" does not; on a miss the word is blanked and the blank value is
+                        // still saved.
                         if (!reg.IsMatch(wyk_slowo))
                         {
                             wyk_slowo = string.Empty;
