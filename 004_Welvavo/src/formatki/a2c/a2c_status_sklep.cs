@@ -252,7 +252,7 @@ namespace Welvavo.formatki.a2c
                 q2 += "sl_DystrybutorStatus.SklepCzasRealizacji, (SELECT stat_Nazwa FROM dbo.sl_SklepStatus WHERE dbo.sl_SklepStatus.stat_Sklep = @sklepid AND sl_SklepStatus.stat_ObceId = sl_DystrybutorStatus.SklepStatus) AS StatusNazwa,";
                 q2 += "sl_DystrybutorStatus.SklepStatus, sl_DystrybutorStatus.DataOd, sl_DystrybutorStatus.DataDo ";
                 q2 += "FROM sl_Dystrybutor INNER JOIN sl_DystrybutorStatus ON sl_Dystrybutor.Id = sl_DystrybutorStatus.Dyss_Id ";
-                q2 += "WHERE (sl_Dystrybutor.Id = ?) AND (sl_DystrybutorStatus.Sklep = ?)";
+                q2 += "WHERE (sl_Dystrybutor.Id = @dystrybutor) AND (sl_DystrybutorStatus.Sklep = @sklepid)";
 
                 // Kept in a field because RunWorkerCompleted and the new-status dialog both branch
                 // on the service name.
@@ -303,7 +303,8 @@ namespace Welvavo.formatki.a2c
                     sqlSelect2.CommandType = CommandType.Text;
                     using (SqlDataAdapter oda1 = new SqlDataAdapter(sqlSelect2))
                     {
-                        sqlSelect2.Parameters.Add("?", System.Data.SqlDbType.Int).Value = SklepId;
+                        sqlSelect2.Parameters.Add("@sklepid", System.Data.SqlDbType.Int).Value = SklepId;
+                        sqlSelect2.Parameters.Add("@dystrybutor", System.Data.SqlDbType.Int).Value = Dystrybutor;
                         oda1.Fill(DSA, "Czas_realizacji");
                     }
                 }
