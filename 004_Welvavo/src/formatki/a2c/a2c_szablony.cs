@@ -104,8 +104,9 @@ namespace Welvavo.formatki.a2c
 
         private void wybierzSzablonToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // A second pick while the previous load is still running is ignored without a message.
-            if (dgvSzablony.SelectedRows.Count > 0 && !bWszablon.IsBusy)
+            // A pick while the previous pick or the list reload is still running is ignored without
+            // a message.
+            if (dgvSzablony.SelectedRows.Count > 0 && !bWszablon.IsBusy && !bWload.IsBusy)
             {
                 bWszablon.RunWorkerAsync();
             }
