@@ -37,6 +37,11 @@ namespace Welvavo.formatki.a2c
             InitializeComponent();
             radWaitingBar1.AssociatedControl = rGVKoszty;
             radWaitingBar1.StartWaiting();
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
             // The spinner is stopped in RunWorkerCompleted, which still runs when loading fails
             // because DoWork catches its exceptions.
             bwLoad.RunWorkerAsync();
@@ -151,6 +156,8 @@ namespace Welvavo.formatki.a2c
 
             rGVKoszty.DataSource = lCosts;
             radWaitingBar1.StopWaiting();
+            if (!string.IsNullOrEmpty(ErrMsg))
+                System.Windows.Forms.MessageBox.Show("Problem z odczytem: " + ErrMsg);
         }
 
         protected override void Dispose(bool disposing)
