@@ -409,13 +409,13 @@ namespace Welvavo.formatki.a2c {
                     CzyZaznaczyc = false;
                 }
             }
-            // The lookup below ties a grid row to its list item using the Id and the NazwaZdjecia
-            // cell.
+            // The lookup below ties a grid row to its list item using the Produkt and the
+            // NazwaZdjecia cell.
             if (CzyZaznaczyc != null) {
                 foreach (var row in rows) {
                     int id = 0;
                     Int32.TryParse(row.Cells["Produkt"].Value.ToString(), out id);
-                    Products.Where(a => a.Id == id && a.Symbol == row.Cells["NazwaZdjecia"].Value.ToString()).FirstOrDefault().Eksport = (bool)CzyZaznaczyc;
+                    Products.Where(a => a.Produkt == id && a.NazwaZdjecia == row.Cells["NazwaZdjecia"].Value.ToString()).FirstOrDefault().Eksport = (bool)CzyZaznaczyc;
                     bWZaznaczWybrane.ReportProgress(i, string.Format("Trwa {0}zaznaczanie, {1} z {2}", (this.CzyZaznaczyc ? "" : "od"), i, max));
                 }
             }
@@ -461,7 +461,7 @@ namespace Welvavo.formatki.a2c {
                 foreach(var row in rows) {
                     int id = 0;
                     Int32.TryParse(row.Cells["Produkt"].Value.ToString(), out id);
-                    Products.Where(a => a.Id == id && a.Symbol == row.Cells["NazwaZdjecia"].Value.ToString()).FirstOrDefault().Eksport = (bool)CzyZaznaczyc;
+                    Products.Where(a => a.Produkt == id && a.NazwaZdjecia == row.Cells["NazwaZdjecia"].Value.ToString()).FirstOrDefault().Eksport = (bool)CzyZaznaczyc;
                     bWZaznaczWybrane.ReportProgress(i, string.Format("Trwa {0}zaznaczanie, {1} z {2}", (this.CzyZaznaczyc ? "" : "od"), i, max));
                 }
             }
