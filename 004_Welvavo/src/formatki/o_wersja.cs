@@ -69,6 +69,7 @@ namespace Welvavo.formatki
 
         List<SQLVersion> a2cSQL;
         List<SQLVersion> masterSQL;
+        private Size loadedSize;
 
         private IContainer components;
         private GroupBox gBinfo;
@@ -127,6 +128,7 @@ namespace Welvavo.formatki
             // The link covers characters 0 to 39 of the label text; the link data is the help
             // address opened on click.
             this.linkLabel1.Links.Add(0,40, Tools.GetResourceStr("a2cWwwHelpA2cBi"));
+            loadedSize = this.Size;
         }
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -137,8 +139,9 @@ namespace Welvavo.formatki
         }
         private void o_wersja_Resize(object sender, EventArgs e)
         {
-            // Every resize snaps the window back to 460x254, so the user cannot resize it.
-            this.Size = new Size(460, 254);
+            // Every resize after loading snaps the window back to its loaded size, so the user cannot resize it.
+            if (!loadedSize.IsEmpty)
+                this.Size = loadedSize;
         }
 
         private string GetMsSQLversion()
