@@ -176,7 +176,7 @@ namespace Welvavo.objekty
                 }
                 else if (xKatM != null && xKatM.katm_Marza != null)
                 {
-                    if (xKat.kat_MarzaKwotowa == true)
+                    if (xKat != null && xKat.kat_MarzaKwotowa == true)
                     {
                         result = value + xKatM.katm_Marza.Value;
                     }
