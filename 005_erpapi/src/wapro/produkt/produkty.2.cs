@@ -34,6 +34,8 @@ namespace erp_api.wapro.produkt
                     // their column instead of raising an error. It does the same for the name
                     // pieces, NAZWA_ORYG and NAZWA_INTRASTAT, which carry the full name.
                     Conn.ExecuteCommand("SET ANSI_WARNINGS OFF", new object[] { });
+                    try
+                    {
                     string nazwa1, nazwa2;
                     nazwa1 = string.Empty;
                     nazwa2 = string.Empty;
@@ -258,6 +260,10 @@ namespace erp_api.wapro.produkt
                             }
                             catch (Exception)
                             {
+                                if (Conn.GetChangeSet().Inserts.Contains(TW))
+                                {
+                                    Conn.ARTYKUL8s.DeleteOnSubmit(TW);
+                                }
                                 try
                                 {
                                     // If inserting through ARTYKUL8 throws, the copy is retried
@@ -351,7 +357,11 @@ namespace erp_api.wapro.produkt
                     // Restores the session's default string handling on the shared connection, so
                     // later statements in the same transaction raise errors on over-long values
                     // again.
-                    Conn.ExecuteCommand("SET ANSI_WARNINGS ON", new object[] { });
+                    }
+                    finally
+                    {
+                        Conn.ExecuteCommand("SET ANSI_WARNINGS ON", new object[] { });
+                    }
                 }
             }
             catch (Exception ex)
