@@ -191,7 +191,7 @@ namespace erp_api.wapro.produkt
                     db.ExecuteCommand(DataSources.wapro.dataSource.KsiegiZamknij);
 
 
-                    sql = string.Format(wapro.dataSource.SQL_SetStanWirtulany, Convert.ToDouble(_stan), _magazynID,_IdProduktu);
+                    sql = string.Format(wapro.dataSource.SQL_SetStanWirtulany, Convert.ToDouble(_stan).ToString(System.Globalization.CultureInfo.InvariantCulture), _magazynID,_IdProduktu);
 
                     if(db.ExecuteCommand(sql) > 0) {
 
@@ -247,8 +247,6 @@ namespace erp_api.wapro.produkt
 
 
                     db.ExecuteCommand(DataSources.wapro.dataSource.KsiegiZamknijWszystko);
-
-                    ret = true;
                 }
 
             }
@@ -460,6 +458,8 @@ namespace erp_api.wapro.produkt
                         db.Transaction = trans;
 
                         db.ExecuteCommand(DataSources.wapro.dataSource.KsiegiZamknij);
+                        try
+                        {
 
                         string nazwa = string.Empty;
                         string nazwa2 = string.Empty;
@@ -587,7 +587,11 @@ namespace erp_api.wapro.produkt
                         db.ARTYKUL84s.InsertOnSubmit(produkt);
                         db.SubmitChanges();
 
-                        db.ExecuteCommand(DataSources.wapro.dataSource.KsiegiZamknijWszystko);
+                        }
+                        finally
+                        {
+                            db.ExecuteCommand(DataSources.wapro.dataSource.KsiegiZamknijWszystko);
+                        }
 
                     }
 
