@@ -192,8 +192,10 @@ namespace emo.Connection.Formatka
         /// </summary>
         private void dgvBaza_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            // A click on the header leaves no row selected, so the loop body does not run and the
+            // A click on the header has a negative row index, so it is ignored and the
             // form stays open.
+            if (e.RowIndex < 0)
+                return;
             foreach (DataGridViewRow row in dgvBaza.SelectedRows)
             {
                 dbName = row.Cells["Pc9w5G"].Value.ToString();
