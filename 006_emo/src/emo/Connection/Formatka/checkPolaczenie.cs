@@ -134,6 +134,12 @@ namespace emo.Connection.Formatka
             butKonf.Enabled = true;
             this.pBbaza.Style = System.Windows.Forms.ProgressBarStyle.Blocks;
 
+            if (e.Error != null)
+            {
+                Msg = "Nie udało się połączyć z bazą danych..";
+                Error = true;
+            }
+
             if (Error)
             {
                 MessageBox.Show(this, Msg, "Info", MessageBoxButtons.OK, MessageBoxIcon.Error);
