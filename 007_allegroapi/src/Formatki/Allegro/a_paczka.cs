@@ -63,6 +63,7 @@ namespace allegro_api.Formatki.Allegro
         private readonly string ConnStr;
         private readonly string ConnStrEmo;
         private emoS2SDataContext context;
+        private Exception loadError;
 
         private System.ComponentModel.IContainer components;
         private Telerik.WinControls.UI.RadGridView radGridView1;
@@ -261,10 +262,10 @@ namespace allegro_api.Formatki.Allegro
                     string sCurrentPackageInfo = string.Empty;
                     string sSendBy = string.Empty;
                     int? iDelivererId = null;
+                    bool bMatched = false;
                     // If the ERP query returned nothing, for example after a logged failure in
                     // getShips, the defaults below stay empty. New rows are then created blank,
-                    // and rows that are not sent yet are overwritten with blanks and a null
-                    // carrier.
+                    // and rows that are not sent yet keep their stored carrier and number.
                     if (ships != null && ships.Count > 0)
                     {
                         
@@ -278,10 +279,11 @@ namespace allegro_api.Formatki.Allegro
                             if (xPack != null)
                             {
                                 sCurrentPackageInfo = xPack.Number;
+                                bMatched = true;
                                 // Carrier names are compared ignoring case. A name not in the
                                 // table maps to "INNY", and the ERP's own name is kept in
                                 // OperatorName so it can be sent as carrierName.
-                                var deliverer = this.deliverer.Where(a => a.Name.ToUpper() == xPack.Shipper.ToUpper()).FirstOrDefault();
+                                var deliverer = this.deliverer.Where(a => a.Name.ToUpper() == (xPack.Shipper ?? string.Empty).ToUpper()).FirstOrDefault();
                                 if (deliverer == null)
                                 {
                                     deliverer = this.deliverer.Where(a => a.Name.ToUpper() == "INNY").FirstOrDefault();
@@ -309,7 +311,7 @@ namespace allegro_api.Formatki.Allegro
                         }
                         );
                     else
-                        if(!s.Send)
+                        if(!s.Send && bMatched)
                         {
                             s.DelivererId = iDelivererId;
                             s.OperatorName = sSendBy;
@@ -333,9 +335,13 @@ namespace allegro_api.Formatki.Allegro
                                             DataSend = a.DateSend
                                         }).ToList();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                this.loadError = ex;
+                if (evLog != null)
+                {
+                    evLog.WriteEntry("CLA.Eksport|" + ex.Message, EventLogEntryType.Error);
+                }
             }
         }
 
@@ -353,6 +359,9 @@ namespace allegro_api.Formatki.Allegro
             this.radWaitingBar1.StopWaiting();
             this.radWaitingBar1.ResetWaiting();
 
+            if (this.loadError != null && !wTle)
+                MessageBox.Show(this.loadError.Message);
+
             // Unattended mode: after loading, the export starts without user action. If there are
             // no rows, the form closes at once.
             if (wTle)
@@ -362,6 +371,7 @@ namespace allegro_api.Formatki.Allegro
                     this.radWaitingBar1.StartWaiting();
                     this.radWaitingBar1.Text = "Aktualizuję status przesyłek";
                     this.butExport.Enabled = false;
+                    this.radGridView1.ReadOnly = true;
                     bwExport.RunWorkerAsync();
                     this.radWaitingBar1.ResetWaiting();
                 }
@@ -378,10 +388,10 @@ namespace allegro_api.Formatki.Allegro
                     var row = e.NewItems[0] as Telerik.WinControls.UI.GridViewDataRowInfo;
                     if (row != null)
                     {
-                        // These casts throw when a cell is empty, for example when no carrier is
-                        // chosen. The catch below then drops the edit and nothing is saved.
+                        // The Id cast throws when the cell is empty, and the catch below then
+                        // drops the edit. An empty carrier cell is saved as no carrier.
                         var id = (int)row.Cells["Id"].Value;
-                        var spedytor = (int)row.Cells["Spedytor"].Value;
+                        var spedytor = row.Cells["Spedytor"].Value as int?;
 
                         // Only rows not sent yet accept edits. Changes to sent rows stay in the
                         // grid and are never written.
@@ -403,8 +413,8 @@ namespace allegro_api.Formatki.Allegro
 
         public void Eksport(BackgroundWorker worker)
         {
-            // Only unsent rows of this shop that have a non-empty parcel number are posted.
-            var shpms = context.allegro_shippings.Where(a => a.allegro_aukcje_tran.allegro_aukcje.au_Sklep == IdUstawienia && a.Send == false && a.PackageInfo != null && a.PackageInfo != string.Empty).ToList();
+            // Only unsent rows of this shop that have a carrier and a non-empty parcel number are posted.
+            var shpms = context.allegro_shippings.Where(a => a.allegro_aukcje_tran.allegro_aukcje.au_Sklep == IdUstawienia && a.Send == false && a.DelivererId != null && a.PackageInfo != null && a.PackageInfo != string.Empty).ToList();
 
             emoToolKit.Eksport.Shops.AllegroREST rest;
 
@@ -480,6 +490,16 @@ namespace allegro_api.Formatki.Allegro
             this.radWaitingBar1.StopWaiting();
             this.radWaitingBar1.ResetWaiting();
             this.butExport.Enabled = true;
+            this.radGridView1.ReadOnly = false;
+            if (e.Error != null)
+            {
+                if (evLog != null)
+                {
+                    evLog.WriteEntry("CLA.Eksport|" + e.Error.Message, EventLogEntryType.Error);
+                }
+                if (!wTle)
+                    MessageBox.Show(e.Error.Message);
+            }
         }
 
         private void bwExport_ProgressChanged(object sender, ProgressChangedEventArgs e)
@@ -500,9 +520,10 @@ namespace allegro_api.Formatki.Allegro
         {
             // This guard keeps a second export from starting while one runs. The button is
             // re-enabled only in bwExport_RunWorkerCompleted.
-            if(!this.bwExport.IsBusy)
+            if(!this.bwExport.IsBusy && !this.bwLoad.IsBusy)
             {
                 this.butExport.Enabled = false;
+                this.radGridView1.ReadOnly = true;
                 this.radWaitingBar1.StartWaiting();
                 this.bwExport.RunWorkerAsync();
             }
