@@ -118,7 +118,7 @@ namespace allegro_api.Formatki.Allegro
 				foreach (object obj in this.dgPolaDod.Columns)
 				{
 					DataGridViewColumn dataGridViewColumn = (DataGridViewColumn)obj;
-					if (dataGridViewColumn.Name == "options" || dataGridViewColumn.Name == "isEditable" || dataGridViewColumn.Name == "maxValue")
+					if (dataGridViewColumn.Name == "isRequired" || dataGridViewColumn.Name == "areVisualOnly" || dataGridViewColumn.Name == "isPrivate")
 					{
 						dataGridViewColumn.ReadOnly = false;
 					}
