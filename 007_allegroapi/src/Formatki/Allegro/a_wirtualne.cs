@@ -615,10 +615,28 @@ namespace allegro_api.Formatki.Allegro
                     // The same database switch as in btnAdd_Click, done once per selected stock
                     // item. It must come before the insert so the row lands in emcAllegroApi.
                     dataContext.ExecuteCommand("USE [emcAllegroApi]", new object[] { });
-                    dataContext.allegro_wirtualnes.InsertOnSubmit(wirtualne);
-                    // The per-item submit fills wirtualne.aw_Id, which the component rows at 569
-                    // need.
-                    dataContext.SubmitChanges();
+                    try
+                    {
+                        dataContext.allegro_wirtualnes.InsertOnSubmit(wirtualne);
+                        // The per-item submit fills wirtualne.aw_Id, which the component rows at 569
+                        // need.
+                        dataContext.SubmitChanges();
+                    }
+                    catch (Exception ex)
+                    {
+                        dataContext.ExecuteCommand("USE [" + ConfigurationManager.AppSettings["base"] + "]", new object[] { });
+                        if (dataContext.GetChangeSet().Inserts.Contains(wirtualne))
+                        {
+                            dataContext.allegro_wirtualnes.DeleteOnSubmit(wirtualne);
+                        }
+                        string msg = string.Format("btnPokazSymbole_Click\r\n{0}", ex.Message);
+                        if (eventLog != null)
+                        {
+                            eventLog.WriteEntry(msg, EventLogEntryType.Error);
+                        }
+                        MessageBox.Show(msg);
+                        continue;
+                    }
                     try
                     {
                         // TwRodzaj comes from the picker's result row. rezultat defaults it to 1,
@@ -663,8 +681,14 @@ namespace allegro_api.Formatki.Allegro
                             }
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        string msg = string.Format("btnPokazSymbole_Click\r\n{0}", ex.Message);
+                        if (eventLog != null)
+                        {
+                            eventLog.WriteEntry(msg, EventLogEntryType.Error);
+                        }
+                        MessageBox.Show(msg);
                     }
 
                     // Switches back to the "base" database after each item. The next item switches
