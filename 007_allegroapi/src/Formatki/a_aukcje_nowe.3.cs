@@ -57,31 +57,31 @@ namespace allegro_api.Formatki
                 }
                 else if (rBsymbol.Checked)
                 {
-                    // The quote is replaced by a concatenation that RowFilter treats as literal
-                    // text inside the pattern, then EscapeLikeValue escapes the LIKE wildcards; a
+                    // The quote is doubled, which RowFilter reads as a literal quote inside the
+                    // pattern, then EscapeLikeValue escapes the LIKE wildcards; a
                     // quote left unchanged would end the string literal and make the filter
                     // expression throw.
-                    dv.RowFilter = string.Format("Symbol_Towaru LIKE '%{0}%'", tbXszukaj.Text.Replace(@"'", @"'+char(39)+'").EscapeLikeValue());
+                    dv.RowFilter = string.Format("Symbol_Towaru LIKE '%{0}%'", tbXszukaj.Text.Replace(@"'", @"''").EscapeLikeValue());
                 }
                 else if (rBszablon.Checked)
                 {
-                    dv.RowFilter = string.Format("szablon LIKE '%{0}%'", tbXszukaj.Text.Replace(@"'", @"'+char(39)+'").EscapeLikeValue());
+                    dv.RowFilter = string.Format("szablon LIKE '%{0}%'", tbXszukaj.Text.Replace(@"'", @"''").EscapeLikeValue());
                 }
                 else if (rBproducent.Checked)
                 {
-                    dv.RowFilter = string.Format("Producent LIKE '%{0}%'", tbXszukaj.Text.Replace(@"'", @"'+char(39)+'").EscapeLikeValue());
+                    dv.RowFilter = string.Format("Producent LIKE '%{0}%'", tbXszukaj.Text.Replace(@"'", @"''").EscapeLikeValue());
                 }
                 else if (rBcennik.Checked)
                 {
-                    dv.RowFilter = string.Format("cennik LIKE '%{0}%'", tbXszukaj.Text.Replace(@"'", @"'+char(39)+'").EscapeLikeValue());
+                    dv.RowFilter = string.Format("cennik LIKE '%{0}%'", tbXszukaj.Text.Replace(@"'", @"''").EscapeLikeValue());
                 }
                 else if (rBgrupa.Checked)
                 {
-                    dv.RowFilter = string.Format("grupa LIKE '%{0}%'", tbXszukaj.Text.Replace(@"'", @"'+char(39)+'").EscapeLikeValue());
+                    dv.RowFilter = string.Format("grupa LIKE '%{0}%'", tbXszukaj.Text.Replace(@"'", @"''").EscapeLikeValue());
                 }
                 else
                 {
-                    dv.RowFilter = string.Format("sprzedawca LIKE '%{0}%'", tbXszukaj.Text.Replace(@"'", @"'+char(39)+'").EscapeLikeValue());
+                    dv.RowFilter = string.Format("sprzedawca LIKE '%{0}%'", tbXszukaj.Text.Replace(@"'", @"''").EscapeLikeValue());
                 }
 
                 FillDGV(dv);
@@ -301,7 +301,7 @@ namespace allegro_api.Formatki
                                                 // category and settings id, so with duplicates it
                                                 // comes from the first matching row in table order,
                                                 // not necessarily from the row shown.
-                                                var selectedData = DSA.Tables["a_aukcje"].Select(string.Format(@"kategoria={0} AND IdUstawienia={1}", r["kategoria"], r["IdUstawienia"]));
+                                                var selectedData = DSA.Tables["a_aukcje"].Select(string.Format(Convert.IsDBNull(r["kategoria"]) ? @"kategoria IS NULL AND IdUstawienia={1}" : @"kategoria={0} AND IdUstawienia={1}", r["kategoria"], r["IdUstawienia"]));
                                                 var selectedValue = string.Empty;
 
                                                 if (selectedData.Length > 0)
@@ -337,7 +337,7 @@ namespace allegro_api.Formatki
                                         {
                                             try
                                             {
-                                                var selectedData1 = DSA.Tables["a_aukcje"].Select(string.Format(@"kategoria={0} AND IdUstawienia={1}", r["kategoria"], r["IdUstawienia"]));
+                                                var selectedData1 = DSA.Tables["a_aukcje"].Select(string.Format(Convert.IsDBNull(r["kategoria"]) ? @"kategoria IS NULL AND IdUstawienia={1}" : @"kategoria={0} AND IdUstawienia={1}", r["kategoria"], r["IdUstawienia"]));
                                                 var selectedValue1 = string.Empty;
 
                                                 if (selectedData1.Length > 0)
