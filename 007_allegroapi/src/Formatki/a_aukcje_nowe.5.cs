@@ -164,12 +164,12 @@ namespace allegro_api.Formatki
                                 decimal.TryParse(Row.Cells["Qty"].Value.ToString(), out Qty);
                                 decimal.TryParse(Row.Cells["Stock"].Value.ToString(), out Stan);
                                 decimal dQty;
-                                // Dots are turned into commas before parsing with the current
-                                // culture, so this assumes a comma decimal separator. Under en-US,
-                                // "12.50" would become "12,50" and parse as 1250.
-                                decimal.TryParse(Row.Cells["Price"].Value.ToString().Replace(".", ","), out dQty);
+                                // Commas are turned into dots before parsing with the invariant
+                                // culture, so either "12.50" or "12,50" reads as 12.50 whatever
+                                // the machine culture.
+                                decimal.TryParse(Row.Cells["Price"].Value.ToString().Replace(",", "."), NumberStyles.Number, CultureInfo.InvariantCulture, out dQty);
                                 decimal dQty1;
-                                decimal.TryParse(Row.Cells["MinPrice"].Value.ToString().Replace(".", ","), out dQty1);
+                                decimal.TryParse(Row.Cells["MinPrice"].Value.ToString().Replace(",", "."), NumberStyles.Number, CultureInfo.InvariantCulture, out dQty1);
                                 decimal dQtyA;
                                 // Round-trips through an "F2" string to round to two decimals, for
                                 // example 12.345 gives 12.35 under .NET Framework's away-from-zero
@@ -327,10 +327,9 @@ namespace allegro_api.Formatki
                                         { RP.Error = true; RP.Komunikat = string.Format("Update Price Error: {0}", a.ErrMsg); RP.Numer = Product.ToString(); }
                                     }
 
-                                    // This is a separate if, not an else-if. In mode 1 the price
-                                    // update above runs and then control still falls into the else
-                                    // (edit or add) branch below.
-                                    if (TrybPracy == 2) //aktualizuj tylko stany
+                                    // This is an else-if, so in mode 1 only the price update above
+                                    // runs and control does not reach the else (edit or add) branch.
+                                    else if (TrybPracy == 2) //aktualizuj tylko stany
                                     {
                                         QuantityItem QI = new QuantityItem();
                                         QI.idOferty = Product;
@@ -348,9 +347,9 @@ namespace allegro_api.Formatki
 
                                     else // edytuj lub dodaj
                                     {
-                                        // Mode 2 takes the stock branch; every other mode that
-                                        // reaches here, including 1, rebuilds the description and
-                                        // parameters and may call Wyslij.
+                                        // Mode 1 takes the price branch and mode 2 the stock branch;
+                                        // every other mode that reaches here rebuilds the description
+                                        // and parameters and may call Wyslij.
                                         PobierzOpisZBazy(Produkt_Id, Produkt);
 
                                         string GetDesc = CurrentDescription(IdSz, Produkt, conn);
@@ -653,9 +652,9 @@ namespace allegro_api.Formatki
                                                 }
                                                 else
                                                 {
-                                                    // A failed send is reported with Error false and
-                                                    // only the message shows the failure.
-                                                    RP.Error = false;
+                                                    // A failed send is reported with Error true and
+                                                    // the message from the send.
+                                                    RP.Error = true;
                                                     RP.Komunikat = "Błąd: " + a.ErrMsg;
                                                 }
 
@@ -754,9 +753,9 @@ namespace allegro_api.Formatki
                             }
                             catch (Exception ex)
                             {
-                                // An exception in a row is reported with Error false and only the
+                                // An exception in a row is reported with Error true and its
                                 // message. The loop then carries on with the next row.
-                                RP.Error = false;
+                                RP.Error = true;
                                 RP.Komunikat = ex.Message;
                                 if (evLog != null)
                                 {
