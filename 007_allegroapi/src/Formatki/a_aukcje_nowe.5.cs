@@ -352,7 +352,10 @@ namespace allegro_api.Formatki
                                         // and parameters and may call Wyslij.
                                         PobierzOpisZBazy(Produkt_Id, Produkt);
 
-                                        string GetDesc = CurrentDescription(IdSz, Produkt, conn);
+                                        // A description that cannot be read leaves the template loaded by symbol.
+                                        string GetDesc;
+                                        try { GetDesc = CurrentDescription(IdSz, Produkt, conn); }
+                                        catch (Exception) { GetDesc = string.Empty; }
 
                                         // A saved description for this template and product takes
                                         // priority; the template loaded by symbol is only the

@@ -222,9 +222,8 @@ namespace allegro_api.Formatki
                 var count = ids.Count();
                 foreach (var id in ids)
                 {
-                    // Column 0 is the tick box; these grid writes happen on the worker thread, not
-                    // the UI thread.
-                    dGProdukty[0, id].Value = TypeAction == Action.ZaznaczWybrane;
+                    // Column 0 is the tick box; these grid writes are marshalled to the UI thread.
+                    dGProdukty.Invoke((MethodInvoker)(() => dGProdukty[0, id].Value = TypeAction == Action.ZaznaczWybrane));
                     // update progress
                     bwZaznacz.ReportProgress(i, string.Format("{0} z {1}", i, count));
                     i++;
@@ -236,7 +235,7 @@ namespace allegro_api.Formatki
                 var count = dGProdukty.Rows.Count;
                 foreach (DataGridViewRow value in dGProdukty.Rows)
                 {
-                    value.Cells[0].Value = TypeAction == Action.Odznacz ? false : true;
+                    dGProdukty.Invoke((MethodInvoker)(() => value.Cells[0].Value = TypeAction == Action.Odznacz ? false : true));
                     // update progress
                     bwZaznacz.ReportProgress(i, string.Format("{0} z {1}", i, count));
                     i++;
@@ -380,13 +379,14 @@ namespace allegro_api.Formatki
                     command.Parameters.Add($"@{Pid}", SqlDbType.Int).Value = (_wirtualne > 0 ? _wirtualne : _id);
                     if (_wirtualne == 0) command.Parameters.Add("@IdUstawienia", SqlDbType.Int).Value = IdUstawienia;
                     // A missing row gives null, which Convert turns into an empty string; any
-                    // exception also yields empty, so the editor opens blank.
+                    // exception is passed on to the caller.
                     resp = Convert.ToString(command.ExecuteScalar());
                 }
             }
             catch
             {
                 resp = string.Empty;
+                throw;
             }
 
             return resp;
@@ -477,9 +477,9 @@ namespace allegro_api.Formatki
                         lConn.ChangeDatabase(ErpBaza);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    // ignored
+                    System.Windows.Forms.MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
