@@ -41,7 +41,7 @@ namespace allegro_api.Formatki
                         keyColumn = "super";
                         table = "test_towar";
                         columns = "opisAllegro";
-                        keyColumn2 = "idUstawienia";
+                        keyColumn2 = "and [idUstawienia] = @idUstawienia";
                     }
 
                     // Identifiers come only from the fixed strings above, so brackets are enough;
@@ -53,9 +53,9 @@ namespace allegro_api.Formatki
                         // The same parameter name carries either id, picked by the same
                         // idWirtualny test as the table.
                         comm.Parameters.Add("@idSprzedazy", SqlDbType.Int).Value = (idWirtualny > 0) ? idWirtualny : idSubiekt;
-                        // This checks == 0 while the table choice checks > 0, so a negative
-                        // idWirtualny uses the product table without this parameter.
-                        if (idWirtualny == 0)
+                        // This matches the table choice, so the product table always gets
+                        // this parameter.
+                        if (idWirtualny <= 0)
                         {
                             comm.Parameters.Add("@idUstawienia", SqlDbType.Int).Value = IdUstawienia;
                         }
