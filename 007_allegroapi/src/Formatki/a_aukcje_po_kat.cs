@@ -168,10 +168,13 @@ namespace allegro_api.Formatki
 
         private void a_produkty_Load(object sender, EventArgs e)
         {
+            if (bWload.IsBusy)
+                return;
             this.Text = "Wybierz produkty do wystawienia z kategorii nr " + KategoriaDoZaczytania.ToString();
             tSSLabel.Text = "Ładowanie bazy produktów...";
             tSPBar.Style = ProgressBarStyle.Marquee;
             bWload.RunWorkerAsync();
+            panel.Enabled = false;
         }
 
         /// <summary>
@@ -491,6 +494,8 @@ namespace allegro_api.Formatki
                         }
                         finally
                         {
+                            dGProdukty.CellValueChanged -= dGProdukty_CellValueChanged;
+                            dGProdukty.CellValueChanged += dGProdukty_CellValueChanged;
                             sdr = null;
                             dgvtxt = null;
                             curColumn = null;
@@ -587,6 +592,7 @@ namespace allegro_api.Formatki
 
                         dGProdukty.Refresh();
                         bWload.RunWorkerAsync();
+                        panel.Enabled = false;
                         tSPBar.Style = ProgressBarStyle.Marquee;
                         tSSLabel.Text = "Trwa ładowanie danych...";
                     }
@@ -1044,7 +1050,7 @@ namespace allegro_api.Formatki
 
                                                 DataGridViewComboBoxCell lcbx = new DataGridViewComboBoxCell();
 
-                                                string dt = string.Format("DS{0}", pf);
+                                                string dt = string.Format("DS{0}", pf.Replace("-", "_"));
                                                 lcbx.DataSource = DSA.Tables[dt].DefaultView;
                                                 lcbx.ValueMember = "PolaDodatkoweId";
                                                 lcbx.DisplayMember = "Nazwa";
@@ -1199,7 +1205,7 @@ namespace allegro_api.Formatki
                                     case "System.Windows.Forms.DataGridViewComboBoxCell": //combobox
 
                                         DataGridViewComboBoxCell lcbx = new DataGridViewComboBoxCell();
-                                        string dt = string.Format("DS{0}", pf);
+                                        string dt = string.Format("DS{0}", pf.Replace("-", "_"));
                                         lcbx.DataSource = DSA.Tables[dt].DefaultView;
                                         lcbx.ValueMember = "PolaDodatkoweId";
                                         lcbx.DisplayMember = "Nazwa";
@@ -1632,6 +1638,7 @@ namespace allegro_api.Formatki
         private void bWload_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             RunWorker();
+            panel.Enabled = true;
             tSPBar.Style = ProgressBarStyle.Continuous;
             tSSLabel.Text = "Gotowe...";
         }
@@ -1646,7 +1653,7 @@ namespace allegro_api.Formatki
             int max = dGProdukty.Rows.Count;
             foreach (DataGridViewRow row in dGProdukty.Rows)
             {
-                row.Cells["Aukcja"].Value = zaznaczProdukty;
+                Invoke((MethodInvoker)delegate { row.Cells["Aukcja"].Value = zaznaczProdukty; });
                 bwZaznacz.ReportProgress(i, string.Format("Zaznaczanie {0}/{1}", i, max));
                 i++;
             }
