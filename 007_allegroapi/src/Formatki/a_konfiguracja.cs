@@ -498,8 +498,8 @@ namespace allegro_api.Formatki
                 chkARezerwuj.Checked = uAllegro.CzyRezerwowacTowar;
                 txtAPrefix.Text = uAllegro.PrefixZamowienia;
                 chkTelefonDostawa.Checked = uAllegro.PobierzTelefonAdresDostawa;
-                nUpDoZamowieniaZPrzed.Value = uAllegro.ZamowieniaZPrzed;
-                this.nUpDoPaczkiZPrzed.Value = uAllegro.PackingDays;
+                nUpDoZamowieniaZPrzed.Value = Math.Min(Math.Max(uAllegro.ZamowieniaZPrzed, nUpDoZamowieniaZPrzed.Minimum), nUpDoZamowieniaZPrzed.Maximum);
+                this.nUpDoPaczkiZPrzed.Value = Math.Min(Math.Max(uAllegro.PackingDays, this.nUpDoPaczkiZPrzed.Minimum), this.nUpDoPaczkiZPrzed.Maximum);
                 chkPobierzEANZamowienia.Checked = uAllegro.PobierzEANPrzyZamowieniach;
                 chkVATzSubiekt.Checked = uAllegro.VATzSubiekt;
                 chkCzyJednostkaSubiekta.Checked = uAllegro.JMzSubiekt;
@@ -524,8 +524,13 @@ namespace allegro_api.Formatki
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                butZapisz.Enabled = false;
+                if (evLog != null)
+                {
+                    evLog.WriteEntry(@"a_konfiguracja.ZaladujAllegroZamowienia(): " + ex.Message + Environment.NewLine + ex.StackTrace, EventLogEntryType.Error);
+                }
             }
 
             #endregion
