@@ -135,9 +135,9 @@ namespace allegro_api.Formatki
                         r.TwNazwa = row.Cells["symbol_nazwa"].Value.ToString();
                         r.TwRodzaj = twRodzaj;
                         r.TwSymbol = row.Cells["s_id"].Value.ToString();
-                        // Every double-click appends again, so selecting the same row twice puts
-                        // duplicates in wieleZaznaczen.
-                        wieleZaznaczen.Add(r);
+                        // A row already present in wieleZaznaczen is not appended again.
+                        if (!wieleZaznaczen.Any(x => x.TwId == r.TwId && x.TwRodzaj == r.TwRodzaj && x.TwSymbol == r.TwSymbol))
+                            wieleZaznaczen.Add(r);
                     }
                     else
                     {
@@ -273,7 +273,8 @@ namespace allegro_api.Formatki
                     r.TwNazwa = row.Cells["symbol_nazwa"].Value.ToString();
                     r.TwRodzaj = twRodzaj;
                     r.TwSymbol = row.Cells["s_id"].Value.ToString();
-                    wieleZaznaczen.Add(r);
+                    if (!wieleZaznaczen.Any(x => x.TwId == r.TwId && x.TwRodzaj == r.TwRodzaj && x.TwSymbol == r.TwSymbol))
+                        wieleZaznaczen.Add(r);
                 }
                 else
                 {
