@@ -304,6 +304,7 @@ namespace allegro_api.Formatki
         private void butPrzerwa_Click(object sender, EventArgs e)
         {
             this.przerwij = true;
+            this.bWexport.CancelAsync();
             this.butPrzerwa.Enabled = false;
         }
 
@@ -354,12 +355,12 @@ namespace allegro_api.Formatki
                 int poziom_cen = 0;
                 int cennik = 0;
                 int cennik_kont = 0;
-                // The prefix is stripped and the rest is parsed as a number. "Cennik detaliczny
-                // (poziom 3)" leaves "3)", which does not parse, so the level stays 0 unless the
-                // stored text has no closing bracket. The two lines below work the same way.
-                int.TryParse(uAllegro.PoziomCenowyZamowienia.Replace("Cennik detaliczny (poziom ", ""), out poziom_cen);
-                int.TryParse(uProdukty.CennikLEO.Replace("Cennik LEO (poziom ", ""), out cennik);
-                int.TryParse(uProdukty.CennikKontrahenta.Replace("Cennik kontrahenta (poziom ", ""), out cennik_kont);
+                // The prefix and the closing bracket are stripped and the rest is parsed as a
+                // number. "Cennik detaliczny (poziom 3)" leaves "3". The two lines below work the
+                // same way.
+                int.TryParse(uAllegro.PoziomCenowyZamowienia.Replace("Cennik detaliczny (poziom ", "").Replace(")", ""), out poziom_cen);
+                int.TryParse(uProdukty.CennikLEO.Replace("Cennik LEO (poziom ", "").Replace(")", ""), out cennik);
+                int.TryParse(uProdukty.CennikKontrahenta.Replace("Cennik kontrahenta (poziom ", "").Replace(")", ""), out cennik_kont);
                 dane = new DaneInput
                 {
                     ChangeEmail = uProdukty.AllowChangeEmail,
@@ -463,7 +464,7 @@ namespace allegro_api.Formatki
                                 // Cancellation is checked only here, after BeginTransaction, which
                                 // is why it rolls back first. It returns straight away, so the
                                 // final clean-up and marker removal below are skipped. butPrzerwa
-                                // only sets przerwij and never requests cancellation.
+                                // sets przerwij and requests cancellation.
                                 if (worker.CancellationPending) { emoConnection.Rollback(); return; }
                                 try
                                 {
@@ -877,10 +878,13 @@ namespace allegro_api.Formatki
                     this.radWaitingBar1.Text = @"Import zamówień 0%";
                     this.radWaitingBar1.AssociatedControl = this.panel;
                     this.radWaitingBar1.StartWaiting();
-                    // The list is loaded again after removal. lOrders and showOrder are not
-                    // cleared first, so orders already listed are added a second time.
+                    // The list is loaded again after removal. lOrders and showOrder are
+                    // cleared first, so orders already listed are not added a second time.
                     // RunWorkerAsync throws if bWload is still busy; the catch above then logs the
                     // error.
+                    this.dGVzam.DataSource = null;
+                    lOrders.Clear();
+                    showOrder.Clear();
                     this.bWload.RunWorkerAsync();
                 }
             }
