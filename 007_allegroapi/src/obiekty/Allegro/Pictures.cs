@@ -41,6 +41,10 @@ namespace allegro_api.obiekty.Allegro
 
             string hash = string.Empty;
 
+            // An app without an image query has no photos to load.
+            if (string.IsNullOrEmpty(Query))
+                return;
+
             try
             {
                 using (AllegroContext ctx3 = new AllegroContext(EmoConnectionString))
@@ -140,6 +144,7 @@ namespace allegro_api.obiekty.Allegro
             catch (Exception ex)
             {
                 _ = ex.Message;
+                throw;
             }
         }
 
