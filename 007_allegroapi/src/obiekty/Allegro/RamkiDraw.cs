@@ -475,16 +475,20 @@ namespace allegro_api.obiekty.Allegro
                     {
                         width = imgPhoto.Width / 3;
                     }
-                    // The logo is resized through two temporary files, which are not deleted here.
+                    // The logo is resized through two temporary files, which are deleted after drawing.
                     string fileName = Path.GetTempFileName();
                     string filename2 = Path.GetTempFileName();
                     imgLogo.Save(filename2);
                     emoToolKit.ERP.pushImg.makeMiniatura2(filename2, fileName, width, false);
-                    Image image = Image.FromFile(fileName);
-                    int x = (imgPhoto.Width / 2) - (image.Width / 2);
-                    int y = (imgPhoto.Height / 2) - (image.Height / 2);
-                    // The logo is centred on the photo at the alpha set above.
-                    grPhoto.DrawImage(image, new Rectangle(x, y, x + image.Width, y + image.Height), 0, 0, imgPhoto.Width, imgPhoto.Height, GraphicsUnit.Pixel, attributes);
+                    using (Image image = Image.FromFile(fileName))
+                    {
+                        int x = (imgPhoto.Width / 2) - (image.Width / 2);
+                        int y = (imgPhoto.Height / 2) - (image.Height / 2);
+                        // The logo is centred on the photo at the alpha set above.
+                        grPhoto.DrawImage(image, new Rectangle(x, y, image.Width, image.Height), 0, 0, image.Width, image.Height, GraphicsUnit.Pixel, attributes);
+                    }
+                    File.Delete(fileName);
+                    File.Delete(filename2);
 
                     grPhoto.Save();
                 }
