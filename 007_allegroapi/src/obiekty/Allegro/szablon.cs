@@ -1077,9 +1077,9 @@ namespace allegro_api.obiekty.Allegro
             c.input.buyNowPrice.amount = (decimal)item.kupTeraz;
             c.input.buyNowPrice.currency = "PLN";
             c.id = guid;
-            // Only item.idOferty fills the URL path; guid is passed to Format but has no
-            // placeholder and only goes into the command body.
-            string url = string.Format("/sale/offer-price-change-commands/{0}?state=active", item.idOferty, guid);
+            // item.idOferty names the offer in the URL path and guid is the command id, also sent
+            // in the command body.
+            string url = string.Format("/offers/{0}/change-price-commands/{1}?state=active", item.idOferty, guid);
             emoToolKit.Eksport.Shops.Definitions.AllegroREST.ChangePriceCommand.ChangePriceCommandResponse res = api.DoRequest<emoToolKit.Eksport.Shops.Definitions.AllegroREST.ChangePriceCommand.ChangePriceCommandResponse>(IdUstawienia, url, SendHelperREST.TypeREST.PUT, c);
             if (res != null)
             {
