@@ -80,6 +80,7 @@ namespace allegro_api.obiekty.Interfejs.Parametry
         {
             string wynik = string.Empty;
             DataSet ds;
+            string x = null;
             try
             {
                 ds = new DataSet();
@@ -94,7 +95,7 @@ namespace allegro_api.obiekty.Interfejs.Parametry
 
                 string query0 = string.Format(ConfigurationManager.GetWartosc(ConfigurationManager.KonfigSektorID.TowaryProdukty_PW, ConfigurationManager.KonfigGrupaID.TowaryProdukty_Sklep_Polacz_z_W2S_parametr_query), IdUstawienia, FirmaId);
                 
-                string x = _Conn.Database;
+                x = _Conn.Database;
 
                 _Conn.ChangeDatabase(BazaERP);
                 SqlDataAdapter adapter;
@@ -110,11 +111,11 @@ namespace allegro_api.obiekty.Interfejs.Parametry
                     {
                         if (r["TEDId"].ToString() == "1" & _CechyTabeleDodatkowe)
                         {
-                            query += string.Format("union select TRIM({0}) as Symbol,'{1}' as Id, {2} as Wartość, '{3}' as ProductStoreUsageId from tw_PozycjeDodDane where TwID={4} and MgID=@MgID and {5} and {6}='{7}'{8} union ", _SymbolProduktu, r["ParametrId"].ToString(), r["Wartość"].ToString(), r["ProductStoreUsageId"].ToString(), IdUstawienia.ToString(), _ExpAtrybut ? "ExportAtributes='True'" : "(ExportAtributes='True' or ExportAtributes='False')", _SeparatorAtrybutu, produkt.ToString());
+                            query += string.Format("select TRIM({0}) as Symbol,'{1}' as Id, {2} as Wartość, '{3}' as ProductStoreUsageId from tw_PozycjeDodDane where TwID={4} and MgID=@MgID and {5} and {6}='{7}' union ", _SymbolProduktu, r["ParametrId"].ToString(), r["Wartość"].ToString(), r["ProductStoreUsageId"].ToString(), produkt.ToString(), _ExpAtrybut ? "ExportAtributes='True'" : "(ExportAtributes='True' or ExportAtributes='False')", _SeparatorAtrybutu, produkt.ToString());
                         }
                         else if (r["TEDId"].ToString() == "0" & _CechyPolaDodatkowe)
                         {
-                            query += string.Format("union select TRIM({0}) as Symbol,'{1}' as Id, {2} as Wartość, '{3}' as ProductStoreUsageId from tw_Karta where TwID={4} and MgID=@MgID and {5} and Name='{6}'{7} union ", _SymbolProduktu, r["ParametrId"].ToString(), r["Wartość"].ToString(), r["ProductStoreUsageId"].ToString(), IdUstawienia.ToString(), _ExpAtrybut, _SeparatorAtrybutu, produkt.ToString());
+                            query += string.Format("select TRIM({0}) as Symbol,'{1}' as Id, {2} as Wartość, '{3}' as ProductStoreUsageId from tw_Karta where TwID={4} and MgID=@MgID and {5} and Name='{6}' union ", _SymbolProduktu, r["ParametrId"].ToString(), r["Wartość"].ToString(), r["ProductStoreUsageId"].ToString(), produkt.ToString(), _ExpAtrybut ? "ExportAtributes='True'" : "(ExportAtributes='True' or ExportAtributes='False')", _SeparatorAtrybutu, produkt.ToString());
                         }
                     }
 
@@ -137,9 +138,10 @@ namespace allegro_api.obiekty.Interfejs.Parametry
                         foreach (DataRow r in ds.Tables["tpw_Params"].Rows)
                         {
                             _czycos = true;
-                            wynik += string.Format(param, r["Id"].ToString().Trim(), r["Wartość"].ToString().Trim());
+                            wynik += string.Format(param, JsonEscape(r["Id"].ToString().Trim()), JsonEscape(r["Wartość"].ToString().Trim()));
                         }
 
+                        wynik = wynik.TrimEnd(',');
                         wynik += "],";
 
                         if (_czycos == false) wynik = string.Empty;
@@ -151,7 +153,6 @@ namespace allegro_api.obiekty.Interfejs.Parametry
 
                 }
 
-                _Conn.ChangeDatabase(x);
 
 
             }
@@ -164,10 +165,16 @@ namespace allegro_api.obiekty.Interfejs.Parametry
             finally
             {
                 ds = null;
+                if (x != null && _Conn.State == ConnectionState.Open) _Conn.ChangeDatabase(x);
 
             }
 
             return wynik;
+        }
+
+        private static string JsonEscape(string s)
+        {
+            return s.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r", "\\r").Replace("\n", "\\n").Replace("\t", "\\t");
         }
     }
 
