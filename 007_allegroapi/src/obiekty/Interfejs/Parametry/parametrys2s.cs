@@ -178,23 +178,23 @@ namespace allegro_api.obiekty.Interfejs.Parametry
 
 
                             string domyslna = string.Format(lormeVan.Get.Query.ConfigurationManager.GetWartosc(annexTypeId, "Ost_QueryProductParameterAttribute"),
-                                cechaId,
-                                atrTekst.Replace("tm14", string.Empty),
-                                row["nazwa"].ToString(),
+                                EscSql(cechaId),
+                                EscSql(atrTekst.Replace("tm14", string.Empty)),
+                                EscSql(row["nazwa"].ToString()),
                                 i);
 
-                            sql_suff += string.Format(lormeVan.Get.Query.ConfigurationManager.GetWartosc(annexTypeId, "Ost_QueryProductParameterPoSelect"), row["cecha"].ToString(),
-                                row["nazwa"].ToString(),
+                            sql_suff += string.Format(lormeVan.Get.Query.ConfigurationManager.GetWartosc(annexTypeId, "Ost_QueryProductParameterPoSelect"), EscSql(row["cecha"].ToString()),
+                                EscSql(row["nazwa"].ToString()),
                                 uProdukty.SklepSymbolProduktu,
                                 domyslna,
-                                atrWartosc,
+                                EscSql(atrWartosc),
                                 i,
                                 template_suff);
                         }
                         else
                         {
-                            sql_suff += string.Format(lormeVan.Get.Query.ConfigurationManager.GetWartosc(annexTypeId, "Ost_QueryProductParameterPoNotSelect"), row["cecha"].ToString(),
-                                row["nazwa"].ToString(),
+                            sql_suff += string.Format(lormeVan.Get.Query.ConfigurationManager.GetWartosc(annexTypeId, "Ost_QueryProductParameterPoNotSelect"), EscSql(row["cecha"].ToString()),
+                                EscSql(row["nazwa"].ToString()),
                                 uProdukty.SklepSymbolProduktu,
                                 template_suff);
                         }
@@ -289,7 +289,8 @@ namespace allegro_api.obiekty.Interfejs.Parametry
 
                     bool czyJest = false;
                     // Jeżeli nie pobrano wariantów to nie twórz panelu wyboru
-                    foreach (DataRow row0 in ds.Tables["Table"].Select(string.Format("taw3nc like '{0}'", StringExtensions.EscapeLikeValue(symbol))))
+                    DataTable tabela = ds.Tables["Table"];
+                    foreach (DataRow row0 in (tabela.Columns.Contains("taw3nc") ? tabela.Select(string.Format("taw3nc like '{0}'", StringExtensions.EscapeLikeValue(symbol))) : tabela.Select()))
                     {
                         czyJest = true;
                         uPanel += string.Format(uPanelWariant,
@@ -322,6 +323,11 @@ namespace allegro_api.obiekty.Interfejs.Parametry
         public string MakePanel(int SzablonId)
         {
             return string.Empty;
+        }
+
+        private static string EscSql(string wartosc)
+        {
+            return wartosc == null ? null : wartosc.Replace("'", "''");
         }
     }
 }
