@@ -48,21 +48,21 @@ namespace emo.Core.Rejestry.Helpers
 
 		/// <summary>
 		/// Builds an instance from explicit values without touching storage. ConnStr and Rejestry
-		/// stay null here, and the public properties keep their defaults.
+		/// stay null here, and the public properties take the given values.
 		/// </summary>
 		public FTP(string host, string pwd, string user, string type, int port, bool passive, string pathSetup = "", string path = "", string pathMin = "", string pathAvg = "")
 		{
 			@static = true;
-			this.host = host;
-			this.pwd = pwd;
-			this.user = user;
-			this.type = type;
-			this.port = port;
-			this.pathSetup = pathSetup;
-			this.path = path;
-			this.pathMin = pathMin;
-			this.pathAvg = pathAvg;
-			this.passive = passive;
+			this.host = Host = host;
+			this.pwd = Pwd = pwd;
+			this.user = User = user;
+			this.type = Type = type;
+			this.port = Port = port;
+			this.pathSetup = PathSetup = pathSetup;
+			this.path = Path = path;
+			this.pathMin = PathMin = pathMin;
+			this.pathAvg = PathAvg = pathAvg;
+			this.passive = Pasive = passive;
 		}
 
 		/// <summary>
