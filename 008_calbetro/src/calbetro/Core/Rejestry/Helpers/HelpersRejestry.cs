@@ -658,6 +658,7 @@ namespace emo.Core.Rejestry.Helpers
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
         }
