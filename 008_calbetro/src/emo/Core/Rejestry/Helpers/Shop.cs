@@ -25,13 +25,13 @@ namespace emo.Core.Rejestry.Helpers
         /// </summary>
         internal List<HelpersRejestry.MapRegistry> Maps = new List<HelpersRejestry.MapRegistry>
         {
-            new HelpersRejestry.MapRegistry { Name = "Host", DBName = "Host", Koduj = true, WithOutTrim = false, TypeValue = "string" },
-                        new HelpersRejestry.MapRegistry { Name = "Schema", DBName = "Baza", Koduj = true, WithOutTrim = false, TypeValue = "string" },
-                        new HelpersRejestry.MapRegistry { Name = "Pwd", DBName = "Pwd", Koduj = true, WithOutTrim = false, TypeValue = "string" },
-                        new HelpersRejestry.MapRegistry { Name = "User", DBName = "User", Koduj = true, WithOutTrim = false, TypeValue = "string" },
-                        new HelpersRejestry.MapRegistry { Name = "Prefix", DBName = "Prefix", Koduj = true, WithOutTrim = false, TypeValue = "string" },
+            new HelpersRejestry.MapRegistry { Name = "SQLServer", DBName = "Host", Koduj = true, WithOutTrim = false, TypeValue = "string" },
+                        new HelpersRejestry.MapRegistry { Name = "SQLDBName", DBName = "Baza", Koduj = true, WithOutTrim = false, TypeValue = "string" },
+                        new HelpersRejestry.MapRegistry { Name = "SQLPwd", DBName = "Pwd", Koduj = true, WithOutTrim = false, TypeValue = "string" },
+                        new HelpersRejestry.MapRegistry { Name = "SQLUser", DBName = "User", Koduj = true, WithOutTrim = false, TypeValue = "string" },
+                        new HelpersRejestry.MapRegistry { Name = "SQLPrefix", DBName = "Prefix", Koduj = true, WithOutTrim = false, TypeValue = "string" },
                         new HelpersRejestry.MapRegistry { Name = "KluczSote", DBName = "KluczSote", Koduj = true, WithOutTrim = false, TypeValue = "string" },
-                        new HelpersRejestry.MapRegistry { Name = "Port", DBName = "Port", Koduj = true, WithOutTrim = false, TypeValue = "int" }
+                        new HelpersRejestry.MapRegistry { Name = "SQLPort", DBName = "Port", Koduj = true, WithOutTrim = false, TypeValue = "int" }
 
 
 
