@@ -73,5 +73,53 @@ INSERT INTO tw_Stan (st_TowId, st_MagId, st_Stan) VALUES (1, 1, 10), (2, 1, 10)"
                 Assert.Equal("1234563218", Wartosc(sql, "SELECT adr_NIP FROM adr__Ewid WHERE adr_TypAdresu = 1 AND adr_IdObiektu = " + klient));
             }
         }
+
+        [Fact]
+        public void AServiceLineOfTheOrderIsWrittenToTheOrderInSubiektGT()
+        {
+            var b = new SqlConnectionStringBuilder(SqlStandIn.ConnStr("SubiektGT"));
+            lormeVan.Get.Query.ConfigurationManager.ConnStr = SqlStandIn.ConnStr("emoa2c");
+            using (var sql = new SqlConnection(b.ConnectionString))
+            {
+                sql.Open();
+                Wartosc(sql, @"DELETE FROM dok_Pozycja; DELETE FROM dok__Dokument; DELETE FROM tw_Stan; DELETE FROM tw__Towar; DELETE FROM kh__Kontrahent;
+DELETE FROM adr__Ewid; DELETE FROM tel__Ewid; DELETE FROM kh_Pracownik; DELETE FROM sl_Magazyn; DELETE FROM sl_StawkaVAT;
+INSERT INTO sl_StawkaVAT (vat_Nazwa, vat_Symbol, vat_Stawka) VALUES ('23%', '23', 23);
+INSERT INTO sl_Magazyn (mag_Id, mag_Symbol, mag_Nazwa) VALUES (1, 'MAG', 'Magazyn główny');
+INSERT INTO tw__Towar (tw_Id, tw_Symbol, tw_Nazwa, tw_Rodzaj) VALUES (1, 'KUBEK-1', 'Kubek', 1), (3, 'TRANSPORT', 'Transport', 2);
+INSERT INTO tw_Stan (st_TowId, st_MagId, st_Stan) VALUES (1, 1, 10)");
+            }
+            var z = new dok { Id = 602, Numer = "WWW/GT2", F_Nazwa = "Firma Testowa", F_NIP = "1234563218", F_Mail = "firma@test.pl", F_Telefon = "600100200", Data = "2024-05-06 10:00:00", Dok_Dokument = "Faktura", Suma = 36.9m };
+            z.Uzytkownik = new usr { Imie = "Jan", Nazwisko = "Nowak" };
+            z.Adresy.Add(new adres { Typ = 1, Nazwa = "Jan Nowak", Imie = "Jan", Nazwisko = "Nowak", Ulica = "Polna", Numer = "1", Kod = "00-001", Miasto = "Warszawa", Kraj = "PL" });
+            z.Adresy.Add(new adres { Typ = 2, Nazwa = "Firma Testowa", Ulica = "Długa", Numer = "5", Kod = "00-002", Miasto = "Warszawa", Kraj = "PL", NIP = "1234563218", Company = true });
+            z.Linie.Add(new dok_line { Id = 1, Symbol = "KUBEK-1", Nazwa = "Kubek", Ilosc = 2, CenaBrutto = 12.3m, CenaNetto = 10m, VatS = "23", VatW = 0.23m, Jms = "szt." });
+            z.Linie.Add(new dok_line { Id = 2, Symbol = "TRANSPORT", Nazwa = "Transport", Ilosc = 1, CenaBrutto = 12.3m, CenaNetto = 10m, VatS = "23", VatW = 0.23m, Jms = "szt.", CzyUsluga = true });
+            var d = new DaneInput { IdProgramu = 1, IdUstawienia = 77, EmoBaza = "emos2s", MagazynGlowny = 1, CzyBrutto = true, ValidateTAXNumber = true, PoCzymSzykacProduktu = "tw_Symbol" };
+
+            bool ok;
+            string err;
+            using (iConnection conn = Fabryka.GetConn(1))
+            {
+                var domyslna = new ImportNexoTests.Konfiguracja { Server = b.DataSource, DatabaseName = b.InitialCatalog, UserName = b.UserID, Password = b.Password, AppUserName = "Szef" };
+                conn.Dane = new Wejcie { AppConfig = new ImportNexoTests.Konfiguracja(), DefaultConfig = domyslna, IdUstawienia = 77 };
+                Assert.True(conn.Open(null), conn.ErrMsg);
+                conn.BeginTransaction();
+                var im = new ImportDokumentu();
+                DaneOut wynik;
+                ok = im.Make(z, conn, d, out wynik);
+                err = im.ErrMsg;
+                if (ok) conn.Commit(); else conn.Rollback();
+            }
+
+            // the delivery service goes into the order beside the goods, and into its total
+            Assert.True(ok, err);
+            using (var sql = new SqlConnection(b.ConnectionString))
+            {
+                sql.Open();
+                Assert.Equal(1, Convert.ToInt32(Wartosc(sql, "SELECT COUNT(*) FROM dok_Pozycja WHERE ob_TowId = 3")));
+                Assert.Equal(36.9m, Convert.ToDecimal(Wartosc(sql, "SELECT dok_WartBrutto FROM dok__Dokument")));
+            }
+        }
     }
 }
