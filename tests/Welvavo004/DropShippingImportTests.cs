@@ -156,5 +156,46 @@ namespace Welvavo.Tests.Welvavo004
                 DbConfigParameters.cmdIsAuth = null;
             }
         }
+
+        [Fact]
+        public void TheDeliveryAddressKeepsItsRecipientAndAnOrderWithoutItsAddressesIsReportedFailed()
+        {
+            string connStr = Settings.SqlStandIn.ConnStr("emoa2c");
+            Settings.SqlStandIn.ProgramDatabase();
+            Execute(connStr, "DELETE FROM zamowienia_lines WHERE lzl_Document IN (SELECT lz_Id FROM zamowienia WHERE lz_Sklep = @s AND lz_IdSklepu IN (910411, 910412)); " +
+                "DELETE FROM zamowienia_adres WHERE lza_Dokument IN (SELECT lz_Id FROM zamowienia WHERE lz_Sklep = @s AND lz_IdSklepu IN (910411, 910412)); " +
+                "DELETE FROM zamowienia WHERE lz_Sklep = @s AND lz_IdSklepu IN (910411, 910412)");
+            try
+            {
+                // billing address Jan Kowalski, delivery to Anna Nowak
+                dok trzyAdresy = Order(910411, "Z/11", "KUB-1");
+                trzyAdresy.Adresy.Add(new adres { Imie = "Anna", Nazwisko = "Nowak", Ulica = "Leśna 7", Kod = "30-001", Miasto = "Kraków", Kraj = "PL" });
+                dok jedenAdres = Order(910412, "Z/12", "KUB-1");
+                jedenAdres.Adresy.RemoveAt(1);
+
+                var exported = a2c_dropshipping.export(new a2c_dropshipping.ExportInput
+                {
+                    worker = new BackgroundWorker { WorkerReportsProgress = true }, IdUstawienia = Sklep,
+                    uProdukty = new Produkty(connStr, "WelvaVo", Sklep) { SendOrdersReport = false },
+                    lOrders = new List<dok> { trzyAdresy, jedenAdres },
+                    showOrder = new List<OrderViewModel> { new OrderViewModel { Id = 910411, Import = true }, new OrderViewModel { Id = 910412, Import = true } }
+                });
+
+                Assert.True(exported.showReport.Single(r => r.Id == 910411).Transakcja);
+                Assert.False(exported.showReport.Single(r => r.Id == 910412).Transakcja);
+                using (var conn = new SqlConnection(connStr))
+                using (var cmd = new SqlCommand("SELECT lza_Nazwa FROM zamowienia_adres WHERE lza_Typ = 3 AND lza_Dokument IN (SELECT lz_Id FROM zamowienia WHERE lz_Sklep = @s AND lz_IdSklepu = 910411)", conn))
+                {
+                    conn.Open();
+                    cmd.Parameters.AddWithValue("@s", Sklep);
+                    Assert.Equal("Anna Nowak", cmd.ExecuteScalar());
+                }
+            }
+            finally
+            {
+                DbConfigParameters.cmdServer = DbConfigParameters.cmdDatabase = DbConfigParameters.cmdUser = DbConfigParameters.cmdPwd = null;
+                DbConfigParameters.cmdIsAuth = null;
+            }
+        }
     }
 }
