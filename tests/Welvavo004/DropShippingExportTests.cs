@@ -113,6 +113,35 @@ namespace Welvavo.Tests.Welvavo004
         }
 
         [Fact]
+        public void AnOrderWithOnlyADeliveryAddressIsSentAndAnotherWindowsLockIsKept()
+        {
+            ShopStandIn();
+            Sql("DELETE FROM Documents WHERE doc_SklepId = @s; DELETE FROM Documents_Processing WHERE proc_SklepId = @s; DELETE FROM dystrybutor_orders WHERE dorder_Sklep = @s; " +
+                "DELETE FROM zamowienia_lines WHERE lzl_Document IN (SELECT lz_Id FROM zamowienia WHERE lz_Sklep = @s); DELETE FROM zamowienia_adres WHERE lza_Dokument IN (SELECT lz_Id FROM zamowienia WHERE lz_Sklep = @s); " +
+                "DELETE FROM zamowienia WHERE lz_Sklep = @s; DELETE FROM sklepy_ustawienia WHERE su_Sklep = @s");
+            Sql("INSERT INTO sklepy_ustawienia (su_Sklep, su_Path, su_Name, su_Value) SELECT @s, su_Path, su_Name, su_Value FROM sklepy_ustawienia WHERE su_Sklep = 0 AND su_Path = 'DropShipping'");
+            Sql("INSERT INTO dystrybutor_orders (dorder_Sklep, dorder_Distributor, dorder_Delivery, dorder_Payment) VALUES (@s, 1, 'KURIER', 'PRZELEW')");
+            Order("917211", 1);
+            Order("917212", 1);
+            // order 917211 has its delivery address only; order 917212 is held by another window
+            Sql("UPDATE zamowienia_adres SET lza_Typ = 3 WHERE lza_Dokument IN (SELECT lz_Id FROM zamowienia WHERE lz_Sklep = @s AND lz_NumerSklepu = '917211')");
+            Sql("INSERT INTO Documents_Processing (proc_Date, proc_NumberId, proc_Number, proc_SklepId, proc_TypeId) SELECT GETDATE(), lz_Id, lz_NumerSklepu, @s, 1 FROM zamowienia WHERE lz_Sklep = @s AND lz_NumerSklepu = '917212'");
+
+            var uProdukty = new Produkty(connStr, appGlobal.programName, Sklep);
+            var loaded = a2c_dropshippingEksport.ZaladujZamowienia(new a2c_dropshippingEksport.LoadInput { worker = new BackgroundWorker(), IdUstawienia = Sklep, uProdukty = uProdukty });
+            Assert.Equal(new[] { "917211" }, loaded.showOrder.Select(o => o.Number).ToArray());
+            var exported = a2c_dropshippingEksport.export(new a2c_dropshippingEksport.ExportInput
+            {
+                worker = new BackgroundWorker { WorkerReportsProgress = true }, uProdukty = uProdukty, IdUstawienia = Sklep,
+                lOrders = loaded.lOrders, showOrder = loaded.showOrder
+            });
+
+            var sent = exported.showReport.Single(r => r.Zamowienie == "917211");
+            Assert.True(sent.WebAPI, sent.Komunikat);
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM Documents_Processing WHERE proc_SklepId = @s AND proc_TypeId = 1")));
+        }
+
+        [Fact]
         public void OrderDetailsShowTheLinesTotalAndBuyer()
         {
             // an order downloaded for shop 0 (the one the main menu opens) that is the shop's order 100001
