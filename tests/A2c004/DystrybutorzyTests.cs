@@ -61,5 +61,33 @@ namespace Welvavo.Tests.A2c004
             Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty WHERE p_Id = @p0", zostaje)));
             Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty_Ceny WHERE pc_Produkt = @p0", zostaje)));
         }
+
+        [Fact]
+        public void DeletingParametersRemovesTheDistributorsParametersAndTheirValues()
+        {
+            Settings.SqlStandIn.ProgramDatabase();
+            var rnd = new Random();
+            int sklep = rnd.Next(100000, 900000);
+            int dystrybutor = rnd.Next(100000, 900000);
+            int parametr = Convert.ToInt32(Sql("INSERT INTO parametry (par_Sklep, par_Nazwa) VALUES (@p0, 'Kolor'); SELECT CAST(SCOPE_IDENTITY() AS int)", sklep));
+            Sql("INSERT INTO parametry_Wartosci (parw_Parametr, parw_Dystrybutor, parw_Wartosc) VALUES (@p0, @p1, 'Czerwony')", parametr, dystrybutor);
+
+            using (var form = new a2c_dystrybutorzy(connStr) { sklep = sklep })
+            {
+                const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                typeof(a2c_dystrybutorzy).GetField("typUsuwania", flags).SetValue(form, 5);
+                typeof(a2c_dystrybutorzy).GetField("dystrybutor", flags).SetValue(form, dystrybutor);
+                var worker = (BackgroundWorker)typeof(a2c_dystrybutorzy).GetField("bwUsuwanie", flags).GetValue(form);
+                worker.RunWorkerCompleted -= (RunWorkerCompletedEventHandler)Delegate.CreateDelegate(typeof(RunWorkerCompletedEventHandler), form, "bwUsuwanie_RunWorkerCompleted");
+                worker.RunWorkerAsync();
+                DateTime end = DateTime.Now.AddSeconds(60);
+                while (worker.IsBusy && DateTime.Now < end)
+                    Application.DoEvents();
+                Assert.Equal(string.Empty, typeof(a2c_dystrybutorzy).GetField("errMsg", flags).GetValue(form));
+            }
+
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM parametry_Wartosci WHERE parw_Parametr = @p0", parametr)));
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM parametry WHERE par_Id = @p0", parametr)));
+        }
     }
 }
