@@ -100,6 +100,31 @@ namespace Welvavo.Tests.Polaczenie
             Assert.True(saved && shown);
         }
 
+        /// <summary>
+        /// Credentials saved unencrypted cannot be decrypted, so the check's worker throws: the form
+        /// reports the failure and stays open for the configuration instead of closing as connected.
+        /// </summary>
+        [Fact]
+        public void ACheckThatThrowsIsAFailure()
+        {
+            var config = new Config { Server = "127.0.0.1,14330", DatabaseName = emo.Core.Programy.bazy.emoa2c, UserName = "sa", Password = "sa" };
+            using (var form = new checkPolaczenie(string.Empty, config, new ApplicationParameters()))
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var boxes = Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList();
+                    foreach (Form f in boxes)
+                        f.Close();
+                    if (boxes.Count == 0 && form.Controls.Find("butKonf", true).Single().Enabled)
+                        form.Close();
+                };
+                timer.Start();
+                form.ShowDialog();
+                Assert.True(form.Error);
+            }
+        }
+
         private static checkPolaczenie Check(IDbConnectionConfiguration config)
         {
             var form = new checkPolaczenie(string.Empty, config, new ApplicationParameters());
