@@ -76,6 +76,20 @@ namespace Welvavo.Tests.Get003
         }
 
         [Fact]
+        public void ElzabPrintsADispositionalLineAtTheDispositionalRate()
+        {
+            // the fifth slot holds the dispositional rate (10000), the fourth 0%
+            Environment.SetEnvironmentVariable("FISCAL_STANDIN_VAT", "23,8,5,0,100");
+            var param = new Parametr { TypeConnection = Link.NETWORK, Name = "127.0.0.1:6001", PaymentName = "Gotówka", PaymentId = "0" };
+            var lines = new List<Line> { new Line { Name = "Usluga", Qty = 1, JM = "szt", Price = 10m, VAT = "DYSPOZYCYJNA" } };
+
+            Message result = HelperKasy.GetKasa("Elzab").AddReceipt(param, lines);
+
+            Assert.False(result.Error, result.Msg);
+            Assert.Contains("VAT=10000", Printed());
+        }
+
+        [Fact]
         public void UnknownModelRefusesEveryReceipt()
         {
             Message result = HelperKasy.GetKasa("").AddReceipt(new Parametr(), TwoLines("23"));
