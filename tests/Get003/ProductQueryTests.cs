@@ -44,5 +44,14 @@ namespace Welvavo.Tests.Get003
             Assert.Contains("Product.Product_StockLevelMin", gt);
             Assert.Equal(gt, Fabryka.GetProdukt(4).Allegro(Offer()));
         }
+
+        [Fact]
+        public void NexoListingSendsTheStockAsTheQuantityAndDefinesItsCtesOnce()
+        {
+            string nexo = Fabryka.GetProdukt(2).Allegro(Offer());
+
+            Assert.Contains("Ilosc = IlProd,", nexo);
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(nexo, @"\bIlPost as \("));
+        }
     }
 }
