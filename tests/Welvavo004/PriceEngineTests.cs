@@ -79,6 +79,16 @@ namespace Welvavo.Tests.Welvavo004
         }
 
         [Fact]
+        public void ACategoryPriceRangeMarginPricesAProductWhoseCategoryIsNotListed()
+        {
+            ExtensionMethods.input w = Input(null);
+            w.xMarze.Clear();
+            w.kategoria = 6;                          // no row of category 6 in the category list
+            w.xKategorieMarze.Add(new kategorie_Marza { katm_Kategoria = 6, katm_Od = 0, katm_Do = 100, katm_Marza = 25 });
+            Assert.Equal(12.50m, 10m.GetPrice(w));
+        }
+
+        [Fact]
         public void StatusAndLeadTimeComeFromTheStockRangeOfTheDistributorsStatus()
         {
             var xStatus = new List<dystrybutor_status>
