@@ -207,6 +207,25 @@ namespace Welvavo.Tests.A2c004
         }
 
         [Fact]
+        public void AWordOfTheExclusionDictionaryMatchesAsItIsWritten()
+        {
+            // the dictionary as "Słownik zastosuj" reads it: words to exclude ('w') and their exceptions ('b')
+            var slownik = new System.Data.DataTable();
+            foreach (string c in new[] { "nazwa", "t", "s" })
+                slownik.Columns.Add(c);
+            slownik.Rows.Add("3.5", "w", "3.5");
+            slownik.Rows.Add("2.0", "b", "2.0");
+            MethodInfo wyklucz = typeof(a2c_produkty).GetMethod("Wyklucz", BindingFlags.Instance | BindingFlags.NonPublic);
+            using (var form = new a2c_produkty())
+            {
+                Assert.True((bool)wyklucz.Invoke(form, new object[] { "Dysk 3.5 cala", slownik }));
+                Assert.False((bool)wyklucz.Invoke(form, new object[] { "Dysk 345 GB", slownik }));
+                Assert.True((bool)wyklucz.Invoke(form, new object[] { "Dysk 3.5 cala 210 GB", slownik }));
+                Assert.False((bool)wyklucz.Invoke(form, new object[] { "Dysk 3.5 cala USB 2.0", slownik }));
+            }
+        }
+
+        [Fact]
         public void ClickingAProductShowsItsPhotos()
         {
             int sklep = new Random().Next(100000, 900000);
