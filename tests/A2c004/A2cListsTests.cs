@@ -73,6 +73,24 @@ namespace Welvavo.Tests.A2c004
         }
 
         [Fact]
+        public void AWordOfLettersOnlyTypedInTheDictionaryIsSaved()
+        {
+            Sql("DELETE FROM wykluczenia WHERE wyk_sklep = 0; INSERT INTO wykluczenia (wyk_sklep, wyk_slowo, wyk_wyklucz, wyk_wyjatek) VALUES (0, 'abc1', 1, 0)");
+            using (var menu = new MenuScreen("Słownik wykluczeń"))
+            {
+                var grid = menu.Field<DataGridView>("dGVpro");
+                menu.WaitFor(() => grid.Columns.Contains("wyk_slowo"));
+                // the word is changed to "kabel"
+                grid.CurrentCell = grid.Rows[0].Cells["wyk_slowo"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "kabel";
+                grid.CurrentCell = grid.Rows[0].Cells["wyk_wyklucz"];
+                Assert.Empty(menu.Messages);
+            }
+            Assert.Equal(new[] { "kabel" }, Rows("SELECT wyk_slowo FROM wykluczenia WHERE wyk_sklep = 0"));
+        }
+
+        [Fact]
         public void ADeliveryCostAddedInTheGridIsSavedForItsDistributor()
         {
             Sql("DELETE FROM delivery_cost WHERE kd_Sklep = 0; DELETE FROM dystrybutor_sklep WHERE dysts_Dystrybutor IN (9101, 9102); DELETE FROM sl_dystrybutor WHERE dyst_Id IN (9101, 9102);"
