@@ -93,8 +93,8 @@ namespace Welvavo.Tests.A2c004
         private static void Parametr(int produkt, int dystrybutor, string nazwa, string wartosc)
         {
             Sql("INSERT INTO parametry (par_Sklep, par_Nazwa) VALUES (0, @p0); DECLARE @par int = SCOPE_IDENTITY();"
-                + " INSERT INTO parametry_Wartosci (parw_Parametr, parw_Dystrybutor, parw_Wartosc, pw_Produkt) VALUES (@par, @p1, @p2, @p3);"
-                + " INSERT INTO produkty_Parametr (pp_Produkt, pp_Parametr, pp_Wartosc) VALUES (@p3, @par, SCOPE_IDENTITY())", nazwa, dystrybutor, wartosc, produkt);
+                + " INSERT INTO parametry_Wartosci (parw_Parametr, parw_Dystrybutor, parw_Wartosc, pw_Produkt) VALUES (@par, @p1, @p2, @p3); DECLARE @w int = SCOPE_IDENTITY();"
+                + " INSERT INTO produkty_Parametr (pp_Produkt, pp_Parametr, pp_Wartosc) VALUES (@p3, @par, @w)", nazwa, dystrybutor, wartosc, produkt);
         }
 
         private static string[] Wlasne(int produkt)
