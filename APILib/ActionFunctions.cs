@@ -3,7 +3,7 @@ namespace APILib
     /// <summary>
     /// SQL of the product screen's maintenance jobs (a2c_produkty: F8 deletions, dictionary,
     /// products without a category). The texts take the shop as @id; the others are procedure
-    /// names. Schema: 004_Welvavo/sql/emoa2c.sql.
+    /// names. Schema: sql/emoa2c.Welvavo.sql.
     /// </summary>
     public static class ActionFunctions
     {

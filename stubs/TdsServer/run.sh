@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Stand-in for Microsoft SQL Server: starts PostgreSQL (own cluster, 127.0.0.1 only) and the TDS server
 # in the background, waits until both answer, then loads the shipped T-SQL schema files
-# (<part>/sql/<db>.sql, each into database <db>; a file is loaded again only when it changed).
+# (sql/<db>.<part>.sql and stubs/sql/<db>.sql, each into database <db>; a file is loaded again only when it changed).
 # Idempotent: what already runs is left running.
 # Settings (environment): TDS_PORT (14330), TDS_PG_PORT (54330), TDS_PG_DATA (/tmp/tds_pg),
 # TDS_BIN (/tmp/tds_server), TDS_USER / TDS_PASSWORD (sa / sa).
@@ -44,12 +44,20 @@ if ! answers; then
   answers || { echo "TdsServer did not start, see $bin/server.log" >&2; exit 1; }
 fi
 
-# schema files shipped by the parts: <part>/sql/<db>.sql. When any file of a database (or the server)
-# changed, that database is made anew from all its files.
+# schema files: sql/<db>.<part>.sql, shipped by the parts, in the parts' order (001 to 009: a later part's file
+# builds on an earlier one's; a part not listed comes after them), then the stand-ins' stubs/sql/<db>.sql.
+# When any file of a database (or the server) changed, that database is made anew from all its files.
+parts=(AllegroDescriptionEditorEnums emoContext lormeVan Welvavo erpapi emo allegroapi calbetro)
 shopt -s nullglob
 psql_tds() { "$pgbin/psql" -h 127.0.0.1 -p "$pgport" -U postgres -d tds -qtAc "$1"; }
-for db in $(for f in "$root"/*/sql/*.sql; do basename "$f" .sql; done | sort -u); do
-  files=("$root"/*/sql/"$db".sql)
+db_files() {   # the files of database $1, in load order
+  local p f; local -A listed=()
+  for p in "${parts[@]}"; do f="$root/sql/$1.$p.sql"; [ -f "$f" ] && { echo "$f"; listed[$f]=1; }; done
+  for f in "$root"/sql/"$1".*.sql; do [ -n "${listed[$f]:-}" ] || echo "$f"; done
+  for f in "$root"/*/sql/"$1".sql; do echo "$f"; done
+}
+for db in $(for f in "$root"/sql/*.sql "$root"/*/sql/*.sql; do b="$(basename "$f" .sql)"; echo "${b%%.*}"; done | sort -u); do
+  mapfile -t files < <(db_files "$db")
   hash="$(cat "${files[@]}" "$here"/*.cs "$here"/bootstrap.sql | sha1sum | cut -c1-40)"   # made anew when the server changed too
   [ "$(psql_tds "SELECT hash FROM public.tds_loaded WHERE file='$db'")" = "$hash" ] && continue
   psql_tds "DROP SCHEMA IF EXISTS \"$(echo "$db" | tr A-Z a-z)\" CASCADE; DELETE FROM public.tds_procs WHERE db = lower('$db')" 2>/dev/null

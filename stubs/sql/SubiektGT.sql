@@ -373,7 +373,7 @@ CREATE TABLE tw_Model (
 );
 GO
 -- What the Allegro screens (007) read through their per-program SQL (konfiguracja of program 1, in
--- 003_lormeVan/sql/emoa2c.sql): payment forms, users, kits and currency rates.
+-- sql/emoa2c.lormeVan.sql): payment forms, users, kits and currency rates.
 CREATE TABLE sl_FormaPlatnosci (
     fp_Id int NOT NULL PRIMARY KEY,
     fp_Nazwa nvarchar(50) NOT NULL,

@@ -3,7 +3,7 @@ using System.Data.Entity;
 namespace emoToolKit.Data.A2C
 {
     /// <summary>
-    /// EF6 context of the program's database emoa2c (schema: 004_Welvavo/sql/emoa2c.sql).
+    /// EF6 context of the program's database emoa2c (schema: sql/emoa2c.Welvavo.sql).
     /// Built from a connection string; the schema is never created or migrated from here.
     /// </summary>
     public class A2CModel : DbContext

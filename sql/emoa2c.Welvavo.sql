@@ -886,7 +886,7 @@ AS
 GO
 
 -- Drop-shipping seed: a distributor whose drop-shipping service is the shop stand-in's (stubs/Shop; its address and
--- login for shop 0 are settings in 008_calbetro/sql/emoa2c.sql), with its delivery and payment codes for shop 0, and
+-- login for shop 0 are settings in sql/emoa2c.calbetro.sql), with its delivery and payment codes for shop 0, and
 -- its two products in shop 0 that the shop stand-in's orders hold (KUB-1, TAL-2), so their lines are its.
 INSERT INTO sl_dystrybutor (dyst_Id, dyst_Nazwa, dyst_Prefiks) VALUES (1, 'Dystrybutor drop shipping', 'DS');
 INSERT INTO dystrybutor_orders (dorder_Sklep, dorder_Distributor, dorder_Delivery, dorder_Payment) VALUES (0, 1, 'KURIER', 'PRZELEW');
