@@ -1,6 +1,6 @@
 -- emoa2c: the program's own database (A2C module: distributor products pushed to a shop).
 -- Tables of emoToolKit.Data.A2C.A2CModel and the tables, views and procedures that the
--- screens of 004_Welvavo/src/formatki/a2c call, in their plainest working form.
+-- screens of Welvavo/formatki/a2c call, in their plainest working form.
 
 CREATE TABLE produkty (
     p_Id int IDENTITY(1,1) PRIMARY KEY,
