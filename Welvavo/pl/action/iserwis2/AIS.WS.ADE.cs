@@ -16,46 +16,46 @@ namespace Welvavo.pl.action.iserwis2 {
             // Delegate combination makes a new delegate, and += on a field is not atomic, so
             // handlers added from two threads at once can lose one. Add them from the thread that
             // owns the client.
-            add { qj += value; }
+            add { productExtensionTypes_GetCompletedHandler += value; }
             // Removing a handler that was never added, or removing from an empty field, leaves the
             // field as it was and throws nothing. If the same handler was added twice, only its
             // last added copy is removed.
-            remove { qj -= value; }
+            remove { productExtensionTypes_GetCompletedHandler -= value; }
         }
         
         public event ProductExtensions_GetCompletedEventHandler ProductExtensions_GetCompleted {
-            add { qk += value; }
-            remove { qk -= value; }
+            add { productExtensions_GetCompletedHandler += value; }
+            remove { productExtensions_GetCompletedHandler -= value; }
         }
         
         public event ProductsExtensions_GetCompletedEventHandler ProductsExtensions_GetCompleted {
-            add { ql += value; }
-            remove { ql -= value; }
+            add { productsExtensions_GetCompletedHandler += value; }
+            remove { productsExtensions_GetCompletedHandler -= value; }
         }
         
         public event ProductsExtensionsWarrantyCountries_GetCompletedEventHandler ProductsExtensionsWarrantyCountries_GetCompleted {
-            add { qm += value; }
-            remove { qm -= value; }
+            add { productsExtensionsWarrantyCountries_GetCompletedHandler += value; }
+            remove { productsExtensionsWarrantyCountries_GetCompletedHandler -= value; }
         }
         
         public event ProductExtensionsWarrantyCountries_GetCompletedEventHandler ProductExtensionsWarrantyCountries_GetCompleted {
-            add { qn += value; }
-            remove { qn -= value; }
+            add { productExtensionsWarrantyCountries_GetCompletedHandler += value; }
+            remove { productExtensionsWarrantyCountries_GetCompletedHandler -= value; }
         }
         
         public event ProductsExtensionLanguagesVersion_GetCompletedEventHandler ProductsExtensionLanguagesVersion_GetCompleted {
-            add { qo += value; }
-            remove { qo -= value; }
+            add { productsExtensionLanguagesVersion_GetCompletedHandler += value; }
+            remove { productsExtensionLanguagesVersion_GetCompletedHandler -= value; }
         }
         
         public event ProductExtensionLanguagesVersion_GetCompletedEventHandler ProductExtensionLanguagesVersion_GetCompleted {
-            add { qp += value; }
-            remove { qp -= value; }
+            add { productExtensionLanguagesVersion_GetCompletedHandler += value; }
+            remove { productExtensionLanguagesVersion_GetCompletedHandler -= value; }
         }
         
         public event ElectronicLicence_GetCompletedEventHandler ElectronicLicence_GetCompleted {
-            add { qq += value; }
-            remove { qq -= value; }
+            add { electronicLicence_GetCompletedHandler += value; }
+            remove { electronicLicence_GetCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -63,53 +63,53 @@ namespace Welvavo.pl.action.iserwis2 {
         /// field holds at least one handler when that call finishes.
         /// </summary>
         public event RMA_Entries_AddCompletedEventHandler RMA_Entries_AddCompleted {
-            add { qr += value; }
-            remove { qr -= value; }
+            add { rMA_Entries_AddCompletedHandler += value; }
+            remove { rMA_Entries_AddCompletedHandler -= value; }
         }
         
         public event RMA_Entries_GetCompletedEventHandler RMA_Entries_GetCompleted {
-            add { qs += value; }
-            remove { qs -= value; }
+            add { rMA_Entries_GetCompletedHandler += value; }
+            remove { rMA_Entries_GetCompletedHandler -= value; }
         }
         
         public event RMA_Entry_GetCompletedEventHandler RMA_Entry_GetCompleted {
-            add { qt += value; }
-            remove { qt -= value; }
+            add { rMA_Entry_GetCompletedHandler += value; }
+            remove { rMA_Entry_GetCompletedHandler -= value; }
         }
         
         public event Order_SSI_AddCompletedEventHandler Order_SSI_AddCompleted {
-            add { qu += value; }
-            remove { qu -= value; }
+            add { order_SSI_AddCompletedHandler += value; }
+            remove { order_SSI_AddCompletedHandler -= value; }
         }
         
         public event Order_SSI_CheckCompletedEventHandler Order_SSI_CheckCompleted {
-            add { qv += value; }
-            remove { qv -= value; }
+            add { order_SSI_CheckCompletedHandler += value; }
+            remove { order_SSI_CheckCompletedHandler -= value; }
         }
         
         public event Order_SSI_ConfirmCompletedEventHandler Order_SSI_ConfirmCompleted {
-            add { qw += value; }
-            remove { qw -= value; }
+            add { order_SSI_ConfirmCompletedHandler += value; }
+            remove { order_SSI_ConfirmCompletedHandler -= value; }
         }
         
         public event Order_SSI_RemoveCompletedEventHandler Order_SSI_RemoveCompleted {
-            add { qx += value; }
-            remove { qx -= value; }
+            add { order_SSI_RemoveCompletedHandler += value; }
+            remove { order_SSI_RemoveCompletedHandler -= value; }
         }
         
         public event Order_SSI_StatusGetCompletedEventHandler Order_SSI_StatusGetCompleted {
-            add { qy += value; }
-            remove { qy -= value; }
+            add { order_SSI_StatusGetCompletedHandler += value; }
+            remove { order_SSI_StatusGetCompletedHandler -= value; }
         }
         
         public event SSI_Address_GetCompletedEventHandler SSI_Address_GetCompleted {
-            add { qz += value; }
-            remove { qz -= value; }
+            add { sSI_Address_GetCompletedHandler += value; }
+            remove { sSI_Address_GetCompletedHandler -= value; }
         }
         
         public event SSI_File_AddCompletedEventHandler SSI_File_AddCompleted {
-            add { ra += value; }
-            remove { ra -= value; }
+            add { sSI_File_AddCompletedHandler += value; }
+            remove { sSI_File_AddCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -117,28 +117,28 @@ namespace Welvavo.pl.action.iserwis2 {
         /// handlers after it.
         /// </summary>
         public event SSI_CustomerOrder_AddCompletedEventHandler SSI_CustomerOrder_AddCompleted {
-            add { rb += value; }
-            remove { rb -= value; }
+            add { sSI_CustomerOrder_AddCompletedHandler += value; }
+            remove { sSI_CustomerOrder_AddCompletedHandler -= value; }
         }
         
         public event SSI_CustomerOrder_CancelCompletedEventHandler SSI_CustomerOrder_CancelCompleted {
-            add { rc += value; }
-            remove { rc -= value; }
+            add { sSI_CustomerOrder_CancelCompletedHandler += value; }
+            remove { sSI_CustomerOrder_CancelCompletedHandler -= value; }
         }
         
         public event SSI_CustomerOrder_File_AddCompletedEventHandler SSI_CustomerOrder_File_AddCompleted {
-            add { rd += value; }
-            remove { rd -= value; }
+            add { sSI_CustomerOrder_File_AddCompletedHandler += value; }
+            remove { sSI_CustomerOrder_File_AddCompletedHandler -= value; }
         }
         
         public event SSI_CustomerOrder_GetCompletedEventHandler SSI_CustomerOrder_GetCompleted {
-            add { re += value; }
-            remove { re -= value; }
+            add { sSI_CustomerOrder_GetCompletedHandler += value; }
+            remove { sSI_CustomerOrder_GetCompletedHandler -= value; }
         }
         
         public event SSI_CustomerOrder_RealizationCompletedEventHandler SSI_CustomerOrder_RealizationCompleted {
-            add { rf += value; }
-            remove { rf -= value; }
+            add { sSI_CustomerOrder_RealizationCompletedHandler += value; }
+            remove { sSI_CustomerOrder_RealizationCompletedHandler -= value; }
         }
     }
 }

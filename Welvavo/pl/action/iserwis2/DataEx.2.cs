@@ -17,7 +17,7 @@ namespace Welvavo.pl.action.iserwis2
       {
         // This takes a snapshot of the current invocation list. Delegates are immutable, so this
         // snapshot cannot change under us even if another thread subscribes at the same moment.
-        File_AddCompletedEventHandler addCompletedEventHandler = rg;
+        File_AddCompletedEventHandler addCompletedEventHandler = file_AddCompletedHandler;
         File_AddCompletedEventHandler addCompletedEventHandler1;
         do
         {
@@ -32,7 +32,7 @@ namespace Welvavo.pl.action.iserwis2
           // The new list is written only if the field still holds the snapshot. Either way,
           // CompareExchange returns what the field held just before the call, and the loop
           // condition compares that against the snapshot.
-          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<File_AddCompletedEventHandler>(ref rg, addCompletedEventHandler2, addCompletedEventHandler1);
+          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<File_AddCompletedEventHandler>(ref file_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
         while ((object)addCompletedEventHandler != (object)addCompletedEventHandler1);
       }
@@ -40,7 +40,7 @@ namespace Welvavo.pl.action.iserwis2
       {
         // Removal follows the same snapshot, build, and compare-exchange pattern as add. A plain
         // read-modify-write here could undo a subscription that another thread made concurrently.
-        File_AddCompletedEventHandler addCompletedEventHandler = rg;
+        File_AddCompletedEventHandler addCompletedEventHandler = file_AddCompletedHandler;
         File_AddCompletedEventHandler addCompletedEventHandler1;
         do
         {
@@ -52,7 +52,7 @@ namespace Welvavo.pl.action.iserwis2
           File_AddCompletedEventHandler addCompletedEventHandler2 = (File_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, (Delegate)value);
           // If another thread won the race, the returned value differs from the snapshot and the
           // loop recomputes the removal against that newer list.
-          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<File_AddCompletedEventHandler>(ref rg, addCompletedEventHandler2, addCompletedEventHandler1);
+          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<File_AddCompletedEventHandler>(ref file_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
         while ((object)addCompletedEventHandler != (object)addCompletedEventHandler1);
       }
@@ -68,7 +68,7 @@ namespace Welvavo.pl.action.iserwis2
       {
         // The loop below may run more than once under contention. Every iteration is side-effect
         // free until CompareExchange succeeds, so retrying is harmless.
-        File_UploadDoneCompletedEventHandler uploadDoneCompletedEventHandler = rh;
+        File_UploadDoneCompletedEventHandler uploadDoneCompletedEventHandler = file_UploadDoneCompletedHandler;
         File_UploadDoneCompletedEventHandler uploadDoneCompletedEventHandler1;
         do
         {
@@ -77,20 +77,20 @@ namespace Welvavo.pl.action.iserwis2
           // The loop condition compares with object casts to test reference identity. The delegate
           // == operator compares invocation lists by content, so a concurrent change that produced
           // an equal-looking list would wrongly end the loop and lose the other thread's update.
-          uploadDoneCompletedEventHandler = System.Threading.Interlocked.CompareExchange<File_UploadDoneCompletedEventHandler>(ref rh, uploadDoneCompletedEventHandler2, uploadDoneCompletedEventHandler1);
+          uploadDoneCompletedEventHandler = System.Threading.Interlocked.CompareExchange<File_UploadDoneCompletedEventHandler>(ref file_UploadDoneCompletedHandler, uploadDoneCompletedEventHandler2, uploadDoneCompletedEventHandler1);
         }
         while ((object)uploadDoneCompletedEventHandler != (object)uploadDoneCompletedEventHandler1);
       }
       remove
       {
         // This mirrors the add accessor, with Delegate.Remove in place of Combine.
-        File_UploadDoneCompletedEventHandler uploadDoneCompletedEventHandler = rh;
+        File_UploadDoneCompletedEventHandler uploadDoneCompletedEventHandler = file_UploadDoneCompletedHandler;
         File_UploadDoneCompletedEventHandler uploadDoneCompletedEventHandler1;
         do
         {
           uploadDoneCompletedEventHandler1 = uploadDoneCompletedEventHandler;
           File_UploadDoneCompletedEventHandler uploadDoneCompletedEventHandler2 = (File_UploadDoneCompletedEventHandler)Delegate.Remove(uploadDoneCompletedEventHandler1, (Delegate)value);
-          uploadDoneCompletedEventHandler = System.Threading.Interlocked.CompareExchange<File_UploadDoneCompletedEventHandler>(ref rh, uploadDoneCompletedEventHandler2, uploadDoneCompletedEventHandler1);
+          uploadDoneCompletedEventHandler = System.Threading.Interlocked.CompareExchange<File_UploadDoneCompletedEventHandler>(ref file_UploadDoneCompletedHandler, uploadDoneCompletedEventHandler2, uploadDoneCompletedEventHandler1);
         }
         while ((object)uploadDoneCompletedEventHandler != (object)uploadDoneCompletedEventHandler1);
       }
@@ -107,13 +107,13 @@ namespace Welvavo.pl.action.iserwis2
         // Handlers stored here must be added and removed only through these accessors. Writing the
         // field directly would bypass the compare-exchange and could lose concurrent
         // subscriptions.
-        Files_GetCompletedEventHandler getCompletedEventHandler = ri;
+        Files_GetCompletedEventHandler getCompletedEventHandler = files_GetCompletedHandler;
         Files_GetCompletedEventHandler getCompletedEventHandler1;
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
           Files_GetCompletedEventHandler getCompletedEventHandler2 = (Files_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, (Delegate)value);
-          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Files_GetCompletedEventHandler>(ref ri, getCompletedEventHandler2, getCompletedEventHandler1);
+          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Files_GetCompletedEventHandler>(ref files_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
       }
@@ -121,13 +121,13 @@ namespace Welvavo.pl.action.iserwis2
       // completes after one successful exchange.
       remove
       {
-        Files_GetCompletedEventHandler getCompletedEventHandler = ri;
+        Files_GetCompletedEventHandler getCompletedEventHandler = files_GetCompletedHandler;
         Files_GetCompletedEventHandler getCompletedEventHandler1;
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
           Files_GetCompletedEventHandler getCompletedEventHandler2 = (Files_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, (Delegate)value);
-          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Files_GetCompletedEventHandler>(ref ri, getCompletedEventHandler2, getCompletedEventHandler1);
+          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Files_GetCompletedEventHandler>(ref files_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
       }
@@ -141,20 +141,20 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        Files_RemoveCompletedEventHandler removeCompletedEventHandler = rj;
+        Files_RemoveCompletedEventHandler removeCompletedEventHandler = files_RemoveCompletedHandler;
         Files_RemoveCompletedEventHandler removeCompletedEventHandler1;
         do
         {
           removeCompletedEventHandler1 = removeCompletedEventHandler;
           // Adding null leaves the subscriber list as it was.
           Files_RemoveCompletedEventHandler removeCompletedEventHandler2 = (Files_RemoveCompletedEventHandler)Delegate.Combine(removeCompletedEventHandler1, (Delegate)value);
-          removeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Files_RemoveCompletedEventHandler>(ref rj, removeCompletedEventHandler2, removeCompletedEventHandler1);
+          removeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Files_RemoveCompletedEventHandler>(ref files_RemoveCompletedHandler, removeCompletedEventHandler2, removeCompletedEventHandler1);
         }
         while ((object)removeCompletedEventHandler != (object)removeCompletedEventHandler1);
       }
       remove
       {
-        Files_RemoveCompletedEventHandler removeCompletedEventHandler = rj;
+        Files_RemoveCompletedEventHandler removeCompletedEventHandler = files_RemoveCompletedHandler;
         Files_RemoveCompletedEventHandler removeCompletedEventHandler1;
         do
         {
@@ -162,7 +162,7 @@ namespace Welvavo.pl.action.iserwis2
           // After the last handler is removed, the stored delegate becomes null, so code that
           // raises this event must check for null first.
           Files_RemoveCompletedEventHandler removeCompletedEventHandler2 = (Files_RemoveCompletedEventHandler)Delegate.Remove(removeCompletedEventHandler1, (Delegate)value);
-          removeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Files_RemoveCompletedEventHandler>(ref rj, removeCompletedEventHandler2, removeCompletedEventHandler1);
+          removeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Files_RemoveCompletedEventHandler>(ref files_RemoveCompletedHandler, removeCompletedEventHandler2, removeCompletedEventHandler1);
         }
         while ((object)removeCompletedEventHandler != (object)removeCompletedEventHandler1);
       }
@@ -175,7 +175,7 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        ElectronicInvoice_GetCompletedEventHandler eInvoiceGetCompletedEventHandler = rk;
+        ElectronicInvoice_GetCompletedEventHandler eInvoiceGetCompletedEventHandler = electronicInvoice_GetCompletedHandler;
         ElectronicInvoice_GetCompletedEventHandler eInvoiceGetCompletedEventHandler1;
         do
         {
@@ -183,7 +183,7 @@ namespace Welvavo.pl.action.iserwis2
           ElectronicInvoice_GetCompletedEventHandler eInvoiceGetCompletedEventHandler2 = (ElectronicInvoice_GetCompletedEventHandler)Delegate.Combine(eInvoiceGetCompletedEventHandler1, (Delegate)value);
           // The exchange succeeds only when the field still equals the snapshot by reference.
           // Otherwise the loop retries with the value just returned.
-          eInvoiceGetCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ElectronicInvoice_GetCompletedEventHandler>(ref rk, eInvoiceGetCompletedEventHandler2, eInvoiceGetCompletedEventHandler1);
+          eInvoiceGetCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ElectronicInvoice_GetCompletedEventHandler>(ref electronicInvoice_GetCompletedHandler, eInvoiceGetCompletedEventHandler2, eInvoiceGetCompletedEventHandler1);
         }
         while ((object)eInvoiceGetCompletedEventHandler != (object)eInvoiceGetCompletedEventHandler1);
       }
@@ -191,13 +191,13 @@ namespace Welvavo.pl.action.iserwis2
       // once must each see the other's result.
       remove
       {
-        ElectronicInvoice_GetCompletedEventHandler eInvoiceGetCompletedEventHandler = rk;
+        ElectronicInvoice_GetCompletedEventHandler eInvoiceGetCompletedEventHandler = electronicInvoice_GetCompletedHandler;
         ElectronicInvoice_GetCompletedEventHandler eInvoiceGetCompletedEventHandler1;
         do
         {
           eInvoiceGetCompletedEventHandler1 = eInvoiceGetCompletedEventHandler;
           ElectronicInvoice_GetCompletedEventHandler eInvoiceGetCompletedEventHandler2 = (ElectronicInvoice_GetCompletedEventHandler)Delegate.Remove(eInvoiceGetCompletedEventHandler1, (Delegate)value);
-          eInvoiceGetCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ElectronicInvoice_GetCompletedEventHandler>(ref rk, eInvoiceGetCompletedEventHandler2, eInvoiceGetCompletedEventHandler1);
+          eInvoiceGetCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ElectronicInvoice_GetCompletedEventHandler>(ref electronicInvoice_GetCompletedHandler, eInvoiceGetCompletedEventHandler2, eInvoiceGetCompletedEventHandler1);
         }
         while ((object)eInvoiceGetCompletedEventHandler != (object)eInvoiceGetCompletedEventHandler1);
       }
@@ -210,7 +210,7 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        ExportInvoice_GetImageCompletedEventHandler getImageCompletedEventHandler = rl;
+        ExportInvoice_GetImageCompletedEventHandler getImageCompletedEventHandler = exportInvoice_GetImageCompletedHandler;
         ExportInvoice_GetImageCompletedEventHandler getImageCompletedEventHandler1;
         do
         {
@@ -218,19 +218,19 @@ namespace Welvavo.pl.action.iserwis2
           ExportInvoice_GetImageCompletedEventHandler getImageCompletedEventHandler2 = (ExportInvoice_GetImageCompletedEventHandler)Delegate.Combine(getImageCompletedEventHandler1, (Delegate)value);
           // A retry happens only when another thread changed the list between the read and this
           // exchange. Under no contention the loop runs exactly once.
-          getImageCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ExportInvoice_GetImageCompletedEventHandler>(ref rl, getImageCompletedEventHandler2, getImageCompletedEventHandler1);
+          getImageCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ExportInvoice_GetImageCompletedEventHandler>(ref exportInvoice_GetImageCompletedHandler, getImageCompletedEventHandler2, getImageCompletedEventHandler1);
         }
         while ((object)getImageCompletedEventHandler != (object)getImageCompletedEventHandler1);
       }
       remove
       {
-        ExportInvoice_GetImageCompletedEventHandler getImageCompletedEventHandler = rl;
+        ExportInvoice_GetImageCompletedEventHandler getImageCompletedEventHandler = exportInvoice_GetImageCompletedHandler;
         ExportInvoice_GetImageCompletedEventHandler getImageCompletedEventHandler1;
         do
         {
           getImageCompletedEventHandler1 = getImageCompletedEventHandler;
           ExportInvoice_GetImageCompletedEventHandler getImageCompletedEventHandler2 = (ExportInvoice_GetImageCompletedEventHandler)Delegate.Remove(getImageCompletedEventHandler1, (Delegate)value);
-          getImageCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ExportInvoice_GetImageCompletedEventHandler>(ref rl, getImageCompletedEventHandler2, getImageCompletedEventHandler1);
+          getImageCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ExportInvoice_GetImageCompletedEventHandler>(ref exportInvoice_GetImageCompletedHandler, getImageCompletedEventHandler2, getImageCompletedEventHandler1);
         }
         while ((object)getImageCompletedEventHandler != (object)getImageCompletedEventHandler1);
       }
@@ -243,19 +243,19 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        Invoice_GetCompletedEventHandler getCompletedEventHandler = rm;
+        Invoice_GetCompletedEventHandler getCompletedEventHandler = invoice_GetCompletedHandler;
         Invoice_GetCompletedEventHandler getCompletedEventHandler1;
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
           Invoice_GetCompletedEventHandler getCompletedEventHandler2 = (Invoice_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, (Delegate)value);
-          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Invoice_GetCompletedEventHandler>(ref rm, getCompletedEventHandler2, getCompletedEventHandler1);
+          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Invoice_GetCompletedEventHandler>(ref invoice_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
       }
       remove
       {
-        Invoice_GetCompletedEventHandler getCompletedEventHandler = rm;
+        Invoice_GetCompletedEventHandler getCompletedEventHandler = invoice_GetCompletedHandler;
         Invoice_GetCompletedEventHandler getCompletedEventHandler1;
         do
         {
@@ -263,7 +263,7 @@ namespace Welvavo.pl.action.iserwis2
           // Handlers run in the order they were combined, and Remove takes out the latest matching
           // one. For example, after adding A, B, A, removing A leaves A, B.
           Invoice_GetCompletedEventHandler getCompletedEventHandler2 = (Invoice_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, (Delegate)value);
-          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Invoice_GetCompletedEventHandler>(ref rm, getCompletedEventHandler2, getCompletedEventHandler1);
+          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Invoice_GetCompletedEventHandler>(ref invoice_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
       }
@@ -276,7 +276,7 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        InvoiceItems_GetCompletedEventHandler getCompletedEventHandler = rn;
+        InvoiceItems_GetCompletedEventHandler getCompletedEventHandler = invoiceItems_GetCompletedHandler;
         InvoiceItems_GetCompletedEventHandler getCompletedEventHandler1;
         do
         {
@@ -284,19 +284,19 @@ namespace Welvavo.pl.action.iserwis2
           InvoiceItems_GetCompletedEventHandler getCompletedEventHandler2 = (InvoiceItems_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, (Delegate)value);
           // The loop publishes a combined list only if the field still holds the snapshot, so
           // concurrent adds are never overwritten.
-          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<InvoiceItems_GetCompletedEventHandler>(ref rn, getCompletedEventHandler2, getCompletedEventHandler1);
+          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<InvoiceItems_GetCompletedEventHandler>(ref invoiceItems_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
       }
       remove
       {
-        InvoiceItems_GetCompletedEventHandler getCompletedEventHandler = rn;
+        InvoiceItems_GetCompletedEventHandler getCompletedEventHandler = invoiceItems_GetCompletedHandler;
         InvoiceItems_GetCompletedEventHandler getCompletedEventHandler1;
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
           InvoiceItems_GetCompletedEventHandler getCompletedEventHandler2 = (InvoiceItems_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, (Delegate)value);
-          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<InvoiceItems_GetCompletedEventHandler>(ref rn, getCompletedEventHandler2, getCompletedEventHandler1);
+          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<InvoiceItems_GetCompletedEventHandler>(ref invoiceItems_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
       }
@@ -309,19 +309,19 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        Invoices_GetCompletedEventHandler getCompletedEventHandler = ro;
+        Invoices_GetCompletedEventHandler getCompletedEventHandler = invoices_GetCompletedHandler;
         Invoices_GetCompletedEventHandler getCompletedEventHandler1;
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
           Invoices_GetCompletedEventHandler getCompletedEventHandler2 = (Invoices_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, (Delegate)value);
-          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Invoices_GetCompletedEventHandler>(ref ro, getCompletedEventHandler2, getCompletedEventHandler1);
+          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Invoices_GetCompletedEventHandler>(ref invoices_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
       }
       remove
       {
-        Invoices_GetCompletedEventHandler getCompletedEventHandler = ro;
+        Invoices_GetCompletedEventHandler getCompletedEventHandler = invoices_GetCompletedHandler;
         Invoices_GetCompletedEventHandler getCompletedEventHandler1;
         do
         {
@@ -329,7 +329,7 @@ namespace Welvavo.pl.action.iserwis2
           Invoices_GetCompletedEventHandler getCompletedEventHandler2 = (Invoices_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, (Delegate)value);
           // The loop exits once the field held the snapshot, meaning this thread's removal was the
           // one written.
-          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Invoices_GetCompletedEventHandler>(ref ro, getCompletedEventHandler2, getCompletedEventHandler1);
+          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Invoices_GetCompletedEventHandler>(ref invoices_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
       }
@@ -342,7 +342,7 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        InvoiceSummaryItems_GetCompletedEventHandler getCompletedEventHandler = rp;
+        InvoiceSummaryItems_GetCompletedEventHandler getCompletedEventHandler = invoiceSummaryItems_GetCompletedHandler;
         InvoiceSummaryItems_GetCompletedEventHandler getCompletedEventHandler1;
         do
         {
@@ -350,19 +350,19 @@ namespace Welvavo.pl.action.iserwis2
           InvoiceSummaryItems_GetCompletedEventHandler getCompletedEventHandler2 = (InvoiceSummaryItems_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, (Delegate)value);
           // Combine allocates a new delegate on every attempt. A failed attempt's delegate is
           // simply discarded.
-          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<InvoiceSummaryItems_GetCompletedEventHandler>(ref rp, getCompletedEventHandler2, getCompletedEventHandler1);
+          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<InvoiceSummaryItems_GetCompletedEventHandler>(ref invoiceSummaryItems_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
       }
       remove
       {
-        InvoiceSummaryItems_GetCompletedEventHandler getCompletedEventHandler = rp;
+        InvoiceSummaryItems_GetCompletedEventHandler getCompletedEventHandler = invoiceSummaryItems_GetCompletedHandler;
         InvoiceSummaryItems_GetCompletedEventHandler getCompletedEventHandler1;
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
           InvoiceSummaryItems_GetCompletedEventHandler getCompletedEventHandler2 = (InvoiceSummaryItems_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, (Delegate)value);
-          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<InvoiceSummaryItems_GetCompletedEventHandler>(ref rp, getCompletedEventHandler2, getCompletedEventHandler1);
+          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<InvoiceSummaryItems_GetCompletedEventHandler>(ref invoiceSummaryItems_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
       }
@@ -375,7 +375,7 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        Order_Item_AddCompletedEventHandler addCompletedEventHandler = rq;
+        Order_Item_AddCompletedEventHandler addCompletedEventHandler = order_Item_AddCompletedHandler;
         Order_Item_AddCompletedEventHandler addCompletedEventHandler1;
         do
         {
@@ -383,19 +383,19 @@ namespace Welvavo.pl.action.iserwis2
           Order_Item_AddCompletedEventHandler addCompletedEventHandler2 = (Order_Item_AddCompletedEventHandler)Delegate.Combine(addCompletedEventHandler1, (Delegate)value);
           // The same compare-exchange guard as the other events keeps concurrent subscriptions
           // from overwriting each other.
-          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_AddCompletedEventHandler>(ref rq, addCompletedEventHandler2, addCompletedEventHandler1);
+          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_AddCompletedEventHandler>(ref order_Item_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
         while ((object)addCompletedEventHandler != (object)addCompletedEventHandler1);
       }
       remove
       {
-        Order_Item_AddCompletedEventHandler addCompletedEventHandler = rq;
+        Order_Item_AddCompletedEventHandler addCompletedEventHandler = order_Item_AddCompletedHandler;
         Order_Item_AddCompletedEventHandler addCompletedEventHandler1;
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
           Order_Item_AddCompletedEventHandler addCompletedEventHandler2 = (Order_Item_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, (Delegate)value);
-          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_AddCompletedEventHandler>(ref rq, addCompletedEventHandler2, addCompletedEventHandler1);
+          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_AddCompletedEventHandler>(ref order_Item_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
         while ((object)addCompletedEventHandler != (object)addCompletedEventHandler1);
       }
@@ -408,7 +408,7 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        Order_Item_ChangeCompletedEventHandler changeCompletedEventHandler = rr;
+        Order_Item_ChangeCompletedEventHandler changeCompletedEventHandler = order_Item_ChangeCompletedHandler;
         Order_Item_ChangeCompletedEventHandler changeCompletedEventHandler1;
         do
         {
@@ -416,19 +416,19 @@ namespace Welvavo.pl.action.iserwis2
           Order_Item_ChangeCompletedEventHandler changeCompletedEventHandler2 = (Order_Item_ChangeCompletedEventHandler)Delegate.Combine(changeCompletedEventHandler1, (Delegate)value);
           // This publishes the combined list only if no other thread changed it since the
           // snapshot.
-          changeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_ChangeCompletedEventHandler>(ref rr, changeCompletedEventHandler2, changeCompletedEventHandler1);
+          changeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_ChangeCompletedEventHandler>(ref order_Item_ChangeCompletedHandler, changeCompletedEventHandler2, changeCompletedEventHandler1);
         }
         while ((object)changeCompletedEventHandler != (object)changeCompletedEventHandler1);
       }
       remove
       {
-        Order_Item_ChangeCompletedEventHandler changeCompletedEventHandler = rr;
+        Order_Item_ChangeCompletedEventHandler changeCompletedEventHandler = order_Item_ChangeCompletedHandler;
         Order_Item_ChangeCompletedEventHandler changeCompletedEventHandler1;
         do
         {
           changeCompletedEventHandler1 = changeCompletedEventHandler;
           Order_Item_ChangeCompletedEventHandler changeCompletedEventHandler2 = (Order_Item_ChangeCompletedEventHandler)Delegate.Remove(changeCompletedEventHandler1, (Delegate)value);
-          changeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_ChangeCompletedEventHandler>(ref rr, changeCompletedEventHandler2, changeCompletedEventHandler1);
+          changeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_ChangeCompletedEventHandler>(ref order_Item_ChangeCompletedHandler, changeCompletedEventHandler2, changeCompletedEventHandler1);
         }
         while ((object)changeCompletedEventHandler != (object)changeCompletedEventHandler1);
       }
@@ -441,7 +441,7 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        Order_Item_Move_ReservationCompletedEventHandler moveReservationCompletedEventHandler = rs;
+        Order_Item_Move_ReservationCompletedEventHandler moveReservationCompletedEventHandler = order_Item_Move_ReservationCompletedHandler;
         Order_Item_Move_ReservationCompletedEventHandler moveReservationCompletedEventHandler1;
         do
         {
@@ -449,19 +449,19 @@ namespace Welvavo.pl.action.iserwis2
           Order_Item_Move_ReservationCompletedEventHandler moveReservationCompletedEventHandler2 = (Order_Item_Move_ReservationCompletedEventHandler)Delegate.Combine(moveReservationCompletedEventHandler1, (Delegate)value);
           // The generic CompareExchange keeps the field's delegate type, so no cast is needed on
           // the returned value.
-          moveReservationCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_Move_ReservationCompletedEventHandler>(ref rs, moveReservationCompletedEventHandler2, moveReservationCompletedEventHandler1);
+          moveReservationCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_Move_ReservationCompletedEventHandler>(ref order_Item_Move_ReservationCompletedHandler, moveReservationCompletedEventHandler2, moveReservationCompletedEventHandler1);
         }
         while ((object)moveReservationCompletedEventHandler != (object)moveReservationCompletedEventHandler1);
       }
       remove
       {
-        Order_Item_Move_ReservationCompletedEventHandler moveReservationCompletedEventHandler = rs;
+        Order_Item_Move_ReservationCompletedEventHandler moveReservationCompletedEventHandler = order_Item_Move_ReservationCompletedHandler;
         Order_Item_Move_ReservationCompletedEventHandler moveReservationCompletedEventHandler1;
         do
         {
           moveReservationCompletedEventHandler1 = moveReservationCompletedEventHandler;
           Order_Item_Move_ReservationCompletedEventHandler moveReservationCompletedEventHandler2 = (Order_Item_Move_ReservationCompletedEventHandler)Delegate.Remove(moveReservationCompletedEventHandler1, (Delegate)value);
-          moveReservationCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_Move_ReservationCompletedEventHandler>(ref rs, moveReservationCompletedEventHandler2, moveReservationCompletedEventHandler1);
+          moveReservationCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_Move_ReservationCompletedEventHandler>(ref order_Item_Move_ReservationCompletedHandler, moveReservationCompletedEventHandler2, moveReservationCompletedEventHandler1);
         }
         while ((object)moveReservationCompletedEventHandler != (object)moveReservationCompletedEventHandler1);
       }
@@ -474,19 +474,19 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        Order_Item_RemoveCompletedEventHandler removeCompletedEventHandler = rt;
+        Order_Item_RemoveCompletedEventHandler removeCompletedEventHandler = order_Item_RemoveCompletedHandler;
         Order_Item_RemoveCompletedEventHandler removeCompletedEventHandler1;
         do
         {
           removeCompletedEventHandler1 = removeCompletedEventHandler;
           Order_Item_RemoveCompletedEventHandler removeCompletedEventHandler2 = (Order_Item_RemoveCompletedEventHandler)Delegate.Combine(removeCompletedEventHandler1, (Delegate)value);
-          removeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_RemoveCompletedEventHandler>(ref rt, removeCompletedEventHandler2, removeCompletedEventHandler1);
+          removeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_RemoveCompletedEventHandler>(ref order_Item_RemoveCompletedHandler, removeCompletedEventHandler2, removeCompletedEventHandler1);
         }
         while ((object)removeCompletedEventHandler != (object)removeCompletedEventHandler1);
       }
       remove
       {
-        Order_Item_RemoveCompletedEventHandler removeCompletedEventHandler = rt;
+        Order_Item_RemoveCompletedEventHandler removeCompletedEventHandler = order_Item_RemoveCompletedHandler;
         Order_Item_RemoveCompletedEventHandler removeCompletedEventHandler1;
         do
         {
@@ -494,7 +494,7 @@ namespace Welvavo.pl.action.iserwis2
           Order_Item_RemoveCompletedEventHandler removeCompletedEventHandler2 = (Order_Item_RemoveCompletedEventHandler)Delegate.Remove(removeCompletedEventHandler1, (Delegate)value);
           // This writes the reduced list only if the field still holds the snapshot, and retries
           // otherwise.
-          removeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_RemoveCompletedEventHandler>(ref rt, removeCompletedEventHandler2, removeCompletedEventHandler1);
+          removeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_RemoveCompletedEventHandler>(ref order_Item_RemoveCompletedHandler, removeCompletedEventHandler2, removeCompletedEventHandler1);
         }
         while ((object)removeCompletedEventHandler != (object)removeCompletedEventHandler1);
       }
@@ -508,26 +508,26 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        Order_Items_AddCompletedEventHandler addCompletedEventHandler = ru;
+        Order_Items_AddCompletedEventHandler addCompletedEventHandler = order_Items_AddCompletedHandler;
         Order_Items_AddCompletedEventHandler addCompletedEventHandler1;
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
           Order_Items_AddCompletedEventHandler addCompletedEventHandler2 = (Order_Items_AddCompletedEventHandler)Delegate.Combine(addCompletedEventHandler1, (Delegate)value);
           // A lost race makes the loop rebuild the list from the newer value.
-          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Items_AddCompletedEventHandler>(ref ru, addCompletedEventHandler2, addCompletedEventHandler1);
+          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Items_AddCompletedEventHandler>(ref order_Items_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
         while ((object)addCompletedEventHandler != (object)addCompletedEventHandler1);
       }
       remove
       {
-        Order_Items_AddCompletedEventHandler addCompletedEventHandler = ru;
+        Order_Items_AddCompletedEventHandler addCompletedEventHandler = order_Items_AddCompletedHandler;
         Order_Items_AddCompletedEventHandler addCompletedEventHandler1;
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
           Order_Items_AddCompletedEventHandler addCompletedEventHandler2 = (Order_Items_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, (Delegate)value);
-          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Items_AddCompletedEventHandler>(ref ru, addCompletedEventHandler2, addCompletedEventHandler1);
+          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Items_AddCompletedEventHandler>(ref order_Items_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
         while ((object)addCompletedEventHandler != (object)addCompletedEventHandler1);
       }
@@ -540,7 +540,7 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        Order_Items_GetCompletedEventHandler getCompletedEventHandler = rv;
+        Order_Items_GetCompletedEventHandler getCompletedEventHandler = order_Items_GetCompletedHandler;
         Order_Items_GetCompletedEventHandler getCompletedEventHandler1;
         do
         {
@@ -548,19 +548,19 @@ namespace Welvavo.pl.action.iserwis2
           Order_Items_GetCompletedEventHandler getCompletedEventHandler2 = (Order_Items_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, (Delegate)value);
           // Handlers subscribed by concurrent threads all survive because each retry starts from
           // the latest list.
-          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Items_GetCompletedEventHandler>(ref rv, getCompletedEventHandler2, getCompletedEventHandler1);
+          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Items_GetCompletedEventHandler>(ref order_Items_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
       }
       remove
       {
-        Order_Items_GetCompletedEventHandler getCompletedEventHandler = rv;
+        Order_Items_GetCompletedEventHandler getCompletedEventHandler = order_Items_GetCompletedHandler;
         Order_Items_GetCompletedEventHandler getCompletedEventHandler1;
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
           Order_Items_GetCompletedEventHandler getCompletedEventHandler2 = (Order_Items_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, (Delegate)value);
-          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Items_GetCompletedEventHandler>(ref rv, getCompletedEventHandler2, getCompletedEventHandler1);
+          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Items_GetCompletedEventHandler>(ref order_Items_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
       }
@@ -573,26 +573,26 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        ExportOrder_GetImageCompletedEventHandler getImageCompletedEventHandler = rw;
+        ExportOrder_GetImageCompletedEventHandler getImageCompletedEventHandler = exportOrder_GetImageCompletedHandler;
         ExportOrder_GetImageCompletedEventHandler getImageCompletedEventHandler1;
         do
         {
           getImageCompletedEventHandler1 = getImageCompletedEventHandler;
           ExportOrder_GetImageCompletedEventHandler getImageCompletedEventHandler2 = (ExportOrder_GetImageCompletedEventHandler)Delegate.Combine(getImageCompletedEventHandler1, (Delegate)value);
           // This uses the same compare-exchange publication as ExportInvoice_GetImageCompleted.
-          getImageCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ExportOrder_GetImageCompletedEventHandler>(ref rw, getImageCompletedEventHandler2, getImageCompletedEventHandler1);
+          getImageCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ExportOrder_GetImageCompletedEventHandler>(ref exportOrder_GetImageCompletedHandler, getImageCompletedEventHandler2, getImageCompletedEventHandler1);
         }
         while ((object)getImageCompletedEventHandler != (object)getImageCompletedEventHandler1);
       }
       remove
       {
-        ExportOrder_GetImageCompletedEventHandler getImageCompletedEventHandler = rw;
+        ExportOrder_GetImageCompletedEventHandler getImageCompletedEventHandler = exportOrder_GetImageCompletedHandler;
         ExportOrder_GetImageCompletedEventHandler getImageCompletedEventHandler1;
         do
         {
           getImageCompletedEventHandler1 = getImageCompletedEventHandler;
           ExportOrder_GetImageCompletedEventHandler getImageCompletedEventHandler2 = (ExportOrder_GetImageCompletedEventHandler)Delegate.Remove(getImageCompletedEventHandler1, (Delegate)value);
-          getImageCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ExportOrder_GetImageCompletedEventHandler>(ref rw, getImageCompletedEventHandler2, getImageCompletedEventHandler1);
+          getImageCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ExportOrder_GetImageCompletedEventHandler>(ref exportOrder_GetImageCompletedHandler, getImageCompletedEventHandler2, getImageCompletedEventHandler1);
         }
         while ((object)getImageCompletedEventHandler != (object)getImageCompletedEventHandler1);
       }
@@ -605,7 +605,7 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        Order_AddCompletedEventHandler addCompletedEventHandler = rx;
+        Order_AddCompletedEventHandler addCompletedEventHandler = order_AddCompletedHandler;
         Order_AddCompletedEventHandler addCompletedEventHandler1;
         do
         {
@@ -613,19 +613,19 @@ namespace Welvavo.pl.action.iserwis2
           Order_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AddCompletedEventHandler)Delegate.Combine(addCompletedEventHandler1, (Delegate)value);
           // This publishes the new list atomically. A reader raising the event sees either the old
           // list or the new one, never a partial one.
-          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AddCompletedEventHandler>(ref rx, addCompletedEventHandler2, addCompletedEventHandler1);
+          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AddCompletedEventHandler>(ref order_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
         while ((object)addCompletedEventHandler != (object)addCompletedEventHandler1);
       }
       remove
       {
-        Order_AddCompletedEventHandler addCompletedEventHandler = rx;
+        Order_AddCompletedEventHandler addCompletedEventHandler = order_AddCompletedHandler;
         Order_AddCompletedEventHandler addCompletedEventHandler1;
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
           Order_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, (Delegate)value);
-          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AddCompletedEventHandler>(ref rx, addCompletedEventHandler2, addCompletedEventHandler1);
+          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AddCompletedEventHandler>(ref order_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
         while ((object)addCompletedEventHandler != (object)addCompletedEventHandler1);
       }
@@ -639,26 +639,26 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        Order_AdditionalParameter_AddCompletedEventHandler addCompletedEventHandler = ry;
+        Order_AdditionalParameter_AddCompletedEventHandler addCompletedEventHandler = order_AdditionalParameter_AddCompletedHandler;
         Order_AdditionalParameter_AddCompletedEventHandler addCompletedEventHandler1;
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
           Order_AdditionalParameter_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AdditionalParameter_AddCompletedEventHandler)Delegate.Combine(addCompletedEventHandler1, (Delegate)value);
           // A retry happens only under concurrent modification of this event's subscribers.
-          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameter_AddCompletedEventHandler>(ref ry, addCompletedEventHandler2, addCompletedEventHandler1);
+          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameter_AddCompletedEventHandler>(ref order_AdditionalParameter_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
         while ((object)addCompletedEventHandler != (object)addCompletedEventHandler1);
       }
       remove
       {
-        Order_AdditionalParameter_AddCompletedEventHandler addCompletedEventHandler = ry;
+        Order_AdditionalParameter_AddCompletedEventHandler addCompletedEventHandler = order_AdditionalParameter_AddCompletedHandler;
         Order_AdditionalParameter_AddCompletedEventHandler addCompletedEventHandler1;
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
           Order_AdditionalParameter_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AdditionalParameter_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, (Delegate)value);
-          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameter_AddCompletedEventHandler>(ref ry, addCompletedEventHandler2, addCompletedEventHandler1);
+          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameter_AddCompletedEventHandler>(ref order_AdditionalParameter_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
         while ((object)addCompletedEventHandler != (object)addCompletedEventHandler1);
       }
@@ -672,26 +672,26 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        Order_AdditionalParameters_AddCompletedEventHandler addCompletedEventHandler = rz;
+        Order_AdditionalParameters_AddCompletedEventHandler addCompletedEventHandler = order_AdditionalParameters_AddCompletedHandler;
         Order_AdditionalParameters_AddCompletedEventHandler addCompletedEventHandler1;
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
           Order_AdditionalParameters_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AdditionalParameters_AddCompletedEventHandler)Delegate.Combine(addCompletedEventHandler1, (Delegate)value);
           // This publishes the combined list only if the field is unchanged since the snapshot.
-          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameters_AddCompletedEventHandler>(ref rz, addCompletedEventHandler2, addCompletedEventHandler1);
+          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameters_AddCompletedEventHandler>(ref order_AdditionalParameters_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
         while ((object)addCompletedEventHandler != (object)addCompletedEventHandler1);
       }
       remove
       {
-        Order_AdditionalParameters_AddCompletedEventHandler addCompletedEventHandler = rz;
+        Order_AdditionalParameters_AddCompletedEventHandler addCompletedEventHandler = order_AdditionalParameters_AddCompletedHandler;
         Order_AdditionalParameters_AddCompletedEventHandler addCompletedEventHandler1;
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
           Order_AdditionalParameters_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AdditionalParameters_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, (Delegate)value);
-          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameters_AddCompletedEventHandler>(ref rz, addCompletedEventHandler2, addCompletedEventHandler1);
+          addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameters_AddCompletedEventHandler>(ref order_AdditionalParameters_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
         while ((object)addCompletedEventHandler != (object)addCompletedEventHandler1);
       }
@@ -704,7 +704,7 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        Order_AdditionalParameters_GetCompletedEventHandler getCompletedEventHandler = sa;
+        Order_AdditionalParameters_GetCompletedEventHandler getCompletedEventHandler = order_AdditionalParameters_GetCompletedHandler;
         Order_AdditionalParameters_GetCompletedEventHandler getCompletedEventHandler1;
         do
         {
@@ -712,19 +712,19 @@ namespace Welvavo.pl.action.iserwis2
           Order_AdditionalParameters_GetCompletedEventHandler getCompletedEventHandler2 = (Order_AdditionalParameters_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, (Delegate)value);
           // As with the other events, identity comparison in the loop condition decides whether
           // the exchange took effect.
-          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameters_GetCompletedEventHandler>(ref sa, getCompletedEventHandler2, getCompletedEventHandler1);
+          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameters_GetCompletedEventHandler>(ref order_AdditionalParameters_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
       }
       remove
       {
-        Order_AdditionalParameters_GetCompletedEventHandler getCompletedEventHandler = sa;
+        Order_AdditionalParameters_GetCompletedEventHandler getCompletedEventHandler = order_AdditionalParameters_GetCompletedHandler;
         Order_AdditionalParameters_GetCompletedEventHandler getCompletedEventHandler1;
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
           Order_AdditionalParameters_GetCompletedEventHandler getCompletedEventHandler2 = (Order_AdditionalParameters_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, (Delegate)value);
-          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameters_GetCompletedEventHandler>(ref sa, getCompletedEventHandler2, getCompletedEventHandler1);
+          getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameters_GetCompletedEventHandler>(ref order_AdditionalParameters_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
       }
@@ -737,26 +737,26 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        Order_CancelCompletedEventHandler cancelCompletedEventHandler = sb;
+        Order_CancelCompletedEventHandler cancelCompletedEventHandler = order_CancelCompletedHandler;
         Order_CancelCompletedEventHandler cancelCompletedEventHandler1;
         do
         {
           cancelCompletedEventHandler1 = cancelCompletedEventHandler;
           Order_CancelCompletedEventHandler cancelCompletedEventHandler2 = (Order_CancelCompletedEventHandler)Delegate.Combine(cancelCompletedEventHandler1, (Delegate)value);
           // Concurrent subscribers to cancellation notices are merged, not overwritten.
-          cancelCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_CancelCompletedEventHandler>(ref sb, cancelCompletedEventHandler2, cancelCompletedEventHandler1);
+          cancelCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_CancelCompletedEventHandler>(ref order_CancelCompletedHandler, cancelCompletedEventHandler2, cancelCompletedEventHandler1);
         }
         while ((object)cancelCompletedEventHandler != (object)cancelCompletedEventHandler1);
       }
       remove
       {
-        Order_CancelCompletedEventHandler cancelCompletedEventHandler = sb;
+        Order_CancelCompletedEventHandler cancelCompletedEventHandler = order_CancelCompletedHandler;
         Order_CancelCompletedEventHandler cancelCompletedEventHandler1;
         do
         {
           cancelCompletedEventHandler1 = cancelCompletedEventHandler;
           Order_CancelCompletedEventHandler cancelCompletedEventHandler2 = (Order_CancelCompletedEventHandler)Delegate.Remove(cancelCompletedEventHandler1, (Delegate)value);
-          cancelCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_CancelCompletedEventHandler>(ref sb, cancelCompletedEventHandler2, cancelCompletedEventHandler1);
+          cancelCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_CancelCompletedEventHandler>(ref order_CancelCompletedHandler, cancelCompletedEventHandler2, cancelCompletedEventHandler1);
         }
         while ((object)cancelCompletedEventHandler != (object)cancelCompletedEventHandler1);
       }
@@ -769,26 +769,26 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        Order_ChangeAddressCompletedEventHandler changeAddressCompletedEventHandler = sc;
+        Order_ChangeAddressCompletedEventHandler changeAddressCompletedEventHandler = order_ChangeAddressCompletedHandler;
         Order_ChangeAddressCompletedEventHandler changeAddressCompletedEventHandler1;
         do
         {
           changeAddressCompletedEventHandler1 = changeAddressCompletedEventHandler;
           Order_ChangeAddressCompletedEventHandler changeAddressCompletedEventHandler2 = (Order_ChangeAddressCompletedEventHandler)Delegate.Combine(changeAddressCompletedEventHandler1, (Delegate)value);
           // The new list is written only while the field still holds the snapshot.
-          changeAddressCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangeAddressCompletedEventHandler>(ref sc, changeAddressCompletedEventHandler2, changeAddressCompletedEventHandler1);
+          changeAddressCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangeAddressCompletedEventHandler>(ref order_ChangeAddressCompletedHandler, changeAddressCompletedEventHandler2, changeAddressCompletedEventHandler1);
         }
         while ((object)changeAddressCompletedEventHandler != (object)changeAddressCompletedEventHandler1);
       }
       remove
       {
-        Order_ChangeAddressCompletedEventHandler changeAddressCompletedEventHandler = sc;
+        Order_ChangeAddressCompletedEventHandler changeAddressCompletedEventHandler = order_ChangeAddressCompletedHandler;
         Order_ChangeAddressCompletedEventHandler changeAddressCompletedEventHandler1;
         do
         {
           changeAddressCompletedEventHandler1 = changeAddressCompletedEventHandler;
           Order_ChangeAddressCompletedEventHandler changeAddressCompletedEventHandler2 = (Order_ChangeAddressCompletedEventHandler)Delegate.Remove(changeAddressCompletedEventHandler1, (Delegate)value);
-          changeAddressCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangeAddressCompletedEventHandler>(ref sc, changeAddressCompletedEventHandler2, changeAddressCompletedEventHandler1);
+          changeAddressCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangeAddressCompletedEventHandler>(ref order_ChangeAddressCompletedHandler, changeAddressCompletedEventHandler2, changeAddressCompletedEventHandler1);
         }
         while ((object)changeAddressCompletedEventHandler != (object)changeAddressCompletedEventHandler1);
       }
@@ -801,26 +801,26 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        Order_ChangeCashOnDeliveryCompletedEventHandler changeCashOnDeliveryCompletedEventHandler = sd;
+        Order_ChangeCashOnDeliveryCompletedEventHandler changeCashOnDeliveryCompletedEventHandler = order_ChangeCashOnDeliveryCompletedHandler;
         Order_ChangeCashOnDeliveryCompletedEventHandler changeCashOnDeliveryCompletedEventHandler1;
         do
         {
           changeCashOnDeliveryCompletedEventHandler1 = changeCashOnDeliveryCompletedEventHandler;
           Order_ChangeCashOnDeliveryCompletedEventHandler changeCashOnDeliveryCompletedEventHandler2 = (Order_ChangeCashOnDeliveryCompletedEventHandler)Delegate.Combine(changeCashOnDeliveryCompletedEventHandler1, (Delegate)value);
           // On contention the loop retries against the value that CompareExchange returned.
-          changeCashOnDeliveryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangeCashOnDeliveryCompletedEventHandler>(ref sd, changeCashOnDeliveryCompletedEventHandler2, changeCashOnDeliveryCompletedEventHandler1);
+          changeCashOnDeliveryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangeCashOnDeliveryCompletedEventHandler>(ref order_ChangeCashOnDeliveryCompletedHandler, changeCashOnDeliveryCompletedEventHandler2, changeCashOnDeliveryCompletedEventHandler1);
         }
         while ((object)changeCashOnDeliveryCompletedEventHandler != (object)changeCashOnDeliveryCompletedEventHandler1);
       }
       remove
       {
-        Order_ChangeCashOnDeliveryCompletedEventHandler changeCashOnDeliveryCompletedEventHandler = sd;
+        Order_ChangeCashOnDeliveryCompletedEventHandler changeCashOnDeliveryCompletedEventHandler = order_ChangeCashOnDeliveryCompletedHandler;
         Order_ChangeCashOnDeliveryCompletedEventHandler changeCashOnDeliveryCompletedEventHandler1;
         do
         {
           changeCashOnDeliveryCompletedEventHandler1 = changeCashOnDeliveryCompletedEventHandler;
           Order_ChangeCashOnDeliveryCompletedEventHandler changeCashOnDeliveryCompletedEventHandler2 = (Order_ChangeCashOnDeliveryCompletedEventHandler)Delegate.Remove(changeCashOnDeliveryCompletedEventHandler1, (Delegate)value);
-          changeCashOnDeliveryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangeCashOnDeliveryCompletedEventHandler>(ref sd, changeCashOnDeliveryCompletedEventHandler2, changeCashOnDeliveryCompletedEventHandler1);
+          changeCashOnDeliveryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangeCashOnDeliveryCompletedEventHandler>(ref order_ChangeCashOnDeliveryCompletedHandler, changeCashOnDeliveryCompletedEventHandler2, changeCashOnDeliveryCompletedEventHandler1);
         }
         while ((object)changeCashOnDeliveryCompletedEventHandler != (object)changeCashOnDeliveryCompletedEventHandler1);
       }
@@ -833,7 +833,7 @@ namespace Welvavo.pl.action.iserwis2
     {
       add
       {
-        Order_ChangePaymentTypeCompletedEventHandler changePaymentTypeCompletedEventHandler = se;
+        Order_ChangePaymentTypeCompletedEventHandler changePaymentTypeCompletedEventHandler = order_ChangePaymentTypeCompletedHandler;
         Order_ChangePaymentTypeCompletedEventHandler changePaymentTypeCompletedEventHandler1;
         do
         {
@@ -841,13 +841,13 @@ namespace Welvavo.pl.action.iserwis2
           Order_ChangePaymentTypeCompletedEventHandler changePaymentTypeCompletedEventHandler2 = (Order_ChangePaymentTypeCompletedEventHandler)Delegate.Combine(changePaymentTypeCompletedEventHandler1, (Delegate)value);
           // This publishes the combined list atomically, like every other completion event in this
           // class.
-          changePaymentTypeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangePaymentTypeCompletedEventHandler>(ref se, changePaymentTypeCompletedEventHandler2, changePaymentTypeCompletedEventHandler1);
+          changePaymentTypeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangePaymentTypeCompletedEventHandler>(ref order_ChangePaymentTypeCompletedHandler, changePaymentTypeCompletedEventHandler2, changePaymentTypeCompletedEventHandler1);
         }
         while ((object)changePaymentTypeCompletedEventHandler != (object)changePaymentTypeCompletedEventHandler1);
       }
       remove
       {
-        Order_ChangePaymentTypeCompletedEventHandler changePaymentTypeCompletedEventHandler = se;
+        Order_ChangePaymentTypeCompletedEventHandler changePaymentTypeCompletedEventHandler = order_ChangePaymentTypeCompletedHandler;
         Order_ChangePaymentTypeCompletedEventHandler changePaymentTypeCompletedEventHandler1;
         do
         {
@@ -855,7 +855,7 @@ namespace Welvavo.pl.action.iserwis2
           Order_ChangePaymentTypeCompletedEventHandler changePaymentTypeCompletedEventHandler2 = (Order_ChangePaymentTypeCompletedEventHandler)Delegate.Remove(changePaymentTypeCompletedEventHandler1, (Delegate)value);
           // The removal is committed only if the field was not changed by another thread in the
           // meantime.
-          changePaymentTypeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangePaymentTypeCompletedEventHandler>(ref se, changePaymentTypeCompletedEventHandler2, changePaymentTypeCompletedEventHandler1);
+          changePaymentTypeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangePaymentTypeCompletedEventHandler>(ref order_ChangePaymentTypeCompletedHandler, changePaymentTypeCompletedEventHandler2, changePaymentTypeCompletedEventHandler1);
         }
         while ((object)changePaymentTypeCompletedEventHandler != (object)changePaymentTypeCompletedEventHandler1);
       }

@@ -21,7 +21,7 @@ namespace Welvavo.pl.action.iserwis2
 				// This snapshot is the starting guess for the loop. A stale value is harmless
 				// here, because the compare-and-swap below detects the staleness and the loop
 				// starts again from the value it returns.
-				Order_CheckCompletedEventHandler order_CheckCompletedEventHandler = this.sf;
+				Order_CheckCompletedEventHandler order_CheckCompletedEventHandler = this.order_CheckCompletedHandler;
 				Order_CheckCompletedEventHandler order_CheckCompletedEventHandler2;
 				do
 				{
@@ -38,7 +38,7 @@ namespace Welvavo.pl.action.iserwis2
 					// snapshot. Either way, CompareExchange returns what was stored just before
 					// the call. That return value becomes the next snapshot if the loop has to
 					// repeat.
-					order_CheckCompletedEventHandler = Interlocked.CompareExchange<Order_CheckCompletedEventHandler>(ref this.sf, value2, order_CheckCompletedEventHandler2);
+					order_CheckCompletedEventHandler = Interlocked.CompareExchange<Order_CheckCompletedEventHandler>(ref this.order_CheckCompletedHandler, value2, order_CheckCompletedEventHandler2);
 				}
 				while ((object)order_CheckCompletedEventHandler != order_CheckCompletedEventHandler2);
 			}
@@ -48,7 +48,7 @@ namespace Welvavo.pl.action.iserwis2
 				// Removal follows the same retry pattern as add. A concurrent add or remove
 				// between this read and the swap makes the loop recompute from the newer list
 				// instead of dropping the other change.
-				Order_CheckCompletedEventHandler order_CheckCompletedEventHandler = this.sf;
+				Order_CheckCompletedEventHandler order_CheckCompletedEventHandler = this.order_CheckCompletedHandler;
 				Order_CheckCompletedEventHandler order_CheckCompletedEventHandler2;
 				do
 				{
@@ -63,7 +63,7 @@ namespace Welvavo.pl.action.iserwis2
 					Order_CheckCompletedEventHandler value2 = (Order_CheckCompletedEventHandler)(object)System.Delegate.Remove(order_CheckCompletedEventHandler2, (System.Delegate)(object)value);
 					// On a lost race the returned value differs from the snapshot, and the loop
 					// repeats the removal against the list another thread just published.
-					order_CheckCompletedEventHandler = Interlocked.CompareExchange<Order_CheckCompletedEventHandler>(ref this.sf, value2, order_CheckCompletedEventHandler2);
+					order_CheckCompletedEventHandler = Interlocked.CompareExchange<Order_CheckCompletedEventHandler>(ref this.order_CheckCompletedHandler, value2, order_CheckCompletedEventHandler2);
 				}
 				while ((object)order_CheckCompletedEventHandler != order_CheckCompletedEventHandler2);
 			}
@@ -79,7 +79,7 @@ namespace Welvavo.pl.action.iserwis2
 			{
 				// The snapshot may be stale. The compare-and-swap below catches this and the loop
 				// retries.
-				Order_Detail_GetCompletedEventHandler order_Detail_GetCompletedEventHandler = this.sg;
+				Order_Detail_GetCompletedEventHandler order_Detail_GetCompletedEventHandler = this.order_Detail_GetCompletedHandler;
 				Order_Detail_GetCompletedEventHandler order_Detail_GetCompletedEventHandler2;
 				do
 				{
@@ -89,7 +89,7 @@ namespace Welvavo.pl.action.iserwis2
 					Order_Detail_GetCompletedEventHandler value2 = (Order_Detail_GetCompletedEventHandler)(object)System.Delegate.Combine(order_Detail_GetCompletedEventHandler2, (System.Delegate)(object)value);
 					// The swap succeeds only if nothing changed since the snapshot. Otherwise the
 					// returned value drives another pass.
-					order_Detail_GetCompletedEventHandler = Interlocked.CompareExchange<Order_Detail_GetCompletedEventHandler>(ref this.sg, value2, order_Detail_GetCompletedEventHandler2);
+					order_Detail_GetCompletedEventHandler = Interlocked.CompareExchange<Order_Detail_GetCompletedEventHandler>(ref this.order_Detail_GetCompletedHandler, value2, order_Detail_GetCompletedEventHandler2);
 				}
 				while ((object)order_Detail_GetCompletedEventHandler != order_Detail_GetCompletedEventHandler2);
 			}
@@ -98,7 +98,7 @@ namespace Welvavo.pl.action.iserwis2
 			{
 				// Removal retries under the same rule as add so that concurrent changes are not
 				// lost.
-				Order_Detail_GetCompletedEventHandler order_Detail_GetCompletedEventHandler = this.sg;
+				Order_Detail_GetCompletedEventHandler order_Detail_GetCompletedEventHandler = this.order_Detail_GetCompletedHandler;
 				Order_Detail_GetCompletedEventHandler order_Detail_GetCompletedEventHandler2;
 				do
 				{
@@ -106,7 +106,7 @@ namespace Welvavo.pl.action.iserwis2
 					// Only the last matching occurrence is removed, and an unknown handler leaves
 					// the list unchanged. Removing the final handler leaves null stored.
 					Order_Detail_GetCompletedEventHandler value2 = (Order_Detail_GetCompletedEventHandler)(object)System.Delegate.Remove(order_Detail_GetCompletedEventHandler2, (System.Delegate)(object)value);
-					order_Detail_GetCompletedEventHandler = Interlocked.CompareExchange<Order_Detail_GetCompletedEventHandler>(ref this.sg, value2, order_Detail_GetCompletedEventHandler2);
+					order_Detail_GetCompletedEventHandler = Interlocked.CompareExchange<Order_Detail_GetCompletedEventHandler>(ref this.order_Detail_GetCompletedHandler, value2, order_Detail_GetCompletedEventHandler2);
 				}
 				while ((object)order_Detail_GetCompletedEventHandler != order_Detail_GetCompletedEventHandler2);
 			}
@@ -121,7 +121,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// A stale snapshot only costs an extra pass through the loop.
-				Order_GetInvoiceNumberCompletedEventHandler order_GetInvoiceNumberCompletedEventHandler = this.sh;
+				Order_GetInvoiceNumberCompletedEventHandler order_GetInvoiceNumberCompletedEventHandler = this.order_GetInvoiceNumberCompletedHandler;
 				Order_GetInvoiceNumberCompletedEventHandler order_GetInvoiceNumberCompletedEventHandler2;
 				do
 				{
@@ -131,7 +131,7 @@ namespace Welvavo.pl.action.iserwis2
 					Order_GetInvoiceNumberCompletedEventHandler value2 = (Order_GetInvoiceNumberCompletedEventHandler)(object)System.Delegate.Combine(order_GetInvoiceNumberCompletedEventHandler2, (System.Delegate)(object)value);
 					// The loop exits only once the stored delegate was still the snapshot at the
 					// moment of the swap.
-					order_GetInvoiceNumberCompletedEventHandler = Interlocked.CompareExchange<Order_GetInvoiceNumberCompletedEventHandler>(ref this.sh, value2, order_GetInvoiceNumberCompletedEventHandler2);
+					order_GetInvoiceNumberCompletedEventHandler = Interlocked.CompareExchange<Order_GetInvoiceNumberCompletedEventHandler>(ref this.order_GetInvoiceNumberCompletedHandler, value2, order_GetInvoiceNumberCompletedEventHandler2);
 				}
 				while ((object)order_GetInvoiceNumberCompletedEventHandler != order_GetInvoiceNumberCompletedEventHandler2);
 			}
@@ -139,7 +139,7 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// The reduced list is rebuilt from whatever is current each time the swap fails.
-				Order_GetInvoiceNumberCompletedEventHandler order_GetInvoiceNumberCompletedEventHandler = this.sh;
+				Order_GetInvoiceNumberCompletedEventHandler order_GetInvoiceNumberCompletedEventHandler = this.order_GetInvoiceNumberCompletedHandler;
 				Order_GetInvoiceNumberCompletedEventHandler order_GetInvoiceNumberCompletedEventHandler2;
 				do
 				{
@@ -147,7 +147,7 @@ namespace Welvavo.pl.action.iserwis2
 					// Only the last occurrence is removed, and null is left behind when nothing
 					// remains.
 					Order_GetInvoiceNumberCompletedEventHandler value2 = (Order_GetInvoiceNumberCompletedEventHandler)(object)System.Delegate.Remove(order_GetInvoiceNumberCompletedEventHandler2, (System.Delegate)(object)value);
-					order_GetInvoiceNumberCompletedEventHandler = Interlocked.CompareExchange<Order_GetInvoiceNumberCompletedEventHandler>(ref this.sh, value2, order_GetInvoiceNumberCompletedEventHandler2);
+					order_GetInvoiceNumberCompletedEventHandler = Interlocked.CompareExchange<Order_GetInvoiceNumberCompletedEventHandler>(ref this.order_GetInvoiceNumberCompletedHandler, value2, order_GetInvoiceNumberCompletedEventHandler2);
 				}
 				while ((object)order_GetInvoiceNumberCompletedEventHandler != order_GetInvoiceNumberCompletedEventHandler2);
 			}
@@ -161,7 +161,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// The initial read needs no lock; its accuracy is checked by the swap.
-				Order_Grouping_AddCompletedEventHandler order_Grouping_AddCompletedEventHandler = this.si;
+				Order_Grouping_AddCompletedEventHandler order_Grouping_AddCompletedEventHandler = this.order_Grouping_AddCompletedHandler;
 				Order_Grouping_AddCompletedEventHandler order_Grouping_AddCompletedEventHandler2;
 				do
 				{
@@ -171,7 +171,7 @@ namespace Welvavo.pl.action.iserwis2
 					Order_Grouping_AddCompletedEventHandler value2 = (Order_Grouping_AddCompletedEventHandler)(object)System.Delegate.Combine(order_Grouping_AddCompletedEventHandler2, (System.Delegate)(object)value);
 					// A mismatch between the returned and expected values means another thread won
 					// the race, and the loop repeats.
-					order_Grouping_AddCompletedEventHandler = Interlocked.CompareExchange<Order_Grouping_AddCompletedEventHandler>(ref this.si, value2, order_Grouping_AddCompletedEventHandler2);
+					order_Grouping_AddCompletedEventHandler = Interlocked.CompareExchange<Order_Grouping_AddCompletedEventHandler>(ref this.order_Grouping_AddCompletedHandler, value2, order_Grouping_AddCompletedEventHandler2);
 				}
 				while ((object)order_Grouping_AddCompletedEventHandler != order_Grouping_AddCompletedEventHandler2);
 			}
@@ -179,7 +179,7 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Order_Grouping_AddCompletedEventHandler order_Grouping_AddCompletedEventHandler = this.si;
+				Order_Grouping_AddCompletedEventHandler order_Grouping_AddCompletedEventHandler = this.order_Grouping_AddCompletedHandler;
 				Order_Grouping_AddCompletedEventHandler order_Grouping_AddCompletedEventHandler2;
 				do
 				{
@@ -187,7 +187,7 @@ namespace Welvavo.pl.action.iserwis2
 					// Unsubscribing a handler that was never added is a no-op that still goes
 					// through the swap.
 					Order_Grouping_AddCompletedEventHandler value2 = (Order_Grouping_AddCompletedEventHandler)(object)System.Delegate.Remove(order_Grouping_AddCompletedEventHandler2, (System.Delegate)(object)value);
-					order_Grouping_AddCompletedEventHandler = Interlocked.CompareExchange<Order_Grouping_AddCompletedEventHandler>(ref this.si, value2, order_Grouping_AddCompletedEventHandler2);
+					order_Grouping_AddCompletedEventHandler = Interlocked.CompareExchange<Order_Grouping_AddCompletedEventHandler>(ref this.order_Grouping_AddCompletedHandler, value2, order_Grouping_AddCompletedEventHandler2);
 				}
 				while ((object)order_Grouping_AddCompletedEventHandler != order_Grouping_AddCompletedEventHandler2);
 			}
@@ -201,7 +201,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// The snapshot is validated by the compare-and-swap, not trusted directly.
-				Order_HeaderGetCompletedEventHandler order_HeaderGetCompletedEventHandler = this.sj;
+				Order_HeaderGetCompletedEventHandler order_HeaderGetCompletedEventHandler = this.order_HeaderGetCompletedHandler;
 				Order_HeaderGetCompletedEventHandler order_HeaderGetCompletedEventHandler2;
 				do
 				{
@@ -209,7 +209,7 @@ namespace Welvavo.pl.action.iserwis2
 					// A null value leaves the current list unchanged.
 					Order_HeaderGetCompletedEventHandler value2 = (Order_HeaderGetCompletedEventHandler)(object)System.Delegate.Combine(order_HeaderGetCompletedEventHandler2, (System.Delegate)(object)value);
 					// The returned value becomes the next snapshot when the swap fails.
-					order_HeaderGetCompletedEventHandler = Interlocked.CompareExchange<Order_HeaderGetCompletedEventHandler>(ref this.sj, value2, order_HeaderGetCompletedEventHandler2);
+					order_HeaderGetCompletedEventHandler = Interlocked.CompareExchange<Order_HeaderGetCompletedEventHandler>(ref this.order_HeaderGetCompletedHandler, value2, order_HeaderGetCompletedEventHandler2);
 				}
 				while ((object)order_HeaderGetCompletedEventHandler != order_HeaderGetCompletedEventHandler2);
 			}
@@ -217,7 +217,7 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Removal retries until it is applied to the list that is actually current.
-				Order_HeaderGetCompletedEventHandler order_HeaderGetCompletedEventHandler = this.sj;
+				Order_HeaderGetCompletedEventHandler order_HeaderGetCompletedEventHandler = this.order_HeaderGetCompletedHandler;
 				Order_HeaderGetCompletedEventHandler order_HeaderGetCompletedEventHandler2;
 				do
 				{
@@ -225,7 +225,7 @@ namespace Welvavo.pl.action.iserwis2
 					// Only the last matching entry is dropped, and null is stored once the list is
 					// empty.
 					Order_HeaderGetCompletedEventHandler value2 = (Order_HeaderGetCompletedEventHandler)(object)System.Delegate.Remove(order_HeaderGetCompletedEventHandler2, (System.Delegate)(object)value);
-					order_HeaderGetCompletedEventHandler = Interlocked.CompareExchange<Order_HeaderGetCompletedEventHandler>(ref this.sj, value2, order_HeaderGetCompletedEventHandler2);
+					order_HeaderGetCompletedEventHandler = Interlocked.CompareExchange<Order_HeaderGetCompletedEventHandler>(ref this.order_HeaderGetCompletedHandler, value2, order_HeaderGetCompletedEventHandler2);
 				}
 				while ((object)order_HeaderGetCompletedEventHandler != order_HeaderGetCompletedEventHandler2);
 			}
@@ -239,7 +239,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// A stale read is corrected by the loop.
-				Order_HeadersGetAllCompletedEventHandler order_HeadersGetAllCompletedEventHandler = this.sk;
+				Order_HeadersGetAllCompletedEventHandler order_HeadersGetAllCompletedEventHandler = this.order_HeadersGetAllCompletedHandler;
 				Order_HeadersGetAllCompletedEventHandler order_HeadersGetAllCompletedEventHandler2;
 				do
 				{
@@ -249,7 +249,7 @@ namespace Welvavo.pl.action.iserwis2
 					Order_HeadersGetAllCompletedEventHandler value2 = (Order_HeadersGetAllCompletedEventHandler)(object)System.Delegate.Combine(order_HeadersGetAllCompletedEventHandler2, (System.Delegate)(object)value);
 					// The comparison is by reference, so an equal but distinct list would still
 					// count as a change and cause a retry.
-					order_HeadersGetAllCompletedEventHandler = Interlocked.CompareExchange<Order_HeadersGetAllCompletedEventHandler>(ref this.sk, value2, order_HeadersGetAllCompletedEventHandler2);
+					order_HeadersGetAllCompletedEventHandler = Interlocked.CompareExchange<Order_HeadersGetAllCompletedEventHandler>(ref this.order_HeadersGetAllCompletedHandler, value2, order_HeadersGetAllCompletedEventHandler2);
 				}
 				while ((object)order_HeadersGetAllCompletedEventHandler != order_HeadersGetAllCompletedEventHandler2);
 			}
@@ -258,7 +258,7 @@ namespace Welvavo.pl.action.iserwis2
 			{
 				// The same retry loop as add keeps concurrent removals and additions from undoing
 				// each other.
-				Order_HeadersGetAllCompletedEventHandler order_HeadersGetAllCompletedEventHandler = this.sk;
+				Order_HeadersGetAllCompletedEventHandler order_HeadersGetAllCompletedEventHandler = this.order_HeadersGetAllCompletedHandler;
 				Order_HeadersGetAllCompletedEventHandler order_HeadersGetAllCompletedEventHandler2;
 				do
 				{
@@ -266,7 +266,7 @@ namespace Welvavo.pl.action.iserwis2
 					// Removing an absent handler returns the same instance, and the loop ends
 					// after one pass.
 					Order_HeadersGetAllCompletedEventHandler value2 = (Order_HeadersGetAllCompletedEventHandler)(object)System.Delegate.Remove(order_HeadersGetAllCompletedEventHandler2, (System.Delegate)(object)value);
-					order_HeadersGetAllCompletedEventHandler = Interlocked.CompareExchange<Order_HeadersGetAllCompletedEventHandler>(ref this.sk, value2, order_HeadersGetAllCompletedEventHandler2);
+					order_HeadersGetAllCompletedEventHandler = Interlocked.CompareExchange<Order_HeadersGetAllCompletedEventHandler>(ref this.order_HeadersGetAllCompletedHandler, value2, order_HeadersGetAllCompletedEventHandler2);
 				}
 				while ((object)order_HeadersGetAllCompletedEventHandler != order_HeadersGetAllCompletedEventHandler2);
 			}
@@ -280,7 +280,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// The snapshot is only a starting guess for the compare-and-swap.
-				Order_RealizationCompletedEventHandler order_RealizationCompletedEventHandler = this.sl;
+				Order_RealizationCompletedEventHandler order_RealizationCompletedEventHandler = this.order_RealizationCompletedHandler;
 				Order_RealizationCompletedEventHandler order_RealizationCompletedEventHandler2;
 				do
 				{
@@ -289,7 +289,7 @@ namespace Welvavo.pl.action.iserwis2
 					Order_RealizationCompletedEventHandler value2 = (Order_RealizationCompletedEventHandler)(object)System.Delegate.Combine(order_RealizationCompletedEventHandler2, (System.Delegate)(object)value);
 					// The new list is published only if no other thread has replaced the stored
 					// delegate first.
-					order_RealizationCompletedEventHandler = Interlocked.CompareExchange<Order_RealizationCompletedEventHandler>(ref this.sl, value2, order_RealizationCompletedEventHandler2);
+					order_RealizationCompletedEventHandler = Interlocked.CompareExchange<Order_RealizationCompletedEventHandler>(ref this.order_RealizationCompletedHandler, value2, order_RealizationCompletedEventHandler2);
 				}
 				while ((object)order_RealizationCompletedEventHandler != order_RealizationCompletedEventHandler2);
 			}
@@ -297,14 +297,14 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Removal uses the same retry rule.
-				Order_RealizationCompletedEventHandler order_RealizationCompletedEventHandler = this.sl;
+				Order_RealizationCompletedEventHandler order_RealizationCompletedEventHandler = this.order_RealizationCompletedHandler;
 				Order_RealizationCompletedEventHandler order_RealizationCompletedEventHandler2;
 				do
 				{
 					order_RealizationCompletedEventHandler2 = order_RealizationCompletedEventHandler;
 					// The last occurrence is removed. An empty result is null.
 					Order_RealizationCompletedEventHandler value2 = (Order_RealizationCompletedEventHandler)(object)System.Delegate.Remove(order_RealizationCompletedEventHandler2, (System.Delegate)(object)value);
-					order_RealizationCompletedEventHandler = Interlocked.CompareExchange<Order_RealizationCompletedEventHandler>(ref this.sl, value2, order_RealizationCompletedEventHandler2);
+					order_RealizationCompletedEventHandler = Interlocked.CompareExchange<Order_RealizationCompletedEventHandler>(ref this.order_RealizationCompletedHandler, value2, order_RealizationCompletedEventHandler2);
 				}
 				while ((object)order_RealizationCompletedEventHandler != order_RealizationCompletedEventHandler2);
 			}
@@ -318,7 +318,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// A stale value here leads to a retry, not a lost subscription.
-				Order_SetFileRequiredCompletedEventHandler order_SetFileRequiredCompletedEventHandler = this.sm;
+				Order_SetFileRequiredCompletedEventHandler order_SetFileRequiredCompletedEventHandler = this.order_SetFileRequiredCompletedHandler;
 				Order_SetFileRequiredCompletedEventHandler order_SetFileRequiredCompletedEventHandler2;
 				do
 				{
@@ -326,7 +326,7 @@ namespace Welvavo.pl.action.iserwis2
 					// Combine with nothing subscribed yields value itself.
 					Order_SetFileRequiredCompletedEventHandler value2 = (Order_SetFileRequiredCompletedEventHandler)(object)System.Delegate.Combine(order_SetFileRequiredCompletedEventHandler2, (System.Delegate)(object)value);
 					// On failure the returned current value feeds the next pass.
-					order_SetFileRequiredCompletedEventHandler = Interlocked.CompareExchange<Order_SetFileRequiredCompletedEventHandler>(ref this.sm, value2, order_SetFileRequiredCompletedEventHandler2);
+					order_SetFileRequiredCompletedEventHandler = Interlocked.CompareExchange<Order_SetFileRequiredCompletedEventHandler>(ref this.order_SetFileRequiredCompletedHandler, value2, order_SetFileRequiredCompletedEventHandler2);
 				}
 				while ((object)order_SetFileRequiredCompletedEventHandler != order_SetFileRequiredCompletedEventHandler2);
 			}
@@ -334,7 +334,7 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Order_SetFileRequiredCompletedEventHandler order_SetFileRequiredCompletedEventHandler = this.sm;
+				Order_SetFileRequiredCompletedEventHandler order_SetFileRequiredCompletedEventHandler = this.order_SetFileRequiredCompletedHandler;
 				Order_SetFileRequiredCompletedEventHandler order_SetFileRequiredCompletedEventHandler2;
 				do
 				{
@@ -342,7 +342,7 @@ namespace Welvavo.pl.action.iserwis2
 					// Only the last matching occurrence is removed, and unknown handlers leave the
 					// list unchanged.
 					Order_SetFileRequiredCompletedEventHandler value2 = (Order_SetFileRequiredCompletedEventHandler)(object)System.Delegate.Remove(order_SetFileRequiredCompletedEventHandler2, (System.Delegate)(object)value);
-					order_SetFileRequiredCompletedEventHandler = Interlocked.CompareExchange<Order_SetFileRequiredCompletedEventHandler>(ref this.sm, value2, order_SetFileRequiredCompletedEventHandler2);
+					order_SetFileRequiredCompletedEventHandler = Interlocked.CompareExchange<Order_SetFileRequiredCompletedEventHandler>(ref this.order_SetFileRequiredCompletedHandler, value2, order_SetFileRequiredCompletedEventHandler2);
 				}
 				while ((object)order_SetFileRequiredCompletedEventHandler != order_SetFileRequiredCompletedEventHandler2);
 			}
@@ -356,7 +356,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// The snapshot is checked by the swap below.
-				Order_SetPasswordCompletedEventHandler order_SetPasswordCompletedEventHandler = this.sn;
+				Order_SetPasswordCompletedEventHandler order_SetPasswordCompletedEventHandler = this.order_SetPasswordCompletedHandler;
 				Order_SetPasswordCompletedEventHandler order_SetPasswordCompletedEventHandler2;
 				do
 				{
@@ -365,7 +365,7 @@ namespace Welvavo.pl.action.iserwis2
 					// already in progress.
 					Order_SetPasswordCompletedEventHandler value2 = (Order_SetPasswordCompletedEventHandler)(object)System.Delegate.Combine(order_SetPasswordCompletedEventHandler2, (System.Delegate)(object)value);
 					// The loop repeats while another thread keeps changing the stored delegate.
-					order_SetPasswordCompletedEventHandler = Interlocked.CompareExchange<Order_SetPasswordCompletedEventHandler>(ref this.sn, value2, order_SetPasswordCompletedEventHandler2);
+					order_SetPasswordCompletedEventHandler = Interlocked.CompareExchange<Order_SetPasswordCompletedEventHandler>(ref this.order_SetPasswordCompletedHandler, value2, order_SetPasswordCompletedEventHandler2);
 				}
 				while ((object)order_SetPasswordCompletedEventHandler != order_SetPasswordCompletedEventHandler2);
 			}
@@ -373,14 +373,14 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Order_SetPasswordCompletedEventHandler order_SetPasswordCompletedEventHandler = this.sn;
+				Order_SetPasswordCompletedEventHandler order_SetPasswordCompletedEventHandler = this.order_SetPasswordCompletedHandler;
 				Order_SetPasswordCompletedEventHandler order_SetPasswordCompletedEventHandler2;
 				do
 				{
 					order_SetPasswordCompletedEventHandler2 = order_SetPasswordCompletedEventHandler;
 					// Removing the final handler leaves null stored.
 					Order_SetPasswordCompletedEventHandler value2 = (Order_SetPasswordCompletedEventHandler)(object)System.Delegate.Remove(order_SetPasswordCompletedEventHandler2, (System.Delegate)(object)value);
-					order_SetPasswordCompletedEventHandler = Interlocked.CompareExchange<Order_SetPasswordCompletedEventHandler>(ref this.sn, value2, order_SetPasswordCompletedEventHandler2);
+					order_SetPasswordCompletedEventHandler = Interlocked.CompareExchange<Order_SetPasswordCompletedEventHandler>(ref this.order_SetPasswordCompletedHandler, value2, order_SetPasswordCompletedEventHandler2);
 				}
 				while ((object)order_SetPasswordCompletedEventHandler != order_SetPasswordCompletedEventHandler2);
 			}
@@ -394,7 +394,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// A stale read only causes another pass.
-				Product_GetCompletedEventHandler product_GetCompletedEventHandler = this.so;
+				Product_GetCompletedEventHandler product_GetCompletedEventHandler = this.product_GetCompletedHandler;
 				Product_GetCompletedEventHandler product_GetCompletedEventHandler2;
 				do
 				{
@@ -402,7 +402,7 @@ namespace Welvavo.pl.action.iserwis2
 					// Subscribing the same handler twice means two calls per completion.
 					Product_GetCompletedEventHandler value2 = (Product_GetCompletedEventHandler)(object)System.Delegate.Combine(product_GetCompletedEventHandler2, (System.Delegate)(object)value);
 					// The swap succeeds only against an unchanged snapshot.
-					product_GetCompletedEventHandler = Interlocked.CompareExchange<Product_GetCompletedEventHandler>(ref this.so, value2, product_GetCompletedEventHandler2);
+					product_GetCompletedEventHandler = Interlocked.CompareExchange<Product_GetCompletedEventHandler>(ref this.product_GetCompletedHandler, value2, product_GetCompletedEventHandler2);
 				}
 				while ((object)product_GetCompletedEventHandler != product_GetCompletedEventHandler2);
 			}
@@ -410,14 +410,14 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Product_GetCompletedEventHandler product_GetCompletedEventHandler = this.so;
+				Product_GetCompletedEventHandler product_GetCompletedEventHandler = this.product_GetCompletedHandler;
 				Product_GetCompletedEventHandler product_GetCompletedEventHandler2;
 				do
 				{
 					product_GetCompletedEventHandler2 = product_GetCompletedEventHandler;
 					// Only the last occurrence is removed.
 					Product_GetCompletedEventHandler value2 = (Product_GetCompletedEventHandler)(object)System.Delegate.Remove(product_GetCompletedEventHandler2, (System.Delegate)(object)value);
-					product_GetCompletedEventHandler = Interlocked.CompareExchange<Product_GetCompletedEventHandler>(ref this.so, value2, product_GetCompletedEventHandler2);
+					product_GetCompletedEventHandler = Interlocked.CompareExchange<Product_GetCompletedEventHandler>(ref this.product_GetCompletedHandler, value2, product_GetCompletedEventHandler2);
 				}
 				while ((object)product_GetCompletedEventHandler != product_GetCompletedEventHandler2);
 			}
@@ -431,7 +431,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// The snapshot is validated by the compare-and-swap.
-				Product_Groups_GetCompletedEventHandler product_Groups_GetCompletedEventHandler = this.sp;
+				Product_Groups_GetCompletedEventHandler product_Groups_GetCompletedEventHandler = this.product_Groups_GetCompletedHandler;
 				Product_Groups_GetCompletedEventHandler product_Groups_GetCompletedEventHandler2;
 				do
 				{
@@ -439,7 +439,7 @@ namespace Welvavo.pl.action.iserwis2
 					// A null value leaves the list unchanged.
 					Product_Groups_GetCompletedEventHandler value2 = (Product_Groups_GetCompletedEventHandler)(object)System.Delegate.Combine(product_Groups_GetCompletedEventHandler2, (System.Delegate)(object)value);
 					// A failed swap hands back the newer list for the next attempt.
-					product_Groups_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Groups_GetCompletedEventHandler>(ref this.sp, value2, product_Groups_GetCompletedEventHandler2);
+					product_Groups_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Groups_GetCompletedEventHandler>(ref this.product_Groups_GetCompletedHandler, value2, product_Groups_GetCompletedEventHandler2);
 				}
 				while ((object)product_Groups_GetCompletedEventHandler != product_Groups_GetCompletedEventHandler2);
 			}
@@ -447,7 +447,7 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Product_Groups_GetCompletedEventHandler product_Groups_GetCompletedEventHandler = this.sp;
+				Product_Groups_GetCompletedEventHandler product_Groups_GetCompletedEventHandler = this.product_Groups_GetCompletedHandler;
 				Product_Groups_GetCompletedEventHandler product_Groups_GetCompletedEventHandler2;
 				do
 				{
@@ -455,7 +455,7 @@ namespace Welvavo.pl.action.iserwis2
 					// An absent handler leaves the list as it is. Null remains when the list is
 					// emptied.
 					Product_Groups_GetCompletedEventHandler value2 = (Product_Groups_GetCompletedEventHandler)(object)System.Delegate.Remove(product_Groups_GetCompletedEventHandler2, (System.Delegate)(object)value);
-					product_Groups_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Groups_GetCompletedEventHandler>(ref this.sp, value2, product_Groups_GetCompletedEventHandler2);
+					product_Groups_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Groups_GetCompletedEventHandler>(ref this.product_Groups_GetCompletedHandler, value2, product_Groups_GetCompletedEventHandler2);
 				}
 				while ((object)product_Groups_GetCompletedEventHandler != product_Groups_GetCompletedEventHandler2);
 			}
@@ -469,7 +469,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// A stale read is corrected by the loop.
-				Product_Pictures_GetCompletedEventHandler product_Pictures_GetCompletedEventHandler = this.sq;
+				Product_Pictures_GetCompletedEventHandler product_Pictures_GetCompletedEventHandler = this.product_Pictures_GetCompletedHandler;
 				Product_Pictures_GetCompletedEventHandler product_Pictures_GetCompletedEventHandler2;
 				do
 				{
@@ -478,7 +478,7 @@ namespace Welvavo.pl.action.iserwis2
 					Product_Pictures_GetCompletedEventHandler value2 = (Product_Pictures_GetCompletedEventHandler)(object)System.Delegate.Combine(product_Pictures_GetCompletedEventHandler2, (System.Delegate)(object)value);
 					// The new list is published only if the stored delegate still equals the
 					// snapshot.
-					product_Pictures_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Pictures_GetCompletedEventHandler>(ref this.sq, value2, product_Pictures_GetCompletedEventHandler2);
+					product_Pictures_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Pictures_GetCompletedEventHandler>(ref this.product_Pictures_GetCompletedHandler, value2, product_Pictures_GetCompletedEventHandler2);
 				}
 				while ((object)product_Pictures_GetCompletedEventHandler != product_Pictures_GetCompletedEventHandler2);
 			}
@@ -486,14 +486,14 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Product_Pictures_GetCompletedEventHandler product_Pictures_GetCompletedEventHandler = this.sq;
+				Product_Pictures_GetCompletedEventHandler product_Pictures_GetCompletedEventHandler = this.product_Pictures_GetCompletedHandler;
 				Product_Pictures_GetCompletedEventHandler product_Pictures_GetCompletedEventHandler2;
 				do
 				{
 					product_Pictures_GetCompletedEventHandler2 = product_Pictures_GetCompletedEventHandler;
 					// The last matching occurrence is the one removed.
 					Product_Pictures_GetCompletedEventHandler value2 = (Product_Pictures_GetCompletedEventHandler)(object)System.Delegate.Remove(product_Pictures_GetCompletedEventHandler2, (System.Delegate)(object)value);
-					product_Pictures_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Pictures_GetCompletedEventHandler>(ref this.sq, value2, product_Pictures_GetCompletedEventHandler2);
+					product_Pictures_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Pictures_GetCompletedEventHandler>(ref this.product_Pictures_GetCompletedHandler, value2, product_Pictures_GetCompletedEventHandler2);
 				}
 				while ((object)product_Pictures_GetCompletedEventHandler != product_Pictures_GetCompletedEventHandler2);
 			}
@@ -507,7 +507,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// The snapshot is only a starting guess.
-				Product_Pictures_GetBySubGroupIDCompletedEventHandler product_Pictures_GetBySubGroupIDCompletedEventHandler = this.sr;
+				Product_Pictures_GetBySubGroupIDCompletedEventHandler product_Pictures_GetBySubGroupIDCompletedEventHandler = this.product_Pictures_GetBySubGroupIDCompletedHandler;
 				Product_Pictures_GetBySubGroupIDCompletedEventHandler product_Pictures_GetBySubGroupIDCompletedEventHandler2;
 				do
 				{
@@ -515,7 +515,7 @@ namespace Welvavo.pl.action.iserwis2
 					// Duplicates are appended again, not ignored.
 					Product_Pictures_GetBySubGroupIDCompletedEventHandler value2 = (Product_Pictures_GetBySubGroupIDCompletedEventHandler)(object)System.Delegate.Combine(product_Pictures_GetBySubGroupIDCompletedEventHandler2, (System.Delegate)(object)value);
 					// The loop ends once the swap has applied to an unchanged value.
-					product_Pictures_GetBySubGroupIDCompletedEventHandler = Interlocked.CompareExchange<Product_Pictures_GetBySubGroupIDCompletedEventHandler>(ref this.sr, value2, product_Pictures_GetBySubGroupIDCompletedEventHandler2);
+					product_Pictures_GetBySubGroupIDCompletedEventHandler = Interlocked.CompareExchange<Product_Pictures_GetBySubGroupIDCompletedEventHandler>(ref this.product_Pictures_GetBySubGroupIDCompletedHandler, value2, product_Pictures_GetBySubGroupIDCompletedEventHandler2);
 				}
 				while ((object)product_Pictures_GetBySubGroupIDCompletedEventHandler != product_Pictures_GetBySubGroupIDCompletedEventHandler2);
 			}
@@ -523,14 +523,14 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Product_Pictures_GetBySubGroupIDCompletedEventHandler product_Pictures_GetBySubGroupIDCompletedEventHandler = this.sr;
+				Product_Pictures_GetBySubGroupIDCompletedEventHandler product_Pictures_GetBySubGroupIDCompletedEventHandler = this.product_Pictures_GetBySubGroupIDCompletedHandler;
 				Product_Pictures_GetBySubGroupIDCompletedEventHandler product_Pictures_GetBySubGroupIDCompletedEventHandler2;
 				do
 				{
 					product_Pictures_GetBySubGroupIDCompletedEventHandler2 = product_Pictures_GetBySubGroupIDCompletedEventHandler;
 					// Removing the final handler stores null.
 					Product_Pictures_GetBySubGroupIDCompletedEventHandler value2 = (Product_Pictures_GetBySubGroupIDCompletedEventHandler)(object)System.Delegate.Remove(product_Pictures_GetBySubGroupIDCompletedEventHandler2, (System.Delegate)(object)value);
-					product_Pictures_GetBySubGroupIDCompletedEventHandler = Interlocked.CompareExchange<Product_Pictures_GetBySubGroupIDCompletedEventHandler>(ref this.sr, value2, product_Pictures_GetBySubGroupIDCompletedEventHandler2);
+					product_Pictures_GetBySubGroupIDCompletedEventHandler = Interlocked.CompareExchange<Product_Pictures_GetBySubGroupIDCompletedEventHandler>(ref this.product_Pictures_GetBySubGroupIDCompletedHandler, value2, product_Pictures_GetBySubGroupIDCompletedEventHandler2);
 				}
 				while ((object)product_Pictures_GetBySubGroupIDCompletedEventHandler != product_Pictures_GetBySubGroupIDCompletedEventHandler2);
 			}
@@ -544,7 +544,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// A stale value triggers a retry.
-				Product_Producers_GetCompletedEventHandler product_Producers_GetCompletedEventHandler = this.ss;
+				Product_Producers_GetCompletedEventHandler product_Producers_GetCompletedEventHandler = this.product_Producers_GetCompletedHandler;
 				Product_Producers_GetCompletedEventHandler product_Producers_GetCompletedEventHandler2;
 				do
 				{
@@ -552,7 +552,7 @@ namespace Welvavo.pl.action.iserwis2
 					// A null value leaves the list unchanged.
 					Product_Producers_GetCompletedEventHandler value2 = (Product_Producers_GetCompletedEventHandler)(object)System.Delegate.Combine(product_Producers_GetCompletedEventHandler2, (System.Delegate)(object)value);
 					// The returned value is compared by reference in the loop condition.
-					product_Producers_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Producers_GetCompletedEventHandler>(ref this.ss, value2, product_Producers_GetCompletedEventHandler2);
+					product_Producers_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Producers_GetCompletedEventHandler>(ref this.product_Producers_GetCompletedHandler, value2, product_Producers_GetCompletedEventHandler2);
 				}
 				while ((object)product_Producers_GetCompletedEventHandler != product_Producers_GetCompletedEventHandler2);
 			}
@@ -560,7 +560,7 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Product_Producers_GetCompletedEventHandler product_Producers_GetCompletedEventHandler = this.ss;
+				Product_Producers_GetCompletedEventHandler product_Producers_GetCompletedEventHandler = this.product_Producers_GetCompletedHandler;
 				Product_Producers_GetCompletedEventHandler product_Producers_GetCompletedEventHandler2;
 				do
 				{
@@ -568,7 +568,7 @@ namespace Welvavo.pl.action.iserwis2
 					// Unknown handlers leave the list unchanged, and only the last occurrence of a
 					// known one is removed.
 					Product_Producers_GetCompletedEventHandler value2 = (Product_Producers_GetCompletedEventHandler)(object)System.Delegate.Remove(product_Producers_GetCompletedEventHandler2, (System.Delegate)(object)value);
-					product_Producers_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Producers_GetCompletedEventHandler>(ref this.ss, value2, product_Producers_GetCompletedEventHandler2);
+					product_Producers_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Producers_GetCompletedEventHandler>(ref this.product_Producers_GetCompletedHandler, value2, product_Producers_GetCompletedEventHandler2);
 				}
 				while ((object)product_Producers_GetCompletedEventHandler != product_Producers_GetCompletedEventHandler2);
 			}
@@ -582,7 +582,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// The snapshot is checked by the swap.
-				Product_TechSpecs_GetCompletedEventHandler product_TechSpecs_GetCompletedEventHandler = this.st;
+				Product_TechSpecs_GetCompletedEventHandler product_TechSpecs_GetCompletedEventHandler = this.product_TechSpecs_GetCompletedHandler;
 				Product_TechSpecs_GetCompletedEventHandler product_TechSpecs_GetCompletedEventHandler2;
 				do
 				{
@@ -590,7 +590,7 @@ namespace Welvavo.pl.action.iserwis2
 					// With nothing subscribed yet, the result is value itself.
 					Product_TechSpecs_GetCompletedEventHandler value2 = (Product_TechSpecs_GetCompletedEventHandler)(object)System.Delegate.Combine(product_TechSpecs_GetCompletedEventHandler2, (System.Delegate)(object)value);
 					// A failed swap returns the newer list for the next pass.
-					product_TechSpecs_GetCompletedEventHandler = Interlocked.CompareExchange<Product_TechSpecs_GetCompletedEventHandler>(ref this.st, value2, product_TechSpecs_GetCompletedEventHandler2);
+					product_TechSpecs_GetCompletedEventHandler = Interlocked.CompareExchange<Product_TechSpecs_GetCompletedEventHandler>(ref this.product_TechSpecs_GetCompletedHandler, value2, product_TechSpecs_GetCompletedEventHandler2);
 				}
 				while ((object)product_TechSpecs_GetCompletedEventHandler != product_TechSpecs_GetCompletedEventHandler2);
 			}
@@ -598,14 +598,14 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Product_TechSpecs_GetCompletedEventHandler product_TechSpecs_GetCompletedEventHandler = this.st;
+				Product_TechSpecs_GetCompletedEventHandler product_TechSpecs_GetCompletedEventHandler = this.product_TechSpecs_GetCompletedHandler;
 				Product_TechSpecs_GetCompletedEventHandler product_TechSpecs_GetCompletedEventHandler2;
 				do
 				{
 					product_TechSpecs_GetCompletedEventHandler2 = product_TechSpecs_GetCompletedEventHandler;
 					// Null is stored once no handlers remain.
 					Product_TechSpecs_GetCompletedEventHandler value2 = (Product_TechSpecs_GetCompletedEventHandler)(object)System.Delegate.Remove(product_TechSpecs_GetCompletedEventHandler2, (System.Delegate)(object)value);
-					product_TechSpecs_GetCompletedEventHandler = Interlocked.CompareExchange<Product_TechSpecs_GetCompletedEventHandler>(ref this.st, value2, product_TechSpecs_GetCompletedEventHandler2);
+					product_TechSpecs_GetCompletedEventHandler = Interlocked.CompareExchange<Product_TechSpecs_GetCompletedEventHandler>(ref this.product_TechSpecs_GetCompletedHandler, value2, product_TechSpecs_GetCompletedEventHandler2);
 				}
 				while ((object)product_TechSpecs_GetCompletedEventHandler != product_TechSpecs_GetCompletedEventHandler2);
 			}
@@ -619,7 +619,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// A stale read costs only a retry.
-				Products_Assoc_GetCompletedEventHandler products_Assoc_GetCompletedEventHandler = this.su;
+				Products_Assoc_GetCompletedEventHandler products_Assoc_GetCompletedEventHandler = this.products_Assoc_GetCompletedHandler;
 				Products_Assoc_GetCompletedEventHandler products_Assoc_GetCompletedEventHandler2;
 				do
 				{
@@ -627,7 +627,7 @@ namespace Welvavo.pl.action.iserwis2
 					// A new list is built each time; the stored one is never changed in place.
 					Products_Assoc_GetCompletedEventHandler value2 = (Products_Assoc_GetCompletedEventHandler)(object)System.Delegate.Combine(products_Assoc_GetCompletedEventHandler2, (System.Delegate)(object)value);
 					// The new list is published only if nothing changed since the snapshot.
-					products_Assoc_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Assoc_GetCompletedEventHandler>(ref this.su, value2, products_Assoc_GetCompletedEventHandler2);
+					products_Assoc_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Assoc_GetCompletedEventHandler>(ref this.products_Assoc_GetCompletedHandler, value2, products_Assoc_GetCompletedEventHandler2);
 				}
 				while ((object)products_Assoc_GetCompletedEventHandler != products_Assoc_GetCompletedEventHandler2);
 			}
@@ -635,14 +635,14 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Products_Assoc_GetCompletedEventHandler products_Assoc_GetCompletedEventHandler = this.su;
+				Products_Assoc_GetCompletedEventHandler products_Assoc_GetCompletedEventHandler = this.products_Assoc_GetCompletedHandler;
 				Products_Assoc_GetCompletedEventHandler products_Assoc_GetCompletedEventHandler2;
 				do
 				{
 					products_Assoc_GetCompletedEventHandler2 = products_Assoc_GetCompletedEventHandler;
 					// Only the last matching occurrence is removed.
 					Products_Assoc_GetCompletedEventHandler value2 = (Products_Assoc_GetCompletedEventHandler)(object)System.Delegate.Remove(products_Assoc_GetCompletedEventHandler2, (System.Delegate)(object)value);
-					products_Assoc_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Assoc_GetCompletedEventHandler>(ref this.su, value2, products_Assoc_GetCompletedEventHandler2);
+					products_Assoc_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Assoc_GetCompletedEventHandler>(ref this.products_Assoc_GetCompletedHandler, value2, products_Assoc_GetCompletedEventHandler2);
 				}
 				while ((object)products_Assoc_GetCompletedEventHandler != products_Assoc_GetCompletedEventHandler2);
 			}
@@ -656,7 +656,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// The snapshot is validated by the compare-and-swap.
-				Products_Assoc_GetBySubGroupCompletedEventHandler products_Assoc_GetBySubGroupCompletedEventHandler = this.sv;
+				Products_Assoc_GetBySubGroupCompletedEventHandler products_Assoc_GetBySubGroupCompletedEventHandler = this.products_Assoc_GetBySubGroupCompletedHandler;
 				Products_Assoc_GetBySubGroupCompletedEventHandler products_Assoc_GetBySubGroupCompletedEventHandler2;
 				do
 				{
@@ -664,7 +664,7 @@ namespace Welvavo.pl.action.iserwis2
 					// Duplicates are kept, and a null value changes nothing.
 					Products_Assoc_GetBySubGroupCompletedEventHandler value2 = (Products_Assoc_GetBySubGroupCompletedEventHandler)(object)System.Delegate.Combine(products_Assoc_GetBySubGroupCompletedEventHandler2, (System.Delegate)(object)value);
 					// The loop repeats on any concurrent change.
-					products_Assoc_GetBySubGroupCompletedEventHandler = Interlocked.CompareExchange<Products_Assoc_GetBySubGroupCompletedEventHandler>(ref this.sv, value2, products_Assoc_GetBySubGroupCompletedEventHandler2);
+					products_Assoc_GetBySubGroupCompletedEventHandler = Interlocked.CompareExchange<Products_Assoc_GetBySubGroupCompletedEventHandler>(ref this.products_Assoc_GetBySubGroupCompletedHandler, value2, products_Assoc_GetBySubGroupCompletedEventHandler2);
 				}
 				while ((object)products_Assoc_GetBySubGroupCompletedEventHandler != products_Assoc_GetBySubGroupCompletedEventHandler2);
 			}
@@ -672,14 +672,14 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Products_Assoc_GetBySubGroupCompletedEventHandler products_Assoc_GetBySubGroupCompletedEventHandler = this.sv;
+				Products_Assoc_GetBySubGroupCompletedEventHandler products_Assoc_GetBySubGroupCompletedEventHandler = this.products_Assoc_GetBySubGroupCompletedHandler;
 				Products_Assoc_GetBySubGroupCompletedEventHandler products_Assoc_GetBySubGroupCompletedEventHandler2;
 				do
 				{
 					products_Assoc_GetBySubGroupCompletedEventHandler2 = products_Assoc_GetBySubGroupCompletedEventHandler;
 					// An absent handler leaves the list unchanged.
 					Products_Assoc_GetBySubGroupCompletedEventHandler value2 = (Products_Assoc_GetBySubGroupCompletedEventHandler)(object)System.Delegate.Remove(products_Assoc_GetBySubGroupCompletedEventHandler2, (System.Delegate)(object)value);
-					products_Assoc_GetBySubGroupCompletedEventHandler = Interlocked.CompareExchange<Products_Assoc_GetBySubGroupCompletedEventHandler>(ref this.sv, value2, products_Assoc_GetBySubGroupCompletedEventHandler2);
+					products_Assoc_GetBySubGroupCompletedEventHandler = Interlocked.CompareExchange<Products_Assoc_GetBySubGroupCompletedEventHandler>(ref this.products_Assoc_GetBySubGroupCompletedHandler, value2, products_Assoc_GetBySubGroupCompletedEventHandler2);
 				}
 				while ((object)products_Assoc_GetBySubGroupCompletedEventHandler != products_Assoc_GetBySubGroupCompletedEventHandler2);
 			}
@@ -693,7 +693,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// A stale value is corrected by the loop.
-				Products_Countries_GetCompletedEventHandler products_Countries_GetCompletedEventHandler = this.sw;
+				Products_Countries_GetCompletedEventHandler products_Countries_GetCompletedEventHandler = this.products_Countries_GetCompletedHandler;
 				Products_Countries_GetCompletedEventHandler products_Countries_GetCompletedEventHandler2;
 				do
 				{
@@ -701,7 +701,7 @@ namespace Welvavo.pl.action.iserwis2
 					// Combine returns a new invocation list.
 					Products_Countries_GetCompletedEventHandler value2 = (Products_Countries_GetCompletedEventHandler)(object)System.Delegate.Combine(products_Countries_GetCompletedEventHandler2, (System.Delegate)(object)value);
 					// The swap succeeds only against the exact snapshot instance.
-					products_Countries_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Countries_GetCompletedEventHandler>(ref this.sw, value2, products_Countries_GetCompletedEventHandler2);
+					products_Countries_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Countries_GetCompletedEventHandler>(ref this.products_Countries_GetCompletedHandler, value2, products_Countries_GetCompletedEventHandler2);
 				}
 				while ((object)products_Countries_GetCompletedEventHandler != products_Countries_GetCompletedEventHandler2);
 			}
@@ -709,14 +709,14 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Products_Countries_GetCompletedEventHandler products_Countries_GetCompletedEventHandler = this.sw;
+				Products_Countries_GetCompletedEventHandler products_Countries_GetCompletedEventHandler = this.products_Countries_GetCompletedHandler;
 				Products_Countries_GetCompletedEventHandler products_Countries_GetCompletedEventHandler2;
 				do
 				{
 					products_Countries_GetCompletedEventHandler2 = products_Countries_GetCompletedEventHandler;
 					// Removing the final handler leaves null stored.
 					Products_Countries_GetCompletedEventHandler value2 = (Products_Countries_GetCompletedEventHandler)(object)System.Delegate.Remove(products_Countries_GetCompletedEventHandler2, (System.Delegate)(object)value);
-					products_Countries_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Countries_GetCompletedEventHandler>(ref this.sw, value2, products_Countries_GetCompletedEventHandler2);
+					products_Countries_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Countries_GetCompletedEventHandler>(ref this.products_Countries_GetCompletedHandler, value2, products_Countries_GetCompletedEventHandler2);
 				}
 				while ((object)products_Countries_GetCompletedEventHandler != products_Countries_GetCompletedEventHandler2);
 			}
@@ -730,7 +730,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// The snapshot is checked by the swap below.
-				Products_EAN_GetCompletedEventHandler products_EAN_GetCompletedEventHandler = this.sx;
+				Products_EAN_GetCompletedEventHandler products_EAN_GetCompletedEventHandler = this.products_EAN_GetCompletedHandler;
 				Products_EAN_GetCompletedEventHandler products_EAN_GetCompletedEventHandler2;
 				do
 				{
@@ -738,7 +738,7 @@ namespace Welvavo.pl.action.iserwis2
 					// Adding the same handler twice makes it run twice.
 					Products_EAN_GetCompletedEventHandler value2 = (Products_EAN_GetCompletedEventHandler)(object)System.Delegate.Combine(products_EAN_GetCompletedEventHandler2, (System.Delegate)(object)value);
 					// A failed swap hands back the current list for the retry.
-					products_EAN_GetCompletedEventHandler = Interlocked.CompareExchange<Products_EAN_GetCompletedEventHandler>(ref this.sx, value2, products_EAN_GetCompletedEventHandler2);
+					products_EAN_GetCompletedEventHandler = Interlocked.CompareExchange<Products_EAN_GetCompletedEventHandler>(ref this.products_EAN_GetCompletedHandler, value2, products_EAN_GetCompletedEventHandler2);
 				}
 				while ((object)products_EAN_GetCompletedEventHandler != products_EAN_GetCompletedEventHandler2);
 			}
@@ -746,14 +746,14 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Products_EAN_GetCompletedEventHandler products_EAN_GetCompletedEventHandler = this.sx;
+				Products_EAN_GetCompletedEventHandler products_EAN_GetCompletedEventHandler = this.products_EAN_GetCompletedHandler;
 				Products_EAN_GetCompletedEventHandler products_EAN_GetCompletedEventHandler2;
 				do
 				{
 					products_EAN_GetCompletedEventHandler2 = products_EAN_GetCompletedEventHandler;
 					// Only the last occurrence is removed.
 					Products_EAN_GetCompletedEventHandler value2 = (Products_EAN_GetCompletedEventHandler)(object)System.Delegate.Remove(products_EAN_GetCompletedEventHandler2, (System.Delegate)(object)value);
-					products_EAN_GetCompletedEventHandler = Interlocked.CompareExchange<Products_EAN_GetCompletedEventHandler>(ref this.sx, value2, products_EAN_GetCompletedEventHandler2);
+					products_EAN_GetCompletedEventHandler = Interlocked.CompareExchange<Products_EAN_GetCompletedEventHandler>(ref this.products_EAN_GetCompletedHandler, value2, products_EAN_GetCompletedEventHandler2);
 				}
 				while ((object)products_EAN_GetCompletedEventHandler != products_EAN_GetCompletedEventHandler2);
 			}
@@ -767,7 +767,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// A stale read causes only a retry.
-				Products_ExtraItems_GetCompletedEventHandler products_ExtraItems_GetCompletedEventHandler = this.sy;
+				Products_ExtraItems_GetCompletedEventHandler products_ExtraItems_GetCompletedEventHandler = this.products_ExtraItems_GetCompletedHandler;
 				Products_ExtraItems_GetCompletedEventHandler products_ExtraItems_GetCompletedEventHandler2;
 				do
 				{
@@ -775,7 +775,7 @@ namespace Welvavo.pl.action.iserwis2
 					// A null value leaves the list unchanged.
 					Products_ExtraItems_GetCompletedEventHandler value2 = (Products_ExtraItems_GetCompletedEventHandler)(object)System.Delegate.Combine(products_ExtraItems_GetCompletedEventHandler2, (System.Delegate)(object)value);
 					// The new list is published only if the stored delegate is unchanged.
-					products_ExtraItems_GetCompletedEventHandler = Interlocked.CompareExchange<Products_ExtraItems_GetCompletedEventHandler>(ref this.sy, value2, products_ExtraItems_GetCompletedEventHandler2);
+					products_ExtraItems_GetCompletedEventHandler = Interlocked.CompareExchange<Products_ExtraItems_GetCompletedEventHandler>(ref this.products_ExtraItems_GetCompletedHandler, value2, products_ExtraItems_GetCompletedEventHandler2);
 				}
 				while ((object)products_ExtraItems_GetCompletedEventHandler != products_ExtraItems_GetCompletedEventHandler2);
 			}
@@ -783,14 +783,14 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Products_ExtraItems_GetCompletedEventHandler products_ExtraItems_GetCompletedEventHandler = this.sy;
+				Products_ExtraItems_GetCompletedEventHandler products_ExtraItems_GetCompletedEventHandler = this.products_ExtraItems_GetCompletedHandler;
 				Products_ExtraItems_GetCompletedEventHandler products_ExtraItems_GetCompletedEventHandler2;
 				do
 				{
 					products_ExtraItems_GetCompletedEventHandler2 = products_ExtraItems_GetCompletedEventHandler;
 					// An absent handler is a no-op, and an emptied list is null.
 					Products_ExtraItems_GetCompletedEventHandler value2 = (Products_ExtraItems_GetCompletedEventHandler)(object)System.Delegate.Remove(products_ExtraItems_GetCompletedEventHandler2, (System.Delegate)(object)value);
-					products_ExtraItems_GetCompletedEventHandler = Interlocked.CompareExchange<Products_ExtraItems_GetCompletedEventHandler>(ref this.sy, value2, products_ExtraItems_GetCompletedEventHandler2);
+					products_ExtraItems_GetCompletedEventHandler = Interlocked.CompareExchange<Products_ExtraItems_GetCompletedEventHandler>(ref this.products_ExtraItems_GetCompletedHandler, value2, products_ExtraItems_GetCompletedEventHandler2);
 				}
 				while ((object)products_ExtraItems_GetCompletedEventHandler != products_ExtraItems_GetCompletedEventHandler2);
 			}
@@ -804,7 +804,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// The snapshot is validated by the swap.
-				Products_ForCountry_GetCompletedEventHandler products_ForCountry_GetCompletedEventHandler = this.sz;
+				Products_ForCountry_GetCompletedEventHandler products_ForCountry_GetCompletedEventHandler = this.products_ForCountry_GetCompletedHandler;
 				Products_ForCountry_GetCompletedEventHandler products_ForCountry_GetCompletedEventHandler2;
 				do
 				{
@@ -812,7 +812,7 @@ namespace Welvavo.pl.action.iserwis2
 					// With nothing subscribed yet, the result is value itself.
 					Products_ForCountry_GetCompletedEventHandler value2 = (Products_ForCountry_GetCompletedEventHandler)(object)System.Delegate.Combine(products_ForCountry_GetCompletedEventHandler2, (System.Delegate)(object)value);
 					// The returned value decides whether the loop repeats.
-					products_ForCountry_GetCompletedEventHandler = Interlocked.CompareExchange<Products_ForCountry_GetCompletedEventHandler>(ref this.sz, value2, products_ForCountry_GetCompletedEventHandler2);
+					products_ForCountry_GetCompletedEventHandler = Interlocked.CompareExchange<Products_ForCountry_GetCompletedEventHandler>(ref this.products_ForCountry_GetCompletedHandler, value2, products_ForCountry_GetCompletedEventHandler2);
 				}
 				while ((object)products_ForCountry_GetCompletedEventHandler != products_ForCountry_GetCompletedEventHandler2);
 			}
@@ -820,14 +820,14 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Products_ForCountry_GetCompletedEventHandler products_ForCountry_GetCompletedEventHandler = this.sz;
+				Products_ForCountry_GetCompletedEventHandler products_ForCountry_GetCompletedEventHandler = this.products_ForCountry_GetCompletedHandler;
 				Products_ForCountry_GetCompletedEventHandler products_ForCountry_GetCompletedEventHandler2;
 				do
 				{
 					products_ForCountry_GetCompletedEventHandler2 = products_ForCountry_GetCompletedEventHandler;
 					// Only the last matching occurrence is removed.
 					Products_ForCountry_GetCompletedEventHandler value2 = (Products_ForCountry_GetCompletedEventHandler)(object)System.Delegate.Remove(products_ForCountry_GetCompletedEventHandler2, (System.Delegate)(object)value);
-					products_ForCountry_GetCompletedEventHandler = Interlocked.CompareExchange<Products_ForCountry_GetCompletedEventHandler>(ref this.sz, value2, products_ForCountry_GetCompletedEventHandler2);
+					products_ForCountry_GetCompletedEventHandler = Interlocked.CompareExchange<Products_ForCountry_GetCompletedEventHandler>(ref this.products_ForCountry_GetCompletedHandler, value2, products_ForCountry_GetCompletedEventHandler2);
 				}
 				while ((object)products_ForCountry_GetCompletedEventHandler != products_ForCountry_GetCompletedEventHandler2);
 			}
@@ -841,7 +841,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// A stale value is corrected by the loop.
-				Products_GetCompletedEventHandler products_GetCompletedEventHandler = this.ta;
+				Products_GetCompletedEventHandler products_GetCompletedEventHandler = this.products_GetCompletedHandler;
 				Products_GetCompletedEventHandler products_GetCompletedEventHandler2;
 				do
 				{
@@ -849,7 +849,7 @@ namespace Welvavo.pl.action.iserwis2
 					// Combine builds a new list and leaves the stored one intact.
 					Products_GetCompletedEventHandler value2 = (Products_GetCompletedEventHandler)(object)System.Delegate.Combine(products_GetCompletedEventHandler2, (System.Delegate)(object)value);
 					// The swap succeeds only against an unchanged snapshot.
-					products_GetCompletedEventHandler = Interlocked.CompareExchange<Products_GetCompletedEventHandler>(ref this.ta, value2, products_GetCompletedEventHandler2);
+					products_GetCompletedEventHandler = Interlocked.CompareExchange<Products_GetCompletedEventHandler>(ref this.products_GetCompletedHandler, value2, products_GetCompletedEventHandler2);
 				}
 				while ((object)products_GetCompletedEventHandler != products_GetCompletedEventHandler2);
 			}
@@ -857,14 +857,14 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Products_GetCompletedEventHandler products_GetCompletedEventHandler = this.ta;
+				Products_GetCompletedEventHandler products_GetCompletedEventHandler = this.products_GetCompletedHandler;
 				Products_GetCompletedEventHandler products_GetCompletedEventHandler2;
 				do
 				{
 					products_GetCompletedEventHandler2 = products_GetCompletedEventHandler;
 					// Null is stored when the last handler goes.
 					Products_GetCompletedEventHandler value2 = (Products_GetCompletedEventHandler)(object)System.Delegate.Remove(products_GetCompletedEventHandler2, (System.Delegate)(object)value);
-					products_GetCompletedEventHandler = Interlocked.CompareExchange<Products_GetCompletedEventHandler>(ref this.ta, value2, products_GetCompletedEventHandler2);
+					products_GetCompletedEventHandler = Interlocked.CompareExchange<Products_GetCompletedEventHandler>(ref this.products_GetCompletedHandler, value2, products_GetCompletedEventHandler2);
 				}
 				while ((object)products_GetCompletedEventHandler != products_GetCompletedEventHandler2);
 			}
@@ -878,7 +878,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// The snapshot is only a starting guess.
-				Products_GetByGroupIDCompletedEventHandler products_GetByGroupIDCompletedEventHandler = this.tb;
+				Products_GetByGroupIDCompletedEventHandler products_GetByGroupIDCompletedEventHandler = this.products_GetByGroupIDCompletedHandler;
 				Products_GetByGroupIDCompletedEventHandler products_GetByGroupIDCompletedEventHandler2;
 				do
 				{
@@ -886,7 +886,7 @@ namespace Welvavo.pl.action.iserwis2
 					// Duplicates are appended again.
 					Products_GetByGroupIDCompletedEventHandler value2 = (Products_GetByGroupIDCompletedEventHandler)(object)System.Delegate.Combine(products_GetByGroupIDCompletedEventHandler2, (System.Delegate)(object)value);
 					// A failed swap supplies the newer list for the next pass.
-					products_GetByGroupIDCompletedEventHandler = Interlocked.CompareExchange<Products_GetByGroupIDCompletedEventHandler>(ref this.tb, value2, products_GetByGroupIDCompletedEventHandler2);
+					products_GetByGroupIDCompletedEventHandler = Interlocked.CompareExchange<Products_GetByGroupIDCompletedEventHandler>(ref this.products_GetByGroupIDCompletedHandler, value2, products_GetByGroupIDCompletedEventHandler2);
 				}
 				while ((object)products_GetByGroupIDCompletedEventHandler != products_GetByGroupIDCompletedEventHandler2);
 			}
@@ -894,14 +894,14 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Products_GetByGroupIDCompletedEventHandler products_GetByGroupIDCompletedEventHandler = this.tb;
+				Products_GetByGroupIDCompletedEventHandler products_GetByGroupIDCompletedEventHandler = this.products_GetByGroupIDCompletedHandler;
 				Products_GetByGroupIDCompletedEventHandler products_GetByGroupIDCompletedEventHandler2;
 				do
 				{
 					products_GetByGroupIDCompletedEventHandler2 = products_GetByGroupIDCompletedEventHandler;
 					// An absent handler leaves the list unchanged.
 					Products_GetByGroupIDCompletedEventHandler value2 = (Products_GetByGroupIDCompletedEventHandler)(object)System.Delegate.Remove(products_GetByGroupIDCompletedEventHandler2, (System.Delegate)(object)value);
-					products_GetByGroupIDCompletedEventHandler = Interlocked.CompareExchange<Products_GetByGroupIDCompletedEventHandler>(ref this.tb, value2, products_GetByGroupIDCompletedEventHandler2);
+					products_GetByGroupIDCompletedEventHandler = Interlocked.CompareExchange<Products_GetByGroupIDCompletedEventHandler>(ref this.products_GetByGroupIDCompletedHandler, value2, products_GetByGroupIDCompletedEventHandler2);
 				}
 				while ((object)products_GetByGroupIDCompletedEventHandler != products_GetByGroupIDCompletedEventHandler2);
 			}
@@ -915,7 +915,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// A stale read leads to a retry.
-				Products_Pictures_GetCompletedEventHandler products_Pictures_GetCompletedEventHandler = this.tc;
+				Products_Pictures_GetCompletedEventHandler products_Pictures_GetCompletedEventHandler = this.products_Pictures_GetCompletedHandler;
 				Products_Pictures_GetCompletedEventHandler products_Pictures_GetCompletedEventHandler2;
 				do
 				{
@@ -924,7 +924,7 @@ namespace Welvavo.pl.action.iserwis2
 					Products_Pictures_GetCompletedEventHandler value2 = (Products_Pictures_GetCompletedEventHandler)(object)System.Delegate.Combine(products_Pictures_GetCompletedEventHandler2, (System.Delegate)(object)value);
 					// The new list is published only if no other thread has replaced the stored
 					// delegate.
-					products_Pictures_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Pictures_GetCompletedEventHandler>(ref this.tc, value2, products_Pictures_GetCompletedEventHandler2);
+					products_Pictures_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Pictures_GetCompletedEventHandler>(ref this.products_Pictures_GetCompletedHandler, value2, products_Pictures_GetCompletedEventHandler2);
 				}
 				while ((object)products_Pictures_GetCompletedEventHandler != products_Pictures_GetCompletedEventHandler2);
 			}
@@ -932,14 +932,14 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Products_Pictures_GetCompletedEventHandler products_Pictures_GetCompletedEventHandler = this.tc;
+				Products_Pictures_GetCompletedEventHandler products_Pictures_GetCompletedEventHandler = this.products_Pictures_GetCompletedHandler;
 				Products_Pictures_GetCompletedEventHandler products_Pictures_GetCompletedEventHandler2;
 				do
 				{
 					products_Pictures_GetCompletedEventHandler2 = products_Pictures_GetCompletedEventHandler;
 					// Only the last occurrence is removed, and an empty result is null.
 					Products_Pictures_GetCompletedEventHandler value2 = (Products_Pictures_GetCompletedEventHandler)(object)System.Delegate.Remove(products_Pictures_GetCompletedEventHandler2, (System.Delegate)(object)value);
-					products_Pictures_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Pictures_GetCompletedEventHandler>(ref this.tc, value2, products_Pictures_GetCompletedEventHandler2);
+					products_Pictures_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Pictures_GetCompletedEventHandler>(ref this.products_Pictures_GetCompletedHandler, value2, products_Pictures_GetCompletedEventHandler2);
 				}
 				while ((object)products_Pictures_GetCompletedEventHandler != products_Pictures_GetCompletedEventHandler2);
 			}
@@ -953,7 +953,7 @@ namespace Welvavo.pl.action.iserwis2
 			add
 			{
 				// The snapshot is checked by the swap.
-				Products_TechSpecs_GetCompletedEventHandler products_TechSpecs_GetCompletedEventHandler = this.td;
+				Products_TechSpecs_GetCompletedEventHandler products_TechSpecs_GetCompletedEventHandler = this.products_TechSpecs_GetCompletedHandler;
 				Products_TechSpecs_GetCompletedEventHandler products_TechSpecs_GetCompletedEventHandler2;
 				do
 				{
@@ -961,7 +961,7 @@ namespace Welvavo.pl.action.iserwis2
 					// Combine returns a new list. With nothing subscribed, that is value itself.
 					Products_TechSpecs_GetCompletedEventHandler value2 = (Products_TechSpecs_GetCompletedEventHandler)(object)System.Delegate.Combine(products_TechSpecs_GetCompletedEventHandler2, (System.Delegate)(object)value);
 					// The loop repeats until the swap applies to an unchanged value.
-					products_TechSpecs_GetCompletedEventHandler = Interlocked.CompareExchange<Products_TechSpecs_GetCompletedEventHandler>(ref this.td, value2, products_TechSpecs_GetCompletedEventHandler2);
+					products_TechSpecs_GetCompletedEventHandler = Interlocked.CompareExchange<Products_TechSpecs_GetCompletedEventHandler>(ref this.products_TechSpecs_GetCompletedHandler, value2, products_TechSpecs_GetCompletedEventHandler2);
 				}
 				while ((object)products_TechSpecs_GetCompletedEventHandler != products_TechSpecs_GetCompletedEventHandler2);
 			}
@@ -969,14 +969,14 @@ namespace Welvavo.pl.action.iserwis2
 			remove
 			{
 				// Same retry rule as add.
-				Products_TechSpecs_GetCompletedEventHandler products_TechSpecs_GetCompletedEventHandler = this.td;
+				Products_TechSpecs_GetCompletedEventHandler products_TechSpecs_GetCompletedEventHandler = this.products_TechSpecs_GetCompletedHandler;
 				Products_TechSpecs_GetCompletedEventHandler products_TechSpecs_GetCompletedEventHandler2;
 				do
 				{
 					products_TechSpecs_GetCompletedEventHandler2 = products_TechSpecs_GetCompletedEventHandler;
 					// Removing the final handler leaves null stored.
 					Products_TechSpecs_GetCompletedEventHandler value2 = (Products_TechSpecs_GetCompletedEventHandler)(object)System.Delegate.Remove(products_TechSpecs_GetCompletedEventHandler2, (System.Delegate)(object)value);
-					products_TechSpecs_GetCompletedEventHandler = Interlocked.CompareExchange<Products_TechSpecs_GetCompletedEventHandler>(ref this.td, value2, products_TechSpecs_GetCompletedEventHandler2);
+					products_TechSpecs_GetCompletedEventHandler = Interlocked.CompareExchange<Products_TechSpecs_GetCompletedEventHandler>(ref this.products_TechSpecs_GetCompletedHandler, value2, products_TechSpecs_GetCompletedEventHandler2);
 				}
 				while ((object)products_TechSpecs_GetCompletedEventHandler != products_TechSpecs_GetCompletedEventHandler2);
 			}

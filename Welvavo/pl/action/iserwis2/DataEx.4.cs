@@ -8,64 +8,64 @@ namespace Welvavo.pl.action.iserwis2 {
     public partial class DataEx : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// The add and remove accessors forward to the delegate field te. Subscribing twice adds
+        /// The add and remove accessors forward to the delegate field shippers_GetCompletedHandler. Subscribing twice adds
         /// the handler twice, and removing a handler that was never added has no effect.
         /// </summary>
         public event Shippers_GetCompletedEventHandler Shippers_GetCompleted {
             add {
-                this.te += value;
+                this.shippers_GetCompletedHandler += value;
             }
             remove {
-                this.te -= value;
+                this.shippers_GetCompletedHandler -= value;
             }
         }
         
         /// <summary>
-        /// Subscriptions are kept in the delegate field tf. Remove works only with the same
+        /// Subscriptions are kept in the delegate field shipperInPost_AddToOrderCompletedHandler. Remove works only with the same
         /// delegate instance or an equal one.
         /// </summary>
         public event ShipperInPost_AddToOrderCompletedEventHandler ShipperInPost_AddToOrderCompleted {
             add {
-                this.tf += value;
+                this.shipperInPost_AddToOrderCompletedHandler += value;
             }
             remove {
-                this.tf -= value;
+                this.shipperInPost_AddToOrderCompletedHandler -= value;
             }
         }
         
         /// <summary>
-        /// Subscriptions are kept in the delegate field tg.
+        /// Subscriptions are kept in the delegate field shipperInPost_GetMachinesCompletedHandler.
         /// </summary>
         public event ShipperInPost_GetMachinesCompletedEventHandler ShipperInPost_GetMachinesCompleted {
             add {
-                this.tg += value;
+                this.shipperInPost_GetMachinesCompletedHandler += value;
             }
             remove {
-                this.tg -= value;
+                this.shipperInPost_GetMachinesCompletedHandler -= value;
             }
         }
         
         /// <summary>
-        /// Subscriptions are kept in the delegate field th.
+        /// Subscriptions are kept in the delegate field trackingCompletedHandler.
         /// </summary>
         public event TrackingCompletedEventHandler TrackingCompleted {
             add {
-                this.th += value;
+                this.trackingCompletedHandler += value;
             }
             remove {
-                this.th -= value;
+                this.trackingCompletedHandler -= value;
             }
         }
         
         /// <summary>
-        /// Subscriptions are kept in the delegate field ti.
+        /// Subscriptions are kept in the delegate field wSGetInfoCompletedHandler.
         /// </summary>
         public event WSGetInfoCompletedEventHandler WSGetInfoCompleted {
             add {
-                this.ti += value;
+                this.wSGetInfoCompletedHandler += value;
             }
             remove {
-                this.ti -= value;
+                this.wSGetInfoCompletedHandler -= value;
             }
         }
         
@@ -445,9 +445,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProductExtensionTypes_GetOperationCompleted(object arg) {
-            if ((this.qj != null)) {
+            if ((this.productExtensionTypes_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qj(this, new ProductExtensionTypes_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.productExtensionTypes_GetCompletedHandler(this, new ProductExtensionTypes_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -481,9 +481,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProductExtensions_GetOperationCompleted(object arg) {
-            if ((this.qk != null)) {
+            if ((this.productExtensions_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qk(this, new ProductExtensions_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.productExtensions_GetCompletedHandler(this, new ProductExtensions_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProductsExtensions_GetOperationCompleted(object arg) {
-            if ((this.ql != null)) {
+            if ((this.productsExtensions_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ql(this, new ProductsExtensions_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.productsExtensions_GetCompletedHandler(this, new ProductsExtensions_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -552,9 +552,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProductsExtensionsWarrantyCountries_GetOperationCompleted(object arg) {
-            if ((this.qm != null)) {
+            if ((this.productsExtensionsWarrantyCountries_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qm(this, new ProductsExtensionsWarrantyCountries_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.productsExtensionsWarrantyCountries_GetCompletedHandler(this, new ProductsExtensionsWarrantyCountries_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

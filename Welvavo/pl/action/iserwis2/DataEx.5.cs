@@ -58,13 +58,13 @@ namespace Welvavo.pl.action.iserwis2 {
         /// Cancelled and UserState are passed through unchanged.
         /// </summary>
         private void OnProductExtensionsWarrantyCountries_GetOperationCompleted(object arg) {
-            // If qn is null, the result is dropped without notice, and so is any error the call
+            // If productExtensionsWarrantyCountries_GetCompletedHandler is null, the result is dropped without notice, and so is any error the call
             // raised.
-            if ((this.qn != null)) {
+            if ((this.productExtensionsWarrantyCountries_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The result is not read here. Reading Result on the event args later rethrows
                 // Error if the call failed.
-                this.qn(this, new ProductExtensionsWarrantyCountries_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.productExtensionsWarrantyCountries_GetCompletedHandler(this, new ProductExtensionsWarrantyCountries_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,12 +100,12 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         /// <summary>
-        /// If qo is null, completion is ignored and any error is lost.
+        /// If productsExtensionLanguagesVersion_GetCompletedHandler is null, completion is ignored and any error is lost.
         /// </summary>
         private void OnProductsExtensionLanguagesVersion_GetOperationCompleted(object arg) {
-            if ((this.qo != null)) {
+            if ((this.productsExtensionLanguagesVersion_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qo(this, new ProductsExtensionLanguagesVersion_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.productsExtensionLanguagesVersion_GetCompletedHandler(this, new ProductsExtensionLanguagesVersion_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -141,12 +141,12 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         /// <summary>
-        /// If qp is null, completion is ignored and any error is lost.
+        /// If productExtensionLanguagesVersion_GetCompletedHandler is null, completion is ignored and any error is lost.
         /// </summary>
         private void OnProductExtensionLanguagesVersion_GetOperationCompleted(object arg) {
-            if ((this.qp != null)) {
+            if ((this.productExtensionLanguagesVersion_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qp(this, new ProductExtensionLanguagesVersion_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.productExtensionLanguagesVersion_GetCompletedHandler(this, new ProductExtensionLanguagesVersion_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -182,12 +182,12 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         /// <summary>
-        /// If qq is null, completion is ignored and any error is lost.
+        /// If electronicLicence_GetCompletedHandler is null, completion is ignored and any error is lost.
         /// </summary>
         private void OnElectronicLicence_GetOperationCompleted(object arg) {
-            if ((this.qq != null)) {
+            if ((this.electronicLicence_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qq(this, new ElectronicLicence_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.electronicLicence_GetCompletedHandler(this, new ElectronicLicence_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -224,12 +224,12 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         /// <summary>
-        /// If qr is null, completion is ignored and any error is lost.
+        /// If rMA_Entries_AddCompletedHandler is null, completion is ignored and any error is lost.
         /// </summary>
         private void OnRMA_Entries_AddOperationCompleted(object arg) {
-            if ((this.qr != null)) {
+            if ((this.rMA_Entries_AddCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qr(this, new RMA_Entries_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rMA_Entries_AddCompletedHandler(this, new RMA_Entries_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,12 +265,12 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         /// <summary>
-        /// If qs is null, completion is ignored and any error is lost.
+        /// If rMA_Entries_GetCompletedHandler is null, completion is ignored and any error is lost.
         /// </summary>
         private void OnRMA_Entries_GetOperationCompleted(object arg) {
-            if ((this.qs != null)) {
+            if ((this.rMA_Entries_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qs(this, new RMA_Entries_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rMA_Entries_GetCompletedHandler(this, new RMA_Entries_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -305,12 +305,12 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         /// <summary>
-        /// If qt is null, completion is ignored and any error is lost.
+        /// If rMA_Entry_GetCompletedHandler is null, completion is ignored and any error is lost.
         /// </summary>
         private void OnRMA_Entry_GetOperationCompleted(object arg) {
-            if ((this.qt != null)) {
+            if ((this.rMA_Entry_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qt(this, new RMA_Entry_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rMA_Entry_GetCompletedHandler(this, new RMA_Entry_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,12 +351,12 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         /// <summary>
-        /// If qu is null, completion is ignored and any error is lost.
+        /// If order_SSI_AddCompletedHandler is null, completion is ignored and any error is lost.
         /// </summary>
         private void OnOrder_SSI_AddOperationCompleted(object arg) {
-            if ((this.qu != null)) {
+            if ((this.order_SSI_AddCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qu(this, new Order_SSI_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_SSI_AddCompletedHandler(this, new Order_SSI_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -392,12 +392,12 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         /// <summary>
-        /// If qv is null, completion is ignored and any error is lost.
+        /// If order_SSI_CheckCompletedHandler is null, completion is ignored and any error is lost.
         /// </summary>
         private void OnOrder_SSI_CheckOperationCompleted(object arg) {
-            if ((this.qv != null)) {
+            if ((this.order_SSI_CheckCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qv(this, new Order_SSI_CheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_SSI_CheckCompletedHandler(this, new Order_SSI_CheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -440,12 +440,12 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         /// <summary>
-        /// If qw is null, completion is ignored and any error is lost.
+        /// If order_SSI_ConfirmCompletedHandler is null, completion is ignored and any error is lost.
         /// </summary>
         private void OnOrder_SSI_ConfirmOperationCompleted(object arg) {
-            if ((this.qw != null)) {
+            if ((this.order_SSI_ConfirmCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qw(this, new Order_SSI_ConfirmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_SSI_ConfirmCompletedHandler(this, new Order_SSI_ConfirmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,12 +480,12 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         /// <summary>
-        /// If qx is null, completion is ignored and any error is lost.
+        /// If order_SSI_RemoveCompletedHandler is null, completion is ignored and any error is lost.
         /// </summary>
         private void OnOrder_SSI_RemoveOperationCompleted(object arg) {
-            if ((this.qx != null)) {
+            if ((this.order_SSI_RemoveCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qx(this, new Order_SSI_RemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_SSI_RemoveCompletedHandler(this, new Order_SSI_RemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -520,12 +520,12 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         /// <summary>
-        /// If qy is null, completion is ignored and any error is lost.
+        /// If order_SSI_StatusGetCompletedHandler is null, completion is ignored and any error is lost.
         /// </summary>
         private void OnOrder_SSI_StatusGetOperationCompleted(object arg) {
-            if ((this.qy != null)) {
+            if ((this.order_SSI_StatusGetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qy(this, new Order_SSI_StatusGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_SSI_StatusGetCompletedHandler(this, new Order_SSI_StatusGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -559,12 +559,12 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         /// <summary>
-        /// If qz is null, completion is ignored and any error is lost.
+        /// If sSI_Address_GetCompletedHandler is null, completion is ignored and any error is lost.
         /// </summary>
         private void OnSSI_Address_GetOperationCompleted(object arg) {
-            if ((this.qz != null)) {
+            if ((this.sSI_Address_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qz(this, new SSI_Address_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sSI_Address_GetCompletedHandler(this, new SSI_Address_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -609,12 +609,12 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         /// <summary>
-        /// If ra is null, completion is ignored and any error is lost.
+        /// If sSI_File_AddCompletedHandler is null, completion is ignored and any error is lost.
         /// </summary>
         private void OnSSI_File_AddOperationCompleted(object arg) {
-            if ((this.ra != null)) {
+            if ((this.sSI_File_AddCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ra(this, new SSI_File_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sSI_File_AddCompletedHandler(this, new SSI_File_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -650,12 +650,12 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         /// <summary>
-        /// If rb is null, completion is ignored and any error is lost.
+        /// If sSI_CustomerOrder_AddCompletedHandler is null, completion is ignored and any error is lost.
         /// </summary>
         private void OnSSI_CustomerOrder_AddOperationCompleted(object arg) {
-            if ((this.rb != null)) {
+            if ((this.sSI_CustomerOrder_AddCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rb(this, new SSI_CustomerOrder_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sSI_CustomerOrder_AddCompletedHandler(this, new SSI_CustomerOrder_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

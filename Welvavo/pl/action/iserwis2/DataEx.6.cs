@@ -34,9 +34,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnSSI_CustomerOrder_CancelOperationCompleted(object arg) {
-			if ((this.rc != null)) {
+			if ((this.sSI_CustomerOrder_CancelCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.rc(this, new SSI_CustomerOrder_CancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.sSI_CustomerOrder_CancelCompletedHandler(this, new SSI_CustomerOrder_CancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -66,9 +66,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnSSI_CustomerOrder_File_AddOperationCompleted(object arg) {
-			if ((this.rd != null)) {
+			if ((this.sSI_CustomerOrder_File_AddCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.rd(this, new SSI_CustomerOrder_File_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.sSI_CustomerOrder_File_AddCompletedHandler(this, new SSI_CustomerOrder_File_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -98,9 +98,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnSSI_CustomerOrder_GetOperationCompleted(object arg) {
-			if ((this.re != null)) {
+			if ((this.sSI_CustomerOrder_GetCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.re(this, new SSI_CustomerOrder_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.sSI_CustomerOrder_GetCompletedHandler(this, new SSI_CustomerOrder_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -130,9 +130,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnSSI_CustomerOrder_RealizationOperationCompleted(object arg) {
-			if ((this.rf != null)) {
+			if ((this.sSI_CustomerOrder_RealizationCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.rf(this, new SSI_CustomerOrder_RealizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.sSI_CustomerOrder_RealizationCompletedHandler(this, new SSI_CustomerOrder_RealizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -166,9 +166,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnFile_AddOperationCompleted(object arg) {
-			if ((this.rg != null)) {
+			if ((this.file_AddCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.rg(this, new File_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.file_AddCompletedHandler(this, new File_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -200,9 +200,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnFile_UploadDoneOperationCompleted(object arg) {
-			if ((this.rh != null)) {
+			if ((this.file_UploadDoneCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.rh(this, new File_UploadDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.file_UploadDoneCompletedHandler(this, new File_UploadDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -232,9 +232,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnFiles_GetOperationCompleted(object arg) {
-			if ((this.ri != null)) {
+			if ((this.files_GetCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ri(this, new Files_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.files_GetCompletedHandler(this, new Files_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -266,9 +266,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnFiles_RemoveOperationCompleted(object arg) {
-			if ((this.rj != null)) {
+			if ((this.files_RemoveCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.rj(this, new Files_RemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.files_RemoveCompletedHandler(this, new Files_RemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -298,9 +298,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnElectronicInvoice_GetOperationCompleted(object arg) {
-			if ((this.rk != null)) {
+			if ((this.electronicInvoice_GetCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.rk(this, new ElectronicInvoice_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.electronicInvoice_GetCompletedHandler(this, new ElectronicInvoice_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -330,9 +330,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnExportInvoice_GetImageOperationCompleted(object arg) {
-			if ((this.rl != null)) {
+			if ((this.exportInvoice_GetImageCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.rl(this, new ExportInvoice_GetImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.exportInvoice_GetImageCompletedHandler(this, new ExportInvoice_GetImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -362,9 +362,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnInvoice_GetOperationCompleted(object arg) {
-			if ((this.rm != null)) {
+			if ((this.invoice_GetCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.rm(this, new Invoice_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.invoice_GetCompletedHandler(this, new Invoice_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -394,9 +394,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnInvoiceItems_GetOperationCompleted(object arg) {
-			if ((this.rn != null)) {
+			if ((this.invoiceItems_GetCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.rn(this, new InvoiceItems_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.invoiceItems_GetCompletedHandler(this, new InvoiceItems_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -428,9 +428,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnInvoices_GetOperationCompleted(object arg) {
-			if ((this.ro != null)) {
+			if ((this.invoices_GetCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ro(this, new Invoices_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.invoices_GetCompletedHandler(this, new Invoices_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -460,9 +460,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnInvoiceSummaryItems_GetOperationCompleted(object arg) {
-			if ((this.rp != null)) {
+			if ((this.invoiceSummaryItems_GetCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.rp(this, new InvoiceSummaryItems_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.invoiceSummaryItems_GetCompletedHandler(this, new InvoiceSummaryItems_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -502,9 +502,9 @@ namespace Welvavo.pl.action.iserwis2 {
 		}
 		
 		private void OnOrder_Item_AddOperationCompleted(object arg) {
-			if ((this.rq != null)) {
+			if ((this.order_Item_AddCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.rq(this, new Order_Item_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.order_Item_AddCompletedHandler(this, new Order_Item_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

@@ -43,12 +43,12 @@ namespace Welvavo.pl.action.iserwis2
             // With no subscriber to the event, the result and any error of the call are dropped
             // without notice. A handler must be attached before the call finishes, or the outcome
             // is lost.
-            if ((this.rr != null)) {
+            if ((this.order_Item_ChangeCompletedHandler != null)) {
                 // The argument is always the InvokeCompletedEventArgs that the base class builds
                 // for the call. Results, Error, Cancelled and UserState are passed through
                 // unchanged, so a failed call reaches subscribers only through Error.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rr(this, new Order_Item_ChangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_Item_ChangeCompletedHandler(this, new Order_Item_ChangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -105,9 +105,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_Item_Move_ReservationOperationCompleted(object arg) {
-            if ((this.rs != null)) {
+            if ((this.order_Item_Move_ReservationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rs(this, new Order_Item_Move_ReservationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_Item_Move_ReservationCompletedHandler(this, new Order_Item_Move_ReservationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,9 +151,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_Item_RemoveOperationCompleted(object arg) {
-            if ((this.rt != null)) {
+            if ((this.order_Item_RemoveCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rt(this, new Order_Item_RemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_Item_RemoveCompletedHandler(this, new Order_Item_RemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,9 +206,9 @@ namespace Welvavo.pl.action.iserwis2
         /// subscribers only through the event args, never as an exception thrown here.
         /// </summary>
         private void OnOrder_Items_AddOperationCompleted(object arg) {
-            if ((this.ru != null)) {
+            if ((this.order_Items_AddCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ru(this, new Order_Items_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_Items_AddCompletedHandler(this, new Order_Items_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -242,9 +242,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_Items_GetOperationCompleted(object arg) {
-            if ((this.rv != null)) {
+            if ((this.order_Items_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rv(this, new Order_Items_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_Items_GetCompletedHandler(this, new Order_Items_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -278,9 +278,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnExportOrder_GetImageOperationCompleted(object arg) {
-            if ((this.rw != null)) {
+            if ((this.exportOrder_GetImageCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rw(this, new ExportOrder_GetImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exportOrder_GetImageCompletedHandler(this, new ExportOrder_GetImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,9 +322,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_AddOperationCompleted(object arg) {
-            if ((this.rx != null)) {
+            if ((this.order_AddCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rx(this, new Order_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_AddCompletedHandler(this, new Order_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -362,9 +362,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_AdditionalParameter_AddOperationCompleted(object arg) {
-            if ((this.ry != null)) {
+            if ((this.order_AdditionalParameter_AddCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ry(this, new Order_AdditionalParameter_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_AdditionalParameter_AddCompletedHandler(this, new Order_AdditionalParameter_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,9 +406,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_AdditionalParameters_AddOperationCompleted(object arg) {
-            if ((this.rz != null)) {
+            if ((this.order_AdditionalParameters_AddCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rz(this, new Order_AdditionalParameters_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_AdditionalParameters_AddCompletedHandler(this, new Order_AdditionalParameters_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,9 +441,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_AdditionalParameters_GetOperationCompleted(object arg) {
-            if ((this.sa != null)) {
+            if ((this.order_AdditionalParameters_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sa(this, new Order_AdditionalParameters_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_AdditionalParameters_GetCompletedHandler(this, new Order_AdditionalParameters_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,9 +480,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_CancelOperationCompleted(object arg) {
-            if ((this.sb != null)) {
+            if ((this.order_CancelCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sb(this, new Order_CancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_CancelCompletedHandler(this, new Order_CancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -539,9 +539,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_ChangeAddressOperationCompleted(object arg) {
-            if ((this.sc != null)) {
+            if ((this.order_ChangeAddressCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sc(this, new Order_ChangeAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_ChangeAddressCompletedHandler(this, new Order_ChangeAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -584,9 +584,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_ChangeCashOnDeliveryOperationCompleted(object arg) {
-            if ((this.sd != null)) {
+            if ((this.order_ChangeCashOnDeliveryCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sd(this, new Order_ChangeCashOnDeliveryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_ChangeCashOnDeliveryCompletedHandler(this, new Order_ChangeCashOnDeliveryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -622,9 +622,9 @@ namespace Welvavo.pl.action.iserwis2
         }
         
         private void OnOrder_ChangePaymentTypeOperationCompleted(object arg) {
-            if ((this.se != null)) {
+            if ((this.order_ChangePaymentTypeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.se(this, new Order_ChangePaymentTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_ChangePaymentTypeCompletedHandler(this, new Order_ChangePaymentTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

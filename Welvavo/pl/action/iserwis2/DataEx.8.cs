@@ -9,9 +9,9 @@ namespace Welvavo.pl.action.iserwis2 {
     public partial class DataEx : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnOrder_CheckOperationCompleted(object arg) {
-            if ((this.sf != null)) {
+            if ((this.order_CheckCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sf(this, new Order_CheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_CheckCompletedHandler(this, new Order_CheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -44,9 +44,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnOrder_Detail_GetOperationCompleted(object arg) {
-            if ((this.sg != null)) {
+            if ((this.order_Detail_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sg(this, new Order_Detail_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_Detail_GetCompletedHandler(this, new Order_Detail_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -79,9 +79,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnOrder_GetInvoiceNumberOperationCompleted(object arg) {
-            if ((this.sh != null)) {
+            if ((this.order_GetInvoiceNumberCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sh(this, new Order_GetInvoiceNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_GetInvoiceNumberCompletedHandler(this, new Order_GetInvoiceNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -114,9 +114,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnOrder_Grouping_AddOperationCompleted(object arg) {
-            if ((this.si != null)) {
+            if ((this.order_Grouping_AddCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.si(this, new Order_Grouping_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_Grouping_AddCompletedHandler(this, new Order_Grouping_AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -149,9 +149,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnOrder_HeaderGetOperationCompleted(object arg) {
-            if ((this.sj != null)) {
+            if ((this.order_HeaderGetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sj(this, new Order_HeaderGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_HeaderGetCompletedHandler(this, new Order_HeaderGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -182,9 +182,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnOrder_HeadersGetAllOperationCompleted(object arg) {
-            if ((this.sk != null)) {
+            if ((this.order_HeadersGetAllCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sk(this, new Order_HeadersGetAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_HeadersGetAllCompletedHandler(this, new Order_HeadersGetAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnOrder_RealizationOperationCompleted(object arg) {
-            if ((this.sl != null)) {
+            if ((this.order_RealizationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sl(this, new Order_RealizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_RealizationCompletedHandler(this, new Order_RealizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -256,9 +256,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnOrder_SetFileRequiredOperationCompleted(object arg) {
-            if ((this.sm != null)) {
+            if ((this.order_SetFileRequiredCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sm(this, new Order_SetFileRequiredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_SetFileRequiredCompletedHandler(this, new Order_SetFileRequiredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnOrder_SetPasswordOperationCompleted(object arg) {
-            if ((this.sn != null)) {
+            if ((this.order_SetPasswordCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sn(this, new Order_SetPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.order_SetPasswordCompletedHandler(this, new Order_SetPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProduct_GetOperationCompleted(object arg) {
-            if ((this.so != null)) {
+            if ((this.product_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.so(this, new Product_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.product_GetCompletedHandler(this, new Product_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,9 +363,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProduct_Groups_GetOperationCompleted(object arg) {
-            if ((this.sp != null)) {
+            if ((this.product_Groups_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sp(this, new Product_Groups_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.product_Groups_GetCompletedHandler(this, new Product_Groups_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -398,9 +398,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProduct_Pictures_GetOperationCompleted(object arg) {
-            if ((this.sq != null)) {
+            if ((this.product_Pictures_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sq(this, new Product_Pictures_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.product_Pictures_GetCompletedHandler(this, new Product_Pictures_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,9 +433,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProduct_Pictures_GetBySubGroupIDOperationCompleted(object arg) {
-            if ((this.sr != null)) {
+            if ((this.product_Pictures_GetBySubGroupIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sr(this, new Product_Pictures_GetBySubGroupIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.product_Pictures_GetBySubGroupIDCompletedHandler(this, new Product_Pictures_GetBySubGroupIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -466,9 +466,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProduct_Producers_GetOperationCompleted(object arg) {
-            if ((this.ss != null)) {
+            if ((this.product_Producers_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ss(this, new Product_Producers_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.product_Producers_GetCompletedHandler(this, new Product_Producers_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -501,9 +501,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProduct_TechSpecs_GetOperationCompleted(object arg) {
-            if ((this.st != null)) {
+            if ((this.product_TechSpecs_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.st(this, new Product_TechSpecs_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.product_TechSpecs_GetCompletedHandler(this, new Product_TechSpecs_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -534,9 +534,9 @@ namespace Welvavo.pl.action.iserwis2 {
         }
         
         private void OnProducts_Assoc_GetOperationCompleted(object arg) {
-            if ((this.su != null)) {
+            if ((this.products_Assoc_GetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.su(this, new Products_Assoc_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.products_Assoc_GetCompletedHandler(this, new Products_Assoc_GetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

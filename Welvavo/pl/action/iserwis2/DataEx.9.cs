@@ -9,12 +9,12 @@ namespace Welvavo.pl.action.iserwis2
     public partial class DataEx : SoapHttpClientProtocol
     {
         /// <summary>
-        /// Runs when an asynchronous call completes. If no handler is attached to sv, the result,
+        /// Runs when an asynchronous call completes. If no handler is attached to products_Assoc_GetBySubGroupCompletedHandler, the result,
         /// including any error, is dropped without notice.
         /// </summary>
         private void OnProducts_Assoc_GetBySubGroupOperationCompleted(object arg)
         {
-            if (sv != null)
+            if (products_Assoc_GetBySubGroupCompletedHandler != null)
             {
                 // InvokeAsync always hands its completion callback an InvokeCompletedEventArgs, so
                 // this cast holds for arguments coming from that path.
@@ -22,7 +22,7 @@ namespace Welvavo.pl.action.iserwis2
                 // Results is the array of the call's return values. The typed event args take the
                 // whole array and read the response from it. Error, Cancelled and UserState pass
                 // through unchanged, so callers must check Error before reading the result.
-                sv(this, new Products_Assoc_GetBySubGroupCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                products_Assoc_GetBySubGroupCompletedHandler(this, new Products_Assoc_GetBySubGroupCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
 
@@ -85,12 +85,12 @@ namespace Welvavo.pl.action.iserwis2
 
         private void OnProducts_Countries_GetOperationCompleted(object arg)
         {
-            if (sw != null)
+            if (products_Countries_GetCompletedHandler != null)
             {
                 // If the call failed or was cancelled, Results may hold nothing usable. The
                 // handler must check Error and Cancelled first.
                 InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-                sw(this, new Products_Countries_GetCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                products_Countries_GetCompletedHandler(this, new Products_Countries_GetCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
 
@@ -136,14 +136,14 @@ namespace Welvavo.pl.action.iserwis2
         }
 
         /// <summary>
-        /// Raises sx only when a handler is attached.
+        /// Raises products_EAN_GetCompletedHandler only when a handler is attached.
         /// </summary>
         private void OnProducts_EAN_GetOperationCompleted(object arg)
         {
-            if (sx != null)
+            if (products_EAN_GetCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-                sx(this, new Products_EAN_GetCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                products_EAN_GetCompletedHandler(this, new Products_EAN_GetCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
 
@@ -180,14 +180,14 @@ namespace Welvavo.pl.action.iserwis2
         }
 
         /// <summary>
-        /// Raises sy with the typed result. A missing handler discards the outcome.
+        /// Raises products_ExtraItems_GetCompletedHandler with the typed result. A missing handler discards the outcome.
         /// </summary>
         private void OnProducts_ExtraItems_GetOperationCompleted(object arg)
         {
-            if (sy != null)
+            if (products_ExtraItems_GetCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-                sy(this, new Products_ExtraItems_GetCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                products_ExtraItems_GetCompletedHandler(this, new Products_ExtraItems_GetCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
 
@@ -227,14 +227,14 @@ namespace Welvavo.pl.action.iserwis2
         }
 
         /// <summary>
-        /// Raises sz with the typed result.
+        /// Raises products_ForCountry_GetCompletedHandler with the typed result.
         /// </summary>
         private void OnProducts_ForCountry_GetOperationCompleted(object arg)
         {
-            if (sz != null)
+            if (products_ForCountry_GetCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-                sz(this, new Products_ForCountry_GetCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                products_ForCountry_GetCompletedHandler(this, new Products_ForCountry_GetCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
 
@@ -271,14 +271,14 @@ namespace Welvavo.pl.action.iserwis2
         }
 
         /// <summary>
-        /// Raises ta for Products_Get completions.
+        /// Raises products_GetCompletedHandler for Products_Get completions.
         /// </summary>
         private void OnProducts_GetOperationCompleted(object arg)
         {
-            if (ta != null)
+            if (products_GetCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-                ta(this, new Products_GetCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                products_GetCompletedHandler(this, new Products_GetCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
 
@@ -317,14 +317,14 @@ namespace Welvavo.pl.action.iserwis2
         }
 
         /// <summary>
-        /// Raises tb for Products_GetByGroupID completions.
+        /// Raises products_GetByGroupIDCompletedHandler for Products_GetByGroupID completions.
         /// </summary>
         private void OnProducts_GetByGroupIDOperationCompleted(object arg)
         {
-            if (tb != null)
+            if (products_GetByGroupIDCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-                tb(this, new Products_GetByGroupIDCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                products_GetByGroupIDCompletedHandler(this, new Products_GetByGroupIDCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
 
@@ -361,14 +361,14 @@ namespace Welvavo.pl.action.iserwis2
         }
 
         /// <summary>
-        /// Raises tc for picture completions.
+        /// Raises products_Pictures_GetCompletedHandler for picture completions.
         /// </summary>
         private void OnProducts_Pictures_GetOperationCompleted(object arg)
         {
-            if (tc != null)
+            if (products_Pictures_GetCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-                tc(this, new Products_Pictures_GetCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                products_Pictures_GetCompletedHandler(this, new Products_Pictures_GetCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
 
@@ -405,14 +405,14 @@ namespace Welvavo.pl.action.iserwis2
         }
 
         /// <summary>
-        /// Raises td for tech spec completions.
+        /// Raises products_TechSpecs_GetCompletedHandler for tech spec completions.
         /// </summary>
         private void OnProducts_TechSpecs_GetOperationCompleted(object arg)
         {
-            if (td != null)
+            if (products_TechSpecs_GetCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-                td(this, new Products_TechSpecs_GetCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                products_TechSpecs_GetCompletedHandler(this, new Products_TechSpecs_GetCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
 
@@ -448,14 +448,14 @@ namespace Welvavo.pl.action.iserwis2
         }
 
         /// <summary>
-        /// Raises te for shipper list completions.
+        /// Raises shippers_GetCompletedHandler for shipper list completions.
         /// </summary>
         private void OnShippers_GetOperationCompleted(object arg)
         {
-            if (te != null)
+            if (shippers_GetCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-                te(this, new Shippers_GetCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                shippers_GetCompletedHandler(this, new Shippers_GetCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
 
@@ -501,15 +501,15 @@ namespace Welvavo.pl.action.iserwis2
         }
 
         /// <summary>
-        /// Raises tf once a locker order call finishes. Without a handler, a failed order goes
+        /// Raises shipperInPost_AddToOrderCompletedHandler once a locker order call finishes. Without a handler, a failed order goes
         /// unreported on the async path.
         /// </summary>
         private void OnShipperInPost_AddToOrderOperationCompleted(object arg)
         {
-            if (tf != null)
+            if (shipperInPost_AddToOrderCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-                tf(this, new ShipperInPost_AddToOrderCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                shipperInPost_AddToOrderCompletedHandler(this, new ShipperInPost_AddToOrderCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
 
@@ -545,14 +545,14 @@ namespace Welvavo.pl.action.iserwis2
         }
 
         /// <summary>
-        /// Raises tg for locker list completions.
+        /// Raises shipperInPost_GetMachinesCompletedHandler for locker list completions.
         /// </summary>
         private void OnShipperInPost_GetMachinesOperationCompleted(object arg)
         {
-            if (tg != null)
+            if (shipperInPost_GetMachinesCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-                tg(this, new ShipperInPost_GetMachinesCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                shipperInPost_GetMachinesCompletedHandler(this, new ShipperInPost_GetMachinesCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
 
@@ -598,14 +598,14 @@ namespace Welvavo.pl.action.iserwis2
         }
 
         /// <summary>
-        /// Raises th for tracking completions.
+        /// Raises trackingCompletedHandler for tracking completions.
         /// </summary>
         private void OnTrackingOperationCompleted(object arg)
         {
-            if (th != null)
+            if (trackingCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-                th(this, new TrackingCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                trackingCompletedHandler(this, new TrackingCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
 
@@ -637,14 +637,14 @@ namespace Welvavo.pl.action.iserwis2
         }
 
         /// <summary>
-        /// Raises ti for WSGetInfo completions.
+        /// Raises wSGetInfoCompletedHandler for WSGetInfo completions.
         /// </summary>
         private void OnWSGetInfoOperationCompleted(object arg)
         {
-            if (ti != null)
+            if (wSGetInfoCompletedHandler != null)
             {
                 InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-                ti(this, new WSGetInfoCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                wSGetInfoCompletedHandler(this, new WSGetInfoCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
 

@@ -2,161 +2,161 @@ namespace Welvavo.pl.action.iserwis2 {
     
     
     public partial class DataEx : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private ProductExtensionTypes_GetCompletedEventHandler qj;
+        private ProductExtensionTypes_GetCompletedEventHandler productExtensionTypes_GetCompletedHandler;
         
-        private ProductExtensions_GetCompletedEventHandler qk;
+        private ProductExtensions_GetCompletedEventHandler productExtensions_GetCompletedHandler;
         
-        private ProductsExtensions_GetCompletedEventHandler ql;
+        private ProductsExtensions_GetCompletedEventHandler productsExtensions_GetCompletedHandler;
         
-        private ProductsExtensionsWarrantyCountries_GetCompletedEventHandler qm;
+        private ProductsExtensionsWarrantyCountries_GetCompletedEventHandler productsExtensionsWarrantyCountries_GetCompletedHandler;
         
-        private ProductExtensionsWarrantyCountries_GetCompletedEventHandler qn;
+        private ProductExtensionsWarrantyCountries_GetCompletedEventHandler productExtensionsWarrantyCountries_GetCompletedHandler;
         
-        private ProductsExtensionLanguagesVersion_GetCompletedEventHandler qo;
+        private ProductsExtensionLanguagesVersion_GetCompletedEventHandler productsExtensionLanguagesVersion_GetCompletedHandler;
         
-        private ProductExtensionLanguagesVersion_GetCompletedEventHandler qp;
+        private ProductExtensionLanguagesVersion_GetCompletedEventHandler productExtensionLanguagesVersion_GetCompletedHandler;
         
-        private ElectronicLicence_GetCompletedEventHandler qq;
+        private ElectronicLicence_GetCompletedEventHandler electronicLicence_GetCompletedHandler;
         
-        private RMA_Entries_AddCompletedEventHandler qr;
+        private RMA_Entries_AddCompletedEventHandler rMA_Entries_AddCompletedHandler;
         
-        private RMA_Entries_GetCompletedEventHandler qs;
+        private RMA_Entries_GetCompletedEventHandler rMA_Entries_GetCompletedHandler;
         
-        private RMA_Entry_GetCompletedEventHandler qt;
+        private RMA_Entry_GetCompletedEventHandler rMA_Entry_GetCompletedHandler;
         
-        private Order_SSI_AddCompletedEventHandler qu;
+        private Order_SSI_AddCompletedEventHandler order_SSI_AddCompletedHandler;
         
-        private Order_SSI_CheckCompletedEventHandler qv;
+        private Order_SSI_CheckCompletedEventHandler order_SSI_CheckCompletedHandler;
         
-        private Order_SSI_ConfirmCompletedEventHandler qw;
+        private Order_SSI_ConfirmCompletedEventHandler order_SSI_ConfirmCompletedHandler;
         
-        private Order_SSI_RemoveCompletedEventHandler qx;
+        private Order_SSI_RemoveCompletedEventHandler order_SSI_RemoveCompletedHandler;
         
-        private Order_SSI_StatusGetCompletedEventHandler qy;
+        private Order_SSI_StatusGetCompletedEventHandler order_SSI_StatusGetCompletedHandler;
         
-        private SSI_Address_GetCompletedEventHandler qz;
+        private SSI_Address_GetCompletedEventHandler sSI_Address_GetCompletedHandler;
         
-        private SSI_File_AddCompletedEventHandler ra;
+        private SSI_File_AddCompletedEventHandler sSI_File_AddCompletedHandler;
         
-        private SSI_CustomerOrder_AddCompletedEventHandler rb;
+        private SSI_CustomerOrder_AddCompletedEventHandler sSI_CustomerOrder_AddCompletedHandler;
         
-        private SSI_CustomerOrder_CancelCompletedEventHandler rc;
+        private SSI_CustomerOrder_CancelCompletedEventHandler sSI_CustomerOrder_CancelCompletedHandler;
         
-        private SSI_CustomerOrder_File_AddCompletedEventHandler rd;
+        private SSI_CustomerOrder_File_AddCompletedEventHandler sSI_CustomerOrder_File_AddCompletedHandler;
         
-        private SSI_CustomerOrder_GetCompletedEventHandler re;
+        private SSI_CustomerOrder_GetCompletedEventHandler sSI_CustomerOrder_GetCompletedHandler;
         
-        private SSI_CustomerOrder_RealizationCompletedEventHandler rf;
+        private SSI_CustomerOrder_RealizationCompletedEventHandler sSI_CustomerOrder_RealizationCompletedHandler;
         
-        private File_AddCompletedEventHandler rg;
+        private File_AddCompletedEventHandler file_AddCompletedHandler;
         
-        private File_UploadDoneCompletedEventHandler rh;
+        private File_UploadDoneCompletedEventHandler file_UploadDoneCompletedHandler;
         
-        private Files_GetCompletedEventHandler ri;
+        private Files_GetCompletedEventHandler files_GetCompletedHandler;
         
-        private Files_RemoveCompletedEventHandler rj;
+        private Files_RemoveCompletedEventHandler files_RemoveCompletedHandler;
         
-        private ElectronicInvoice_GetCompletedEventHandler rk;
+        private ElectronicInvoice_GetCompletedEventHandler electronicInvoice_GetCompletedHandler;
         
-        private ExportInvoice_GetImageCompletedEventHandler rl;
+        private ExportInvoice_GetImageCompletedEventHandler exportInvoice_GetImageCompletedHandler;
         
-        private Invoice_GetCompletedEventHandler rm;
+        private Invoice_GetCompletedEventHandler invoice_GetCompletedHandler;
         
-        private InvoiceItems_GetCompletedEventHandler rn;
+        private InvoiceItems_GetCompletedEventHandler invoiceItems_GetCompletedHandler;
         
-        private Invoices_GetCompletedEventHandler ro;
+        private Invoices_GetCompletedEventHandler invoices_GetCompletedHandler;
         
-        private InvoiceSummaryItems_GetCompletedEventHandler rp;
+        private InvoiceSummaryItems_GetCompletedEventHandler invoiceSummaryItems_GetCompletedHandler;
         
-        private Order_Item_AddCompletedEventHandler rq;
+        private Order_Item_AddCompletedEventHandler order_Item_AddCompletedHandler;
         
-        private Order_Item_ChangeCompletedEventHandler rr;
+        private Order_Item_ChangeCompletedEventHandler order_Item_ChangeCompletedHandler;
         
-        private Order_Item_Move_ReservationCompletedEventHandler rs;
+        private Order_Item_Move_ReservationCompletedEventHandler order_Item_Move_ReservationCompletedHandler;
         
-        private Order_Item_RemoveCompletedEventHandler rt;
+        private Order_Item_RemoveCompletedEventHandler order_Item_RemoveCompletedHandler;
         
-        private Order_Items_AddCompletedEventHandler ru;
+        private Order_Items_AddCompletedEventHandler order_Items_AddCompletedHandler;
         
-        private Order_Items_GetCompletedEventHandler rv;
+        private Order_Items_GetCompletedEventHandler order_Items_GetCompletedHandler;
         
-        private ExportOrder_GetImageCompletedEventHandler rw;
+        private ExportOrder_GetImageCompletedEventHandler exportOrder_GetImageCompletedHandler;
         
-        private Order_AddCompletedEventHandler rx;
+        private Order_AddCompletedEventHandler order_AddCompletedHandler;
         
-        private Order_AdditionalParameter_AddCompletedEventHandler ry;
+        private Order_AdditionalParameter_AddCompletedEventHandler order_AdditionalParameter_AddCompletedHandler;
         
-        private Order_AdditionalParameters_AddCompletedEventHandler rz;
+        private Order_AdditionalParameters_AddCompletedEventHandler order_AdditionalParameters_AddCompletedHandler;
         
-        private Order_AdditionalParameters_GetCompletedEventHandler sa;
+        private Order_AdditionalParameters_GetCompletedEventHandler order_AdditionalParameters_GetCompletedHandler;
         
-        private Order_CancelCompletedEventHandler sb;
+        private Order_CancelCompletedEventHandler order_CancelCompletedHandler;
         
-        private Order_ChangeAddressCompletedEventHandler sc;
+        private Order_ChangeAddressCompletedEventHandler order_ChangeAddressCompletedHandler;
         
-        private Order_ChangeCashOnDeliveryCompletedEventHandler sd;
+        private Order_ChangeCashOnDeliveryCompletedEventHandler order_ChangeCashOnDeliveryCompletedHandler;
         
-        private Order_ChangePaymentTypeCompletedEventHandler se;
+        private Order_ChangePaymentTypeCompletedEventHandler order_ChangePaymentTypeCompletedHandler;
         
-        private Order_CheckCompletedEventHandler sf;
+        private Order_CheckCompletedEventHandler order_CheckCompletedHandler;
         
-        private Order_Detail_GetCompletedEventHandler sg;
+        private Order_Detail_GetCompletedEventHandler order_Detail_GetCompletedHandler;
         
-        private Order_GetInvoiceNumberCompletedEventHandler sh;
+        private Order_GetInvoiceNumberCompletedEventHandler order_GetInvoiceNumberCompletedHandler;
         
-        private Order_Grouping_AddCompletedEventHandler si;
+        private Order_Grouping_AddCompletedEventHandler order_Grouping_AddCompletedHandler;
         
-        private Order_HeaderGetCompletedEventHandler sj;
+        private Order_HeaderGetCompletedEventHandler order_HeaderGetCompletedHandler;
         
-        private Order_HeadersGetAllCompletedEventHandler sk;
+        private Order_HeadersGetAllCompletedEventHandler order_HeadersGetAllCompletedHandler;
         
-        private Order_RealizationCompletedEventHandler sl;
+        private Order_RealizationCompletedEventHandler order_RealizationCompletedHandler;
         
-        private Order_SetFileRequiredCompletedEventHandler sm;
+        private Order_SetFileRequiredCompletedEventHandler order_SetFileRequiredCompletedHandler;
         
-        private Order_SetPasswordCompletedEventHandler sn;
+        private Order_SetPasswordCompletedEventHandler order_SetPasswordCompletedHandler;
         
-        private Product_GetCompletedEventHandler so;
+        private Product_GetCompletedEventHandler product_GetCompletedHandler;
         
-        private Product_Groups_GetCompletedEventHandler sp;
+        private Product_Groups_GetCompletedEventHandler product_Groups_GetCompletedHandler;
         
-        private Product_Pictures_GetCompletedEventHandler sq;
+        private Product_Pictures_GetCompletedEventHandler product_Pictures_GetCompletedHandler;
         
-        private Product_Pictures_GetBySubGroupIDCompletedEventHandler sr;
+        private Product_Pictures_GetBySubGroupIDCompletedEventHandler product_Pictures_GetBySubGroupIDCompletedHandler;
         
-        private Product_Producers_GetCompletedEventHandler ss;
+        private Product_Producers_GetCompletedEventHandler product_Producers_GetCompletedHandler;
         
-        private Product_TechSpecs_GetCompletedEventHandler st;
+        private Product_TechSpecs_GetCompletedEventHandler product_TechSpecs_GetCompletedHandler;
         
-        private Products_Assoc_GetCompletedEventHandler su;
+        private Products_Assoc_GetCompletedEventHandler products_Assoc_GetCompletedHandler;
         
-        private Products_Assoc_GetBySubGroupCompletedEventHandler sv;
+        private Products_Assoc_GetBySubGroupCompletedEventHandler products_Assoc_GetBySubGroupCompletedHandler;
         
-        private Products_Countries_GetCompletedEventHandler sw;
+        private Products_Countries_GetCompletedEventHandler products_Countries_GetCompletedHandler;
         
-        private Products_EAN_GetCompletedEventHandler sx;
+        private Products_EAN_GetCompletedEventHandler products_EAN_GetCompletedHandler;
         
-        private Products_ExtraItems_GetCompletedEventHandler sy;
+        private Products_ExtraItems_GetCompletedEventHandler products_ExtraItems_GetCompletedHandler;
         
-        private Products_ForCountry_GetCompletedEventHandler sz;
+        private Products_ForCountry_GetCompletedEventHandler products_ForCountry_GetCompletedHandler;
         
-        private Products_GetCompletedEventHandler ta;
+        private Products_GetCompletedEventHandler products_GetCompletedHandler;
         
-        private Products_GetByGroupIDCompletedEventHandler tb;
+        private Products_GetByGroupIDCompletedEventHandler products_GetByGroupIDCompletedHandler;
         
-        private Products_Pictures_GetCompletedEventHandler tc;
+        private Products_Pictures_GetCompletedEventHandler products_Pictures_GetCompletedHandler;
         
-        private Products_TechSpecs_GetCompletedEventHandler td;
+        private Products_TechSpecs_GetCompletedEventHandler products_TechSpecs_GetCompletedHandler;
         
-        private Shippers_GetCompletedEventHandler te;
+        private Shippers_GetCompletedEventHandler shippers_GetCompletedHandler;
         
-        private ShipperInPost_AddToOrderCompletedEventHandler tf;
+        private ShipperInPost_AddToOrderCompletedEventHandler shipperInPost_AddToOrderCompletedHandler;
         
-        private ShipperInPost_GetMachinesCompletedEventHandler tg;
+        private ShipperInPost_GetMachinesCompletedEventHandler shipperInPost_GetMachinesCompletedHandler;
         
-        private TrackingCompletedEventHandler th;
+        private TrackingCompletedEventHandler trackingCompletedHandler;
         
-        private WSGetInfoCompletedEventHandler ti;
+        private WSGetInfoCompletedEventHandler wSGetInfoCompletedHandler;
     }
     
     /// <remarks/>

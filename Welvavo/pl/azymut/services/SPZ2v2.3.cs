@@ -20,7 +20,7 @@ namespace Welvavo.pl.azymut.services
 			{
 				// Snapshot of the current list; the loop below retries until no other thread
 				// swapped the field between this read and the write.
-				ZwrotAkceptacjaDodajPozycjeCompletedEventHandler zwrotAkceptacjaDodajPozycjeCompletedEventHandler = this.pi;
+				ZwrotAkceptacjaDodajPozycjeCompletedEventHandler zwrotAkceptacjaDodajPozycjeCompletedEventHandler = this.zwrotAkceptacjaDodajPozycjeCompletedHandler;
 				ZwrotAkceptacjaDodajPozycjeCompletedEventHandler zwrotAkceptacjaDodajPozycjeCompletedEventHandler2;
 				do
 				{
@@ -29,7 +29,7 @@ namespace Welvavo.pl.azymut.services
 					// CompareExchange writes only if the field still holds the snapshot and always
 					// returns what it found. If that differs, another subscriber won the race, and
 					// the loop rebuilds from the newer list so neither change is lost.
-					zwrotAkceptacjaDodajPozycjeCompletedEventHandler = Interlocked.CompareExchange(ref this.pi, value2, zwrotAkceptacjaDodajPozycjeCompletedEventHandler2);
+					zwrotAkceptacjaDodajPozycjeCompletedEventHandler = Interlocked.CompareExchange(ref this.zwrotAkceptacjaDodajPozycjeCompletedHandler, value2, zwrotAkceptacjaDodajPozycjeCompletedEventHandler2);
 				}
 				while (zwrotAkceptacjaDodajPozycjeCompletedEventHandler != zwrotAkceptacjaDodajPozycjeCompletedEventHandler2);
 			}
@@ -37,7 +37,7 @@ namespace Welvavo.pl.azymut.services
 			// the list unchanged, and removing the last one sets the field to null.
 			remove
 			{
-				ZwrotAkceptacjaDodajPozycjeCompletedEventHandler zwrotAkceptacjaDodajPozycjeCompletedEventHandler = this.pi;
+				ZwrotAkceptacjaDodajPozycjeCompletedEventHandler zwrotAkceptacjaDodajPozycjeCompletedEventHandler = this.zwrotAkceptacjaDodajPozycjeCompletedHandler;
 				ZwrotAkceptacjaDodajPozycjeCompletedEventHandler zwrotAkceptacjaDodajPozycjeCompletedEventHandler2;
 				do
 				{
@@ -45,7 +45,7 @@ namespace Welvavo.pl.azymut.services
 					// Delegate.Remove takes out the last matching occurrence only, so a handler
 					// added twice must be removed twice.
 					ZwrotAkceptacjaDodajPozycjeCompletedEventHandler value2 = (ZwrotAkceptacjaDodajPozycjeCompletedEventHandler)Delegate.Remove(zwrotAkceptacjaDodajPozycjeCompletedEventHandler2, value);
-					zwrotAkceptacjaDodajPozycjeCompletedEventHandler = Interlocked.CompareExchange(ref this.pi, value2, zwrotAkceptacjaDodajPozycjeCompletedEventHandler2);
+					zwrotAkceptacjaDodajPozycjeCompletedEventHandler = Interlocked.CompareExchange(ref this.zwrotAkceptacjaDodajPozycjeCompletedHandler, value2, zwrotAkceptacjaDodajPozycjeCompletedEventHandler2);
 				}
 				while (zwrotAkceptacjaDodajPozycjeCompletedEventHandler != zwrotAkceptacjaDodajPozycjeCompletedEventHandler2);
 			}
@@ -55,25 +55,25 @@ namespace Welvavo.pl.azymut.services
 		{
 			add
 			{
-				ZwrotAkceptacjaZatwierdzCompletedEventHandler zwrotAkceptacjaZatwierdzCompletedEventHandler = this.pj;
+				ZwrotAkceptacjaZatwierdzCompletedEventHandler zwrotAkceptacjaZatwierdzCompletedEventHandler = this.zwrotAkceptacjaZatwierdzCompletedHandler;
 				ZwrotAkceptacjaZatwierdzCompletedEventHandler zwrotAkceptacjaZatwierdzCompletedEventHandler2;
 				do
 				{
 					zwrotAkceptacjaZatwierdzCompletedEventHandler2 = zwrotAkceptacjaZatwierdzCompletedEventHandler;
 					ZwrotAkceptacjaZatwierdzCompletedEventHandler value2 = (ZwrotAkceptacjaZatwierdzCompletedEventHandler)Delegate.Combine(zwrotAkceptacjaZatwierdzCompletedEventHandler2, value);
-					zwrotAkceptacjaZatwierdzCompletedEventHandler = Interlocked.CompareExchange(ref this.pj, value2, zwrotAkceptacjaZatwierdzCompletedEventHandler2);
+					zwrotAkceptacjaZatwierdzCompletedEventHandler = Interlocked.CompareExchange(ref this.zwrotAkceptacjaZatwierdzCompletedHandler, value2, zwrotAkceptacjaZatwierdzCompletedEventHandler2);
 				}
 				while (zwrotAkceptacjaZatwierdzCompletedEventHandler != zwrotAkceptacjaZatwierdzCompletedEventHandler2);
 			}
 			remove
 			{
-				ZwrotAkceptacjaZatwierdzCompletedEventHandler zwrotAkceptacjaZatwierdzCompletedEventHandler = this.pj;
+				ZwrotAkceptacjaZatwierdzCompletedEventHandler zwrotAkceptacjaZatwierdzCompletedEventHandler = this.zwrotAkceptacjaZatwierdzCompletedHandler;
 				ZwrotAkceptacjaZatwierdzCompletedEventHandler zwrotAkceptacjaZatwierdzCompletedEventHandler2;
 				do
 				{
 					zwrotAkceptacjaZatwierdzCompletedEventHandler2 = zwrotAkceptacjaZatwierdzCompletedEventHandler;
 					ZwrotAkceptacjaZatwierdzCompletedEventHandler value2 = (ZwrotAkceptacjaZatwierdzCompletedEventHandler)Delegate.Remove(zwrotAkceptacjaZatwierdzCompletedEventHandler2, value);
-					zwrotAkceptacjaZatwierdzCompletedEventHandler = Interlocked.CompareExchange(ref this.pj, value2, zwrotAkceptacjaZatwierdzCompletedEventHandler2);
+					zwrotAkceptacjaZatwierdzCompletedEventHandler = Interlocked.CompareExchange(ref this.zwrotAkceptacjaZatwierdzCompletedHandler, value2, zwrotAkceptacjaZatwierdzCompletedEventHandler2);
 				}
 				while (zwrotAkceptacjaZatwierdzCompletedEventHandler != zwrotAkceptacjaZatwierdzCompletedEventHandler2);
 			}
@@ -83,25 +83,25 @@ namespace Welvavo.pl.azymut.services
 		{
 			add
 			{
-				AwizoDostawyDodajCompletedEventHandler awizoDostawyDodajCompletedEventHandler = this.pk;
+				AwizoDostawyDodajCompletedEventHandler awizoDostawyDodajCompletedEventHandler = this.awizoDostawyDodajCompletedHandler;
 				AwizoDostawyDodajCompletedEventHandler awizoDostawyDodajCompletedEventHandler2;
 				do
 				{
 					awizoDostawyDodajCompletedEventHandler2 = awizoDostawyDodajCompletedEventHandler;
 					AwizoDostawyDodajCompletedEventHandler value2 = (AwizoDostawyDodajCompletedEventHandler)Delegate.Combine(awizoDostawyDodajCompletedEventHandler2, value);
-					awizoDostawyDodajCompletedEventHandler = Interlocked.CompareExchange(ref this.pk, value2, awizoDostawyDodajCompletedEventHandler2);
+					awizoDostawyDodajCompletedEventHandler = Interlocked.CompareExchange(ref this.awizoDostawyDodajCompletedHandler, value2, awizoDostawyDodajCompletedEventHandler2);
 				}
 				while (awizoDostawyDodajCompletedEventHandler != awizoDostawyDodajCompletedEventHandler2);
 			}
 			remove
 			{
-				AwizoDostawyDodajCompletedEventHandler awizoDostawyDodajCompletedEventHandler = this.pk;
+				AwizoDostawyDodajCompletedEventHandler awizoDostawyDodajCompletedEventHandler = this.awizoDostawyDodajCompletedHandler;
 				AwizoDostawyDodajCompletedEventHandler awizoDostawyDodajCompletedEventHandler2;
 				do
 				{
 					awizoDostawyDodajCompletedEventHandler2 = awizoDostawyDodajCompletedEventHandler;
 					AwizoDostawyDodajCompletedEventHandler value2 = (AwizoDostawyDodajCompletedEventHandler)Delegate.Remove(awizoDostawyDodajCompletedEventHandler2, value);
-					awizoDostawyDodajCompletedEventHandler = Interlocked.CompareExchange(ref this.pk, value2, awizoDostawyDodajCompletedEventHandler2);
+					awizoDostawyDodajCompletedEventHandler = Interlocked.CompareExchange(ref this.awizoDostawyDodajCompletedHandler, value2, awizoDostawyDodajCompletedEventHandler2);
 				}
 				while (awizoDostawyDodajCompletedEventHandler != awizoDostawyDodajCompletedEventHandler2);
 			}
@@ -111,25 +111,25 @@ namespace Welvavo.pl.azymut.services
 		{
 			add
 			{
-				AwizoDostawyDodajPozycjeCompletedEventHandler awizoDostawyDodajPozycjeCompletedEventHandler = this.pm;
+				AwizoDostawyDodajPozycjeCompletedEventHandler awizoDostawyDodajPozycjeCompletedEventHandler = this.awizoDostawyDodajPozycjeCompletedHandler;
 				AwizoDostawyDodajPozycjeCompletedEventHandler awizoDostawyDodajPozycjeCompletedEventHandler2;
 				do
 				{
 					awizoDostawyDodajPozycjeCompletedEventHandler2 = awizoDostawyDodajPozycjeCompletedEventHandler;
 					AwizoDostawyDodajPozycjeCompletedEventHandler value2 = (AwizoDostawyDodajPozycjeCompletedEventHandler)Delegate.Combine(awizoDostawyDodajPozycjeCompletedEventHandler2, value);
-					awizoDostawyDodajPozycjeCompletedEventHandler = Interlocked.CompareExchange(ref this.pm, value2, awizoDostawyDodajPozycjeCompletedEventHandler2);
+					awizoDostawyDodajPozycjeCompletedEventHandler = Interlocked.CompareExchange(ref this.awizoDostawyDodajPozycjeCompletedHandler, value2, awizoDostawyDodajPozycjeCompletedEventHandler2);
 				}
 				while (awizoDostawyDodajPozycjeCompletedEventHandler != awizoDostawyDodajPozycjeCompletedEventHandler2);
 			}
 			remove
 			{
-				AwizoDostawyDodajPozycjeCompletedEventHandler awizoDostawyDodajPozycjeCompletedEventHandler = this.pm;
+				AwizoDostawyDodajPozycjeCompletedEventHandler awizoDostawyDodajPozycjeCompletedEventHandler = this.awizoDostawyDodajPozycjeCompletedHandler;
 				AwizoDostawyDodajPozycjeCompletedEventHandler awizoDostawyDodajPozycjeCompletedEventHandler2;
 				do
 				{
 					awizoDostawyDodajPozycjeCompletedEventHandler2 = awizoDostawyDodajPozycjeCompletedEventHandler;
 					AwizoDostawyDodajPozycjeCompletedEventHandler value2 = (AwizoDostawyDodajPozycjeCompletedEventHandler)Delegate.Remove(awizoDostawyDodajPozycjeCompletedEventHandler2, value);
-					awizoDostawyDodajPozycjeCompletedEventHandler = Interlocked.CompareExchange(ref this.pm, value2, awizoDostawyDodajPozycjeCompletedEventHandler2);
+					awizoDostawyDodajPozycjeCompletedEventHandler = Interlocked.CompareExchange(ref this.awizoDostawyDodajPozycjeCompletedHandler, value2, awizoDostawyDodajPozycjeCompletedEventHandler2);
 				}
 				while (awizoDostawyDodajPozycjeCompletedEventHandler != awizoDostawyDodajPozycjeCompletedEventHandler2);
 			}
@@ -139,25 +139,25 @@ namespace Welvavo.pl.azymut.services
 		{
 			add
 			{
-				AwizoDostawyZatwierdzCompletedEventHandler awizoDostawyZatwierdzCompletedEventHandler = this.pn;
+				AwizoDostawyZatwierdzCompletedEventHandler awizoDostawyZatwierdzCompletedEventHandler = this.awizoDostawyZatwierdzCompletedHandler;
 				AwizoDostawyZatwierdzCompletedEventHandler awizoDostawyZatwierdzCompletedEventHandler2;
 				do
 				{
 					awizoDostawyZatwierdzCompletedEventHandler2 = awizoDostawyZatwierdzCompletedEventHandler;
 					AwizoDostawyZatwierdzCompletedEventHandler value2 = (AwizoDostawyZatwierdzCompletedEventHandler)Delegate.Combine(awizoDostawyZatwierdzCompletedEventHandler2, value);
-					awizoDostawyZatwierdzCompletedEventHandler = Interlocked.CompareExchange(ref this.pn, value2, awizoDostawyZatwierdzCompletedEventHandler2);
+					awizoDostawyZatwierdzCompletedEventHandler = Interlocked.CompareExchange(ref this.awizoDostawyZatwierdzCompletedHandler, value2, awizoDostawyZatwierdzCompletedEventHandler2);
 				}
 				while (awizoDostawyZatwierdzCompletedEventHandler != awizoDostawyZatwierdzCompletedEventHandler2);
 			}
 			remove
 			{
-				AwizoDostawyZatwierdzCompletedEventHandler awizoDostawyZatwierdzCompletedEventHandler = this.pn;
+				AwizoDostawyZatwierdzCompletedEventHandler awizoDostawyZatwierdzCompletedEventHandler = this.awizoDostawyZatwierdzCompletedHandler;
 				AwizoDostawyZatwierdzCompletedEventHandler awizoDostawyZatwierdzCompletedEventHandler2;
 				do
 				{
 					awizoDostawyZatwierdzCompletedEventHandler2 = awizoDostawyZatwierdzCompletedEventHandler;
 					AwizoDostawyZatwierdzCompletedEventHandler value2 = (AwizoDostawyZatwierdzCompletedEventHandler)Delegate.Remove(awizoDostawyZatwierdzCompletedEventHandler2, value);
-					awizoDostawyZatwierdzCompletedEventHandler = Interlocked.CompareExchange(ref this.pn, value2, awizoDostawyZatwierdzCompletedEventHandler2);
+					awizoDostawyZatwierdzCompletedEventHandler = Interlocked.CompareExchange(ref this.awizoDostawyZatwierdzCompletedHandler, value2, awizoDostawyZatwierdzCompletedEventHandler2);
 				}
 				while (awizoDostawyZatwierdzCompletedEventHandler != awizoDostawyZatwierdzCompletedEventHandler2);
 			}
@@ -167,25 +167,25 @@ namespace Welvavo.pl.azymut.services
 		{
 			add
 			{
-				AwizoDostawyDodajObiektCompletedEventHandler awizoDostawyDodajObiektCompletedEventHandler = this.po;
+				AwizoDostawyDodajObiektCompletedEventHandler awizoDostawyDodajObiektCompletedEventHandler = this.awizoDostawyDodajObiektCompletedHandler;
 				AwizoDostawyDodajObiektCompletedEventHandler awizoDostawyDodajObiektCompletedEventHandler2;
 				do
 				{
 					awizoDostawyDodajObiektCompletedEventHandler2 = awizoDostawyDodajObiektCompletedEventHandler;
 					AwizoDostawyDodajObiektCompletedEventHandler value2 = (AwizoDostawyDodajObiektCompletedEventHandler)Delegate.Combine(awizoDostawyDodajObiektCompletedEventHandler2, value);
-					awizoDostawyDodajObiektCompletedEventHandler = Interlocked.CompareExchange(ref this.po, value2, awizoDostawyDodajObiektCompletedEventHandler2);
+					awizoDostawyDodajObiektCompletedEventHandler = Interlocked.CompareExchange(ref this.awizoDostawyDodajObiektCompletedHandler, value2, awizoDostawyDodajObiektCompletedEventHandler2);
 				}
 				while (awizoDostawyDodajObiektCompletedEventHandler != awizoDostawyDodajObiektCompletedEventHandler2);
 			}
 			remove
 			{
-				AwizoDostawyDodajObiektCompletedEventHandler awizoDostawyDodajObiektCompletedEventHandler = this.po;
+				AwizoDostawyDodajObiektCompletedEventHandler awizoDostawyDodajObiektCompletedEventHandler = this.awizoDostawyDodajObiektCompletedHandler;
 				AwizoDostawyDodajObiektCompletedEventHandler awizoDostawyDodajObiektCompletedEventHandler2;
 				do
 				{
 					awizoDostawyDodajObiektCompletedEventHandler2 = awizoDostawyDodajObiektCompletedEventHandler;
 					AwizoDostawyDodajObiektCompletedEventHandler value2 = (AwizoDostawyDodajObiektCompletedEventHandler)Delegate.Remove(awizoDostawyDodajObiektCompletedEventHandler2, value);
-					awizoDostawyDodajObiektCompletedEventHandler = Interlocked.CompareExchange(ref this.po, value2, awizoDostawyDodajObiektCompletedEventHandler2);
+					awizoDostawyDodajObiektCompletedEventHandler = Interlocked.CompareExchange(ref this.awizoDostawyDodajObiektCompletedHandler, value2, awizoDostawyDodajObiektCompletedEventHandler2);
 				}
 				while (awizoDostawyDodajObiektCompletedEventHandler != awizoDostawyDodajObiektCompletedEventHandler2);
 			}
@@ -195,25 +195,25 @@ namespace Welvavo.pl.azymut.services
 		{
 			add
 			{
-				AwizoDostawyDodajPozycjeObiektuCompletedEventHandler awizoDostawyDodajPozycjeObiektuCompletedEventHandler = this.pp;
+				AwizoDostawyDodajPozycjeObiektuCompletedEventHandler awizoDostawyDodajPozycjeObiektuCompletedEventHandler = this.awizoDostawyDodajPozycjeObiektuCompletedHandler;
 				AwizoDostawyDodajPozycjeObiektuCompletedEventHandler awizoDostawyDodajPozycjeObiektuCompletedEventHandler2;
 				do
 				{
 					awizoDostawyDodajPozycjeObiektuCompletedEventHandler2 = awizoDostawyDodajPozycjeObiektuCompletedEventHandler;
 					AwizoDostawyDodajPozycjeObiektuCompletedEventHandler value2 = (AwizoDostawyDodajPozycjeObiektuCompletedEventHandler)Delegate.Combine(awizoDostawyDodajPozycjeObiektuCompletedEventHandler2, value);
-					awizoDostawyDodajPozycjeObiektuCompletedEventHandler = Interlocked.CompareExchange(ref this.pp, value2, awizoDostawyDodajPozycjeObiektuCompletedEventHandler2);
+					awizoDostawyDodajPozycjeObiektuCompletedEventHandler = Interlocked.CompareExchange(ref this.awizoDostawyDodajPozycjeObiektuCompletedHandler, value2, awizoDostawyDodajPozycjeObiektuCompletedEventHandler2);
 				}
 				while (awizoDostawyDodajPozycjeObiektuCompletedEventHandler != awizoDostawyDodajPozycjeObiektuCompletedEventHandler2);
 			}
 			remove
 			{
-				AwizoDostawyDodajPozycjeObiektuCompletedEventHandler awizoDostawyDodajPozycjeObiektuCompletedEventHandler = this.pp;
+				AwizoDostawyDodajPozycjeObiektuCompletedEventHandler awizoDostawyDodajPozycjeObiektuCompletedEventHandler = this.awizoDostawyDodajPozycjeObiektuCompletedHandler;
 				AwizoDostawyDodajPozycjeObiektuCompletedEventHandler awizoDostawyDodajPozycjeObiektuCompletedEventHandler2;
 				do
 				{
 					awizoDostawyDodajPozycjeObiektuCompletedEventHandler2 = awizoDostawyDodajPozycjeObiektuCompletedEventHandler;
 					AwizoDostawyDodajPozycjeObiektuCompletedEventHandler value2 = (AwizoDostawyDodajPozycjeObiektuCompletedEventHandler)Delegate.Remove(awizoDostawyDodajPozycjeObiektuCompletedEventHandler2, value);
-					awizoDostawyDodajPozycjeObiektuCompletedEventHandler = Interlocked.CompareExchange(ref this.pp, value2, awizoDostawyDodajPozycjeObiektuCompletedEventHandler2);
+					awizoDostawyDodajPozycjeObiektuCompletedEventHandler = Interlocked.CompareExchange(ref this.awizoDostawyDodajPozycjeObiektuCompletedHandler, value2, awizoDostawyDodajPozycjeObiektuCompletedEventHandler2);
 				}
 				while (awizoDostawyDodajPozycjeObiektuCompletedEventHandler != awizoDostawyDodajPozycjeObiektuCompletedEventHandler2);
 			}
@@ -223,25 +223,25 @@ namespace Welvavo.pl.azymut.services
 		{
 			add
 			{
-				DodajKlientaCompletedEventHandler dodajKlientaCompletedEventHandler = this.pq;
+				DodajKlientaCompletedEventHandler dodajKlientaCompletedEventHandler = this.dodajKlientaCompletedHandler;
 				DodajKlientaCompletedEventHandler dodajKlientaCompletedEventHandler2;
 				do
 				{
 					dodajKlientaCompletedEventHandler2 = dodajKlientaCompletedEventHandler;
 					DodajKlientaCompletedEventHandler value2 = (DodajKlientaCompletedEventHandler)Delegate.Combine(dodajKlientaCompletedEventHandler2, value);
-					dodajKlientaCompletedEventHandler = Interlocked.CompareExchange(ref this.pq, value2, dodajKlientaCompletedEventHandler2);
+					dodajKlientaCompletedEventHandler = Interlocked.CompareExchange(ref this.dodajKlientaCompletedHandler, value2, dodajKlientaCompletedEventHandler2);
 				}
 				while (dodajKlientaCompletedEventHandler != dodajKlientaCompletedEventHandler2);
 			}
 			remove
 			{
-				DodajKlientaCompletedEventHandler dodajKlientaCompletedEventHandler = this.pq;
+				DodajKlientaCompletedEventHandler dodajKlientaCompletedEventHandler = this.dodajKlientaCompletedHandler;
 				DodajKlientaCompletedEventHandler dodajKlientaCompletedEventHandler2;
 				do
 				{
 					dodajKlientaCompletedEventHandler2 = dodajKlientaCompletedEventHandler;
 					DodajKlientaCompletedEventHandler value2 = (DodajKlientaCompletedEventHandler)Delegate.Remove(dodajKlientaCompletedEventHandler2, value);
-					dodajKlientaCompletedEventHandler = Interlocked.CompareExchange(ref this.pq, value2, dodajKlientaCompletedEventHandler2);
+					dodajKlientaCompletedEventHandler = Interlocked.CompareExchange(ref this.dodajKlientaCompletedHandler, value2, dodajKlientaCompletedEventHandler2);
 				}
 				while (dodajKlientaCompletedEventHandler != dodajKlientaCompletedEventHandler2);
 			}
@@ -251,25 +251,25 @@ namespace Welvavo.pl.azymut.services
 		{
 			add
 			{
-				FakturyListaCompletedEventHandler fakturyListaCompletedEventHandler = this.pr;
+				FakturyListaCompletedEventHandler fakturyListaCompletedEventHandler = this.fakturyListaCompletedHandler;
 				FakturyListaCompletedEventHandler fakturyListaCompletedEventHandler2;
 				do
 				{
 					fakturyListaCompletedEventHandler2 = fakturyListaCompletedEventHandler;
 					FakturyListaCompletedEventHandler value2 = (FakturyListaCompletedEventHandler)Delegate.Combine(fakturyListaCompletedEventHandler2, value);
-					fakturyListaCompletedEventHandler = Interlocked.CompareExchange(ref this.pr, value2, fakturyListaCompletedEventHandler2);
+					fakturyListaCompletedEventHandler = Interlocked.CompareExchange(ref this.fakturyListaCompletedHandler, value2, fakturyListaCompletedEventHandler2);
 				}
 				while (fakturyListaCompletedEventHandler != fakturyListaCompletedEventHandler2);
 			}
 			remove
 			{
-				FakturyListaCompletedEventHandler fakturyListaCompletedEventHandler = this.pr;
+				FakturyListaCompletedEventHandler fakturyListaCompletedEventHandler = this.fakturyListaCompletedHandler;
 				FakturyListaCompletedEventHandler fakturyListaCompletedEventHandler2;
 				do
 				{
 					fakturyListaCompletedEventHandler2 = fakturyListaCompletedEventHandler;
 					FakturyListaCompletedEventHandler value2 = (FakturyListaCompletedEventHandler)Delegate.Remove(fakturyListaCompletedEventHandler2, value);
-					fakturyListaCompletedEventHandler = Interlocked.CompareExchange(ref this.pr, value2, fakturyListaCompletedEventHandler2);
+					fakturyListaCompletedEventHandler = Interlocked.CompareExchange(ref this.fakturyListaCompletedHandler, value2, fakturyListaCompletedEventHandler2);
 				}
 				while (fakturyListaCompletedEventHandler != fakturyListaCompletedEventHandler2);
 			}
@@ -279,25 +279,25 @@ namespace Welvavo.pl.azymut.services
 		{
 			add
 			{
-				FakturyListaTestCompletedEventHandler fakturyListaTestCompletedEventHandler = this.ps;
+				FakturyListaTestCompletedEventHandler fakturyListaTestCompletedEventHandler = this.fakturyListaTestCompletedHandler;
 				FakturyListaTestCompletedEventHandler fakturyListaTestCompletedEventHandler2;
 				do
 				{
 					fakturyListaTestCompletedEventHandler2 = fakturyListaTestCompletedEventHandler;
 					FakturyListaTestCompletedEventHandler value2 = (FakturyListaTestCompletedEventHandler)Delegate.Combine(fakturyListaTestCompletedEventHandler2, value);
-					fakturyListaTestCompletedEventHandler = Interlocked.CompareExchange(ref this.ps, value2, fakturyListaTestCompletedEventHandler2);
+					fakturyListaTestCompletedEventHandler = Interlocked.CompareExchange(ref this.fakturyListaTestCompletedHandler, value2, fakturyListaTestCompletedEventHandler2);
 				}
 				while (fakturyListaTestCompletedEventHandler != fakturyListaTestCompletedEventHandler2);
 			}
 			remove
 			{
-				FakturyListaTestCompletedEventHandler fakturyListaTestCompletedEventHandler = this.ps;
+				FakturyListaTestCompletedEventHandler fakturyListaTestCompletedEventHandler = this.fakturyListaTestCompletedHandler;
 				FakturyListaTestCompletedEventHandler fakturyListaTestCompletedEventHandler2;
 				do
 				{
 					fakturyListaTestCompletedEventHandler2 = fakturyListaTestCompletedEventHandler;
 					FakturyListaTestCompletedEventHandler value2 = (FakturyListaTestCompletedEventHandler)Delegate.Remove(fakturyListaTestCompletedEventHandler2, value);
-					fakturyListaTestCompletedEventHandler = Interlocked.CompareExchange(ref this.ps, value2, fakturyListaTestCompletedEventHandler2);
+					fakturyListaTestCompletedEventHandler = Interlocked.CompareExchange(ref this.fakturyListaTestCompletedHandler, value2, fakturyListaTestCompletedEventHandler2);
 				}
 				while (fakturyListaTestCompletedEventHandler != fakturyListaTestCompletedEventHandler2);
 			}
@@ -307,25 +307,25 @@ namespace Welvavo.pl.azymut.services
 		{
 			add
 			{
-				FakturaPobierzCompletedEventHandler fakturaPobierzCompletedEventHandler = this.pt;
+				FakturaPobierzCompletedEventHandler fakturaPobierzCompletedEventHandler = this.fakturaPobierzCompletedHandler;
 				FakturaPobierzCompletedEventHandler fakturaPobierzCompletedEventHandler2;
 				do
 				{
 					fakturaPobierzCompletedEventHandler2 = fakturaPobierzCompletedEventHandler;
 					FakturaPobierzCompletedEventHandler value2 = (FakturaPobierzCompletedEventHandler)Delegate.Combine(fakturaPobierzCompletedEventHandler2, value);
-					fakturaPobierzCompletedEventHandler = Interlocked.CompareExchange(ref this.pt, value2, fakturaPobierzCompletedEventHandler2);
+					fakturaPobierzCompletedEventHandler = Interlocked.CompareExchange(ref this.fakturaPobierzCompletedHandler, value2, fakturaPobierzCompletedEventHandler2);
 				}
 				while (fakturaPobierzCompletedEventHandler != fakturaPobierzCompletedEventHandler2);
 			}
 			remove
 			{
-				FakturaPobierzCompletedEventHandler fakturaPobierzCompletedEventHandler = this.pt;
+				FakturaPobierzCompletedEventHandler fakturaPobierzCompletedEventHandler = this.fakturaPobierzCompletedHandler;
 				FakturaPobierzCompletedEventHandler fakturaPobierzCompletedEventHandler2;
 				do
 				{
 					fakturaPobierzCompletedEventHandler2 = fakturaPobierzCompletedEventHandler;
 					FakturaPobierzCompletedEventHandler value2 = (FakturaPobierzCompletedEventHandler)Delegate.Remove(fakturaPobierzCompletedEventHandler2, value);
-					fakturaPobierzCompletedEventHandler = Interlocked.CompareExchange(ref this.pt, value2, fakturaPobierzCompletedEventHandler2);
+					fakturaPobierzCompletedEventHandler = Interlocked.CompareExchange(ref this.fakturaPobierzCompletedHandler, value2, fakturaPobierzCompletedEventHandler2);
 				}
 				while (fakturaPobierzCompletedEventHandler != fakturaPobierzCompletedEventHandler2);
 			}
@@ -335,25 +335,25 @@ namespace Welvavo.pl.azymut.services
 		{
 			add
 			{
-				FakturaUslugowaPobierzCompletedEventHandler fakturaUslugowaPobierzCompletedEventHandler = this.pu;
+				FakturaUslugowaPobierzCompletedEventHandler fakturaUslugowaPobierzCompletedEventHandler = this.fakturaUslugowaPobierzCompletedHandler;
 				FakturaUslugowaPobierzCompletedEventHandler fakturaUslugowaPobierzCompletedEventHandler2;
 				do
 				{
 					fakturaUslugowaPobierzCompletedEventHandler2 = fakturaUslugowaPobierzCompletedEventHandler;
 					FakturaUslugowaPobierzCompletedEventHandler value2 = (FakturaUslugowaPobierzCompletedEventHandler)Delegate.Combine(fakturaUslugowaPobierzCompletedEventHandler2, value);
-					fakturaUslugowaPobierzCompletedEventHandler = Interlocked.CompareExchange(ref this.pu, value2, fakturaUslugowaPobierzCompletedEventHandler2);
+					fakturaUslugowaPobierzCompletedEventHandler = Interlocked.CompareExchange(ref this.fakturaUslugowaPobierzCompletedHandler, value2, fakturaUslugowaPobierzCompletedEventHandler2);
 				}
 				while (fakturaUslugowaPobierzCompletedEventHandler != fakturaUslugowaPobierzCompletedEventHandler2);
 			}
 			remove
 			{
-				FakturaUslugowaPobierzCompletedEventHandler fakturaUslugowaPobierzCompletedEventHandler = this.pu;
+				FakturaUslugowaPobierzCompletedEventHandler fakturaUslugowaPobierzCompletedEventHandler = this.fakturaUslugowaPobierzCompletedHandler;
 				FakturaUslugowaPobierzCompletedEventHandler fakturaUslugowaPobierzCompletedEventHandler2;
 				do
 				{
 					fakturaUslugowaPobierzCompletedEventHandler2 = fakturaUslugowaPobierzCompletedEventHandler;
 					FakturaUslugowaPobierzCompletedEventHandler value2 = (FakturaUslugowaPobierzCompletedEventHandler)Delegate.Remove(fakturaUslugowaPobierzCompletedEventHandler2, value);
-					fakturaUslugowaPobierzCompletedEventHandler = Interlocked.CompareExchange(ref this.pu, value2, fakturaUslugowaPobierzCompletedEventHandler2);
+					fakturaUslugowaPobierzCompletedEventHandler = Interlocked.CompareExchange(ref this.fakturaUslugowaPobierzCompletedHandler, value2, fakturaUslugowaPobierzCompletedEventHandler2);
 				}
 				while (fakturaUslugowaPobierzCompletedEventHandler != fakturaUslugowaPobierzCompletedEventHandler2);
 			}
@@ -363,25 +363,25 @@ namespace Welvavo.pl.azymut.services
 		{
 			add
 			{
-				FakturaKorygujacaPobierzCompletedEventHandler fakturaKorygujacaPobierzCompletedEventHandler = this.pv;
+				FakturaKorygujacaPobierzCompletedEventHandler fakturaKorygujacaPobierzCompletedEventHandler = this.fakturaKorygujacaPobierzCompletedHandler;
 				FakturaKorygujacaPobierzCompletedEventHandler fakturaKorygujacaPobierzCompletedEventHandler2;
 				do
 				{
 					fakturaKorygujacaPobierzCompletedEventHandler2 = fakturaKorygujacaPobierzCompletedEventHandler;
 					FakturaKorygujacaPobierzCompletedEventHandler value2 = (FakturaKorygujacaPobierzCompletedEventHandler)Delegate.Combine(fakturaKorygujacaPobierzCompletedEventHandler2, value);
-					fakturaKorygujacaPobierzCompletedEventHandler = Interlocked.CompareExchange(ref this.pv, value2, fakturaKorygujacaPobierzCompletedEventHandler2);
+					fakturaKorygujacaPobierzCompletedEventHandler = Interlocked.CompareExchange(ref this.fakturaKorygujacaPobierzCompletedHandler, value2, fakturaKorygujacaPobierzCompletedEventHandler2);
 				}
 				while (fakturaKorygujacaPobierzCompletedEventHandler != fakturaKorygujacaPobierzCompletedEventHandler2);
 			}
 			remove
 			{
-				FakturaKorygujacaPobierzCompletedEventHandler fakturaKorygujacaPobierzCompletedEventHandler = this.pv;
+				FakturaKorygujacaPobierzCompletedEventHandler fakturaKorygujacaPobierzCompletedEventHandler = this.fakturaKorygujacaPobierzCompletedHandler;
 				FakturaKorygujacaPobierzCompletedEventHandler fakturaKorygujacaPobierzCompletedEventHandler2;
 				do
 				{
 					fakturaKorygujacaPobierzCompletedEventHandler2 = fakturaKorygujacaPobierzCompletedEventHandler;
 					FakturaKorygujacaPobierzCompletedEventHandler value2 = (FakturaKorygujacaPobierzCompletedEventHandler)Delegate.Remove(fakturaKorygujacaPobierzCompletedEventHandler2, value);
-					fakturaKorygujacaPobierzCompletedEventHandler = Interlocked.CompareExchange(ref this.pv, value2, fakturaKorygujacaPobierzCompletedEventHandler2);
+					fakturaKorygujacaPobierzCompletedEventHandler = Interlocked.CompareExchange(ref this.fakturaKorygujacaPobierzCompletedHandler, value2, fakturaKorygujacaPobierzCompletedEventHandler2);
 				}
 				while (fakturaKorygujacaPobierzCompletedEventHandler != fakturaKorygujacaPobierzCompletedEventHandler2);
 			}
@@ -391,25 +391,25 @@ namespace Welvavo.pl.azymut.services
 		{
 			add
 			{
-				FakturaPobierzKodCompletedEventHandler fakturaPobierzKodCompletedEventHandler = this.px;
+				FakturaPobierzKodCompletedEventHandler fakturaPobierzKodCompletedEventHandler = this.fakturaPobierzKodCompletedHandler;
 				FakturaPobierzKodCompletedEventHandler fakturaPobierzKodCompletedEventHandler2;
 				do
 				{
 					fakturaPobierzKodCompletedEventHandler2 = fakturaPobierzKodCompletedEventHandler;
 					FakturaPobierzKodCompletedEventHandler value2 = (FakturaPobierzKodCompletedEventHandler)Delegate.Combine(fakturaPobierzKodCompletedEventHandler2, value);
-					fakturaPobierzKodCompletedEventHandler = Interlocked.CompareExchange(ref this.px, value2, fakturaPobierzKodCompletedEventHandler2);
+					fakturaPobierzKodCompletedEventHandler = Interlocked.CompareExchange(ref this.fakturaPobierzKodCompletedHandler, value2, fakturaPobierzKodCompletedEventHandler2);
 				}
 				while (fakturaPobierzKodCompletedEventHandler != fakturaPobierzKodCompletedEventHandler2);
 			}
 			remove
 			{
-				FakturaPobierzKodCompletedEventHandler fakturaPobierzKodCompletedEventHandler = this.px;
+				FakturaPobierzKodCompletedEventHandler fakturaPobierzKodCompletedEventHandler = this.fakturaPobierzKodCompletedHandler;
 				FakturaPobierzKodCompletedEventHandler fakturaPobierzKodCompletedEventHandler2;
 				do
 				{
 					fakturaPobierzKodCompletedEventHandler2 = fakturaPobierzKodCompletedEventHandler;
 					FakturaPobierzKodCompletedEventHandler value2 = (FakturaPobierzKodCompletedEventHandler)Delegate.Remove(fakturaPobierzKodCompletedEventHandler2, value);
-					fakturaPobierzKodCompletedEventHandler = Interlocked.CompareExchange(ref this.px, value2, fakturaPobierzKodCompletedEventHandler2);
+					fakturaPobierzKodCompletedEventHandler = Interlocked.CompareExchange(ref this.fakturaPobierzKodCompletedHandler, value2, fakturaPobierzKodCompletedEventHandler2);
 				}
 				while (fakturaPobierzKodCompletedEventHandler != fakturaPobierzKodCompletedEventHandler2);
 			}
@@ -419,25 +419,25 @@ namespace Welvavo.pl.azymut.services
 		{
 			add
 			{
-				ZamowieniaOczekujaceListaCompletedEventHandler zamowieniaOczekujaceListaCompletedEventHandler = this.py;
+				ZamowieniaOczekujaceListaCompletedEventHandler zamowieniaOczekujaceListaCompletedEventHandler = this.zamowieniaOczekujaceListaCompletedHandler;
 				ZamowieniaOczekujaceListaCompletedEventHandler zamowieniaOczekujaceListaCompletedEventHandler2;
 				do
 				{
 					zamowieniaOczekujaceListaCompletedEventHandler2 = zamowieniaOczekujaceListaCompletedEventHandler;
 					ZamowieniaOczekujaceListaCompletedEventHandler value2 = (ZamowieniaOczekujaceListaCompletedEventHandler)Delegate.Combine(zamowieniaOczekujaceListaCompletedEventHandler2, value);
-					zamowieniaOczekujaceListaCompletedEventHandler = Interlocked.CompareExchange(ref this.py, value2, zamowieniaOczekujaceListaCompletedEventHandler2);
+					zamowieniaOczekujaceListaCompletedEventHandler = Interlocked.CompareExchange(ref this.zamowieniaOczekujaceListaCompletedHandler, value2, zamowieniaOczekujaceListaCompletedEventHandler2);
 				}
 				while (zamowieniaOczekujaceListaCompletedEventHandler != zamowieniaOczekujaceListaCompletedEventHandler2);
 			}
 			remove
 			{
-				ZamowieniaOczekujaceListaCompletedEventHandler zamowieniaOczekujaceListaCompletedEventHandler = this.py;
+				ZamowieniaOczekujaceListaCompletedEventHandler zamowieniaOczekujaceListaCompletedEventHandler = this.zamowieniaOczekujaceListaCompletedHandler;
 				ZamowieniaOczekujaceListaCompletedEventHandler zamowieniaOczekujaceListaCompletedEventHandler2;
 				do
 				{
 					zamowieniaOczekujaceListaCompletedEventHandler2 = zamowieniaOczekujaceListaCompletedEventHandler;
 					ZamowieniaOczekujaceListaCompletedEventHandler value2 = (ZamowieniaOczekujaceListaCompletedEventHandler)Delegate.Remove(zamowieniaOczekujaceListaCompletedEventHandler2, value);
-					zamowieniaOczekujaceListaCompletedEventHandler = Interlocked.CompareExchange(ref this.py, value2, zamowieniaOczekujaceListaCompletedEventHandler2);
+					zamowieniaOczekujaceListaCompletedEventHandler = Interlocked.CompareExchange(ref this.zamowieniaOczekujaceListaCompletedHandler, value2, zamowieniaOczekujaceListaCompletedEventHandler2);
 				}
 				while (zamowieniaOczekujaceListaCompletedEventHandler != zamowieniaOczekujaceListaCompletedEventHandler2);
 			}
@@ -447,25 +447,25 @@ namespace Welvavo.pl.azymut.services
 		{
 			add
 			{
-				WydawcaAktywnyCompletedEventHandler wydawcaAktywnyCompletedEventHandler = this.pz;
+				WydawcaAktywnyCompletedEventHandler wydawcaAktywnyCompletedEventHandler = this.wydawcaAktywnyCompletedHandler;
 				WydawcaAktywnyCompletedEventHandler wydawcaAktywnyCompletedEventHandler2;
 				do
 				{
 					wydawcaAktywnyCompletedEventHandler2 = wydawcaAktywnyCompletedEventHandler;
 					WydawcaAktywnyCompletedEventHandler value2 = (WydawcaAktywnyCompletedEventHandler)Delegate.Combine(wydawcaAktywnyCompletedEventHandler2, value);
-					wydawcaAktywnyCompletedEventHandler = Interlocked.CompareExchange(ref this.pz, value2, wydawcaAktywnyCompletedEventHandler2);
+					wydawcaAktywnyCompletedEventHandler = Interlocked.CompareExchange(ref this.wydawcaAktywnyCompletedHandler, value2, wydawcaAktywnyCompletedEventHandler2);
 				}
 				while (wydawcaAktywnyCompletedEventHandler != wydawcaAktywnyCompletedEventHandler2);
 			}
 			remove
 			{
-				WydawcaAktywnyCompletedEventHandler wydawcaAktywnyCompletedEventHandler = this.pz;
+				WydawcaAktywnyCompletedEventHandler wydawcaAktywnyCompletedEventHandler = this.wydawcaAktywnyCompletedHandler;
 				WydawcaAktywnyCompletedEventHandler wydawcaAktywnyCompletedEventHandler2;
 				do
 				{
 					wydawcaAktywnyCompletedEventHandler2 = wydawcaAktywnyCompletedEventHandler;
 					WydawcaAktywnyCompletedEventHandler value2 = (WydawcaAktywnyCompletedEventHandler)Delegate.Remove(wydawcaAktywnyCompletedEventHandler2, value);
-					wydawcaAktywnyCompletedEventHandler = Interlocked.CompareExchange(ref this.pz, value2, wydawcaAktywnyCompletedEventHandler2);
+					wydawcaAktywnyCompletedEventHandler = Interlocked.CompareExchange(ref this.wydawcaAktywnyCompletedHandler, value2, wydawcaAktywnyCompletedEventHandler2);
 				}
 				while (wydawcaAktywnyCompletedEventHandler != wydawcaAktywnyCompletedEventHandler2);
 			}

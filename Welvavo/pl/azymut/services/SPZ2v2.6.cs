@@ -41,11 +41,11 @@ namespace Welvavo.pl.azymut.services {
         /// passed on. Any Results in invokeArgs are dropped.
         /// </summary>
         private void OnZwrotAkceptacjaDodajPozycjeOperationCompleted(object arg) {
-            if ((this.pi != null)) {
+            if ((this.zwrotAkceptacjaDodajPozycjeCompletedHandler != null)) {
                 // The cast holds because InvokeAsync always hands its callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.zwrotAkceptacjaDodajPozycjeCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -87,9 +87,9 @@ namespace Welvavo.pl.azymut.services {
         /// cancellation and user state.
         /// </summary>
         private void OnZwrotAkceptacjaZatwierdzOperationCompleted(object arg) {
-            if ((this.pj != null)) {
+            if ((this.zwrotAkceptacjaZatwierdzCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.zwrotAkceptacjaZatwierdzCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -144,9 +144,9 @@ namespace Welvavo.pl.azymut.services {
         /// handler.
         /// </summary>
         private void OnAwizoDostawyDodajOperationCompleted(object arg) {
-            if ((this.pk != null)) {
+            if ((this.awizoDostawyDodajCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.awizoDostawyDodajCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace Welvavo.pl.azymut.services {
         /// This only forwards the status of the call, because the operation returns no value.
         /// </summary>
         private void OnAwizoDostawyDodajPozycjeOperationCompleted(object arg) {
-            if ((this.pm != null)) {
+            if ((this.awizoDostawyDodajPozycjeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.awizoDostawyDodajPozycjeCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -248,9 +248,9 @@ namespace Welvavo.pl.azymut.services {
         /// on.
         /// </summary>
         private void OnAwizoDostawyZatwierdzOperationCompleted(object arg) {
-            if ((this.pn != null)) {
+            if ((this.awizoDostawyZatwierdzCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.awizoDostawyZatwierdzCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -305,9 +305,9 @@ namespace Welvavo.pl.azymut.services {
         /// This forwards only the status of the call, because the operation has no result.
         /// </summary>
         private void OnAwizoDostawyDodajObiektOperationCompleted(object arg) {
-            if ((this.po != null)) {
+            if ((this.awizoDostawyDodajObiektCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.po(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.awizoDostawyDodajObiektCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -355,9 +355,9 @@ namespace Welvavo.pl.azymut.services {
         /// There is no return value, so only the error, cancellation and user state are forwarded.
         /// </summary>
         private void OnAwizoDostawyDodajPozycjeObiektuOperationCompleted(object arg) {
-            if ((this.pp != null)) {
+            if ((this.awizoDostawyDodajPozycjeObiektuCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.awizoDostawyDodajPozycjeObiektuCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -402,9 +402,9 @@ namespace Welvavo.pl.azymut.services {
         /// unlike the operations that return nothing.
         /// </summary>
         private void OnDodajKlientaOperationCompleted(object arg) {
-            if ((this.pq != null)) {
+            if ((this.dodajKlientaCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pq(this, new DodajKlientaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dodajKlientaCompletedHandler(this, new DodajKlientaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,9 +450,9 @@ namespace Welvavo.pl.azymut.services {
         /// Results is handed on so the handler can read the returned string.
         /// </summary>
         private void OnFakturyListaOperationCompleted(object arg) {
-            if ((this.pr != null)) {
+            if ((this.fakturyListaCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pr(this, new FakturyListaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fakturyListaCompletedHandler(this, new FakturyListaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -498,9 +498,9 @@ namespace Welvavo.pl.azymut.services {
         /// The typed arguments carry Results so the returned string reaches the handler.
         /// </summary>
         private void OnFakturyListaTestOperationCompleted(object arg) {
-            if ((this.ps != null)) {
+            if ((this.fakturyListaTestCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ps(this, new FakturyListaTestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fakturyListaTestCompletedHandler(this, new FakturyListaTestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -543,9 +543,9 @@ namespace Welvavo.pl.azymut.services {
         /// Results is passed on so the handler can read the invoice string.
         /// </summary>
         private void OnFakturaPobierzOperationCompleted(object arg) {
-            if ((this.pt != null)) {
+            if ((this.fakturaPobierzCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pt(this, new FakturaPobierzCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fakturaPobierzCompletedHandler(this, new FakturaPobierzCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -592,9 +592,9 @@ namespace Welvavo.pl.azymut.services {
         /// Results is forwarded in the typed arguments.
         /// </summary>
         private void OnFakturaUslugowaPobierzOperationCompleted(object arg) {
-            if ((this.pu != null)) {
+            if ((this.fakturaUslugowaPobierzCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pu(this, new FakturaUslugowaPobierzCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fakturaUslugowaPobierzCompletedHandler(this, new FakturaUslugowaPobierzCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -637,9 +637,9 @@ namespace Welvavo.pl.azymut.services {
         /// Results is passed on so the handler can read the returned document.
         /// </summary>
         private void OnFakturaKorygujacaPobierzOperationCompleted(object arg) {
-            if ((this.pv != null)) {
+            if ((this.fakturaKorygujacaPobierzCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pv(this, new FakturaKorygujacaPobierzCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fakturaKorygujacaPobierzCompletedHandler(this, new FakturaKorygujacaPobierzCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -30,9 +30,9 @@ namespace Welvavo.pl.azymut.services {
         }
         
         private void OnFakturaPobierzKodOperationCompleted(object arg) {
-            if ((this.px != null)) {
+            if ((this.fakturaPobierzKodCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.px(this, new FakturaPobierzKodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fakturaPobierzKodCompletedHandler(this, new FakturaPobierzKodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -56,9 +56,9 @@ namespace Welvavo.pl.azymut.services {
         }
         
         private void OnZamowieniaOczekujaceListaOperationCompleted(object arg) {
-            if ((this.py != null)) {
+            if ((this.zamowieniaOczekujaceListaCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.py(this, new ZamowieniaOczekujaceListaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.zamowieniaOczekujaceListaCompletedHandler(this, new ZamowieniaOczekujaceListaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -82,9 +82,9 @@ namespace Welvavo.pl.azymut.services {
         }
         
         private void OnWydawcaAktywnyOperationCompleted(object arg) {
-            if ((this.pz != null)) {
+            if ((this.wydawcaAktywnyCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pz(this, new WydawcaAktywnyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wydawcaAktywnyCompletedHandler(this, new WydawcaAktywnyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

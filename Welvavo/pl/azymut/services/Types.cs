@@ -2,37 +2,37 @@ namespace Welvavo.pl.azymut.services {
     
     
     public partial class SPZ2v2 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private ZwrotAkceptacjaDodajPozycjeCompletedEventHandler pi;
+        private ZwrotAkceptacjaDodajPozycjeCompletedEventHandler zwrotAkceptacjaDodajPozycjeCompletedHandler;
         
-        private ZwrotAkceptacjaZatwierdzCompletedEventHandler pj;
+        private ZwrotAkceptacjaZatwierdzCompletedEventHandler zwrotAkceptacjaZatwierdzCompletedHandler;
         
-        private AwizoDostawyDodajCompletedEventHandler pk;
+        private AwizoDostawyDodajCompletedEventHandler awizoDostawyDodajCompletedHandler;
         
-        private AwizoDostawyDodajPozycjeCompletedEventHandler pm;
+        private AwizoDostawyDodajPozycjeCompletedEventHandler awizoDostawyDodajPozycjeCompletedHandler;
         
-        private AwizoDostawyZatwierdzCompletedEventHandler pn;
+        private AwizoDostawyZatwierdzCompletedEventHandler awizoDostawyZatwierdzCompletedHandler;
         
-        private AwizoDostawyDodajObiektCompletedEventHandler po;
+        private AwizoDostawyDodajObiektCompletedEventHandler awizoDostawyDodajObiektCompletedHandler;
         
-        private AwizoDostawyDodajPozycjeObiektuCompletedEventHandler pp;
+        private AwizoDostawyDodajPozycjeObiektuCompletedEventHandler awizoDostawyDodajPozycjeObiektuCompletedHandler;
         
-        private DodajKlientaCompletedEventHandler pq;
+        private DodajKlientaCompletedEventHandler dodajKlientaCompletedHandler;
         
-        private FakturyListaCompletedEventHandler pr;
+        private FakturyListaCompletedEventHandler fakturyListaCompletedHandler;
         
-        private FakturyListaTestCompletedEventHandler ps;
+        private FakturyListaTestCompletedEventHandler fakturyListaTestCompletedHandler;
         
-        private FakturaPobierzCompletedEventHandler pt;
+        private FakturaPobierzCompletedEventHandler fakturaPobierzCompletedHandler;
         
-        private FakturaUslugowaPobierzCompletedEventHandler pu;
+        private FakturaUslugowaPobierzCompletedEventHandler fakturaUslugowaPobierzCompletedHandler;
         
-        private FakturaKorygujacaPobierzCompletedEventHandler pv;
+        private FakturaKorygujacaPobierzCompletedEventHandler fakturaKorygujacaPobierzCompletedHandler;
         
-        private FakturaPobierzKodCompletedEventHandler px;
+        private FakturaPobierzKodCompletedEventHandler fakturaPobierzKodCompletedHandler;
         
-        private ZamowieniaOczekujaceListaCompletedEventHandler py;
+        private ZamowieniaOczekujaceListaCompletedEventHandler zamowieniaOczekujaceListaCompletedHandler;
         
-        private WydawcaAktywnyCompletedEventHandler pz;
+        private WydawcaAktywnyCompletedEventHandler wydawcaAktywnyCompletedHandler;
     }
     
     /// <remarks/>

@@ -5,158 +5,158 @@ namespace Welvavo.pl.goshop.emo.www {
 
         /// <remarks/>
         public event checkOptionExistingCompletedEventHandler checkOptionExistingCompleted {
-            add { mv += value; }
-            remove { mv -= value; }
+            add { checkOptionExistingCompletedHandler += value; }
+            remove { checkOptionExistingCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event getProductIDCompletedEventHandler getProductIDCompleted {
-            add { mw += value; }
-            remove { mw -= value; }
+            add { getProductIDCompletedHandler += value; }
+            remove { getProductIDCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event getProductIDOnCatalogNumerCompletedEventHandler getProductIDOnCatalogNumerCompleted {
-            add { mx += value; }
-            remove { mx -= value; }
+            add { getProductIDOnCatalogNumerCompletedHandler += value; }
+            remove { getProductIDOnCatalogNumerCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event setProductOuterIDCompletedEventHandler setProductOuterIDCompleted {
-            add { my += value; }
-            remove { my -= value; }
+            add { setProductOuterIDCompletedHandler += value; }
+            remove { setProductOuterIDCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event checkProductImageMD5CompletedEventHandler checkProductImageMD5Completed {
-            add { mz += value; }
-            remove { mz -= value; }
+            add { checkProductImageMD5CompletedHandler += value; }
+            remove { checkProductImageMD5CompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event getOrderIDCompletedEventHandler getOrderIDCompleted {
-            add { na += value; }
-            remove { na -= value; }
+            add { getOrderIDCompletedHandler += value; }
+            remove { getOrderIDCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event setOrderOuterIDCompletedEventHandler setOrderOuterIDCompleted {
-            add { nb += value; }
-            remove { nb -= value; }
+            add { setOrderOuterIDCompletedHandler += value; }
+            remove { setOrderOuterIDCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event setOrderStateOnOuterIDCompletedEventHandler setOrderStateOnOuterIDCompleted {
-            add { nc += value; }
-            remove { nc -= value; }
+            add { setOrderStateOnOuterIDCompletedHandler += value; }
+            remove { setOrderStateOnOuterIDCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event doAuthCompletedEventHandler doAuthCompleted {
-            add { nd += value; }
-            remove { nd -= value; }
+            add { doAuthCompletedHandler += value; }
+            remove { doAuthCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event addProducerCompletedEventHandler addProducerCompleted {
-            add { ne += value; }
-            remove { ne -= value; }
+            add { addProducerCompletedHandler += value; }
+            remove { addProducerCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event getProducersCompletedEventHandler getProducersCompleted {
-            add { nf += value; }
-            remove { nf -= value; }
+            add { getProducersCompletedHandler += value; }
+            remove { getProducersCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event updateProducerCompletedEventHandler updateProducerCompleted {
-            add { ng += value; }
-            remove { ng -= value; }
+            add { updateProducerCompletedHandler += value; }
+            remove { updateProducerCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event addCategoryCompletedEventHandler addCategoryCompleted {
-            add { nh += value; }
-            remove { nh -= value; }
+            add { addCategoryCompletedHandler += value; }
+            remove { addCategoryCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event setCategoryOuterIDCompletedEventHandler setCategoryOuterIDCompleted {
-            add { ni += value; }
-            remove { ni -= value; }
+            add { setCategoryOuterIDCompletedHandler += value; }
+            remove { setCategoryOuterIDCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event getCategoryIDCompletedEventHandler getCategoryIDCompleted {
-            add { nj += value; }
-            remove { nj -= value; }
+            add { getCategoryIDCompletedHandler += value; }
+            remove { getCategoryIDCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event updateCategoryCompletedEventHandler updateCategoryCompleted {
-            add { nk += value; }
-            remove { nk -= value; }
+            add { updateCategoryCompletedHandler += value; }
+            remove { updateCategoryCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event deleteCategoryCompletedEventHandler deleteCategoryCompleted {
-            add { nl += value; }
-            remove { nl -= value; }
+            add { deleteCategoryCompletedHandler += value; }
+            remove { deleteCategoryCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event getCategoryListCompletedEventHandler getCategoryListCompleted {
-            add { nm += value; }
-            remove { nm -= value; }
+            add { getCategoryListCompletedHandler += value; }
+            remove { getCategoryListCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event getCategoryXMLCompletedEventHandler getCategoryXMLCompleted {
-            add { nn += value; }
-            remove { nn -= value; }
+            add { getCategoryXMLCompletedHandler += value; }
+            remove { getCategoryXMLCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event getFeaturesCompletedEventHandler getFeaturesCompleted {
-            add { no += value; }
-            remove { no -= value; }
+            add { getFeaturesCompletedHandler += value; }
+            remove { getFeaturesCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event getFeaturesWithDictionariesXMLCompletedEventHandler getFeaturesWithDictionariesXMLCompleted {
-            add { np += value; }
-            remove { np -= value; }
+            add { getFeaturesWithDictionariesXMLCompletedHandler += value; }
+            remove { getFeaturesWithDictionariesXMLCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event getDictionariesCompletedEventHandler getDictionariesCompleted {
-            add { nq += value; }
-            remove { nq -= value; }
+            add { getDictionariesCompletedHandler += value; }
+            remove { getDictionariesCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event addFeatureCompletedEventHandler addFeatureCompleted {
-            add { nr += value; }
-            remove { nr -= value; }
+            add { addFeatureCompletedHandler += value; }
+            remove { addFeatureCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event addDictionaryCompletedEventHandler addDictionaryCompleted {
-            add { ns += value; }
-            remove { ns -= value; }
+            add { addDictionaryCompletedHandler += value; }
+            remove { addDictionaryCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event removeFeatureCompletedEventHandler removeFeatureCompleted {
-            add { nt += value; }
-            remove { nt -= value; }
+            add { removeFeatureCompletedHandler += value; }
+            remove { removeFeatureCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event removeDictionaryCompletedEventHandler removeDictionaryCompleted {
-            add { nu += value; }
-            remove { nu -= value; }
+            add { removeDictionaryCompletedHandler += value; }
+            remove { removeDictionaryCompletedHandler -= value; }
         }
         
         /// <remarks/>

@@ -2,57 +2,57 @@ namespace Welvavo.pl.goshop.emo.www {
     
     
     public partial class Connector : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private checkOptionExistingCompletedEventHandler mv;
+        private checkOptionExistingCompletedEventHandler checkOptionExistingCompletedHandler;
         
-        private getProductIDCompletedEventHandler mw;
+        private getProductIDCompletedEventHandler getProductIDCompletedHandler;
         
-        private getProductIDOnCatalogNumerCompletedEventHandler mx;
+        private getProductIDOnCatalogNumerCompletedEventHandler getProductIDOnCatalogNumerCompletedHandler;
         
-        private setProductOuterIDCompletedEventHandler my;
+        private setProductOuterIDCompletedEventHandler setProductOuterIDCompletedHandler;
         
-        private checkProductImageMD5CompletedEventHandler mz;
+        private checkProductImageMD5CompletedEventHandler checkProductImageMD5CompletedHandler;
         
-        private getOrderIDCompletedEventHandler na;
+        private getOrderIDCompletedEventHandler getOrderIDCompletedHandler;
         
-        private setOrderOuterIDCompletedEventHandler nb;
+        private setOrderOuterIDCompletedEventHandler setOrderOuterIDCompletedHandler;
         
-        private setOrderStateOnOuterIDCompletedEventHandler nc;
+        private setOrderStateOnOuterIDCompletedEventHandler setOrderStateOnOuterIDCompletedHandler;
         
-        private doAuthCompletedEventHandler nd;
+        private doAuthCompletedEventHandler doAuthCompletedHandler;
         
-        private addProducerCompletedEventHandler ne;
+        private addProducerCompletedEventHandler addProducerCompletedHandler;
         
-        private getProducersCompletedEventHandler nf;
+        private getProducersCompletedEventHandler getProducersCompletedHandler;
         
-        private updateProducerCompletedEventHandler ng;
+        private updateProducerCompletedEventHandler updateProducerCompletedHandler;
         
-        private addCategoryCompletedEventHandler nh;
+        private addCategoryCompletedEventHandler addCategoryCompletedHandler;
         
-        private setCategoryOuterIDCompletedEventHandler ni;
+        private setCategoryOuterIDCompletedEventHandler setCategoryOuterIDCompletedHandler;
         
-        private getCategoryIDCompletedEventHandler nj;
+        private getCategoryIDCompletedEventHandler getCategoryIDCompletedHandler;
         
-        private updateCategoryCompletedEventHandler nk;
+        private updateCategoryCompletedEventHandler updateCategoryCompletedHandler;
         
-        private deleteCategoryCompletedEventHandler nl;
+        private deleteCategoryCompletedEventHandler deleteCategoryCompletedHandler;
         
-        private getCategoryListCompletedEventHandler nm;
+        private getCategoryListCompletedEventHandler getCategoryListCompletedHandler;
         
-        private getCategoryXMLCompletedEventHandler nn;
+        private getCategoryXMLCompletedEventHandler getCategoryXMLCompletedHandler;
         
-        private getFeaturesCompletedEventHandler no;
+        private getFeaturesCompletedEventHandler getFeaturesCompletedHandler;
         
-        private getFeaturesWithDictionariesXMLCompletedEventHandler np;
+        private getFeaturesWithDictionariesXMLCompletedEventHandler getFeaturesWithDictionariesXMLCompletedHandler;
         
-        private getDictionariesCompletedEventHandler nq;
+        private getDictionariesCompletedEventHandler getDictionariesCompletedHandler;
         
-        private addFeatureCompletedEventHandler nr;
+        private addFeatureCompletedEventHandler addFeatureCompletedHandler;
         
-        private addDictionaryCompletedEventHandler ns;
+        private addDictionaryCompletedEventHandler addDictionaryCompletedHandler;
         
-        private removeFeatureCompletedEventHandler nt;
+        private removeFeatureCompletedEventHandler removeFeatureCompletedHandler;
         
-        private removeDictionaryCompletedEventHandler nu;
+        private removeDictionaryCompletedEventHandler removeDictionaryCompletedHandler;
         
         /// <remarks/>
         public void getCustomersCountAsync(System.DateTime createdAfter, object userState) {
