@@ -28,7 +28,7 @@ namespace Welvavo.pl.action.iserwis2
           // Combine hands back the snapshot unchanged and the exchange below becomes a no-op
           // write. Adding the same handler twice puts it in the list twice, so it will run twice
           // per completion.
-          File_AddCompletedEventHandler addCompletedEventHandler2 = (File_AddCompletedEventHandler)Delegate.Combine(addCompletedEventHandler1, (Delegate)value);
+          File_AddCompletedEventHandler addCompletedEventHandler2 = (File_AddCompletedEventHandler)Delegate.Combine(addCompletedEventHandler1, value);
           // The new list is written only if the field still holds the snapshot. Either way,
           // CompareExchange returns what the field held just before the call, and the loop
           // condition compares that against the snapshot.
@@ -49,7 +49,7 @@ namespace Welvavo.pl.action.iserwis2
           // subscribed once. Removing a handler that is not in the list, or passing null, returns
           // the snapshot unchanged. Removing the only handler yields null, which means no
           // subscribers.
-          File_AddCompletedEventHandler addCompletedEventHandler2 = (File_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, (Delegate)value);
+          File_AddCompletedEventHandler addCompletedEventHandler2 = (File_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, value);
           // If another thread won the race, the returned value differs from the snapshot and the
           // loop recomputes the removal against that newer list.
           addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<File_AddCompletedEventHandler>(ref file_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
@@ -73,7 +73,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           uploadDoneCompletedEventHandler1 = uploadDoneCompletedEventHandler;
-          File_UploadDoneCompletedEventHandler uploadDoneCompletedEventHandler2 = (File_UploadDoneCompletedEventHandler)Delegate.Combine(uploadDoneCompletedEventHandler1, (Delegate)value);
+          File_UploadDoneCompletedEventHandler uploadDoneCompletedEventHandler2 = (File_UploadDoneCompletedEventHandler)Delegate.Combine(uploadDoneCompletedEventHandler1, value);
           // The loop condition compares with object casts to test reference identity. The delegate
           // == operator compares invocation lists by content, so a concurrent change that produced
           // an equal-looking list would wrongly end the loop and lose the other thread's update.
@@ -89,7 +89,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           uploadDoneCompletedEventHandler1 = uploadDoneCompletedEventHandler;
-          File_UploadDoneCompletedEventHandler uploadDoneCompletedEventHandler2 = (File_UploadDoneCompletedEventHandler)Delegate.Remove(uploadDoneCompletedEventHandler1, (Delegate)value);
+          File_UploadDoneCompletedEventHandler uploadDoneCompletedEventHandler2 = (File_UploadDoneCompletedEventHandler)Delegate.Remove(uploadDoneCompletedEventHandler1, value);
           uploadDoneCompletedEventHandler = System.Threading.Interlocked.CompareExchange<File_UploadDoneCompletedEventHandler>(ref file_UploadDoneCompletedHandler, uploadDoneCompletedEventHandler2, uploadDoneCompletedEventHandler1);
         }
         while ((object)uploadDoneCompletedEventHandler != (object)uploadDoneCompletedEventHandler1);
@@ -112,7 +112,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
-          Files_GetCompletedEventHandler getCompletedEventHandler2 = (Files_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, (Delegate)value);
+          Files_GetCompletedEventHandler getCompletedEventHandler2 = (Files_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, value);
           getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Files_GetCompletedEventHandler>(ref files_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
@@ -126,7 +126,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
-          Files_GetCompletedEventHandler getCompletedEventHandler2 = (Files_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, (Delegate)value);
+          Files_GetCompletedEventHandler getCompletedEventHandler2 = (Files_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, value);
           getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Files_GetCompletedEventHandler>(ref files_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
@@ -147,7 +147,7 @@ namespace Welvavo.pl.action.iserwis2
         {
           removeCompletedEventHandler1 = removeCompletedEventHandler;
           // Adding null leaves the subscriber list as it was.
-          Files_RemoveCompletedEventHandler removeCompletedEventHandler2 = (Files_RemoveCompletedEventHandler)Delegate.Combine(removeCompletedEventHandler1, (Delegate)value);
+          Files_RemoveCompletedEventHandler removeCompletedEventHandler2 = (Files_RemoveCompletedEventHandler)Delegate.Combine(removeCompletedEventHandler1, value);
           removeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Files_RemoveCompletedEventHandler>(ref files_RemoveCompletedHandler, removeCompletedEventHandler2, removeCompletedEventHandler1);
         }
         while ((object)removeCompletedEventHandler != (object)removeCompletedEventHandler1);
@@ -161,7 +161,7 @@ namespace Welvavo.pl.action.iserwis2
           removeCompletedEventHandler1 = removeCompletedEventHandler;
           // After the last handler is removed, the stored delegate becomes null, so code that
           // raises this event must check for null first.
-          Files_RemoveCompletedEventHandler removeCompletedEventHandler2 = (Files_RemoveCompletedEventHandler)Delegate.Remove(removeCompletedEventHandler1, (Delegate)value);
+          Files_RemoveCompletedEventHandler removeCompletedEventHandler2 = (Files_RemoveCompletedEventHandler)Delegate.Remove(removeCompletedEventHandler1, value);
           removeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Files_RemoveCompletedEventHandler>(ref files_RemoveCompletedHandler, removeCompletedEventHandler2, removeCompletedEventHandler1);
         }
         while ((object)removeCompletedEventHandler != (object)removeCompletedEventHandler1);
@@ -180,7 +180,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           eInvoiceGetCompletedEventHandler1 = eInvoiceGetCompletedEventHandler;
-          ElectronicInvoice_GetCompletedEventHandler eInvoiceGetCompletedEventHandler2 = (ElectronicInvoice_GetCompletedEventHandler)Delegate.Combine(eInvoiceGetCompletedEventHandler1, (Delegate)value);
+          ElectronicInvoice_GetCompletedEventHandler eInvoiceGetCompletedEventHandler2 = (ElectronicInvoice_GetCompletedEventHandler)Delegate.Combine(eInvoiceGetCompletedEventHandler1, value);
           // The exchange succeeds only when the field still equals the snapshot by reference.
           // Otherwise the loop retries with the value just returned.
           eInvoiceGetCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ElectronicInvoice_GetCompletedEventHandler>(ref electronicInvoice_GetCompletedHandler, eInvoiceGetCompletedEventHandler2, eInvoiceGetCompletedEventHandler1);
@@ -196,7 +196,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           eInvoiceGetCompletedEventHandler1 = eInvoiceGetCompletedEventHandler;
-          ElectronicInvoice_GetCompletedEventHandler eInvoiceGetCompletedEventHandler2 = (ElectronicInvoice_GetCompletedEventHandler)Delegate.Remove(eInvoiceGetCompletedEventHandler1, (Delegate)value);
+          ElectronicInvoice_GetCompletedEventHandler eInvoiceGetCompletedEventHandler2 = (ElectronicInvoice_GetCompletedEventHandler)Delegate.Remove(eInvoiceGetCompletedEventHandler1, value);
           eInvoiceGetCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ElectronicInvoice_GetCompletedEventHandler>(ref electronicInvoice_GetCompletedHandler, eInvoiceGetCompletedEventHandler2, eInvoiceGetCompletedEventHandler1);
         }
         while ((object)eInvoiceGetCompletedEventHandler != (object)eInvoiceGetCompletedEventHandler1);
@@ -215,7 +215,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           getImageCompletedEventHandler1 = getImageCompletedEventHandler;
-          ExportInvoice_GetImageCompletedEventHandler getImageCompletedEventHandler2 = (ExportInvoice_GetImageCompletedEventHandler)Delegate.Combine(getImageCompletedEventHandler1, (Delegate)value);
+          ExportInvoice_GetImageCompletedEventHandler getImageCompletedEventHandler2 = (ExportInvoice_GetImageCompletedEventHandler)Delegate.Combine(getImageCompletedEventHandler1, value);
           // A retry happens only when another thread changed the list between the read and this
           // exchange. Under no contention the loop runs exactly once.
           getImageCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ExportInvoice_GetImageCompletedEventHandler>(ref exportInvoice_GetImageCompletedHandler, getImageCompletedEventHandler2, getImageCompletedEventHandler1);
@@ -229,7 +229,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           getImageCompletedEventHandler1 = getImageCompletedEventHandler;
-          ExportInvoice_GetImageCompletedEventHandler getImageCompletedEventHandler2 = (ExportInvoice_GetImageCompletedEventHandler)Delegate.Remove(getImageCompletedEventHandler1, (Delegate)value);
+          ExportInvoice_GetImageCompletedEventHandler getImageCompletedEventHandler2 = (ExportInvoice_GetImageCompletedEventHandler)Delegate.Remove(getImageCompletedEventHandler1, value);
           getImageCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ExportInvoice_GetImageCompletedEventHandler>(ref exportInvoice_GetImageCompletedHandler, getImageCompletedEventHandler2, getImageCompletedEventHandler1);
         }
         while ((object)getImageCompletedEventHandler != (object)getImageCompletedEventHandler1);
@@ -248,7 +248,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
-          Invoice_GetCompletedEventHandler getCompletedEventHandler2 = (Invoice_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, (Delegate)value);
+          Invoice_GetCompletedEventHandler getCompletedEventHandler2 = (Invoice_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, value);
           getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Invoice_GetCompletedEventHandler>(ref invoice_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
@@ -262,7 +262,7 @@ namespace Welvavo.pl.action.iserwis2
           getCompletedEventHandler1 = getCompletedEventHandler;
           // Handlers run in the order they were combined, and Remove takes out the latest matching
           // one. For example, after adding A, B, A, removing A leaves A, B.
-          Invoice_GetCompletedEventHandler getCompletedEventHandler2 = (Invoice_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, (Delegate)value);
+          Invoice_GetCompletedEventHandler getCompletedEventHandler2 = (Invoice_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, value);
           getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Invoice_GetCompletedEventHandler>(ref invoice_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
@@ -281,7 +281,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
-          InvoiceItems_GetCompletedEventHandler getCompletedEventHandler2 = (InvoiceItems_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, (Delegate)value);
+          InvoiceItems_GetCompletedEventHandler getCompletedEventHandler2 = (InvoiceItems_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, value);
           // The loop publishes a combined list only if the field still holds the snapshot, so
           // concurrent adds are never overwritten.
           getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<InvoiceItems_GetCompletedEventHandler>(ref invoiceItems_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
@@ -295,7 +295,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
-          InvoiceItems_GetCompletedEventHandler getCompletedEventHandler2 = (InvoiceItems_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, (Delegate)value);
+          InvoiceItems_GetCompletedEventHandler getCompletedEventHandler2 = (InvoiceItems_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, value);
           getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<InvoiceItems_GetCompletedEventHandler>(ref invoiceItems_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
@@ -314,7 +314,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
-          Invoices_GetCompletedEventHandler getCompletedEventHandler2 = (Invoices_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, (Delegate)value);
+          Invoices_GetCompletedEventHandler getCompletedEventHandler2 = (Invoices_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, value);
           getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Invoices_GetCompletedEventHandler>(ref invoices_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
@@ -326,7 +326,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
-          Invoices_GetCompletedEventHandler getCompletedEventHandler2 = (Invoices_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, (Delegate)value);
+          Invoices_GetCompletedEventHandler getCompletedEventHandler2 = (Invoices_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, value);
           // The loop exits once the field held the snapshot, meaning this thread's removal was the
           // one written.
           getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Invoices_GetCompletedEventHandler>(ref invoices_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
@@ -347,7 +347,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
-          InvoiceSummaryItems_GetCompletedEventHandler getCompletedEventHandler2 = (InvoiceSummaryItems_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, (Delegate)value);
+          InvoiceSummaryItems_GetCompletedEventHandler getCompletedEventHandler2 = (InvoiceSummaryItems_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, value);
           // Combine allocates a new delegate on every attempt. A failed attempt's delegate is
           // simply discarded.
           getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<InvoiceSummaryItems_GetCompletedEventHandler>(ref invoiceSummaryItems_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
@@ -361,7 +361,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
-          InvoiceSummaryItems_GetCompletedEventHandler getCompletedEventHandler2 = (InvoiceSummaryItems_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, (Delegate)value);
+          InvoiceSummaryItems_GetCompletedEventHandler getCompletedEventHandler2 = (InvoiceSummaryItems_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, value);
           getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<InvoiceSummaryItems_GetCompletedEventHandler>(ref invoiceSummaryItems_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
@@ -380,7 +380,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
-          Order_Item_AddCompletedEventHandler addCompletedEventHandler2 = (Order_Item_AddCompletedEventHandler)Delegate.Combine(addCompletedEventHandler1, (Delegate)value);
+          Order_Item_AddCompletedEventHandler addCompletedEventHandler2 = (Order_Item_AddCompletedEventHandler)Delegate.Combine(addCompletedEventHandler1, value);
           // The same compare-exchange guard as the other events keeps concurrent subscriptions
           // from overwriting each other.
           addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_AddCompletedEventHandler>(ref order_Item_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
@@ -394,7 +394,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
-          Order_Item_AddCompletedEventHandler addCompletedEventHandler2 = (Order_Item_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, (Delegate)value);
+          Order_Item_AddCompletedEventHandler addCompletedEventHandler2 = (Order_Item_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, value);
           addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_AddCompletedEventHandler>(ref order_Item_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
         while ((object)addCompletedEventHandler != (object)addCompletedEventHandler1);
@@ -413,7 +413,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           changeCompletedEventHandler1 = changeCompletedEventHandler;
-          Order_Item_ChangeCompletedEventHandler changeCompletedEventHandler2 = (Order_Item_ChangeCompletedEventHandler)Delegate.Combine(changeCompletedEventHandler1, (Delegate)value);
+          Order_Item_ChangeCompletedEventHandler changeCompletedEventHandler2 = (Order_Item_ChangeCompletedEventHandler)Delegate.Combine(changeCompletedEventHandler1, value);
           // This publishes the combined list only if no other thread changed it since the
           // snapshot.
           changeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_ChangeCompletedEventHandler>(ref order_Item_ChangeCompletedHandler, changeCompletedEventHandler2, changeCompletedEventHandler1);
@@ -427,7 +427,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           changeCompletedEventHandler1 = changeCompletedEventHandler;
-          Order_Item_ChangeCompletedEventHandler changeCompletedEventHandler2 = (Order_Item_ChangeCompletedEventHandler)Delegate.Remove(changeCompletedEventHandler1, (Delegate)value);
+          Order_Item_ChangeCompletedEventHandler changeCompletedEventHandler2 = (Order_Item_ChangeCompletedEventHandler)Delegate.Remove(changeCompletedEventHandler1, value);
           changeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_ChangeCompletedEventHandler>(ref order_Item_ChangeCompletedHandler, changeCompletedEventHandler2, changeCompletedEventHandler1);
         }
         while ((object)changeCompletedEventHandler != (object)changeCompletedEventHandler1);
@@ -446,7 +446,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           moveReservationCompletedEventHandler1 = moveReservationCompletedEventHandler;
-          Order_Item_Move_ReservationCompletedEventHandler moveReservationCompletedEventHandler2 = (Order_Item_Move_ReservationCompletedEventHandler)Delegate.Combine(moveReservationCompletedEventHandler1, (Delegate)value);
+          Order_Item_Move_ReservationCompletedEventHandler moveReservationCompletedEventHandler2 = (Order_Item_Move_ReservationCompletedEventHandler)Delegate.Combine(moveReservationCompletedEventHandler1, value);
           // The generic CompareExchange keeps the field's delegate type, so no cast is needed on
           // the returned value.
           moveReservationCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_Move_ReservationCompletedEventHandler>(ref order_Item_Move_ReservationCompletedHandler, moveReservationCompletedEventHandler2, moveReservationCompletedEventHandler1);
@@ -460,7 +460,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           moveReservationCompletedEventHandler1 = moveReservationCompletedEventHandler;
-          Order_Item_Move_ReservationCompletedEventHandler moveReservationCompletedEventHandler2 = (Order_Item_Move_ReservationCompletedEventHandler)Delegate.Remove(moveReservationCompletedEventHandler1, (Delegate)value);
+          Order_Item_Move_ReservationCompletedEventHandler moveReservationCompletedEventHandler2 = (Order_Item_Move_ReservationCompletedEventHandler)Delegate.Remove(moveReservationCompletedEventHandler1, value);
           moveReservationCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_Move_ReservationCompletedEventHandler>(ref order_Item_Move_ReservationCompletedHandler, moveReservationCompletedEventHandler2, moveReservationCompletedEventHandler1);
         }
         while ((object)moveReservationCompletedEventHandler != (object)moveReservationCompletedEventHandler1);
@@ -479,7 +479,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           removeCompletedEventHandler1 = removeCompletedEventHandler;
-          Order_Item_RemoveCompletedEventHandler removeCompletedEventHandler2 = (Order_Item_RemoveCompletedEventHandler)Delegate.Combine(removeCompletedEventHandler1, (Delegate)value);
+          Order_Item_RemoveCompletedEventHandler removeCompletedEventHandler2 = (Order_Item_RemoveCompletedEventHandler)Delegate.Combine(removeCompletedEventHandler1, value);
           removeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_RemoveCompletedEventHandler>(ref order_Item_RemoveCompletedHandler, removeCompletedEventHandler2, removeCompletedEventHandler1);
         }
         while ((object)removeCompletedEventHandler != (object)removeCompletedEventHandler1);
@@ -491,7 +491,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           removeCompletedEventHandler1 = removeCompletedEventHandler;
-          Order_Item_RemoveCompletedEventHandler removeCompletedEventHandler2 = (Order_Item_RemoveCompletedEventHandler)Delegate.Remove(removeCompletedEventHandler1, (Delegate)value);
+          Order_Item_RemoveCompletedEventHandler removeCompletedEventHandler2 = (Order_Item_RemoveCompletedEventHandler)Delegate.Remove(removeCompletedEventHandler1, value);
           // This writes the reduced list only if the field still holds the snapshot, and retries
           // otherwise.
           removeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Item_RemoveCompletedEventHandler>(ref order_Item_RemoveCompletedHandler, removeCompletedEventHandler2, removeCompletedEventHandler1);
@@ -513,7 +513,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
-          Order_Items_AddCompletedEventHandler addCompletedEventHandler2 = (Order_Items_AddCompletedEventHandler)Delegate.Combine(addCompletedEventHandler1, (Delegate)value);
+          Order_Items_AddCompletedEventHandler addCompletedEventHandler2 = (Order_Items_AddCompletedEventHandler)Delegate.Combine(addCompletedEventHandler1, value);
           // A lost race makes the loop rebuild the list from the newer value.
           addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Items_AddCompletedEventHandler>(ref order_Items_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
@@ -526,7 +526,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
-          Order_Items_AddCompletedEventHandler addCompletedEventHandler2 = (Order_Items_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, (Delegate)value);
+          Order_Items_AddCompletedEventHandler addCompletedEventHandler2 = (Order_Items_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, value);
           addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Items_AddCompletedEventHandler>(ref order_Items_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
         while ((object)addCompletedEventHandler != (object)addCompletedEventHandler1);
@@ -545,7 +545,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
-          Order_Items_GetCompletedEventHandler getCompletedEventHandler2 = (Order_Items_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, (Delegate)value);
+          Order_Items_GetCompletedEventHandler getCompletedEventHandler2 = (Order_Items_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, value);
           // Handlers subscribed by concurrent threads all survive because each retry starts from
           // the latest list.
           getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Items_GetCompletedEventHandler>(ref order_Items_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
@@ -559,7 +559,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
-          Order_Items_GetCompletedEventHandler getCompletedEventHandler2 = (Order_Items_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, (Delegate)value);
+          Order_Items_GetCompletedEventHandler getCompletedEventHandler2 = (Order_Items_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, value);
           getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_Items_GetCompletedEventHandler>(ref order_Items_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
@@ -578,7 +578,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           getImageCompletedEventHandler1 = getImageCompletedEventHandler;
-          ExportOrder_GetImageCompletedEventHandler getImageCompletedEventHandler2 = (ExportOrder_GetImageCompletedEventHandler)Delegate.Combine(getImageCompletedEventHandler1, (Delegate)value);
+          ExportOrder_GetImageCompletedEventHandler getImageCompletedEventHandler2 = (ExportOrder_GetImageCompletedEventHandler)Delegate.Combine(getImageCompletedEventHandler1, value);
           // This uses the same compare-exchange publication as ExportInvoice_GetImageCompleted.
           getImageCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ExportOrder_GetImageCompletedEventHandler>(ref exportOrder_GetImageCompletedHandler, getImageCompletedEventHandler2, getImageCompletedEventHandler1);
         }
@@ -591,7 +591,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           getImageCompletedEventHandler1 = getImageCompletedEventHandler;
-          ExportOrder_GetImageCompletedEventHandler getImageCompletedEventHandler2 = (ExportOrder_GetImageCompletedEventHandler)Delegate.Remove(getImageCompletedEventHandler1, (Delegate)value);
+          ExportOrder_GetImageCompletedEventHandler getImageCompletedEventHandler2 = (ExportOrder_GetImageCompletedEventHandler)Delegate.Remove(getImageCompletedEventHandler1, value);
           getImageCompletedEventHandler = System.Threading.Interlocked.CompareExchange<ExportOrder_GetImageCompletedEventHandler>(ref exportOrder_GetImageCompletedHandler, getImageCompletedEventHandler2, getImageCompletedEventHandler1);
         }
         while ((object)getImageCompletedEventHandler != (object)getImageCompletedEventHandler1);
@@ -610,7 +610,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
-          Order_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AddCompletedEventHandler)Delegate.Combine(addCompletedEventHandler1, (Delegate)value);
+          Order_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AddCompletedEventHandler)Delegate.Combine(addCompletedEventHandler1, value);
           // This publishes the new list atomically. A reader raising the event sees either the old
           // list or the new one, never a partial one.
           addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AddCompletedEventHandler>(ref order_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
@@ -624,7 +624,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
-          Order_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, (Delegate)value);
+          Order_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, value);
           addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AddCompletedEventHandler>(ref order_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
         while ((object)addCompletedEventHandler != (object)addCompletedEventHandler1);
@@ -644,7 +644,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
-          Order_AdditionalParameter_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AdditionalParameter_AddCompletedEventHandler)Delegate.Combine(addCompletedEventHandler1, (Delegate)value);
+          Order_AdditionalParameter_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AdditionalParameter_AddCompletedEventHandler)Delegate.Combine(addCompletedEventHandler1, value);
           // A retry happens only under concurrent modification of this event's subscribers.
           addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameter_AddCompletedEventHandler>(ref order_AdditionalParameter_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
@@ -657,7 +657,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
-          Order_AdditionalParameter_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AdditionalParameter_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, (Delegate)value);
+          Order_AdditionalParameter_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AdditionalParameter_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, value);
           addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameter_AddCompletedEventHandler>(ref order_AdditionalParameter_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
         while ((object)addCompletedEventHandler != (object)addCompletedEventHandler1);
@@ -677,7 +677,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
-          Order_AdditionalParameters_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AdditionalParameters_AddCompletedEventHandler)Delegate.Combine(addCompletedEventHandler1, (Delegate)value);
+          Order_AdditionalParameters_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AdditionalParameters_AddCompletedEventHandler)Delegate.Combine(addCompletedEventHandler1, value);
           // This publishes the combined list only if the field is unchanged since the snapshot.
           addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameters_AddCompletedEventHandler>(ref order_AdditionalParameters_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
@@ -690,7 +690,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           addCompletedEventHandler1 = addCompletedEventHandler;
-          Order_AdditionalParameters_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AdditionalParameters_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, (Delegate)value);
+          Order_AdditionalParameters_AddCompletedEventHandler addCompletedEventHandler2 = (Order_AdditionalParameters_AddCompletedEventHandler)Delegate.Remove(addCompletedEventHandler1, value);
           addCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameters_AddCompletedEventHandler>(ref order_AdditionalParameters_AddCompletedHandler, addCompletedEventHandler2, addCompletedEventHandler1);
         }
         while ((object)addCompletedEventHandler != (object)addCompletedEventHandler1);
@@ -709,7 +709,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
-          Order_AdditionalParameters_GetCompletedEventHandler getCompletedEventHandler2 = (Order_AdditionalParameters_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, (Delegate)value);
+          Order_AdditionalParameters_GetCompletedEventHandler getCompletedEventHandler2 = (Order_AdditionalParameters_GetCompletedEventHandler)Delegate.Combine(getCompletedEventHandler1, value);
           // As with the other events, identity comparison in the loop condition decides whether
           // the exchange took effect.
           getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameters_GetCompletedEventHandler>(ref order_AdditionalParameters_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
@@ -723,7 +723,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           getCompletedEventHandler1 = getCompletedEventHandler;
-          Order_AdditionalParameters_GetCompletedEventHandler getCompletedEventHandler2 = (Order_AdditionalParameters_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, (Delegate)value);
+          Order_AdditionalParameters_GetCompletedEventHandler getCompletedEventHandler2 = (Order_AdditionalParameters_GetCompletedEventHandler)Delegate.Remove(getCompletedEventHandler1, value);
           getCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_AdditionalParameters_GetCompletedEventHandler>(ref order_AdditionalParameters_GetCompletedHandler, getCompletedEventHandler2, getCompletedEventHandler1);
         }
         while ((object)getCompletedEventHandler != (object)getCompletedEventHandler1);
@@ -742,7 +742,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           cancelCompletedEventHandler1 = cancelCompletedEventHandler;
-          Order_CancelCompletedEventHandler cancelCompletedEventHandler2 = (Order_CancelCompletedEventHandler)Delegate.Combine(cancelCompletedEventHandler1, (Delegate)value);
+          Order_CancelCompletedEventHandler cancelCompletedEventHandler2 = (Order_CancelCompletedEventHandler)Delegate.Combine(cancelCompletedEventHandler1, value);
           // Concurrent subscribers to cancellation notices are merged, not overwritten.
           cancelCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_CancelCompletedEventHandler>(ref order_CancelCompletedHandler, cancelCompletedEventHandler2, cancelCompletedEventHandler1);
         }
@@ -755,7 +755,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           cancelCompletedEventHandler1 = cancelCompletedEventHandler;
-          Order_CancelCompletedEventHandler cancelCompletedEventHandler2 = (Order_CancelCompletedEventHandler)Delegate.Remove(cancelCompletedEventHandler1, (Delegate)value);
+          Order_CancelCompletedEventHandler cancelCompletedEventHandler2 = (Order_CancelCompletedEventHandler)Delegate.Remove(cancelCompletedEventHandler1, value);
           cancelCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_CancelCompletedEventHandler>(ref order_CancelCompletedHandler, cancelCompletedEventHandler2, cancelCompletedEventHandler1);
         }
         while ((object)cancelCompletedEventHandler != (object)cancelCompletedEventHandler1);
@@ -774,7 +774,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           changeAddressCompletedEventHandler1 = changeAddressCompletedEventHandler;
-          Order_ChangeAddressCompletedEventHandler changeAddressCompletedEventHandler2 = (Order_ChangeAddressCompletedEventHandler)Delegate.Combine(changeAddressCompletedEventHandler1, (Delegate)value);
+          Order_ChangeAddressCompletedEventHandler changeAddressCompletedEventHandler2 = (Order_ChangeAddressCompletedEventHandler)Delegate.Combine(changeAddressCompletedEventHandler1, value);
           // The new list is written only while the field still holds the snapshot.
           changeAddressCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangeAddressCompletedEventHandler>(ref order_ChangeAddressCompletedHandler, changeAddressCompletedEventHandler2, changeAddressCompletedEventHandler1);
         }
@@ -787,7 +787,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           changeAddressCompletedEventHandler1 = changeAddressCompletedEventHandler;
-          Order_ChangeAddressCompletedEventHandler changeAddressCompletedEventHandler2 = (Order_ChangeAddressCompletedEventHandler)Delegate.Remove(changeAddressCompletedEventHandler1, (Delegate)value);
+          Order_ChangeAddressCompletedEventHandler changeAddressCompletedEventHandler2 = (Order_ChangeAddressCompletedEventHandler)Delegate.Remove(changeAddressCompletedEventHandler1, value);
           changeAddressCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangeAddressCompletedEventHandler>(ref order_ChangeAddressCompletedHandler, changeAddressCompletedEventHandler2, changeAddressCompletedEventHandler1);
         }
         while ((object)changeAddressCompletedEventHandler != (object)changeAddressCompletedEventHandler1);
@@ -806,7 +806,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           changeCashOnDeliveryCompletedEventHandler1 = changeCashOnDeliveryCompletedEventHandler;
-          Order_ChangeCashOnDeliveryCompletedEventHandler changeCashOnDeliveryCompletedEventHandler2 = (Order_ChangeCashOnDeliveryCompletedEventHandler)Delegate.Combine(changeCashOnDeliveryCompletedEventHandler1, (Delegate)value);
+          Order_ChangeCashOnDeliveryCompletedEventHandler changeCashOnDeliveryCompletedEventHandler2 = (Order_ChangeCashOnDeliveryCompletedEventHandler)Delegate.Combine(changeCashOnDeliveryCompletedEventHandler1, value);
           // On contention the loop retries against the value that CompareExchange returned.
           changeCashOnDeliveryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangeCashOnDeliveryCompletedEventHandler>(ref order_ChangeCashOnDeliveryCompletedHandler, changeCashOnDeliveryCompletedEventHandler2, changeCashOnDeliveryCompletedEventHandler1);
         }
@@ -819,7 +819,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           changeCashOnDeliveryCompletedEventHandler1 = changeCashOnDeliveryCompletedEventHandler;
-          Order_ChangeCashOnDeliveryCompletedEventHandler changeCashOnDeliveryCompletedEventHandler2 = (Order_ChangeCashOnDeliveryCompletedEventHandler)Delegate.Remove(changeCashOnDeliveryCompletedEventHandler1, (Delegate)value);
+          Order_ChangeCashOnDeliveryCompletedEventHandler changeCashOnDeliveryCompletedEventHandler2 = (Order_ChangeCashOnDeliveryCompletedEventHandler)Delegate.Remove(changeCashOnDeliveryCompletedEventHandler1, value);
           changeCashOnDeliveryCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangeCashOnDeliveryCompletedEventHandler>(ref order_ChangeCashOnDeliveryCompletedHandler, changeCashOnDeliveryCompletedEventHandler2, changeCashOnDeliveryCompletedEventHandler1);
         }
         while ((object)changeCashOnDeliveryCompletedEventHandler != (object)changeCashOnDeliveryCompletedEventHandler1);
@@ -838,7 +838,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           changePaymentTypeCompletedEventHandler1 = changePaymentTypeCompletedEventHandler;
-          Order_ChangePaymentTypeCompletedEventHandler changePaymentTypeCompletedEventHandler2 = (Order_ChangePaymentTypeCompletedEventHandler)Delegate.Combine(changePaymentTypeCompletedEventHandler1, (Delegate)value);
+          Order_ChangePaymentTypeCompletedEventHandler changePaymentTypeCompletedEventHandler2 = (Order_ChangePaymentTypeCompletedEventHandler)Delegate.Combine(changePaymentTypeCompletedEventHandler1, value);
           // This publishes the combined list atomically, like every other completion event in this
           // class.
           changePaymentTypeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangePaymentTypeCompletedEventHandler>(ref order_ChangePaymentTypeCompletedHandler, changePaymentTypeCompletedEventHandler2, changePaymentTypeCompletedEventHandler1);
@@ -852,7 +852,7 @@ namespace Welvavo.pl.action.iserwis2
         do
         {
           changePaymentTypeCompletedEventHandler1 = changePaymentTypeCompletedEventHandler;
-          Order_ChangePaymentTypeCompletedEventHandler changePaymentTypeCompletedEventHandler2 = (Order_ChangePaymentTypeCompletedEventHandler)Delegate.Remove(changePaymentTypeCompletedEventHandler1, (Delegate)value);
+          Order_ChangePaymentTypeCompletedEventHandler changePaymentTypeCompletedEventHandler2 = (Order_ChangePaymentTypeCompletedEventHandler)Delegate.Remove(changePaymentTypeCompletedEventHandler1, value);
           // The removal is committed only if the field was not changed by another thread in the
           // meantime.
           changePaymentTypeCompletedEventHandler = System.Threading.Interlocked.CompareExchange<Order_ChangePaymentTypeCompletedEventHandler>(ref order_ChangePaymentTypeCompletedHandler, changePaymentTypeCompletedEventHandler2, changePaymentTypeCompletedEventHandler1);
