@@ -33,7 +33,7 @@ namespace Welvavo.pl.action.iserwis2
 					// list. If value is null, the result is the existing list unchanged. If
 					// nothing is subscribed yet, the result is value itself. Adding the same
 					// handler twice puts it in the list twice, and it is then invoked twice.
-					Order_CheckCompletedEventHandler value2 = (Order_CheckCompletedEventHandler)(object)System.Delegate.Combine(order_CheckCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_CheckCompletedEventHandler value2 = (Order_CheckCompletedEventHandler)System.Delegate.Combine(order_CheckCompletedEventHandler2, value);
 					// The new delegate is stored only if the stored delegate still equals the
 					// snapshot. Either way, CompareExchange returns what was stored just before
 					// the call. That return value becomes the next snapshot if the loop has to
@@ -60,7 +60,7 @@ namespace Welvavo.pl.action.iserwis2
 					// subscribed, or is null, the same list comes back and the swap stores it
 					// again unchanged. When the last handler is removed the result is null, so
 					// code raising the event must check for null first.
-					Order_CheckCompletedEventHandler value2 = (Order_CheckCompletedEventHandler)(object)System.Delegate.Remove(order_CheckCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_CheckCompletedEventHandler value2 = (Order_CheckCompletedEventHandler)System.Delegate.Remove(order_CheckCompletedEventHandler2, value);
 					// On a lost race the returned value differs from the snapshot, and the loop
 					// repeats the removal against the list another thread just published.
 					order_CheckCompletedEventHandler = Interlocked.CompareExchange<Order_CheckCompletedEventHandler>(ref this.order_CheckCompletedHandler, value2, order_CheckCompletedEventHandler2);
@@ -86,7 +86,7 @@ namespace Welvavo.pl.action.iserwis2
 					order_Detail_GetCompletedEventHandler2 = order_Detail_GetCompletedEventHandler;
 					// Combine returns a new list. A null value leaves the list as it is, and a
 					// duplicate handler is added again.
-					Order_Detail_GetCompletedEventHandler value2 = (Order_Detail_GetCompletedEventHandler)(object)System.Delegate.Combine(order_Detail_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_Detail_GetCompletedEventHandler value2 = (Order_Detail_GetCompletedEventHandler)System.Delegate.Combine(order_Detail_GetCompletedEventHandler2, value);
 					// The swap succeeds only if nothing changed since the snapshot. Otherwise the
 					// returned value drives another pass.
 					order_Detail_GetCompletedEventHandler = Interlocked.CompareExchange<Order_Detail_GetCompletedEventHandler>(ref this.order_Detail_GetCompletedHandler, value2, order_Detail_GetCompletedEventHandler2);
@@ -105,7 +105,7 @@ namespace Welvavo.pl.action.iserwis2
 					order_Detail_GetCompletedEventHandler2 = order_Detail_GetCompletedEventHandler;
 					// Only the last matching occurrence is removed, and an unknown handler leaves
 					// the list unchanged. Removing the final handler leaves null stored.
-					Order_Detail_GetCompletedEventHandler value2 = (Order_Detail_GetCompletedEventHandler)(object)System.Delegate.Remove(order_Detail_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_Detail_GetCompletedEventHandler value2 = (Order_Detail_GetCompletedEventHandler)System.Delegate.Remove(order_Detail_GetCompletedEventHandler2, value);
 					order_Detail_GetCompletedEventHandler = Interlocked.CompareExchange<Order_Detail_GetCompletedEventHandler>(ref this.order_Detail_GetCompletedHandler, value2, order_Detail_GetCompletedEventHandler2);
 				}
 				while ((object)order_Detail_GetCompletedEventHandler != order_Detail_GetCompletedEventHandler2);
@@ -128,7 +128,7 @@ namespace Welvavo.pl.action.iserwis2
 					order_GetInvoiceNumberCompletedEventHandler2 = order_GetInvoiceNumberCompletedEventHandler;
 					// Adding a handler that is already subscribed makes it run once more per
 					// completion.
-					Order_GetInvoiceNumberCompletedEventHandler value2 = (Order_GetInvoiceNumberCompletedEventHandler)(object)System.Delegate.Combine(order_GetInvoiceNumberCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_GetInvoiceNumberCompletedEventHandler value2 = (Order_GetInvoiceNumberCompletedEventHandler)System.Delegate.Combine(order_GetInvoiceNumberCompletedEventHandler2, value);
 					// The loop exits only once the stored delegate was still the snapshot at the
 					// moment of the swap.
 					order_GetInvoiceNumberCompletedEventHandler = Interlocked.CompareExchange<Order_GetInvoiceNumberCompletedEventHandler>(ref this.order_GetInvoiceNumberCompletedHandler, value2, order_GetInvoiceNumberCompletedEventHandler2);
@@ -146,7 +146,7 @@ namespace Welvavo.pl.action.iserwis2
 					order_GetInvoiceNumberCompletedEventHandler2 = order_GetInvoiceNumberCompletedEventHandler;
 					// Only the last occurrence is removed, and null is left behind when nothing
 					// remains.
-					Order_GetInvoiceNumberCompletedEventHandler value2 = (Order_GetInvoiceNumberCompletedEventHandler)(object)System.Delegate.Remove(order_GetInvoiceNumberCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_GetInvoiceNumberCompletedEventHandler value2 = (Order_GetInvoiceNumberCompletedEventHandler)System.Delegate.Remove(order_GetInvoiceNumberCompletedEventHandler2, value);
 					order_GetInvoiceNumberCompletedEventHandler = Interlocked.CompareExchange<Order_GetInvoiceNumberCompletedEventHandler>(ref this.order_GetInvoiceNumberCompletedHandler, value2, order_GetInvoiceNumberCompletedEventHandler2);
 				}
 				while ((object)order_GetInvoiceNumberCompletedEventHandler != order_GetInvoiceNumberCompletedEventHandler2);
@@ -168,7 +168,7 @@ namespace Welvavo.pl.action.iserwis2
 					order_Grouping_AddCompletedEventHandler2 = order_Grouping_AddCompletedEventHandler;
 					// Combine never changes the existing list, so threads invoking the event
 					// meanwhile keep their own complete copy.
-					Order_Grouping_AddCompletedEventHandler value2 = (Order_Grouping_AddCompletedEventHandler)(object)System.Delegate.Combine(order_Grouping_AddCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_Grouping_AddCompletedEventHandler value2 = (Order_Grouping_AddCompletedEventHandler)System.Delegate.Combine(order_Grouping_AddCompletedEventHandler2, value);
 					// A mismatch between the returned and expected values means another thread won
 					// the race, and the loop repeats.
 					order_Grouping_AddCompletedEventHandler = Interlocked.CompareExchange<Order_Grouping_AddCompletedEventHandler>(ref this.order_Grouping_AddCompletedHandler, value2, order_Grouping_AddCompletedEventHandler2);
@@ -186,7 +186,7 @@ namespace Welvavo.pl.action.iserwis2
 					order_Grouping_AddCompletedEventHandler2 = order_Grouping_AddCompletedEventHandler;
 					// Unsubscribing a handler that was never added is a no-op that still goes
 					// through the swap.
-					Order_Grouping_AddCompletedEventHandler value2 = (Order_Grouping_AddCompletedEventHandler)(object)System.Delegate.Remove(order_Grouping_AddCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_Grouping_AddCompletedEventHandler value2 = (Order_Grouping_AddCompletedEventHandler)System.Delegate.Remove(order_Grouping_AddCompletedEventHandler2, value);
 					order_Grouping_AddCompletedEventHandler = Interlocked.CompareExchange<Order_Grouping_AddCompletedEventHandler>(ref this.order_Grouping_AddCompletedHandler, value2, order_Grouping_AddCompletedEventHandler2);
 				}
 				while ((object)order_Grouping_AddCompletedEventHandler != order_Grouping_AddCompletedEventHandler2);
@@ -207,7 +207,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					order_HeaderGetCompletedEventHandler2 = order_HeaderGetCompletedEventHandler;
 					// A null value leaves the current list unchanged.
-					Order_HeaderGetCompletedEventHandler value2 = (Order_HeaderGetCompletedEventHandler)(object)System.Delegate.Combine(order_HeaderGetCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_HeaderGetCompletedEventHandler value2 = (Order_HeaderGetCompletedEventHandler)System.Delegate.Combine(order_HeaderGetCompletedEventHandler2, value);
 					// The returned value becomes the next snapshot when the swap fails.
 					order_HeaderGetCompletedEventHandler = Interlocked.CompareExchange<Order_HeaderGetCompletedEventHandler>(ref this.order_HeaderGetCompletedHandler, value2, order_HeaderGetCompletedEventHandler2);
 				}
@@ -224,7 +224,7 @@ namespace Welvavo.pl.action.iserwis2
 					order_HeaderGetCompletedEventHandler2 = order_HeaderGetCompletedEventHandler;
 					// Only the last matching entry is dropped, and null is stored once the list is
 					// empty.
-					Order_HeaderGetCompletedEventHandler value2 = (Order_HeaderGetCompletedEventHandler)(object)System.Delegate.Remove(order_HeaderGetCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_HeaderGetCompletedEventHandler value2 = (Order_HeaderGetCompletedEventHandler)System.Delegate.Remove(order_HeaderGetCompletedEventHandler2, value);
 					order_HeaderGetCompletedEventHandler = Interlocked.CompareExchange<Order_HeaderGetCompletedEventHandler>(ref this.order_HeaderGetCompletedHandler, value2, order_HeaderGetCompletedEventHandler2);
 				}
 				while ((object)order_HeaderGetCompletedEventHandler != order_HeaderGetCompletedEventHandler2);
@@ -246,7 +246,7 @@ namespace Welvavo.pl.action.iserwis2
 					order_HeadersGetAllCompletedEventHandler2 = order_HeadersGetAllCompletedEventHandler;
 					// Each successful add produces a new list instance, which is what the
 					// reference check below relies on.
-					Order_HeadersGetAllCompletedEventHandler value2 = (Order_HeadersGetAllCompletedEventHandler)(object)System.Delegate.Combine(order_HeadersGetAllCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_HeadersGetAllCompletedEventHandler value2 = (Order_HeadersGetAllCompletedEventHandler)System.Delegate.Combine(order_HeadersGetAllCompletedEventHandler2, value);
 					// The comparison is by reference, so an equal but distinct list would still
 					// count as a change and cause a retry.
 					order_HeadersGetAllCompletedEventHandler = Interlocked.CompareExchange<Order_HeadersGetAllCompletedEventHandler>(ref this.order_HeadersGetAllCompletedHandler, value2, order_HeadersGetAllCompletedEventHandler2);
@@ -265,7 +265,7 @@ namespace Welvavo.pl.action.iserwis2
 					order_HeadersGetAllCompletedEventHandler2 = order_HeadersGetAllCompletedEventHandler;
 					// Removing an absent handler returns the same instance, and the loop ends
 					// after one pass.
-					Order_HeadersGetAllCompletedEventHandler value2 = (Order_HeadersGetAllCompletedEventHandler)(object)System.Delegate.Remove(order_HeadersGetAllCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_HeadersGetAllCompletedEventHandler value2 = (Order_HeadersGetAllCompletedEventHandler)System.Delegate.Remove(order_HeadersGetAllCompletedEventHandler2, value);
 					order_HeadersGetAllCompletedEventHandler = Interlocked.CompareExchange<Order_HeadersGetAllCompletedEventHandler>(ref this.order_HeadersGetAllCompletedHandler, value2, order_HeadersGetAllCompletedEventHandler2);
 				}
 				while ((object)order_HeadersGetAllCompletedEventHandler != order_HeadersGetAllCompletedEventHandler2);
@@ -286,7 +286,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					order_RealizationCompletedEventHandler2 = order_RealizationCompletedEventHandler;
 					// Duplicates are kept, so each added copy is invoked.
-					Order_RealizationCompletedEventHandler value2 = (Order_RealizationCompletedEventHandler)(object)System.Delegate.Combine(order_RealizationCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_RealizationCompletedEventHandler value2 = (Order_RealizationCompletedEventHandler)System.Delegate.Combine(order_RealizationCompletedEventHandler2, value);
 					// The new list is published only if no other thread has replaced the stored
 					// delegate first.
 					order_RealizationCompletedEventHandler = Interlocked.CompareExchange<Order_RealizationCompletedEventHandler>(ref this.order_RealizationCompletedHandler, value2, order_RealizationCompletedEventHandler2);
@@ -303,7 +303,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					order_RealizationCompletedEventHandler2 = order_RealizationCompletedEventHandler;
 					// The last occurrence is removed. An empty result is null.
-					Order_RealizationCompletedEventHandler value2 = (Order_RealizationCompletedEventHandler)(object)System.Delegate.Remove(order_RealizationCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_RealizationCompletedEventHandler value2 = (Order_RealizationCompletedEventHandler)System.Delegate.Remove(order_RealizationCompletedEventHandler2, value);
 					order_RealizationCompletedEventHandler = Interlocked.CompareExchange<Order_RealizationCompletedEventHandler>(ref this.order_RealizationCompletedHandler, value2, order_RealizationCompletedEventHandler2);
 				}
 				while ((object)order_RealizationCompletedEventHandler != order_RealizationCompletedEventHandler2);
@@ -324,7 +324,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					order_SetFileRequiredCompletedEventHandler2 = order_SetFileRequiredCompletedEventHandler;
 					// Combine with nothing subscribed yields value itself.
-					Order_SetFileRequiredCompletedEventHandler value2 = (Order_SetFileRequiredCompletedEventHandler)(object)System.Delegate.Combine(order_SetFileRequiredCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_SetFileRequiredCompletedEventHandler value2 = (Order_SetFileRequiredCompletedEventHandler)System.Delegate.Combine(order_SetFileRequiredCompletedEventHandler2, value);
 					// On failure the returned current value feeds the next pass.
 					order_SetFileRequiredCompletedEventHandler = Interlocked.CompareExchange<Order_SetFileRequiredCompletedEventHandler>(ref this.order_SetFileRequiredCompletedHandler, value2, order_SetFileRequiredCompletedEventHandler2);
 				}
@@ -341,7 +341,7 @@ namespace Welvavo.pl.action.iserwis2
 					order_SetFileRequiredCompletedEventHandler2 = order_SetFileRequiredCompletedEventHandler;
 					// Only the last matching occurrence is removed, and unknown handlers leave the
 					// list unchanged.
-					Order_SetFileRequiredCompletedEventHandler value2 = (Order_SetFileRequiredCompletedEventHandler)(object)System.Delegate.Remove(order_SetFileRequiredCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_SetFileRequiredCompletedEventHandler value2 = (Order_SetFileRequiredCompletedEventHandler)System.Delegate.Remove(order_SetFileRequiredCompletedEventHandler2, value);
 					order_SetFileRequiredCompletedEventHandler = Interlocked.CompareExchange<Order_SetFileRequiredCompletedEventHandler>(ref this.order_SetFileRequiredCompletedHandler, value2, order_SetFileRequiredCompletedEventHandler2);
 				}
 				while ((object)order_SetFileRequiredCompletedEventHandler != order_SetFileRequiredCompletedEventHandler2);
@@ -363,7 +363,7 @@ namespace Welvavo.pl.action.iserwis2
 					order_SetPasswordCompletedEventHandler2 = order_SetPasswordCompletedEventHandler;
 					// A new list is built and the old one is left intact for any invocation
 					// already in progress.
-					Order_SetPasswordCompletedEventHandler value2 = (Order_SetPasswordCompletedEventHandler)(object)System.Delegate.Combine(order_SetPasswordCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_SetPasswordCompletedEventHandler value2 = (Order_SetPasswordCompletedEventHandler)System.Delegate.Combine(order_SetPasswordCompletedEventHandler2, value);
 					// The loop repeats while another thread keeps changing the stored delegate.
 					order_SetPasswordCompletedEventHandler = Interlocked.CompareExchange<Order_SetPasswordCompletedEventHandler>(ref this.order_SetPasswordCompletedHandler, value2, order_SetPasswordCompletedEventHandler2);
 				}
@@ -379,7 +379,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					order_SetPasswordCompletedEventHandler2 = order_SetPasswordCompletedEventHandler;
 					// Removing the final handler leaves null stored.
-					Order_SetPasswordCompletedEventHandler value2 = (Order_SetPasswordCompletedEventHandler)(object)System.Delegate.Remove(order_SetPasswordCompletedEventHandler2, (System.Delegate)(object)value);
+					Order_SetPasswordCompletedEventHandler value2 = (Order_SetPasswordCompletedEventHandler)System.Delegate.Remove(order_SetPasswordCompletedEventHandler2, value);
 					order_SetPasswordCompletedEventHandler = Interlocked.CompareExchange<Order_SetPasswordCompletedEventHandler>(ref this.order_SetPasswordCompletedHandler, value2, order_SetPasswordCompletedEventHandler2);
 				}
 				while ((object)order_SetPasswordCompletedEventHandler != order_SetPasswordCompletedEventHandler2);
@@ -400,7 +400,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					product_GetCompletedEventHandler2 = product_GetCompletedEventHandler;
 					// Subscribing the same handler twice means two calls per completion.
-					Product_GetCompletedEventHandler value2 = (Product_GetCompletedEventHandler)(object)System.Delegate.Combine(product_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Product_GetCompletedEventHandler value2 = (Product_GetCompletedEventHandler)System.Delegate.Combine(product_GetCompletedEventHandler2, value);
 					// The swap succeeds only against an unchanged snapshot.
 					product_GetCompletedEventHandler = Interlocked.CompareExchange<Product_GetCompletedEventHandler>(ref this.product_GetCompletedHandler, value2, product_GetCompletedEventHandler2);
 				}
@@ -416,7 +416,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					product_GetCompletedEventHandler2 = product_GetCompletedEventHandler;
 					// Only the last occurrence is removed.
-					Product_GetCompletedEventHandler value2 = (Product_GetCompletedEventHandler)(object)System.Delegate.Remove(product_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Product_GetCompletedEventHandler value2 = (Product_GetCompletedEventHandler)System.Delegate.Remove(product_GetCompletedEventHandler2, value);
 					product_GetCompletedEventHandler = Interlocked.CompareExchange<Product_GetCompletedEventHandler>(ref this.product_GetCompletedHandler, value2, product_GetCompletedEventHandler2);
 				}
 				while ((object)product_GetCompletedEventHandler != product_GetCompletedEventHandler2);
@@ -437,7 +437,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					product_Groups_GetCompletedEventHandler2 = product_Groups_GetCompletedEventHandler;
 					// A null value leaves the list unchanged.
-					Product_Groups_GetCompletedEventHandler value2 = (Product_Groups_GetCompletedEventHandler)(object)System.Delegate.Combine(product_Groups_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Product_Groups_GetCompletedEventHandler value2 = (Product_Groups_GetCompletedEventHandler)System.Delegate.Combine(product_Groups_GetCompletedEventHandler2, value);
 					// A failed swap hands back the newer list for the next attempt.
 					product_Groups_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Groups_GetCompletedEventHandler>(ref this.product_Groups_GetCompletedHandler, value2, product_Groups_GetCompletedEventHandler2);
 				}
@@ -454,7 +454,7 @@ namespace Welvavo.pl.action.iserwis2
 					product_Groups_GetCompletedEventHandler2 = product_Groups_GetCompletedEventHandler;
 					// An absent handler leaves the list as it is. Null remains when the list is
 					// emptied.
-					Product_Groups_GetCompletedEventHandler value2 = (Product_Groups_GetCompletedEventHandler)(object)System.Delegate.Remove(product_Groups_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Product_Groups_GetCompletedEventHandler value2 = (Product_Groups_GetCompletedEventHandler)System.Delegate.Remove(product_Groups_GetCompletedEventHandler2, value);
 					product_Groups_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Groups_GetCompletedEventHandler>(ref this.product_Groups_GetCompletedHandler, value2, product_Groups_GetCompletedEventHandler2);
 				}
 				while ((object)product_Groups_GetCompletedEventHandler != product_Groups_GetCompletedEventHandler2);
@@ -475,7 +475,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					product_Pictures_GetCompletedEventHandler2 = product_Pictures_GetCompletedEventHandler;
 					// Combine returns a fresh list and never changes the one already stored.
-					Product_Pictures_GetCompletedEventHandler value2 = (Product_Pictures_GetCompletedEventHandler)(object)System.Delegate.Combine(product_Pictures_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Product_Pictures_GetCompletedEventHandler value2 = (Product_Pictures_GetCompletedEventHandler)System.Delegate.Combine(product_Pictures_GetCompletedEventHandler2, value);
 					// The new list is published only if the stored delegate still equals the
 					// snapshot.
 					product_Pictures_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Pictures_GetCompletedEventHandler>(ref this.product_Pictures_GetCompletedHandler, value2, product_Pictures_GetCompletedEventHandler2);
@@ -492,7 +492,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					product_Pictures_GetCompletedEventHandler2 = product_Pictures_GetCompletedEventHandler;
 					// The last matching occurrence is the one removed.
-					Product_Pictures_GetCompletedEventHandler value2 = (Product_Pictures_GetCompletedEventHandler)(object)System.Delegate.Remove(product_Pictures_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Product_Pictures_GetCompletedEventHandler value2 = (Product_Pictures_GetCompletedEventHandler)System.Delegate.Remove(product_Pictures_GetCompletedEventHandler2, value);
 					product_Pictures_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Pictures_GetCompletedEventHandler>(ref this.product_Pictures_GetCompletedHandler, value2, product_Pictures_GetCompletedEventHandler2);
 				}
 				while ((object)product_Pictures_GetCompletedEventHandler != product_Pictures_GetCompletedEventHandler2);
@@ -513,7 +513,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					product_Pictures_GetBySubGroupIDCompletedEventHandler2 = product_Pictures_GetBySubGroupIDCompletedEventHandler;
 					// Duplicates are appended again, not ignored.
-					Product_Pictures_GetBySubGroupIDCompletedEventHandler value2 = (Product_Pictures_GetBySubGroupIDCompletedEventHandler)(object)System.Delegate.Combine(product_Pictures_GetBySubGroupIDCompletedEventHandler2, (System.Delegate)(object)value);
+					Product_Pictures_GetBySubGroupIDCompletedEventHandler value2 = (Product_Pictures_GetBySubGroupIDCompletedEventHandler)System.Delegate.Combine(product_Pictures_GetBySubGroupIDCompletedEventHandler2, value);
 					// The loop ends once the swap has applied to an unchanged value.
 					product_Pictures_GetBySubGroupIDCompletedEventHandler = Interlocked.CompareExchange<Product_Pictures_GetBySubGroupIDCompletedEventHandler>(ref this.product_Pictures_GetBySubGroupIDCompletedHandler, value2, product_Pictures_GetBySubGroupIDCompletedEventHandler2);
 				}
@@ -529,7 +529,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					product_Pictures_GetBySubGroupIDCompletedEventHandler2 = product_Pictures_GetBySubGroupIDCompletedEventHandler;
 					// Removing the final handler stores null.
-					Product_Pictures_GetBySubGroupIDCompletedEventHandler value2 = (Product_Pictures_GetBySubGroupIDCompletedEventHandler)(object)System.Delegate.Remove(product_Pictures_GetBySubGroupIDCompletedEventHandler2, (System.Delegate)(object)value);
+					Product_Pictures_GetBySubGroupIDCompletedEventHandler value2 = (Product_Pictures_GetBySubGroupIDCompletedEventHandler)System.Delegate.Remove(product_Pictures_GetBySubGroupIDCompletedEventHandler2, value);
 					product_Pictures_GetBySubGroupIDCompletedEventHandler = Interlocked.CompareExchange<Product_Pictures_GetBySubGroupIDCompletedEventHandler>(ref this.product_Pictures_GetBySubGroupIDCompletedHandler, value2, product_Pictures_GetBySubGroupIDCompletedEventHandler2);
 				}
 				while ((object)product_Pictures_GetBySubGroupIDCompletedEventHandler != product_Pictures_GetBySubGroupIDCompletedEventHandler2);
@@ -550,7 +550,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					product_Producers_GetCompletedEventHandler2 = product_Producers_GetCompletedEventHandler;
 					// A null value leaves the list unchanged.
-					Product_Producers_GetCompletedEventHandler value2 = (Product_Producers_GetCompletedEventHandler)(object)System.Delegate.Combine(product_Producers_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Product_Producers_GetCompletedEventHandler value2 = (Product_Producers_GetCompletedEventHandler)System.Delegate.Combine(product_Producers_GetCompletedEventHandler2, value);
 					// The returned value is compared by reference in the loop condition.
 					product_Producers_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Producers_GetCompletedEventHandler>(ref this.product_Producers_GetCompletedHandler, value2, product_Producers_GetCompletedEventHandler2);
 				}
@@ -567,7 +567,7 @@ namespace Welvavo.pl.action.iserwis2
 					product_Producers_GetCompletedEventHandler2 = product_Producers_GetCompletedEventHandler;
 					// Unknown handlers leave the list unchanged, and only the last occurrence of a
 					// known one is removed.
-					Product_Producers_GetCompletedEventHandler value2 = (Product_Producers_GetCompletedEventHandler)(object)System.Delegate.Remove(product_Producers_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Product_Producers_GetCompletedEventHandler value2 = (Product_Producers_GetCompletedEventHandler)System.Delegate.Remove(product_Producers_GetCompletedEventHandler2, value);
 					product_Producers_GetCompletedEventHandler = Interlocked.CompareExchange<Product_Producers_GetCompletedEventHandler>(ref this.product_Producers_GetCompletedHandler, value2, product_Producers_GetCompletedEventHandler2);
 				}
 				while ((object)product_Producers_GetCompletedEventHandler != product_Producers_GetCompletedEventHandler2);
@@ -588,7 +588,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					product_TechSpecs_GetCompletedEventHandler2 = product_TechSpecs_GetCompletedEventHandler;
 					// With nothing subscribed yet, the result is value itself.
-					Product_TechSpecs_GetCompletedEventHandler value2 = (Product_TechSpecs_GetCompletedEventHandler)(object)System.Delegate.Combine(product_TechSpecs_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Product_TechSpecs_GetCompletedEventHandler value2 = (Product_TechSpecs_GetCompletedEventHandler)System.Delegate.Combine(product_TechSpecs_GetCompletedEventHandler2, value);
 					// A failed swap returns the newer list for the next pass.
 					product_TechSpecs_GetCompletedEventHandler = Interlocked.CompareExchange<Product_TechSpecs_GetCompletedEventHandler>(ref this.product_TechSpecs_GetCompletedHandler, value2, product_TechSpecs_GetCompletedEventHandler2);
 				}
@@ -604,7 +604,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					product_TechSpecs_GetCompletedEventHandler2 = product_TechSpecs_GetCompletedEventHandler;
 					// Null is stored once no handlers remain.
-					Product_TechSpecs_GetCompletedEventHandler value2 = (Product_TechSpecs_GetCompletedEventHandler)(object)System.Delegate.Remove(product_TechSpecs_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Product_TechSpecs_GetCompletedEventHandler value2 = (Product_TechSpecs_GetCompletedEventHandler)System.Delegate.Remove(product_TechSpecs_GetCompletedEventHandler2, value);
 					product_TechSpecs_GetCompletedEventHandler = Interlocked.CompareExchange<Product_TechSpecs_GetCompletedEventHandler>(ref this.product_TechSpecs_GetCompletedHandler, value2, product_TechSpecs_GetCompletedEventHandler2);
 				}
 				while ((object)product_TechSpecs_GetCompletedEventHandler != product_TechSpecs_GetCompletedEventHandler2);
@@ -625,7 +625,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_Assoc_GetCompletedEventHandler2 = products_Assoc_GetCompletedEventHandler;
 					// A new list is built each time; the stored one is never changed in place.
-					Products_Assoc_GetCompletedEventHandler value2 = (Products_Assoc_GetCompletedEventHandler)(object)System.Delegate.Combine(products_Assoc_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_Assoc_GetCompletedEventHandler value2 = (Products_Assoc_GetCompletedEventHandler)System.Delegate.Combine(products_Assoc_GetCompletedEventHandler2, value);
 					// The new list is published only if nothing changed since the snapshot.
 					products_Assoc_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Assoc_GetCompletedEventHandler>(ref this.products_Assoc_GetCompletedHandler, value2, products_Assoc_GetCompletedEventHandler2);
 				}
@@ -641,7 +641,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_Assoc_GetCompletedEventHandler2 = products_Assoc_GetCompletedEventHandler;
 					// Only the last matching occurrence is removed.
-					Products_Assoc_GetCompletedEventHandler value2 = (Products_Assoc_GetCompletedEventHandler)(object)System.Delegate.Remove(products_Assoc_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_Assoc_GetCompletedEventHandler value2 = (Products_Assoc_GetCompletedEventHandler)System.Delegate.Remove(products_Assoc_GetCompletedEventHandler2, value);
 					products_Assoc_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Assoc_GetCompletedEventHandler>(ref this.products_Assoc_GetCompletedHandler, value2, products_Assoc_GetCompletedEventHandler2);
 				}
 				while ((object)products_Assoc_GetCompletedEventHandler != products_Assoc_GetCompletedEventHandler2);
@@ -662,7 +662,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_Assoc_GetBySubGroupCompletedEventHandler2 = products_Assoc_GetBySubGroupCompletedEventHandler;
 					// Duplicates are kept, and a null value changes nothing.
-					Products_Assoc_GetBySubGroupCompletedEventHandler value2 = (Products_Assoc_GetBySubGroupCompletedEventHandler)(object)System.Delegate.Combine(products_Assoc_GetBySubGroupCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_Assoc_GetBySubGroupCompletedEventHandler value2 = (Products_Assoc_GetBySubGroupCompletedEventHandler)System.Delegate.Combine(products_Assoc_GetBySubGroupCompletedEventHandler2, value);
 					// The loop repeats on any concurrent change.
 					products_Assoc_GetBySubGroupCompletedEventHandler = Interlocked.CompareExchange<Products_Assoc_GetBySubGroupCompletedEventHandler>(ref this.products_Assoc_GetBySubGroupCompletedHandler, value2, products_Assoc_GetBySubGroupCompletedEventHandler2);
 				}
@@ -678,7 +678,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_Assoc_GetBySubGroupCompletedEventHandler2 = products_Assoc_GetBySubGroupCompletedEventHandler;
 					// An absent handler leaves the list unchanged.
-					Products_Assoc_GetBySubGroupCompletedEventHandler value2 = (Products_Assoc_GetBySubGroupCompletedEventHandler)(object)System.Delegate.Remove(products_Assoc_GetBySubGroupCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_Assoc_GetBySubGroupCompletedEventHandler value2 = (Products_Assoc_GetBySubGroupCompletedEventHandler)System.Delegate.Remove(products_Assoc_GetBySubGroupCompletedEventHandler2, value);
 					products_Assoc_GetBySubGroupCompletedEventHandler = Interlocked.CompareExchange<Products_Assoc_GetBySubGroupCompletedEventHandler>(ref this.products_Assoc_GetBySubGroupCompletedHandler, value2, products_Assoc_GetBySubGroupCompletedEventHandler2);
 				}
 				while ((object)products_Assoc_GetBySubGroupCompletedEventHandler != products_Assoc_GetBySubGroupCompletedEventHandler2);
@@ -699,7 +699,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_Countries_GetCompletedEventHandler2 = products_Countries_GetCompletedEventHandler;
 					// Combine returns a new invocation list.
-					Products_Countries_GetCompletedEventHandler value2 = (Products_Countries_GetCompletedEventHandler)(object)System.Delegate.Combine(products_Countries_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_Countries_GetCompletedEventHandler value2 = (Products_Countries_GetCompletedEventHandler)System.Delegate.Combine(products_Countries_GetCompletedEventHandler2, value);
 					// The swap succeeds only against the exact snapshot instance.
 					products_Countries_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Countries_GetCompletedEventHandler>(ref this.products_Countries_GetCompletedHandler, value2, products_Countries_GetCompletedEventHandler2);
 				}
@@ -715,7 +715,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_Countries_GetCompletedEventHandler2 = products_Countries_GetCompletedEventHandler;
 					// Removing the final handler leaves null stored.
-					Products_Countries_GetCompletedEventHandler value2 = (Products_Countries_GetCompletedEventHandler)(object)System.Delegate.Remove(products_Countries_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_Countries_GetCompletedEventHandler value2 = (Products_Countries_GetCompletedEventHandler)System.Delegate.Remove(products_Countries_GetCompletedEventHandler2, value);
 					products_Countries_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Countries_GetCompletedEventHandler>(ref this.products_Countries_GetCompletedHandler, value2, products_Countries_GetCompletedEventHandler2);
 				}
 				while ((object)products_Countries_GetCompletedEventHandler != products_Countries_GetCompletedEventHandler2);
@@ -736,7 +736,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_EAN_GetCompletedEventHandler2 = products_EAN_GetCompletedEventHandler;
 					// Adding the same handler twice makes it run twice.
-					Products_EAN_GetCompletedEventHandler value2 = (Products_EAN_GetCompletedEventHandler)(object)System.Delegate.Combine(products_EAN_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_EAN_GetCompletedEventHandler value2 = (Products_EAN_GetCompletedEventHandler)System.Delegate.Combine(products_EAN_GetCompletedEventHandler2, value);
 					// A failed swap hands back the current list for the retry.
 					products_EAN_GetCompletedEventHandler = Interlocked.CompareExchange<Products_EAN_GetCompletedEventHandler>(ref this.products_EAN_GetCompletedHandler, value2, products_EAN_GetCompletedEventHandler2);
 				}
@@ -752,7 +752,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_EAN_GetCompletedEventHandler2 = products_EAN_GetCompletedEventHandler;
 					// Only the last occurrence is removed.
-					Products_EAN_GetCompletedEventHandler value2 = (Products_EAN_GetCompletedEventHandler)(object)System.Delegate.Remove(products_EAN_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_EAN_GetCompletedEventHandler value2 = (Products_EAN_GetCompletedEventHandler)System.Delegate.Remove(products_EAN_GetCompletedEventHandler2, value);
 					products_EAN_GetCompletedEventHandler = Interlocked.CompareExchange<Products_EAN_GetCompletedEventHandler>(ref this.products_EAN_GetCompletedHandler, value2, products_EAN_GetCompletedEventHandler2);
 				}
 				while ((object)products_EAN_GetCompletedEventHandler != products_EAN_GetCompletedEventHandler2);
@@ -773,7 +773,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_ExtraItems_GetCompletedEventHandler2 = products_ExtraItems_GetCompletedEventHandler;
 					// A null value leaves the list unchanged.
-					Products_ExtraItems_GetCompletedEventHandler value2 = (Products_ExtraItems_GetCompletedEventHandler)(object)System.Delegate.Combine(products_ExtraItems_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_ExtraItems_GetCompletedEventHandler value2 = (Products_ExtraItems_GetCompletedEventHandler)System.Delegate.Combine(products_ExtraItems_GetCompletedEventHandler2, value);
 					// The new list is published only if the stored delegate is unchanged.
 					products_ExtraItems_GetCompletedEventHandler = Interlocked.CompareExchange<Products_ExtraItems_GetCompletedEventHandler>(ref this.products_ExtraItems_GetCompletedHandler, value2, products_ExtraItems_GetCompletedEventHandler2);
 				}
@@ -789,7 +789,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_ExtraItems_GetCompletedEventHandler2 = products_ExtraItems_GetCompletedEventHandler;
 					// An absent handler is a no-op, and an emptied list is null.
-					Products_ExtraItems_GetCompletedEventHandler value2 = (Products_ExtraItems_GetCompletedEventHandler)(object)System.Delegate.Remove(products_ExtraItems_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_ExtraItems_GetCompletedEventHandler value2 = (Products_ExtraItems_GetCompletedEventHandler)System.Delegate.Remove(products_ExtraItems_GetCompletedEventHandler2, value);
 					products_ExtraItems_GetCompletedEventHandler = Interlocked.CompareExchange<Products_ExtraItems_GetCompletedEventHandler>(ref this.products_ExtraItems_GetCompletedHandler, value2, products_ExtraItems_GetCompletedEventHandler2);
 				}
 				while ((object)products_ExtraItems_GetCompletedEventHandler != products_ExtraItems_GetCompletedEventHandler2);
@@ -810,7 +810,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_ForCountry_GetCompletedEventHandler2 = products_ForCountry_GetCompletedEventHandler;
 					// With nothing subscribed yet, the result is value itself.
-					Products_ForCountry_GetCompletedEventHandler value2 = (Products_ForCountry_GetCompletedEventHandler)(object)System.Delegate.Combine(products_ForCountry_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_ForCountry_GetCompletedEventHandler value2 = (Products_ForCountry_GetCompletedEventHandler)System.Delegate.Combine(products_ForCountry_GetCompletedEventHandler2, value);
 					// The returned value decides whether the loop repeats.
 					products_ForCountry_GetCompletedEventHandler = Interlocked.CompareExchange<Products_ForCountry_GetCompletedEventHandler>(ref this.products_ForCountry_GetCompletedHandler, value2, products_ForCountry_GetCompletedEventHandler2);
 				}
@@ -826,7 +826,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_ForCountry_GetCompletedEventHandler2 = products_ForCountry_GetCompletedEventHandler;
 					// Only the last matching occurrence is removed.
-					Products_ForCountry_GetCompletedEventHandler value2 = (Products_ForCountry_GetCompletedEventHandler)(object)System.Delegate.Remove(products_ForCountry_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_ForCountry_GetCompletedEventHandler value2 = (Products_ForCountry_GetCompletedEventHandler)System.Delegate.Remove(products_ForCountry_GetCompletedEventHandler2, value);
 					products_ForCountry_GetCompletedEventHandler = Interlocked.CompareExchange<Products_ForCountry_GetCompletedEventHandler>(ref this.products_ForCountry_GetCompletedHandler, value2, products_ForCountry_GetCompletedEventHandler2);
 				}
 				while ((object)products_ForCountry_GetCompletedEventHandler != products_ForCountry_GetCompletedEventHandler2);
@@ -847,7 +847,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_GetCompletedEventHandler2 = products_GetCompletedEventHandler;
 					// Combine builds a new list and leaves the stored one intact.
-					Products_GetCompletedEventHandler value2 = (Products_GetCompletedEventHandler)(object)System.Delegate.Combine(products_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_GetCompletedEventHandler value2 = (Products_GetCompletedEventHandler)System.Delegate.Combine(products_GetCompletedEventHandler2, value);
 					// The swap succeeds only against an unchanged snapshot.
 					products_GetCompletedEventHandler = Interlocked.CompareExchange<Products_GetCompletedEventHandler>(ref this.products_GetCompletedHandler, value2, products_GetCompletedEventHandler2);
 				}
@@ -863,7 +863,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_GetCompletedEventHandler2 = products_GetCompletedEventHandler;
 					// Null is stored when the last handler goes.
-					Products_GetCompletedEventHandler value2 = (Products_GetCompletedEventHandler)(object)System.Delegate.Remove(products_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_GetCompletedEventHandler value2 = (Products_GetCompletedEventHandler)System.Delegate.Remove(products_GetCompletedEventHandler2, value);
 					products_GetCompletedEventHandler = Interlocked.CompareExchange<Products_GetCompletedEventHandler>(ref this.products_GetCompletedHandler, value2, products_GetCompletedEventHandler2);
 				}
 				while ((object)products_GetCompletedEventHandler != products_GetCompletedEventHandler2);
@@ -884,7 +884,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_GetByGroupIDCompletedEventHandler2 = products_GetByGroupIDCompletedEventHandler;
 					// Duplicates are appended again.
-					Products_GetByGroupIDCompletedEventHandler value2 = (Products_GetByGroupIDCompletedEventHandler)(object)System.Delegate.Combine(products_GetByGroupIDCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_GetByGroupIDCompletedEventHandler value2 = (Products_GetByGroupIDCompletedEventHandler)System.Delegate.Combine(products_GetByGroupIDCompletedEventHandler2, value);
 					// A failed swap supplies the newer list for the next pass.
 					products_GetByGroupIDCompletedEventHandler = Interlocked.CompareExchange<Products_GetByGroupIDCompletedEventHandler>(ref this.products_GetByGroupIDCompletedHandler, value2, products_GetByGroupIDCompletedEventHandler2);
 				}
@@ -900,7 +900,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_GetByGroupIDCompletedEventHandler2 = products_GetByGroupIDCompletedEventHandler;
 					// An absent handler leaves the list unchanged.
-					Products_GetByGroupIDCompletedEventHandler value2 = (Products_GetByGroupIDCompletedEventHandler)(object)System.Delegate.Remove(products_GetByGroupIDCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_GetByGroupIDCompletedEventHandler value2 = (Products_GetByGroupIDCompletedEventHandler)System.Delegate.Remove(products_GetByGroupIDCompletedEventHandler2, value);
 					products_GetByGroupIDCompletedEventHandler = Interlocked.CompareExchange<Products_GetByGroupIDCompletedEventHandler>(ref this.products_GetByGroupIDCompletedHandler, value2, products_GetByGroupIDCompletedEventHandler2);
 				}
 				while ((object)products_GetByGroupIDCompletedEventHandler != products_GetByGroupIDCompletedEventHandler2);
@@ -921,7 +921,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_Pictures_GetCompletedEventHandler2 = products_Pictures_GetCompletedEventHandler;
 					// A null value changes nothing.
-					Products_Pictures_GetCompletedEventHandler value2 = (Products_Pictures_GetCompletedEventHandler)(object)System.Delegate.Combine(products_Pictures_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_Pictures_GetCompletedEventHandler value2 = (Products_Pictures_GetCompletedEventHandler)System.Delegate.Combine(products_Pictures_GetCompletedEventHandler2, value);
 					// The new list is published only if no other thread has replaced the stored
 					// delegate.
 					products_Pictures_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Pictures_GetCompletedEventHandler>(ref this.products_Pictures_GetCompletedHandler, value2, products_Pictures_GetCompletedEventHandler2);
@@ -938,7 +938,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_Pictures_GetCompletedEventHandler2 = products_Pictures_GetCompletedEventHandler;
 					// Only the last occurrence is removed, and an empty result is null.
-					Products_Pictures_GetCompletedEventHandler value2 = (Products_Pictures_GetCompletedEventHandler)(object)System.Delegate.Remove(products_Pictures_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_Pictures_GetCompletedEventHandler value2 = (Products_Pictures_GetCompletedEventHandler)System.Delegate.Remove(products_Pictures_GetCompletedEventHandler2, value);
 					products_Pictures_GetCompletedEventHandler = Interlocked.CompareExchange<Products_Pictures_GetCompletedEventHandler>(ref this.products_Pictures_GetCompletedHandler, value2, products_Pictures_GetCompletedEventHandler2);
 				}
 				while ((object)products_Pictures_GetCompletedEventHandler != products_Pictures_GetCompletedEventHandler2);
@@ -959,7 +959,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_TechSpecs_GetCompletedEventHandler2 = products_TechSpecs_GetCompletedEventHandler;
 					// Combine returns a new list. With nothing subscribed, that is value itself.
-					Products_TechSpecs_GetCompletedEventHandler value2 = (Products_TechSpecs_GetCompletedEventHandler)(object)System.Delegate.Combine(products_TechSpecs_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_TechSpecs_GetCompletedEventHandler value2 = (Products_TechSpecs_GetCompletedEventHandler)System.Delegate.Combine(products_TechSpecs_GetCompletedEventHandler2, value);
 					// The loop repeats until the swap applies to an unchanged value.
 					products_TechSpecs_GetCompletedEventHandler = Interlocked.CompareExchange<Products_TechSpecs_GetCompletedEventHandler>(ref this.products_TechSpecs_GetCompletedHandler, value2, products_TechSpecs_GetCompletedEventHandler2);
 				}
@@ -975,7 +975,7 @@ namespace Welvavo.pl.action.iserwis2
 				{
 					products_TechSpecs_GetCompletedEventHandler2 = products_TechSpecs_GetCompletedEventHandler;
 					// Removing the final handler leaves null stored.
-					Products_TechSpecs_GetCompletedEventHandler value2 = (Products_TechSpecs_GetCompletedEventHandler)(object)System.Delegate.Remove(products_TechSpecs_GetCompletedEventHandler2, (System.Delegate)(object)value);
+					Products_TechSpecs_GetCompletedEventHandler value2 = (Products_TechSpecs_GetCompletedEventHandler)System.Delegate.Remove(products_TechSpecs_GetCompletedEventHandler2, value);
 					products_TechSpecs_GetCompletedEventHandler = Interlocked.CompareExchange<Products_TechSpecs_GetCompletedEventHandler>(ref this.products_TechSpecs_GetCompletedHandler, value2, products_TechSpecs_GetCompletedEventHandler2);
 				}
 				while ((object)products_TechSpecs_GetCompletedEventHandler != products_TechSpecs_GetCompletedEventHandler2);
