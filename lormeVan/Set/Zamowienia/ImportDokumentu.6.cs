@@ -1,8 +1,0 @@
-using System;
-
-namespace lormeVan.Set.Zamowienia
-{
-  public partial class ImportDokumentu : IDisposable
-  {
-	}
-}
