@@ -499,7 +499,7 @@ namespace allegro_api.Formatki
             }
             catch (Exception ex)
             {
-                this.ErrMsg = string.Format("#0044B\u0142\u0105d aplikacji: {0}", (object)ex.Message);
+                this.ErrMsg = string.Format("#0044B\u0142\u0105d aplikacji: {0}", ex.Message);
                 if (this.evLog == null)
                     return;
                 this.evLog.WriteEntry(this.ErrMsg, EventLogEntryType.Error);
@@ -621,7 +621,7 @@ namespace allegro_api.Formatki
                         // matching Rodzic against names.
                         if (this.chkAddCategory.Checked)
                         {
-                            DataRow dataRow = this.DSA.Tables["grupy3"].Select(string.Format(" Rodzic = {0}", (object)categoryId1)).Select<DataRow, DataRow>(row => row).FirstOrDefault<DataRow>();
+                            DataRow dataRow = this.DSA.Tables["grupy3"].Select(string.Format(" Rodzic = {0}", categoryId1)).Select<DataRow, DataRow>(row => row).FirstOrDefault<DataRow>();
                             this.rekurencja(dataRow.Field<string>("Nazwa"), ref mapaCategoryList);
                         }
                     }
@@ -640,7 +640,7 @@ namespace allegro_api.Formatki
                 // The list stays empty only when AppName is none of the three handled names.
                 if (mapaCategoryList.Count == 0)
                 {
-                    int num1 = (int)MessageBox.Show((IWin32Window)this, string.Format("#0208Nie wybrano {0} i {1}", (object)str1, (object)str2), "#0209B\u0142\u0105d programu", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    int num1 = (int)MessageBox.Show((IWin32Window)this, string.Format("#0208Nie wybrano {0} i {1}", str1, str2), "#0209B\u0142\u0105d programu", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     flag = true;
                 }
                 if (flag)
@@ -752,7 +752,7 @@ namespace allegro_api.Formatki
                         // database name, {1} is the company id, and {2} is a marker that differs
                         // by KatTree. The database is not changed here, so the query text has to
                         // name its databases itself.
-                        using (SqlCommand sqlCommand = new SqlCommand(string.Format(ConfigurationManager.GetWartosc(this.IdProgramu, "GetMapyKategorii"), (object)this.ERPBaza, (object)this.FirmaId.ToString(), !this.KatTree ? (object)string.Format("#0048{0}{1}", (object)this.EmoBaza, (object)this.ERPBaza) : (object)string.Format("#0049{0}{1}", (object)this.EmoBaza, (object)this.ERPBaza)), sqlConnection))
+                        using (SqlCommand sqlCommand = new SqlCommand(string.Format(ConfigurationManager.GetWartosc(this.IdProgramu, "GetMapyKategorii"), this.ERPBaza, this.FirmaId.ToString(), !this.KatTree ? string.Format("#0048{0}{1}", this.EmoBaza, this.ERPBaza) : string.Format("#0049{0}{1}", this.EmoBaza, this.ERPBaza)), sqlConnection))
                         {
                             sqlCommand.Parameters.Add("@Sklep", SqlDbType.Int).Value = (object)sklep;
                             sqlCommand.Parameters.Add("@Kategoria", SqlDbType.Int).Value = (object)kategoria;
@@ -866,7 +866,7 @@ namespace allegro_api.Formatki
             }
             catch (Exception ex)
             {
-                this.ErrMsg = string.Format("#0252B\u1142\u0105d aplikacji: {0}\r\n", (object)ex.Message);
+                this.ErrMsg = string.Format("#0252B\u1142\u0105d aplikacji: {0}\r\n", ex.Message);
                 if (this.evLog != null)
                     this.evLog.WriteEntry(this.ErrMsg, EventLogEntryType.Error);
                 flag = false;
@@ -907,9 +907,9 @@ namespace allegro_api.Formatki
         {
             try
             {
-                foreach (DataRow dataRow in this.DSA.Tables["map"].Select(string.Format("kat_Rodzic = {0}", (object)_rodzic)))
+                foreach (DataRow dataRow in this.DSA.Tables["map"].Select(string.Format("kat_Rodzic = {0}", _rodzic)))
                 {
-                    TreeNode node = _node.Nodes.Add(string.Format("{0} ({1})", (object)dataRow["kat_Nazwa"].ToString(), (object)dataRow["kat_Id"].ToString()));
+                    TreeNode node = _node.Nodes.Add(string.Format("{0} ({1})", dataRow["kat_Nazwa"].ToString(), dataRow["kat_Id"].ToString()));
                     node.Tag = (object)dataRow["kat_Id"].ToString();
                     // A set kat_CzySklep marks the node as checked and bold.
                     int result = dataRow["kat_CzySklep"] as bool? == true ? 1 : 0;
@@ -1033,7 +1033,7 @@ namespace allegro_api.Formatki
                         return;
                     // The AppSettings query "GetMagazyny" is formatted with the company id as {0}
                     // and the warehouse id as {1}. A missing key throws and is only logged.
-                    using (SqlCommand sqlCommand = new SqlCommand(string.Format(System.Configuration.ConfigurationManager.AppSettings["GetMagazyny"].ToString(), (object)this.FirmaId.ToString(), (object)this.MagazynId.ToString()), sqlConnection))
+                    using (SqlCommand sqlCommand = new SqlCommand(string.Format(System.Configuration.ConfigurationManager.AppSettings["GetMagazyny"].ToString(), this.FirmaId.ToString(), this.MagazynId.ToString()), sqlConnection))
                     {
                         using (SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(sqlCommand))
                         {
@@ -1151,7 +1151,7 @@ namespace allegro_api.Formatki
             this.FillSzabloniCennik();
             // "grupy" and "grupy2" come from the same query. One feeds the Kup Teraz combo and the
             // other the price-level combo, so each binding has its own table.
-            string query = string.Format(ConfigurationManager.GetWartosc(this.IdProgramu, "GetGrupyProduktow"), (object)this.FirmaId);
+            string query = string.Format(ConfigurationManager.GetWartosc(this.IdProgramu, "GetGrupyProduktow"), this.FirmaId);
             DataTable dataTable;
             if (FillHelper.FillDataTable(this.ConnStr, this.ERPBaza, query, "grupy", out dataTable))
                 this.DSA.Tables.Add(dataTable);
@@ -1162,9 +1162,9 @@ namespace allegro_api.Formatki
             // grupy3 uses the flat query with the warehouse id, or in tree mode the tree query
             // with the company and warehouse ids.
             if (!this.KatTree)
-                str = string.Format(ConfigurationManager.GetWartosc(this.IdProgramu, "GetKategorieProdukt"), (object)this.MagazynId);
+                str = string.Format(ConfigurationManager.GetWartosc(this.IdProgramu, "GetKategorieProdukt"), this.MagazynId);
             else
-                str = string.Format(ConfigurationManager.GetWartosc(this.IdProgramu, "GetKategorieProduktTree"), (object)this.FirmaId, (object)this.MagazynId);
+                str = string.Format(ConfigurationManager.GetWartosc(this.IdProgramu, "GetKategorieProduktTree"), this.FirmaId, this.MagazynId);
             DataTable Tabela;
             if (FillHelper.FillDataTable(this.ConnStr, this.ERPBaza, str, "grupy3", out Tabela))
                 this.DSA.Tables.Add(Tabela);
@@ -1251,7 +1251,7 @@ namespace allegro_api.Formatki
         {
             try
             {
-                foreach (DataRow dataRow in this.DSA.Tables["grupy3"].Select(string.Format(" Rodzic = {0}", (object)_rodzic)))
+                foreach (DataRow dataRow in this.DSA.Tables["grupy3"].Select(string.Format(" Rodzic = {0}", _rodzic)))
                 {
                     int result = 0;
                     int.TryParse(dataRow["Ident"].ToString(), out result);

@@ -123,7 +123,7 @@ namespace Welvavo.formatki.a2c
             }
             else
             {
-              int num1 = (int)MessageBox.Show((IWin32Window) this,string.Format("Dystrybutor {0} został dodany. ", (object) this.txtNazwaDystrybutora.Text.ToString()), "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+              int num1 = (int)MessageBox.Show((IWin32Window) this,string.Format("Dystrybutor {0} został dodany. ",  this.txtNazwaDystrybutora.Text.ToString()), "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
               this.tSSLabel.Text = "Gotowy";
               // The form closes only after a successful insert, so on an error the input stays for
               // correction.
@@ -132,7 +132,7 @@ namespace Welvavo.formatki.a2c
           }
           else if (!flag)
           {
-            int num1 = (int) MessageBox.Show((IWin32Window) this, string.Format("Wprowadzono błędne dane! Dystrybutor {0} istnieje już w bazie danych.  ", (object) this.txtNazwaDystrybutora.Text.ToString().Trim()), "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            int num1 = (int) MessageBox.Show((IWin32Window) this, string.Format("Wprowadzono błędne dane! Dystrybutor {0} istnieje już w bazie danych.  ",  this.txtNazwaDystrybutora.Text.ToString().Trim()), "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Hand);
           }
           else if (this.txtLink.Text.ToString().Trim() == string.Empty)
           {

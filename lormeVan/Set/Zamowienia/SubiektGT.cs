@@ -167,7 +167,7 @@ namespace lormeVan.Set.Zamowienia
                             // A kit with no components cannot be priced. The error is recorded and
                             // an empty list is returned, which drops every line of the order, not
                             // only this one.
-                            ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-1722675528 - 1228794832) ^ 1343514500), (object)linia.Symbol);
+                            ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-1722675528 - 1228794832) ^ 1343514500), linia.Symbol);
                             EventID = 20;
                             return new List<Linia>();
                         }

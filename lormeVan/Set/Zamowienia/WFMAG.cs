@@ -117,7 +117,7 @@ namespace lormeVan.Set.Zamowienia
             bool flag = true;
             try
             {
-                foreach (int num in db.ExecuteQuery(typeof(int), string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(164988955 ^ 164956289), (object)kolumna, (object)tabela)))
+                foreach (int num in db.ExecuteQuery(typeof(int), string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(164988955 ^ 164956289), kolumna, tabela)))
                 {
                     if (num > 0)
                     {
@@ -205,25 +205,25 @@ namespace lormeVan.Set.Zamowienia
             if (name == null)
                 return str;
             if (name == SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-324019791 + -440192491) ^ -764179972))
-                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-(91795642)) ^ -91763880), (object)value);
+                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-(91795642)) ^ -91763880), value);
             else if (name == SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(816634788 ^ 816601580))
-                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(~-729080133 ^ 729048444), (object)value);
+                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(~-729080133 ^ 729048444), value);
             else if (name == SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(~761587942 ^ -761555633))
-                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-435136405 ^ -435102663), (object)value);
+                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-435136405 ^ -435102663), value);
             else if (name == SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-(1534449739)) ^ -1534417455))
-                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(1185995735 + 607252030) ^ 1793216121), (object)value);
+                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(1185995735 + 607252030) ^ 1793216121), value);
             else if (name == SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1953829167 ^ -1953862493))
-                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(~-657836365 ^ 657804746), (object)value);
+                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(~-657836365 ^ 657804746), value);
             else if (name == SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-(2008785521)) ^ -2008752369))
-                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-486493276 ^ -486525180), (object)value);
+                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-486493276 ^ -486525180), value);
             else if (name == SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(216461093 + -1330428370) ^ -1113933859))
-                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-102543081 + -1848991307) ^ -1951566218), (object)value);
+                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-102543081 + -1848991307) ^ -1951566218), value);
             else if (name == SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(1375395729 >> 5 ^ 42947680))
-                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(216461093 + -1330428370) ^ -1113935481), (object)value);
+                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(216461093 + -1330428370) ^ -1113935481), value);
             else if (name == SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-631091976 >> 6 ^ -9892967))
-                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-486493276 ^ -486525110), (object)value);
+                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-486493276 ^ -486525110), value);
             else if (name == SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(~292223269 ^ -292191134))
-                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1527471313 ^ -1527503321), (object)value);
+                str = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1527471313 ^ -1527503321), value);
             return str;
         }
         private WFMAG.Produkcja SetSetup(Dane dane, bool kompletacja)
@@ -263,7 +263,7 @@ namespace lormeVan.Set.Zamowienia
                                 if (checkItems.Qty < checkItems.QtyRequire * zestaw.Qty)
                                 {
                                     flag = false;
-                                    this.ErrMsg = this.ErrMsg + string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-(2008785521)) ^ -2008756785), (object)checkItems.SKU, (object)zestaw.SKU, (object)checkItems.Qty, (object)(checkItems.QtyRequire * zestaw.Qty), (object)Environment.NewLine);
+                                    this.ErrMsg = this.ErrMsg + string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-(2008785521)) ^ -2008756785), checkItems.SKU, zestaw.SKU, checkItems.Qty, (checkItems.QtyRequire * zestaw.Qty), Environment.NewLine);
                                 }
                             }
                         }
@@ -327,7 +327,7 @@ namespace lormeVan.Set.Zamowienia
                 if (dane.WithoutStockOnWarehouse && !dane.Kompletacja)
                 {
                     this.EventID = 27;
-                    this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1193833481 ^ -1193835043), (object)dane.NrShop);
+                    this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1193833481 ^ -1193835043), dane.NrShop);
                     flag = false;
                 }
                 else if (dane.MakeTheProductionOrder && dane.IsMakeProduction && !dane.Kompletacja & flag)
@@ -371,14 +371,14 @@ namespace lormeVan.Set.Zamowienia
                         }
                         else
                         {
-                            this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-324019791 + -440192491) ^ -764170482), (object)dane.Id);
+                            this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-324019791 + -440192491) ^ -764170482), dane.Id);
                             flag = false;
                         }
                     }
                     else
                     {
                         this.EventID = 28;
-                        this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(~377680161 ^ -377640064), (object)dane.Id);
+                        this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(~377680161 ^ -377640064), dane.Id);
                         flag = false;
                     }
                 }
@@ -407,7 +407,7 @@ namespace lormeVan.Set.Zamowienia
                     {
                         if (!string.IsNullOrEmpty(str))
                             str += SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1307147010 ^ -1307131992);
-                        str = str + string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-2020199058 << 5 ^ -221901978), (object)towar.Towar, (object)towar.Qty.ToString(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(1166943767 ^ 1166970689), (IFormatProvider)numberFormat));
+                        str = str + string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-2020199058 << 5 ^ -221901978), towar.Towar, towar.Qty.ToString(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(1166943767 ^ 1166970689), (IFormatProvider)numberFormat));
                     }
                 }
                 using (dcDataContext dcDataContext = new dcDataContext((IDbConnection)Conn)
@@ -514,7 +514,7 @@ namespace lormeVan.Set.Zamowienia
                             string str2 = this.SetField(ColumnName, dane.Ustawienia.NumerPrzesylki?.Replace("'", "''"));
                             if (!string.IsNullOrEmpty(dane.Ustawienia.NumerPrzesylki))
                             {
-                                string Query = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1574997881 ^ 394198373 ^ -1251924924), (object)str2, (object)this.CheckField(ColumnName));
+                                string Query = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1574997881 ^ 394198373 ^ -1251924924), str2, this.CheckField(ColumnName));
                                 int num2 = WfMagContext.ExecuteCommand(Query, (object)dane.NrPelnyOryg);
                                 if (num2 > 0)
                                 {
@@ -524,7 +524,7 @@ namespace lormeVan.Set.Zamowienia
                                 else
                                 {
                                     flag1 = false;
-                                    this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(1191644495 + 1833222713) ^ -1270128050), (object)dane.NrPelnyOryg);
+                                    this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(1191644495 + 1833222713) ^ -1270128050), dane.NrPelnyOryg);
                                 }
                             }
                             else
@@ -558,7 +558,7 @@ namespace lormeVan.Set.Zamowienia
                             num4 = this.SprawdzDokument(WfMagContext, dane.NrPelnyOryg, firmaId, dane.Magazyn);
                             if (num4 != dane.Id)
                             {
-                                this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(1836043751 ^ 1836023161), (object)dane.NrPelnyOryg);
+                                this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(1836043751 ^ 1836023161), dane.NrPelnyOryg);
                                 this.EventID = 2;
                                 return false;
                             }
@@ -591,7 +591,7 @@ namespace lormeVan.Set.Zamowienia
                         {
                             if (!dane.CzyAktualizowac && num4 > 0)
                             {
-                                this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-550219463 ^ -550182121), (object)dane.NrPelnyOryg);
+                                this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-550219463 ^ -550182121), dane.NrPelnyOryg);
                                 this.EventID = 4;
                                 return false;
                             }
@@ -657,7 +657,7 @@ namespace lormeVan.Set.Zamowienia
                                 }
                                 catch (Exception ex)
                                 {
-                                    this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-2020199058 << 5 ^ -221897118), (object)ex.Message);
+                                    this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-2020199058 << 5 ^ -221897118), ex.Message);
                                     return false;
                                 }
                             }
@@ -696,7 +696,7 @@ namespace lormeVan.Set.Zamowienia
                                     {
                                         if (!this.ZmienPoleWlasne(WfMagContext, num4, ColumnName, polaWlasne1.Wartosc))
                                         {
-                                            this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-2037994202 ^ -2038032124), (object)ColumnName, (object)polaWlasne1.Wartosc);
+                                            this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-2037994202 ^ -2038032124), ColumnName, polaWlasne1.Wartosc);
                                             return false;
                                         }
                                     }
@@ -752,7 +752,7 @@ namespace lormeVan.Set.Zamowienia
         }
         private bool ZmienPoleWlasne(WaproDataContext db, int idDokumentu, string pole, string wartosc)
         {
-            string Query = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-1722675528 - 1228794832) ^ 1343526040), (object)pole);
+            string Query = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-1722675528 - 1228794832) ^ 1343526040), pole);
             bool flag;
             try
             {
@@ -1020,7 +1020,7 @@ namespace lormeVan.Set.Zamowienia
             product.Tw_idvatzak = new int?(vat);
             product.Tw_kodtowaru = liniaZamowienia.Symbol;
             product.Tw_nazwa = liniaZamowienia.Nazwa;
-            product.Tw_opis = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-1732045636 + 902369209) ^ -829673045), (object)liniaZamowienia.Nazwa, (object)opisCechy);
+            product.Tw_opis = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-1732045636 + 902369209) ^ -829673045), liniaZamowienia.Nazwa, opisCechy);
             product.Tw_Wyroznki = opisCechy;
             product.Tw_IdProd = (Decimal)wapro.sys.IdentityTwProd(this.sqlConn, this.sqlTrans);
             product.Tw_IdKategorii = (Decimal)dane.KategoriaId;
@@ -1085,7 +1085,7 @@ namespace lormeVan.Set.Zamowienia
                     {
                         int idWartosciCechy = this.GetIdWartosciCechy(dane.Ustawienia.DaneW2S.W2SConnection, cecha, dane.UstawieniaLinia.IdUstawienia);
                         nowySymbol = nowySymbol + dane.UstawieniaLinia.separatorAtrybutu + idWartosciCechy.ToString();
-                        opisCechy = opisCechy + string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-276483260 << 1 ^ -552975162), (object)cecha.Nazwa, (object)cecha.Wartosc);
+                        opisCechy = opisCechy + string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-276483260 << 1 ^ -552975162), cecha.Nazwa, cecha.Wartosc);
                     }
                 }
                 else
@@ -1279,7 +1279,7 @@ namespace lormeVan.Set.Zamowienia
                     }
                     else
                     {
-                        this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1193984966 ^ -1193994760), (object)noweLinie.Symbol);
+                        this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1193984966 ^ -1193994760), noweLinie.Symbol);
                         this.EventID = 5;
                         return false;
                     }
@@ -1292,7 +1292,7 @@ namespace lormeVan.Set.Zamowienia
                 }
                 else if (num2 < 1 && dane.UstawieniaLinia.blokujNowyProdukt)
                 {
-                    this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(~1032892194 ^ -1032881889), (object)noweLinie.Symbol);
+                    this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(~1032892194 ^ -1032881889), noweLinie.Symbol);
                     this.EventID = 5;
                     return false;
                 }
@@ -1391,7 +1391,7 @@ namespace lormeVan.Set.Zamowienia
                     dokument.Ob_MagId = dane.Magazyn;
                     if (!dokument.Dodaj())
                     {
-                        this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(358656387 ^ 358618895), (object)num1, (object)dokument.ErrMsg, (object)noweLinie.Symbol);
+                        this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(358656387 ^ 358618895), num1, dokument.ErrMsg, noweLinie.Symbol);
                         return false;
                     }
                     if (!dane.IsMakeProduction && dokument.IsProdukt)
@@ -1417,7 +1417,7 @@ namespace lormeVan.Set.Zamowienia
             int num = 0;
             if (!dane.UstawieniaLinia.poCzymSzykacProduktu.ToLower().Contains(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1167450401 ^ -1167417301)) && liniaZamowienia.Symbol.Length > 20)
             {
-                this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1603049218 << 2 ^ -2117264136), (object)liniaZamowienia.Symbol, (object)liniaZamowienia.Symbol.Length);
+                this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1603049218 << 2 ^ -2117264136), liniaZamowienia.Symbol, liniaZamowienia.Symbol.Length);
             }
             else
             {
@@ -1434,7 +1434,7 @@ namespace lormeVan.Set.Zamowienia
                                 Transaction = this.sqlTrans
                             })
                             {
-                                string Query = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-963008209 ^ -963045647), (object)dane.UstawieniaLinia.poCzymSzykacProduktu, (object)liniaZamowienia.Symbol.Replace("'", "''"), (object)product.Tw_id);
+                                string Query = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-963008209 ^ -963045647), dane.UstawieniaLinia.poCzymSzykacProduktu, liniaZamowienia.Symbol.Replace("'", "''"), product.Tw_id);
                                 WfMagContext.ExecuteCommand(Query);
                                 WfMagContext.SubmitChanges();
                             }
@@ -1442,7 +1442,7 @@ namespace lormeVan.Set.Zamowienia
                     }
                     catch (Exception ex)
                     {
-                        this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-885425901 - 1480510266) ^ 1929014639), (object)liniaZamowienia.Symbol, (object)ex.Message);
+                        this.ErrMsg = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-885425901 - 1480510266) ^ 1929014639), liniaZamowienia.Symbol, ex.Message);
                         return 0;
                     }
                     ceny cena = new ceny(this.sqlConn, this.sqlTrans)
