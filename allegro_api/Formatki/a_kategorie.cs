@@ -261,7 +261,7 @@ namespace allegro_api.Formatki
             if (this.bwKat2 != null && this.bwKat2.IsBusy || this.bWKat != null && this.bWKat.IsBusy || this.bWLoad != null && this.bWLoad.IsBusy)
             {
                 e.Cancel = true;
-                int num = (int)MessageBox.Show((IWin32Window)this, "#0177Zaczekaj a\u017C proces wczytywania kategorii zostanie zako\u0144czony!", "#0178B\u0142\u0105d", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(this, "#0177Zaczekaj a\u017C proces wczytywania kategorii zostanie zako\u0144czony!", "#0178B\u0142\u0105d", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
@@ -309,7 +309,7 @@ namespace allegro_api.Formatki
                 {
                     // Shift+R expands the whole tree. F8, after a Yes answer, deletes every
                     // mapping of the current shop. Any other key does nothing.
-                    if (e.KeyCode != Keys.F8 || MessageBox.Show((IWin32Window)this, "#0179Znaleziono mapowanie kategorii, troche to potrwa, czy mapowanie ma by\u0107 usuni\u0119te", "#0180Wybierz akcj\u0119", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    if (e.KeyCode != Keys.F8 || MessageBox.Show(this, "#0179Znaleziono mapowanie kategorii, troche to potrwa, czy mapowanie ma by\u0107 usuni\u0119te", "#0180Wybierz akcj\u0119", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                         return;
                     try
                     {
@@ -334,7 +334,7 @@ namespace allegro_api.Formatki
                     }
                     catch (Exception ex)
                     {
-                        int num = (int)MessageBox.Show((IWin32Window)this, "#0043B\u0142\u0105d aplikacji: " + ex.Message, "#0042Wiadomo\u015B\u0107", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show(this, "#0043B\u0142\u0105d aplikacji: " + ex.Message, "#0042Wiadomo\u015B\u0107", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                     return;
                 }
@@ -463,9 +463,9 @@ namespace allegro_api.Formatki
             // Yes to the first question deletes the stored categories and downloads them again.
             // Otherwise, Yes to the second re-downloads and upserts them. Two No answers reload
             // from the database only, unless the stored table is empty.
-            if (MessageBox.Show((IWin32Window)this, "#0191Czy kategorie maja by\u0107 wczytane na nowo?\r\n", "#0192Usuwanie kategorii\r\n", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            if (MessageBox.Show(this, "#0191Czy kategorie maja by\u0107 wczytane na nowo?\r\n", "#0192Usuwanie kategorii\r\n", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 this.usunKategorie = true;
-            else if (MessageBox.Show((IWin32Window)this, "#0193Czy program powinien sprawdzi\u0107 czy nie pojawi\u0142y si\u0119 zmiany w wczytanych kategoriach?", "#0194Sprawdzanie kategorii", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            else if (MessageBox.Show(this, "#0193Czy program powinien sprawdzi\u0107 czy nie pojawi\u0142y si\u0119 zmiany w wczytanych kategoriach?", "#0194Sprawdzanie kategorii", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 this.sprawdzKategorie = true;
             // A second run is refused while one is still active, since both runs would fill the
             // same "map" table in DSA.
@@ -475,7 +475,7 @@ namespace allegro_api.Formatki
             }
             else
             {
-                int num = (int)MessageBox.Show((IWin32Window)this, "#0195Proces wczytywania kategorii jest w trakcie wykonywania, za\u010Dekaj prosz\u0119 na jego zako\u0144czenie", "#0196Proces wczytywania", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(this, "#0195Proces wczytywania kategorii jest w trakcie wykonywania, za\u010Dekaj prosz\u0119 na jego zako\u0144czenie", "#0196Proces wczytywania", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
@@ -540,18 +540,18 @@ namespace allegro_api.Formatki
                 bool flag = false;
                 if (result1 == 0)
                 {
-                    int num1 = (int)MessageBox.Show((IWin32Window)this, "#0197Nie wybrano Szablonu!", "#0198B\u0142\u0105d", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(this, "#0197Nie wybrano Szablonu!", "#0198B\u0142\u0105d", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     flag = true;
                 }
                 if (result2 == 0)
                 {
-                    int num1 = (int)MessageBox.Show((IWin32Window)this, "#0199Nie wybrano Cennika!", "#0200B\u0142\u0105d", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(this, "#0199Nie wybrano Cennika!", "#0200B\u0142\u0105d", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     flag = true;
                 }
                 // "none" is the value that stands for no price level being chosen.
                 if (this.cBPoziomCenowy.SelectedValue.ToString() == "none")
                 {
-                    int num1 = (int)MessageBox.Show((IWin32Window)this, "#0201Nie wybrano Poziomu Cenowego", "#0202B\u0142\u0105d", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(this, "#0201Nie wybrano Poziomu Cenowego", "#0202B\u0142\u0105d", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     flag = true;
                 }
                 string str1 = string.Empty;
@@ -640,7 +640,7 @@ namespace allegro_api.Formatki
                 // The list stays empty only when AppName is none of the three handled names.
                 if (mapaCategoryList.Count == 0)
                 {
-                    int num1 = (int)MessageBox.Show((IWin32Window)this, string.Format("#0208Nie wybrano {0} i {1}", str1, str2), "#0209B\u0142\u0105d programu", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(this, string.Format("#0208Nie wybrano {0} i {1}", str1, str2), "#0209B\u0142\u0105d programu", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     flag = true;
                 }
                 if (flag)
@@ -674,7 +674,7 @@ namespace allegro_api.Formatki
                             }
                             else
                             {
-                                int num1 = (int)MessageBox.Show((IWin32Window)this, "#0210Mapowanie ju\u017C istnieje!", "#0211Informacja", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                MessageBox.Show(this, "#0210Mapowanie ju\u017C istnieje!", "#0211Informacja", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             }
                         }
                     }
@@ -684,13 +684,13 @@ namespace allegro_api.Formatki
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show((IWin32Window)this, "#0045B\u0142\u0105d zapisu do bazy: " + ex.Message, "#0046B\u0142\u0105d", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(this, "#0045B\u0142\u0105d zapisu do bazy: " + ex.Message, "#0046B\u0142\u0105d", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
         private void usuńMapowanieToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (MessageBox.Show((IWin32Window)this, "#0212Czy zaznaczone rekordy do usuni\u0119cia?", "#0213Usuwanie poz.", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            if (MessageBox.Show(this, "#0212Czy zaznaczone rekordy do usuni\u0119cia?", "#0213Usuwanie poz.", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
             int kategoria = 0;
             // dGVmapa has MultiSelect off, so at most one row is handled. Cell 0 holds the
@@ -733,7 +733,7 @@ namespace allegro_api.Formatki
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show((IWin32Window)this, "#0047B\u0142\u0105d aplikacji: " + ex.Message, "#0042Wiadomo\u015B\u0107", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(this, "#0047B\u0142\u0105d aplikacji: " + ex.Message, "#0042Wiadomo\u015B\u0107", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -772,7 +772,7 @@ namespace allegro_api.Formatki
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show((IWin32Window)this, "#0050B\u0142\u0105d aplikacji: " + ex.Message, "#0051B\u0142\u0105d", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(this, "#0050B\u0142\u0105d aplikacji: " + ex.Message, "#0051B\u0142\u0105d", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 this.ErrMsg = "#0055B\u0142\u0105d aplikacji: " + ex.Message;
                 if (this.evLog == null)
                     return;
@@ -1136,7 +1136,7 @@ namespace allegro_api.Formatki
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show((IWin32Window)this, ex.Message, "#0262B\u0142\u0105d", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(this, ex.Message, "#0262B\u0142\u0105d", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -1265,7 +1265,7 @@ namespace allegro_api.Formatki
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -118,12 +118,12 @@ namespace Welvavo.formatki.a2c
             }
             if (this.errMsg != string.Empty)
             {
-              int num = (int) MessageBox.Show((IWin32Window) this, this.errMsg, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+              MessageBox.Show(this, this.errMsg, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Hand);
               this.tSSLabel.Text = "Wczytywanie listy DL...";
             }
             else
             {
-              int num1 = (int)MessageBox.Show((IWin32Window) this,string.Format("Dystrybutor {0} został dodany. ",  this.txtNazwaDystrybutora.Text.ToString()), "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+              MessageBox.Show(this,string.Format("Dystrybutor {0} został dodany. ",  this.txtNazwaDystrybutora.Text.ToString()), "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
               this.tSSLabel.Text = "Gotowy";
               // The form closes only after a successful insert, so on an error the input stays for
               // correction.
@@ -132,15 +132,15 @@ namespace Welvavo.formatki.a2c
           }
           else if (!flag)
           {
-            int num1 = (int) MessageBox.Show((IWin32Window) this, string.Format("Wprowadzono błędne dane! Dystrybutor {0} istnieje już w bazie danych.  ",  this.txtNazwaDystrybutora.Text.ToString().Trim()), "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(this, string.Format("Wprowadzono błędne dane! Dystrybutor {0} istnieje już w bazie danych.  ",  this.txtNazwaDystrybutora.Text.ToString().Trim()), "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Hand);
           }
           else if (this.txtLink.Text.ToString().Trim() == string.Empty)
           {
-            int num1 = (int) MessageBox.Show((IWin32Window) this, "Wprowadź link do pliku z cenami i stanami magazynowymi! ", "Uwaga!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(this, "Wprowadź link do pliku z cenami i stanami magazynowymi! ", "Uwaga!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
           }
           else
           {
-            int num = (int) MessageBox.Show((IWin32Window) this, "Uzupełnij wymagane dane!", "Ostrzeżenie", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(this, "Uzupełnij wymagane dane!", "Ostrzeżenie", MessageBoxButtons.OK, MessageBoxIcon.Hand);
           }
         }
 
@@ -184,7 +184,7 @@ namespace Welvavo.formatki.a2c
           // failure signal.
           if (this.errMsg != string.Empty)
           {
-            int num = (int) MessageBox.Show((IWin32Window) this, this.errMsg, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(this, this.errMsg, "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             this.tSSLabel.Text = "Wczytywanie listy DL...";
           }
           else
