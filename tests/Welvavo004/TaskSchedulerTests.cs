@@ -86,5 +86,43 @@ namespace Welvavo.Tests.Welvavo004
                 DbConfigParameters.cmdIsAuth = null;
             }
         }
+
+        [Fact]
+        public void SaveWithWindowsAuthenticationKeepsItInTheTasksCommandLine()
+        {
+            DbConfigParameters.cmdServer = "127.0.0.1,14330";
+            DbConfigParameters.cmdDatabase = "emoa2c";
+            DbConfigParameters.cmdIsAuth = true;
+            string taskName = "test" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                using (var form = new formatki.automat.TaskScheduler { NazwaUstawienia = "Sklep1" })
+                using (Timer timer = CloseMessageBoxes())
+                {
+                    form.Show();
+                    Field<CheckBox>(form, "cBUpdateProducts").Checked = true;
+                    Field<RadioButton>(form, "rBUpdateFast").Checked = true;
+                    Field<ComboBox>(form, "cBTimeUnit").Text = "Godziny";
+                    Field<TextBox>(form, "tBTaskName").Text = taskName;
+                    Field<TextBox>(form, "tBUserWindows").Text = "user";
+                    Field<TextBox>(form, "tBUserPassword").Text = "haslo";
+                    Field<Button>(form, "butZapisz").PerformClick();
+                }
+
+                ExecAction action = Assert.IsType<ExecAction>(new TaskService().GetTask(@"\Welvavo\Sklep1\" + taskName).Definition.Actions.Single());
+                DbConfigParameters.cmdServer = DbConfigParameters.cmdDatabase = null;
+                DbConfigParameters.cmdIsAuth = null;
+                Program.ParseCommandLine(action.Arguments.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
+                Assert.True(DbConfigParameters.cmdIsAuth.Value);
+                Assert.Null(DbConfigParameters.cmdUser);
+                Assert.Null(DbConfigParameters.cmdPwd);
+                Assert.Equal("emoa2c", DbConfigParameters.cmdDatabase);
+            }
+            finally
+            {
+                DbConfigParameters.cmdServer = DbConfigParameters.cmdDatabase = DbConfigParameters.cmdUser = DbConfigParameters.cmdPwd = null;
+                DbConfigParameters.cmdIsAuth = null;
+            }
+        }
     }
 }

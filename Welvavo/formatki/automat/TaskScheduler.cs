@@ -568,7 +568,7 @@ namespace Welvavo.formatki.automat
 
                     if (dbConnectionConfigurationParameters.IsWindowsAuthentication)
                     {
-                        connString = string.Format(@"Database={0}; Server={1}; Integrated Security=off; Pooling=off; User Id=admin; password=admin;", dbConnectionConfigurationParameters.DatabaseName, dbConnectionConfigurationParameters.Server);
+                        connString = string.Format(@"Database={0}; Server={1}; Integrated Security=true; Pooling=off;", dbConnectionConfigurationParameters.DatabaseName, dbConnectionConfigurationParameters.Server);
                     }
                     else
                     {
