@@ -88,6 +88,28 @@ namespace Welvavo.Tests.Welvavo004
         }
 
         [Fact]
+        public void SaveRepeatsTheTaskInTheChosenUnitOfYears()
+        {
+            string taskName = "test" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var form = new formatki.automat.TaskScheduler { NazwaUstawienia = "Sklep1" })
+            using (Timer timer = CloseMessageBoxes())
+            {
+                form.Show();
+                Field<CheckBox>(form, "cBUpdateProducts").Checked = true;
+                Field<RadioButton>(form, "rBUpdateFast").Checked = true;
+                Field<ComboBox>(form, "cBTimeUnit").Text = "lata";
+                Field<NumericUpDown>(form, "nUTimeValue").Value = 2;
+                Field<TextBox>(form, "tBTaskName").Text = taskName;
+                Field<TextBox>(form, "tBUserWindows").Text = "user";
+                Field<TextBox>(form, "tBUserPassword").Text = "haslo";
+                Field<Button>(form, "butZapisz").PerformClick();
+            }
+
+            DailyTrigger trigger = Assert.IsType<DailyTrigger>(new TaskService().GetTask(@"\Welvavo\Sklep1\" + taskName).Definition.Triggers.Single());
+            Assert.Equal(TimeSpan.FromDays(2 * 365), trigger.Repetition.Interval);
+        }
+
+        [Fact]
         public void SaveWithWindowsAuthenticationKeepsItInTheTasksCommandLine()
         {
             DbConfigParameters.cmdServer = "127.0.0.1,14330";

@@ -529,9 +529,9 @@ namespace Welvavo.formatki.automat
                     {
                         case "Dni": tsTimeBetween = TimeSpan.FromDays(doubleRepetitionValue); break;
                         case "Godziny": tsTimeBetween = TimeSpan.FromHours(doubleRepetitionValue); break;
-                        case "lata": tsTimeBetween = TimeSpan.FromDays(doubleRepetitionValue); break;
+                        case "lata": tsTimeBetween = TimeSpan.FromDays(365 * doubleRepetitionValue); break;
                         case "Minuty": tsTimeBetween = TimeSpan.FromMinutes(doubleRepetitionValue); break;
-                        case "Dekady": tsTimeBetween = TimeSpan.FromHours(doubleRepetitionValue); break;
+                        case "Dekady": tsTimeBetween = TimeSpan.FromDays(3650 * doubleRepetitionValue); break;
                         // Any unit not listed falls back to a 24 hour interval. This includes
                         // "mies" and free text, since cBTimeUnit is not a drop-down list.
                         default: tsTimeBetween = TimeSpan.FromHours(24); break;
