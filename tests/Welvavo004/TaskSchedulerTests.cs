@@ -110,6 +110,22 @@ namespace Welvavo.Tests.Welvavo004
         }
 
         [Fact]
+        public void SaveWithoutATimeUnitKeepsThePasswordAsTyped()
+        {
+            using (var form = new formatki.automat.TaskScheduler { NazwaUstawienia = "Sklep1" })
+            using (Timer timer = CloseMessageBoxes())
+            {
+                form.Show();
+                Field<CheckBox>(form, "cBUpdateProducts").Checked = true;
+                Field<TextBox>(form, "tBTaskName").Text = "test" + Guid.NewGuid().ToString("N").Substring(0, 8);
+                Field<TextBox>(form, "tBUserWindows").Text = "user";
+                Field<TextBox>(form, "tBUserPassword").Text = "haslo";
+                Field<Button>(form, "butZapisz").PerformClick();
+                Assert.Equal("haslo", Field<TextBox>(form, "tBUserPassword").Text);
+            }
+        }
+
+        [Fact]
         public void SaveWithWindowsAuthenticationKeepsItInTheTasksCommandLine()
         {
             DbConfigParameters.cmdServer = "127.0.0.1,14330";

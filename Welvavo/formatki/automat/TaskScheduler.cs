@@ -514,7 +514,7 @@ namespace Welvavo.formatki.automat
                     if (string.IsNullOrWhiteSpace(cBTimeUnit.Text))
                     {
                         MessageBox.Show(this, "Wybierz co ile jednostka czasu dla zbudowania cykliczności pracy zadania harmonogramu zadań Windows", "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        tBUserPassword.Text = tBUserPassword.Text + tBUserPassword.Text;
+                        return;
                     }
                     
                     // The unit is matched by its displayed text, so the case labels must match the
