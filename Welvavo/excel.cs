@@ -70,7 +70,7 @@ namespace Welvavo
             using (SpreadsheetDocument document = SpreadsheetDocument.Open(filepath, true))
             {
                 // On an exception only the message is kept here, and the rows already appended are
-                // still saved below, so an export can end part way with no error to the caller.
+                // still saved below; the message is then thrown to the caller.
                 string text = string.Empty;
                 try
                 {
@@ -204,6 +204,8 @@ namespace Welvavo
 
                 // Close the document.
                 document.Close();
+                if (text != string.Empty)
+                    throw new Exception(text);
             }
         }
         #endregion

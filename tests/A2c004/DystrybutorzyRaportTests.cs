@@ -83,5 +83,25 @@ namespace Welvavo.Tests.A2c004
                 File.Delete(plik);
             }
         }
+
+        [Fact]
+        public void TheReportFailsWhenAProductCannotBeWritten()
+        {
+            string plik = Path.Combine(Path.GetTempPath(), "raport_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var products = new System.Collections.Generic.List<a2c_dystrybutorzy.Product>
+            {
+                new a2c_dystrybutorzy.Product { Symbol = "1", NazwaProduktu = "Lampa A" },
+                new a2c_dystrybutorzy.Product { NazwaProduktu = "Lampa B" },
+            };
+            try
+            {
+                excel.CreateSpreadsheetWorkbook(plik, "Raport", products);
+                Assert.ThrowsAny<Exception>(() => excel.Save(plik, products));
+            }
+            finally
+            {
+                File.Delete(plik);
+            }
+        }
     }
 }
