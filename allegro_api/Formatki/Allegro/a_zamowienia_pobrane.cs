@@ -294,16 +294,15 @@ namespace allegro_api.Formatki.Allegro
                             evLog.WriteEntry(ErrMsg, EventLogEntryType.Error);
                         }
                     }
-                    // The reload starts after the first row. Later iterations find the worker
-                    // busy, because its completion can only run once this handler returns, so a
-                    // multi-row delete triggers a single reload.
-                    if (!bWLoad.IsBusy)
-                    {
-                        this.Enabled = false;
-                        tSPBar.Style = ProgressBarStyle.Marquee;
-                        tSSLabel.Text = "Pobieranie danych z bazy...";
-                        bWLoad.RunWorkerAsync();
-                    }
+                }
+                // The reload starts once all selected rows are deleted, so it reads the table
+                // without them.
+                if (!bWLoad.IsBusy)
+                {
+                    this.Enabled = false;
+                    tSPBar.Style = ProgressBarStyle.Marquee;
+                    tSSLabel.Text = "Pobieranie danych z bazy...";
+                    bWLoad.RunWorkerAsync();
                 }
             }
             else
