@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Data.SqlClient;
 using System.Linq;
 using emo.Core.web;
@@ -181,6 +183,28 @@ INSERT INTO uwagi (u_Sklep, u_Klucz, u_Kolejnosc, u_Widok, u_Tekst, u_BezPola) S
             Assert.Contains("BRAK-9", err);
             Assert.Equal(5, wynik.EventID);
             Assert.Empty(sfera.zamowienia);
+        }
+
+        [Fact]
+        public void TheInvoiceBatchToolGetsEachLoginValueAsOneArgument()
+        {
+            // the batch tool as a script that writes back, one message each, the arguments it got
+            string dir = Path.Combine(Path.GetTempPath(), "emocore_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string tool = Path.Combine(dir, "emo.Core.exe");
+            File.WriteAllText(tool, "#!/usr/bin/env python3\nimport json, sys\nfor p in (sys.argv[0][:-12] + 'fileTMP_7.json', " + "'" + dir + "\\\\fileTMP_7.json'):\n    json.dump([{'Msg': a} for a in sys.argv[1:]], open(p, 'w'))\n");
+            Process.Start("chmod", "+x " + tool).WaitForExit();
+            var faktury = new lormeVan.Set.Faktury.Nexo { ConnectionInfo = new emo.Core.ERP.ConnectionInfo { Server = "127.0.0.1", DatabaseName = "Firma Testowa", UserName = "sa", Password = "tajne haslo", AppUserName = "Szef", AppPassword = "", PathDeploy = dir + "/", FileID = "7" } };
+            try
+            {
+                var wynik = faktury.ProcessAll(null, dir, "FS");
+
+                Assert.Equal(new[] { "False", "127.0.0.1", "Firma Testowa", "sa", "tajne haslo", "Szef", "", "7", "FS" }, wynik.Select(m => m.Msg));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
     }
 }

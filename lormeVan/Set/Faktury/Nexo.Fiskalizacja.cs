@@ -14,6 +14,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using FormatEksportu = InsERT.Moria.Wydruki.Parametry.FormatEksportu;
 
@@ -361,10 +362,12 @@ namespace lormeVan.Set.Faktury
                 System.Diagnostics.ProcessStartInfo process = new System.Diagnostics.ProcessStartInfo();
                 
                 process.FileName = $"{ConnectionInfo.PathDeploy}emo.Core.exe";
-                // The arguments are separated by spaces with no quoting, so a value that contains
-                // a space moves every later argument. The database and application passwords are
-                // passed on the command line.
-                process.Arguments = $"{ConnectionInfo.IsWindowsAuthentication} {ConnectionInfo.Server} {ConnectionInfo.DatabaseName} {ConnectionInfo.UserName} {ConnectionInfo.Password} {ConnectionInfo.AppUserName} {ConnectionInfo.AppPassword} {ConnectionInfo.FileID.ToString()} {typeDoc}";
+                // Each argument is quoted as the tool's command line is split (a quote escaped, the
+                // backslashes before it doubled), so a value with a space or a quote, or an empty one,
+                // stays one argument in its place. The database and application passwords are still
+                // passed on the command line: the tool takes its login only there.
+                process.Arguments = string.Join(" ", new[] { ConnectionInfo.IsWindowsAuthentication.ToString(), ConnectionInfo.Server, ConnectionInfo.DatabaseName, ConnectionInfo.UserName, ConnectionInfo.Password, ConnectionInfo.AppUserName, ConnectionInfo.AppPassword, ConnectionInfo.FileID, typeDoc }
+                    .Select(a => "\"" + Regex.Replace(Regex.Replace(a ?? string.Empty, @"(\\*)""", @"$1$1\"""), @"(\\+)$", "$1$1") + "\""));
 
                 process.UseShellExecute = false;
                 process.RedirectStandardOutput = true;
