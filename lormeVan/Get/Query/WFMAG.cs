@@ -759,15 +759,15 @@ FROM [dbo].[tw__StanMag] a
             FROM [dbo].[adr__Ewid] AS k";
         }
         /// <summary>
-        /// The second SELECT has no FROM, so it adds the fixed 'Cena inna 1' row only when the
-        /// DzialaFormatyCen and musiBycNazwa flags are both 1. A NULL schema_version is reported as
-        /// 0.
+        /// The second SELECT adds the fixed 'Cena inna 1' row once (UNION drops repeats) when a
+        /// price name has the DzialaFormatyCen and musiBycNazwa flags both 1. A NULL schema_version
+        /// is reported as 0.
         /// </summary>
         public string nazwyCen()
         {
             return @"SELECT Nazwa, IDSubiekt, Waluta_Nazwa, ID_SubiektWaluta, isnull(cast(schema_version AS tinyint),0) AS schema_version FROM [dbo].iai_cenyNazwy WHERE IDSubiekt <> 0
             UNION
-            SELECT 'Cena inna 1' AS Nazwa, 69000 AS IDSubiekt, 'PLN' AS Waluta_Nazwa, 4000 AS ID_SubiektWaluta, 0 AS schema_version WHERE DzialaFormatyCen = 1 AND musiBycNazwa = 1";
+            SELECT 'Cena inna 1' AS Nazwa, 69000 AS IDSubiekt, 'PLN' AS Waluta_Nazwa, 4000 AS ID_SubiektWaluta, 0 AS schema_version FROM [dbo].iai_cenyNazwy WHERE DzialaFormatyCen = 1 AND musiBycNazwa = 1";
         }
         public string sl_kategoria()
         {
