@@ -53,5 +53,20 @@ namespace Welvavo.Tests.Get003
             Assert.Contains("Ilosc = IlProd,", nexo);
             Assert.Single(System.Text.RegularExpressions.Regex.Matches(nexo, @"\bIlPost as \("));
         }
+
+        [Fact]
+        public void WfmagStockCountsTheWarehousesOfALinkedDatabase()
+        {
+            // warehouse 77 stands in database ODDZIAL: its stock is read there, by a subquery
+            IProdukty wfmag = Fabryka.GetProdukt(3);
+            wfmag.Conn = new System.Data.SqlClient.SqlConnection(Welvavo.Tests.Settings.SqlStandIn.ConnStr("WFMAG"));
+            wfmag.Wlasciwosci = new lormeVan.Get.Produkty.Properties { stanWieleBaz = true, jakieBazyStan = "ODDZIAL" };
+            wfmag.Wlasciwosci.W2S.JakieMagazyny = "3,77";
+            wfmag.Wlasciwosci.Magazyny.Add(new emo.Context.magazyny_kolejnosc { mag_MagazynId = 77, mag_NazwaMagazynu = "Sklep:ODDZIAL" });
+
+            string wf = wfmag.Allegro(Offer());
+
+            Assert.Contains("dbo.tw__Towar#[ODDZIAL]", wf);
+        }
     }
 }

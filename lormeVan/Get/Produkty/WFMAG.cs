@@ -351,10 +351,9 @@ namespace lormeVan.Get.Produkty
         }
 
         /// <summary>
-        /// Returns three comma-separated stock expressions. Each branch writes its own first
-        /// argument into them, and the later arguments are only placed where the format string
-        /// references them. Whatever StanyWieleBaz appends is not used in the result, but calling
-        /// it still changes W2S.JakieMagazyny.
+        /// Returns three comma-separated stock expressions. The linked-database subqueries of
+        /// StanyWieleBaz follow the warehouse list from which it removed their ids, and the third
+        /// expression is the custom stock field when one is set.
         /// </summary>
         private string StanyQuery(int sklepId)
         {
@@ -362,13 +361,13 @@ namespace lormeVan.Get.Produkty
             var polewlasne = WFMagQueries.StanyPoleWlasne();
             string stan;
             if (polewlasne != string.Empty)
-                stan = string.Format("SUM({0}), SUM(magazyn.magn_StanMag), (CASE WHEN SUM({0}) > 0 THEN SUM({0}) ELSE 0 END)", Wlasciwosci.W2S.JakieMagazyny, magSelect, polewlasne);
+                stan = string.Format("SUM({0}{1}), SUM(magazyn.magn_StanMag), (CASE WHEN SUM({2}) > 0 THEN SUM({2}) ELSE 0 END)", Wlasciwosci.W2S.JakieMagazyny, magSelect, polewlasne);
             else if (Wlasciwosci.stanBezRezerwacji)
-                stan = string.Format("SUM({0}), SUM(magazyn.magn_StanMag), (CASE WHEN SUM(magazyn.magn_StanMag) > 0 THEN SUM(magazyn.magn_StanMag) ELSE 0 END)", Wlasciwosci.W2S.JakieMagazyny, magSelect);
+                stan = string.Format("SUM({0}{1}), SUM(magazyn.magn_StanMag), (CASE WHEN SUM(magazyn.magn_StanMag) > 0 THEN SUM(magazyn.magn_StanMag) ELSE 0 END)", Wlasciwosci.W2S.JakieMagazyny, magSelect);
             else if (Wlasciwosci.stanBezRezerwacjiZUwzglednieniemOdbiorcow)
-                stan = string.Format("SUM({0}), SUM(magazyn.magn_StanMag), (CASE WHEN SUM(magazyn.magn_StanMag) > 0 THEN SUM(magazyn.magn_StanMag) ELSE 0 END)", Wlasciwosci.W2S.JakieMagazyny, magSelect);
+                stan = string.Format("SUM({0}{1}), SUM(magazyn.magn_StanMag), (CASE WHEN SUM(magazyn.magn_StanMag) > 0 THEN SUM(magazyn.magn_StanMag) ELSE 0 END)", Wlasciwosci.W2S.JakieMagazyny, magSelect);
             else
-                stan = string.Format("SUM({0}), SUM(magazyn.magn_StanMag), (CASE WHEN SUM({0}) > 0 THEN SUM({0}) ELSE 0 END)", Wlasciwosci.W2S.JakieMagazyny, magSelect, sklepId);
+                stan = string.Format("SUM({0}{1}), SUM(magazyn.magn_StanMag), (CASE WHEN SUM({0}{1}) > 0 THEN SUM({0}{1}) ELSE 0 END)", Wlasciwosci.W2S.JakieMagazyny, magSelect, sklepId);
 
             return stan;
         }
