@@ -12,7 +12,7 @@ namespace Welvavo.Tests.A2c004
     /// <summary>
     /// The distributors screen (formatki/a2c/a2c_dystrybutorzy) on the program's database emoa2c
     /// through the SQL Server stand-in: "Usuwanie produktów" removes the shop's products of the
-    /// selected distributor and leaves those of the others.
+    /// selected distributor and leaves those of the others, and the parameters that the others share.
     /// </summary>
     public class DystrybutorzyTests
     {
@@ -60,6 +60,41 @@ namespace Welvavo.Tests.A2c004
             Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty_Ceny WHERE pc_Produkt = @p0", usuwany)));
             Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty WHERE p_Id = @p0", zostaje)));
             Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty_Ceny WHERE pc_Produkt = @p0", zostaje)));
+        }
+
+        [Fact]
+        public void DeletingProductsKeepsAParameterThatAKeptProductShares()
+        {
+            Settings.SqlStandIn.ProgramDatabase();
+            var rnd = new Random();
+            int sklep = rnd.Next(100000, 900000);
+            int dystrybutor = rnd.Next(100000, 900000);
+            int usuwany = Produkt(sklep, "A-" + sklep, dystrybutor);
+            int zostaje = Produkt(sklep, "B-" + sklep, dystrybutor + 1);
+            // one definition "Kolor" of the shop, each product with its own value of it
+            int parametr = Convert.ToInt32(Sql("INSERT INTO parametry (par_Sklep, par_Nazwa) VALUES (@p0, 'Kolor'); SELECT CAST(SCOPE_IDENTITY() AS int)", sklep));
+            foreach (int produkt in new[] { usuwany, zostaje })
+                Sql("INSERT INTO parametry_Wartosci (parw_Parametr, parw_Dystrybutor, parw_Wartosc, pw_Produkt) VALUES (@p0, 0, 'Czerwony', @p1); DECLARE @w int = SCOPE_IDENTITY();"
+                    + " INSERT INTO produkty_Parametr (pp_Produkt, pp_Parametr, pp_Wartosc) VALUES (@p1, @p0, @w)", parametr, produkt);
+
+            using (var form = new a2c_dystrybutorzy(connStr) { sklep = sklep })
+            {
+                const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                typeof(a2c_dystrybutorzy).GetField("typUsuwania", flags).SetValue(form, 2);
+                typeof(a2c_dystrybutorzy).GetField("dystrybutor", flags).SetValue(form, dystrybutor);
+                var worker = (BackgroundWorker)typeof(a2c_dystrybutorzy).GetField("bwUsuwanie", flags).GetValue(form);
+                worker.RunWorkerCompleted -= (RunWorkerCompletedEventHandler)Delegate.CreateDelegate(typeof(RunWorkerCompletedEventHandler), form, "bwUsuwanie_RunWorkerCompleted");
+                worker.RunWorkerAsync();
+                DateTime end = DateTime.Now.AddSeconds(60);
+                while (worker.IsBusy && DateTime.Now < end)
+                    Application.DoEvents();
+                Assert.Equal(string.Empty, typeof(a2c_dystrybutorzy).GetField("errMsg", flags).GetValue(form));
+            }
+
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty WHERE p_Id = @p0", usuwany)));
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM parametry_Wartosci WHERE pw_Produkt = @p0", usuwany)));
+            Assert.Equal("Kolor Czerwony", Sql("SELECT par.par_Nazwa + ' ' + w.parw_Wartosc FROM produkty_Parametr pp JOIN parametry par ON par.par_Id = pp.pp_Parametr"
+                + " JOIN parametry_Wartosci w ON w.parw_Id = pp.pp_Wartosc WHERE pp.pp_Produkt = @p0", zostaje));
         }
 
         [Fact]

@@ -114,6 +114,15 @@ namespace Welvavo.formatki.a2c
                                 }
                             });
 
+                            // Definitions are shared and values are linked by pp_Wartosc: whatever a
+                            // product outside this chunk still uses stays.
+                            var idsPaczki = item.Select(p => p.p_Id).ToList();
+                            var idsParametrow = PR.Select(r => r.par_Id).ToList();
+                            var uzywane = dc.produkty_Parametr.Where(x => idsParametrow.Contains(x.pp_Parametr) && !idsPaczki.Contains(x.pp_Produkt))
+                                                              .Select(x => new { x.pp_Parametr, x.pp_Wartosc }).ToList();
+                            PR = PR.Where(r => !uzywane.Any(u => u.pp_Parametr == r.par_Id)).ToList();
+                            PW = PW.Where(w => !uzywane.Any(u => u.pp_Wartosc == w.parw_Id)).ToList();
+
                             var produkty_skleepBulk = (from p in item
                                                        join psk in dc.produkty_sklep.Where(x => x.psk_Dystrybutor == dystrybutor && x.psk_Sklep == sklep) on p.p_Id equals psk.psk_Produkt
                                                        select psk).ToList();
@@ -194,6 +203,15 @@ namespace Welvavo.formatki.a2c
                                                 select ss);
                                 }
                             });
+
+                            // Definitions are shared and values are linked by pp_Wartosc: whatever a
+                            // product outside this chunk still uses stays.
+                            var idsPaczki = item.Select(p => p.p_Id).ToList();
+                            var idsParametrow = PR.Select(r => r.par_Id).ToList();
+                            var uzywane = dc.produkty_Parametr.Where(x => idsParametrow.Contains(x.pp_Parametr) && !idsPaczki.Contains(x.pp_Produkt))
+                                                              .Select(x => new { x.pp_Parametr, x.pp_Wartosc }).ToList();
+                            PR = PR.Where(r => !uzywane.Any(u => u.pp_Parametr == r.par_Id)).ToList();
+                            PW = PW.Where(w => !uzywane.Any(u => u.pp_Wartosc == w.parw_Id)).ToList();
 
                             var produkty_skleepBulk = (from p in item
                                                        join psk in dc.produkty_sklep on p.p_Id equals psk.psk_Produkt
