@@ -12,7 +12,7 @@ namespace Welvavo.Tests.A2c004
     /// <summary>
     /// The category screen (formatki/a2c/a2c_kategoria) on the program's database emoa2c through the
     /// SQL Server stand-in: the tree shows the shop's distributors with their categories, a click on
-    /// a category shows its margin ranges. Opened from the menu (shop 0, the shop stand-in answering):
+    /// a category shows its margin ranges, unticking a distributor switches its categories off in this shop only. Opened from the menu (shop 0, the shop stand-in answering):
     /// the tree loads with the shop's categories; a margin range typed is saved when the user leaves its row.
     /// </summary>
     public class KategorieTests
@@ -79,6 +79,53 @@ namespace Welvavo.Tests.A2c004
                 Assert.Equal(new[] { 15m, 0m, 100m }, new[] { 1, 2, 3 }.Select(i => Convert.ToDecimal(zakres.Cells[i].Value)).ToArray());
                 form.Close();
             }
+        }
+
+        [Fact]
+        public void UntickingADistributorSwitchesOffItsCategoriesOnlyInThisShop()
+        {
+            int sklep = new Random().Next(100000, 900000);
+            int inny = sklep + 1;
+            int dystrybutor = sklep;
+            Sql("INSERT INTO sl_dystrybutor (dyst_Id, dyst_Nazwa) VALUES (@p0, @p1)", dystrybutor, "D" + dystrybutor);
+            Sql("INSERT INTO dystrybutor_sklep (dysts_Sklep, dysts_Dystrybutor) VALUES (@p0, @p2), (@p1, @p2)", sklep, inny, dystrybutor);
+            int tutaj = Kategoria(sklep, dystrybutor, "RTV", 0, 1);
+            int tam = Kategoria(inny, dystrybutor, "RTV", 0, 1);
+
+            var messages = new System.Collections.Generic.List<string>();
+            using (var form = new a2c_kategoria(connStr) { sklep = sklep })
+            using (var timer = new Timer { Interval = 100 })
+            {
+                form.Show();
+                var load = Field<BackgroundWorker>(form, "bWLoad");
+                TreeView tree = Field<TreeView>(form, "tVKategorie");
+                DateTime end = DateTime.Now.AddSeconds(30);
+                while ((load.IsBusy || tree.Nodes.Count == 0) && DateTime.Now < end)
+                    Application.DoEvents();
+                TreeNode node = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "D" + dystrybutor);
+
+                // The user unticks the distributor: "No" to ticking, "Yes" to switching all of its products off.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox") && f.Visible).ToList())
+                    {
+                        string text = (string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                        if (!messages.Contains(text)) messages.Add(text);
+                        Button answer = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == (text.StartsWith("Zaznaczasz/odznaczasz") ? "No" : "Yes"));
+                        if (answer != null) answer.PerformClick(); else f.Close();
+                    }
+                };
+                timer.Start();
+                typeof(a2c_kategoria).GetMethod("tVKategorie_AfterCheck", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { tree, new TreeViewEventArgs(node, TreeViewAction.ByMouse) });
+                end = DateTime.Now.AddSeconds(30);
+                while ((load.IsBusy || tree.Nodes.Count == 0) && DateTime.Now < end)
+                    Application.DoEvents();
+                form.Close();
+            }
+            Assert.Equal(2, messages.Count);
+            Assert.False(Convert.ToBoolean(Sql("SELECT Eksport FROM a2c_HierarchiaKategoriiUstawKat WHERE ust_Id = @p0 AND kat_Id = @p1", sklep, tutaj)));
+            Assert.True(Convert.ToBoolean(Sql("SELECT Eksport FROM a2c_HierarchiaKategoriiUstawKat WHERE ust_Id = @p0 AND kat_Id = @p1", inny, tam)));
         }
 
         /// <summary>Shop 0, as the menu opens the screen, with two distributors and a category of each.</summary>

@@ -1765,6 +1765,7 @@ namespace Welvavo.formatki.a2c
                                             {
                                                 cmd.Transaction = tran;
                                                 cmd.CommandType = CommandType.StoredProcedure;
+                                                cmd.Parameters.Add("@dyst", SqlDbType.Int).Value = sklep;
                                                 cmd.Parameters.Add("@dystn", SqlDbType.NVarChar, 50).Value =
                                                     e.Node.Text;
                                                 cmd.Parameters.Add("@wybrany", SqlDbType.Bit).Value = false;
