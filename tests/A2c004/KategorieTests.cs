@@ -13,7 +13,8 @@ namespace Welvavo.Tests.A2c004
     /// The category screen (formatki/a2c/a2c_kategoria) on the program's database emoa2c through the
     /// SQL Server stand-in: the tree shows the shop's distributors with their categories, a click on
     /// a category shows its margin ranges, unticking a distributor switches its categories off in this shop only. Opened from the menu (shop 0, the shop stand-in answering):
-    /// the tree loads with the shop's categories; a margin range typed is saved when the user leaves its row.
+    /// the tree loads with the shop's categories; a margin range typed is saved when the user leaves its row; the shop
+    /// category dialog closed without a choice leaves the mapping.
     /// </summary>
     public class KategorieTests
     {
@@ -188,6 +189,35 @@ namespace Welvavo.Tests.A2c004
                 click();
                 Assert.Equal(new[] { 15m, 12m }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToDecimal(r.Cells["katm_Marza"].Value)));
             }
+        }
+
+        [Fact]
+        public void ClosingTheShopCategoryDialogWithoutAChoiceKeepsTheMapping()
+        {
+            int agd = Sklep0()[0];
+            // mapped to the shop stand-in's category "Dom" (Id 10)
+            Sql("UPDATE a2c_kategorie SET kato_KategoriaSklepu = 10 WHERE kat_Id = @p0", agd);
+            using (var menu = new MenuScreen("Kategorie"))
+            using (var timer = new Timer { Interval = 100 })
+            {
+                TreeNode node = Drzewo(menu).Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "D9201").Nodes[0];
+                typeof(a2c_kategoria).GetMethod("tVKategorie_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(menu.Screen, new object[] { node.TreeView, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
+                ComboBox combo = menu.Field<ComboBox>("cBkategoria");
+                Assert.Equal("Dom", combo.SelectedItem);
+                // The user opens the shop category dialog and closes it without choosing.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.OfType<a_kategoria_sklep>().Where(f => f.Visible).ToList())
+                        f.Close();
+                };
+                timer.Start();
+                typeof(a2c_kategoria).GetMethod("cBkategoria_DropDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(menu.Screen, new object[] { combo, EventArgs.Empty });
+                Assert.Empty(menu.Messages);
+                Assert.Equal("Dom", combo.SelectedItem);
+            }
+            Assert.Equal(10, Convert.ToInt32(Sql("SELECT kato_KategoriaSklepu FROM a2c_kategorie WHERE kat_Id = @p0", agd)));
         }
 
         [Fact]

@@ -1403,6 +1403,8 @@ namespace Welvavo.formatki.a2c
             // The native drop-down is collapsed, and the shop category dialog is used instead.
             cmb.Height = 1;
 
+            // What the combo shows now, shown again when the dialog is closed without a choice.
+            object poprzednia = cmb.SelectedItem;
             cmb.Items.Clear();
 
             a_kategoria_sklep _a_kategoria_sklep = new a_kategoria_sklep();
@@ -1431,13 +1433,14 @@ namespace Welvavo.formatki.a2c
 
             cBkategoria.Items.Clear();
 
-            // An Id of "-1" means nothing was chosen. It still parses to -1, and that value is
-            // stored as the mapping below.
+            // An Id of "-1" means nothing was chosen: the stored mapping stays as it was, and the
+            // combo shows again what it showed.
             if (_a_kategoria_sklep.Id == "-1")
             {
                 const string opcja = "brak kategorii. Wskaż kategorię ->";
-                cBkategoria.Items.Add(opcja);
-                cBkategoria.SelectedItem = opcja;
+                cBkategoria.Items.Add(poprzednia ?? opcja);
+                cBkategoria.SelectedItem = poprzednia ?? opcja;
+                return;
             }
             else
             {
