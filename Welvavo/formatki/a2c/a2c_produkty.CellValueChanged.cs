@@ -46,9 +46,7 @@ namespace Welvavo.formatki.a2c
                 // behind them.
                 if (e.RowIndex >= 0)
                 {
-                    // Edits to any other column are not saved. "Ceneo Cena" and "ERLI Cena" match
-                    // no case below, so they fall through to the default branch and rewrite the
-                    // shop ID from the pSklepID cell.
+                    // Edits to any other column are not saved.
                     if (dc.Name == "Eksport" || dc.Name == "Promocja" || dc.Name == "Nowosc" || dc.Name == "Bestseller" || dc.Name == "Nazwa" || dc.Name == "EAN" || dc.Name == "Marza" || dc.Name == "VAT" || dc.Name == "CenaUstalona" || dc.Name == "IdS" || dc.Name == "Ceneo Status" || dc.Name == "Ceneo Cena" || dc.Name == "ERLI Status" || dc.Name == "ERLI Cena")
                     {
                         // A new context per edit, so every database change made by a case is
@@ -238,11 +236,13 @@ namespace Welvavo.formatki.a2c
                                     product.CenaSprzedazy = product.CenaZakupu.GetPrice(new objekty.ExtensionMethods.input { grosik = aktZaokraglenieGrosik, marza = marza, kategoria = product.KategoriaId ?? 0, large = aktOplataLarge, oplata = product.Oplata, round = aktZaokraglenie, sklep = Sklep, ustalona = product.CenaUstalona, vat = product.VAT, xKategorie = new List<kategorie>(), xKategorieMarze = new List<kategorie_Marza>(), xMarze = new List<marza>() });
                                     product.CenaBrutto = product.CenaZakupu.GetPriceBrutto(new objekty.ExtensionMethods.input { grosik = aktZaokraglenieGrosik, marza = marza, kategoria = product.KategoriaId ?? 0, large = aktOplataLarge, oplata = product.Oplata, round = aktZaokraglenie, sklep = Sklep, ustalona = product.CenaUstalona, vat = product.VAT, xKategorie = new List<kategorie>(), xKategorieMarze = new List<kategorie_Marza>(), xMarze = new List<marza>() });
                                     break;
-                                // These status columns are listed in the filter but nothing is
-                                // saved for them.
+                                // These status and price columns are listed in the filter but
+                                // nothing is saved for them.
                                 case "Ceneo Status":
+                                case "Ceneo Cena":
                                     break;
                                 case "ERLI Status":
+                                case "ERLI Cena":
                                     break;
                                 case "VAT":
                                     // An unparsable VAT is ignored entirely: nothing is written
