@@ -379,7 +379,7 @@ namespace Welvavo.formatki.a2c
                                                                 {
                                                                     // The unit, when present, is added to the
                                                                     // description text of the parameter value.
-                                                                    Opis = Opis + " (" + _parametr.JM;
+                                                                    Opis = Opis + " (" + _parametr.JM + ")";
                                                                 }
 
                                                                 listaDoParametryEksport.Add(new ParametrHelper
