@@ -311,7 +311,7 @@ namespace Welvavo.formatki.a2c
 
                 using (SqlCommand sqlSelect = new SqlCommand("SELECT * FROM vymiataczDANE", Conn))
                 {
-                    sqlSelect.CommandType = CommandType.StoredProcedure;
+                    sqlSelect.CommandType = CommandType.Text;
                     using (SqlDataAdapter oda = new SqlDataAdapter(sqlSelect))
                     {
                         sqlSelect.Parameters.Add("?", System.Data.SqlDbType.Int).Value = Dystrybutor;
