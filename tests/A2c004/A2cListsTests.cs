@@ -135,6 +135,19 @@ namespace Welvavo.Tests.A2c004
             }
         }
 
+        [Fact]
+        public void TextTypedIntoTheAttributeTranslationsSearchBoxesAfterAFailedLoadIsTaken()
+        {
+            // the screen's SQL comes from hidden strings, so its load fails and says so
+            using (var menu = new MenuScreen("Tłumaczenia atrybutów"))
+            {
+                menu.WaitFor(() => menu.Messages.Count > 0);
+                menu.Field<TextBox>("txtSzukaj").Text = "kolor";
+                menu.Field<TextBox>("txtNazwa").Text = "rozmiar";
+                Assert.Single(menu.Messages);
+            }
+        }
+
         private static string[] Rows(string sql)
         {
             using (var table = new System.Data.DataTable())

@@ -223,6 +223,8 @@ namespace Welvavo.formatki.a2c
         private void tSTxtSzukaj_TextChanged(object sender, EventArgs e)
         {
             TextBox sendingBox = (TextBox)sender;
+            // After a failed load ds is null and there is nothing to filter.
+            if (ds == null) return;
 
             DataView dv = ds.Tables[SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1193833481 ^ -1193956363)].DefaultView;
 
@@ -244,6 +246,7 @@ namespace Welvavo.formatki.a2c
         private void tSTxtSzukaj2_TextChanged(object sender, EventArgs e)
         {
             TextBox sendingBox = (TextBox)sender;
+            if (ds == null) return;
 
             DataView dv = ds.Tables[SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(~842783901 ^ -842660922)].DefaultView;
 
