@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Welvavo.formatki;
 using System.Drawing.Imaging;
+using emoToolKit.ExtensionMethods.DataTable;
 
 namespace Welvavo.formatki.a2c
 {
@@ -236,10 +237,9 @@ namespace Welvavo.formatki.a2c
                 return;
             }
 
-            // The typed text goes into the RowFilter expression as it is. Characters that have a
-            // meaning in DataView filter syntax, such as a single quote, are taken as part of the
-            // expression.
-            dv.RowFilter = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(~2082687598 ^ -2082564209), sendingBox.Text);
+            // The typed text goes into the RowFilter expression with its quotes doubled and the
+            // LIKE wildcards [ ] * % escaped, so it is matched as written.
+            dv.RowFilter = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(~2082687598 ^ -2082564209), sendingBox.Text.Replace("'", "''").EscapeLikeValue());
             this.dgvAtrybuty.DataSource = dv;
         }
 
@@ -256,7 +256,7 @@ namespace Welvavo.formatki.a2c
                 return;
             }
 
-            dv.RowFilter = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1167450401 ^ -1167573875), sendingBox.Text);
+            dv.RowFilter = string.Format(SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1167450401 ^ -1167573875), sendingBox.Text.Replace("'", "''").EscapeLikeValue());
             this.dgvNazwy.DataSource = dv;
         }
 
