@@ -121,5 +121,20 @@ INSERT INTO tw_Stan (st_TowId, st_MagId, st_Stan) VALUES (1, 1, 10)");
                 Assert.Equal(36.9m, Convert.ToDecimal(Wartosc(sql, "SELECT dok_WartBrutto FROM dok__Dokument")));
             }
         }
+
+        /// <summary>
+        /// The Navireo connection's Open on a database without the operators' table: the look-up
+        /// of the operator throws an error that is no network error, and Open reports its text.
+        /// </summary>
+        [Fact]
+        public void AFailedOpenOfTheNavireoConnectionReportsItsError()
+        {
+            var b = new SqlConnectionStringBuilder(SqlStandIn.ConnStr("SubiektGT"));
+            var domyslna = new ImportNexoTests.Konfiguracja { Server = b.DataSource, DatabaseName = b.InitialCatalog, UserName = b.UserID, Password = b.Password, AppUserName = "Szef" };
+            var conn = new lormeVan.Set.Connection.Navireo { Dane = new Wejcie { AppConfig = new ImportNexoTests.Konfiguracja(), DefaultConfig = domyslna, IdUstawienia = 77 } };
+
+            Assert.False(conn.Open(null));
+            Assert.False(string.IsNullOrEmpty(conn.ErrMsg));
+        }
     }
 }

@@ -196,7 +196,7 @@ namespace lormeVan.Set.Connection
                     {
                         this.ErrMsg = GetError(ex.InnerException.Message);
                     }
-                    if (this.ErrMsg == string.Empty)
+                    if (string.IsNullOrEmpty(this.ErrMsg))
                     {
                         this.ErrMsg = ex.Message;
                     }
