@@ -164,7 +164,7 @@ namespace lormeVan.Set.Connection
                         {
                             // A failed login removes finalization rows left by other sessions that
                             // hold locks, then passes the exception to the waiting thread.
-                            RemoveLog(AppConnStr);
+                            RemoveLog(ConnStr);
                             source.SetException(ex);
                             zwrot = false;
                             // Sets ErrMsg here so that the outer catch keeps this text and does
