@@ -136,5 +136,20 @@ INSERT INTO tw_Stan (st_TowId, st_MagId, st_Stan) VALUES (1, 1, 10)");
             Assert.False(conn.Open(null));
             Assert.False(string.IsNullOrEmpty(conn.ErrMsg));
         }
+
+        /// <summary>
+        /// The Navireo connection on a server that does not answer: Open fails, and the connection
+        /// is still disposed of (as a using block does) without an error.
+        /// </summary>
+        [Fact]
+        public void TheNavireoConnectionIsDisposedAfterAnOpenThatFoundNoServer()
+        {
+            var b = new SqlConnectionStringBuilder(SqlStandIn.ConnStr("SubiektGT"));
+            var domyslna = new ImportNexoTests.Konfiguracja { Server = "127.0.0.1,1", DatabaseName = b.InitialCatalog, UserName = b.UserID, Password = b.Password, AppUserName = "Szef" };
+            var conn = new lormeVan.Set.Connection.Navireo { Dane = new Wejcie { AppConfig = new ImportNexoTests.Konfiguracja(), DefaultConfig = domyslna, IdUstawienia = 77 } };
+
+            Assert.False(conn.Open(null));
+            conn.Dispose();
+        }
     }
 }

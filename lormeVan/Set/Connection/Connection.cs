@@ -207,7 +207,7 @@ namespace lormeVan.Set.Connection
 
         public void Dispose()
         {
-            this.Dane.sqlConn.Close();
+            if (this.Dane.sqlConn != null) this.Dane.sqlConn.Close();
             this.Dane.sqlConn = null;
             this.mp = null;
             this.danePolaczenia = null;
