@@ -30,18 +30,9 @@ namespace Welvavo.Tests.A2c004
             return id;
         }
 
-        [Fact]
-        public void DeletingProductsRemovesOnlyTheSelectedDistributorsProducts()
+        /// <summary>The distributor's products deleted through the screen's worker (typUsuwania 2), without its completion message.</summary>
+        private void UsunProduktyDystrybutora(int sklep, int dystrybutor)
         {
-            // The deletion reads the program's configured database (Main.GetConnemoDB), not the form's.
-            Settings.SqlStandIn.ProgramDatabase();
-            var rnd = new Random();
-            int sklep = rnd.Next(100000, 900000);
-            int dystrybutor = rnd.Next(100000, 900000);
-            int inny = dystrybutor + 1;
-            int usuwany = Produkt(sklep, "A-" + sklep, dystrybutor);
-            int zostaje = Produkt(sklep, "B-" + sklep, inny);
-
             using (var form = new a2c_dystrybutorzy(connStr) { sklep = sklep })
             {
                 const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
@@ -55,6 +46,21 @@ namespace Welvavo.Tests.A2c004
                     Application.DoEvents();
                 Assert.Equal(string.Empty, typeof(a2c_dystrybutorzy).GetField("errMsg", flags).GetValue(form));
             }
+        }
+
+        [Fact]
+        public void DeletingProductsRemovesOnlyTheSelectedDistributorsProducts()
+        {
+            // The deletion reads the program's configured database (Main.GetConnemoDB), not the form's.
+            Settings.SqlStandIn.ProgramDatabase();
+            var rnd = new Random();
+            int sklep = rnd.Next(100000, 900000);
+            int dystrybutor = rnd.Next(100000, 900000);
+            int inny = dystrybutor + 1;
+            int usuwany = Produkt(sklep, "A-" + sklep, dystrybutor);
+            int zostaje = Produkt(sklep, "B-" + sklep, inny);
+
+            UsunProduktyDystrybutora(sklep, dystrybutor);
 
             Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty WHERE p_Id = @p0", usuwany)));
             Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty_Ceny WHERE pc_Produkt = @p0", usuwany)));
@@ -77,19 +83,7 @@ namespace Welvavo.Tests.A2c004
                 Sql("INSERT INTO parametry_Wartosci (parw_Parametr, parw_Dystrybutor, parw_Wartosc, pw_Produkt) VALUES (@p0, 0, 'Czerwony', @p1); DECLARE @w int = SCOPE_IDENTITY();"
                     + " INSERT INTO produkty_Parametr (pp_Produkt, pp_Parametr, pp_Wartosc) VALUES (@p1, @p0, @w)", parametr, produkt);
 
-            using (var form = new a2c_dystrybutorzy(connStr) { sklep = sklep })
-            {
-                const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
-                typeof(a2c_dystrybutorzy).GetField("typUsuwania", flags).SetValue(form, 2);
-                typeof(a2c_dystrybutorzy).GetField("dystrybutor", flags).SetValue(form, dystrybutor);
-                var worker = (BackgroundWorker)typeof(a2c_dystrybutorzy).GetField("bwUsuwanie", flags).GetValue(form);
-                worker.RunWorkerCompleted -= (RunWorkerCompletedEventHandler)Delegate.CreateDelegate(typeof(RunWorkerCompletedEventHandler), form, "bwUsuwanie_RunWorkerCompleted");
-                worker.RunWorkerAsync();
-                DateTime end = DateTime.Now.AddSeconds(60);
-                while (worker.IsBusy && DateTime.Now < end)
-                    Application.DoEvents();
-                Assert.Equal(string.Empty, typeof(a2c_dystrybutorzy).GetField("errMsg", flags).GetValue(form));
-            }
+            UsunProduktyDystrybutora(sklep, dystrybutor);
 
             Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM produkty WHERE p_Id = @p0", usuwany)));
             Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM parametry_Wartosci WHERE pw_Produkt = @p0", usuwany)));

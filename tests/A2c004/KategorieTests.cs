@@ -39,6 +39,17 @@ namespace Welvavo.Tests.A2c004
             return id;
         }
 
+        /// <summary>The screen's category tree once its load has finished.</summary>
+        private static TreeView Drzewo(a2c_kategoria form)
+        {
+            var load = Field<BackgroundWorker>(form, "bWLoad");
+            TreeView tree = Field<TreeView>(form, "tVKategorie");
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while ((load.IsBusy || tree.Nodes.Count == 0) && DateTime.Now < end)
+                Application.DoEvents();
+            return tree;
+        }
+
         [Fact]
         public void TheTreeShowsTwoDistributorsCategoriesAndACategorysMargins()
         {
@@ -57,11 +68,7 @@ namespace Welvavo.Tests.A2c004
             using (var form = new a2c_kategoria(connStr) { sklep = sklep })
             {
                 form.Show();
-                var load = Field<BackgroundWorker>(form, "bWLoad");
-                TreeView tree = Field<TreeView>(form, "tVKategorie");
-                DateTime end = DateTime.Now.AddSeconds(30);
-                while ((load.IsBusy || tree.Nodes.Count == 0) && DateTime.Now < end)
-                    Application.DoEvents();
+                TreeView tree = Drzewo(form);
                 Assert.Equal(string.Empty, Field<string>(form, "errMsg"));
 
                 TreeNode root = tree.Nodes[0];
@@ -98,11 +105,7 @@ namespace Welvavo.Tests.A2c004
             using (var timer = new Timer { Interval = 100 })
             {
                 form.Show();
-                var load = Field<BackgroundWorker>(form, "bWLoad");
-                TreeView tree = Field<TreeView>(form, "tVKategorie");
-                DateTime end = DateTime.Now.AddSeconds(30);
-                while ((load.IsBusy || tree.Nodes.Count == 0) && DateTime.Now < end)
-                    Application.DoEvents();
+                TreeView tree = Drzewo(form);
                 TreeNode node = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "D" + dystrybutor);
 
                 // The user unticks the distributor: "No" to ticking, "Yes" to switching all of its products off.
@@ -119,9 +122,7 @@ namespace Welvavo.Tests.A2c004
                 timer.Start();
                 typeof(a2c_kategoria).GetMethod("tVKategorie_AfterCheck", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(form, new object[] { tree, new TreeViewEventArgs(node, TreeViewAction.ByMouse) });
-                end = DateTime.Now.AddSeconds(30);
-                while ((load.IsBusy || tree.Nodes.Count == 0) && DateTime.Now < end)
-                    Application.DoEvents();
+                Drzewo(form); // the reload that the untick starts
                 form.Close();
             }
             Assert.Equal(2, messages.Count);

@@ -33,6 +33,34 @@ namespace Welvavo.Tests.Welvavo004
             return timer;
         }
 
+        /// <summary>
+        /// Fills in a product update (rBUpdate: the update's radio button; ukryj: hide the products not
+        /// updated and those out of stock) repeated every value unit, run as "user" with password
+        /// "haslo", and saves it. Returns the password box's text after the save.
+        /// </summary>
+        private static string Zapisz(string taskName, string rBUpdate, string unit, decimal value, bool ukryj = false)
+        {
+            using (var form = new formatki.automat.TaskScheduler { NazwaUstawienia = "Sklep1" })
+            using (Timer timer = CloseMessageBoxes())
+            {
+                form.Show();
+                Field<CheckBox>(form, "cBUpdateProducts").Checked = true;
+                Field<RadioButton>(form, rBUpdate).Checked = true;
+                if (ukryj)
+                {
+                    Field<CheckBox>(form, "cBHideNotUpdated").Checked = true;
+                    Field<CheckBox>(form, "cBHideQuantityZero").Checked = true;
+                }
+                Field<ComboBox>(form, "cBTimeUnit").Text = unit;
+                Field<NumericUpDown>(form, "nUTimeValue").Value = value;
+                Field<TextBox>(form, "tBTaskName").Text = taskName;
+                Field<TextBox>(form, "tBUserWindows").Text = "user";
+                Field<TextBox>(form, "tBUserPassword").Text = "haslo";
+                Field<Button>(form, "butZapisz").PerformClick();
+                return Field<TextBox>(form, "tBUserPassword").Text;
+            }
+        }
+
         [Fact]
         public void SaveRegistersATaskWhoseCommandLineCarriesTheChosenUpdateAndTheDatabase()
         {
@@ -44,21 +72,7 @@ namespace Welvavo.Tests.Welvavo004
             string taskName = "test" + Guid.NewGuid().ToString("N").Substring(0, 8);
             try
             {
-                using (var form = new formatki.automat.TaskScheduler { NazwaUstawienia = "Sklep1" })
-                using (Timer timer = CloseMessageBoxes())
-                {
-                    form.Show();
-                    Field<CheckBox>(form, "cBUpdateProducts").Checked = true;
-                    Field<RadioButton>(form, "rBUpdateFull").Checked = true;
-                    Field<CheckBox>(form, "cBHideNotUpdated").Checked = true;
-                    Field<CheckBox>(form, "cBHideQuantityZero").Checked = true;
-                    Field<ComboBox>(form, "cBTimeUnit").Text = "Godziny";
-                    Field<NumericUpDown>(form, "nUTimeValue").Value = 2;
-                    Field<TextBox>(form, "tBTaskName").Text = taskName;
-                    Field<TextBox>(form, "tBUserWindows").Text = "user";
-                    Field<TextBox>(form, "tBUserPassword").Text = "haslo";
-                    Field<Button>(form, "butZapisz").PerformClick();
-                }
+                Zapisz(taskName, "rBUpdateFull", "Godziny", 2, true);
 
                 Task task = new TaskService().GetTask(@"\Welvavo\Sklep1\" + taskName);
                 Assert.NotNull(task);
@@ -91,19 +105,7 @@ namespace Welvavo.Tests.Welvavo004
         public void SaveRepeatsTheTaskInTheChosenUnitOfYears()
         {
             string taskName = "test" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            using (var form = new formatki.automat.TaskScheduler { NazwaUstawienia = "Sklep1" })
-            using (Timer timer = CloseMessageBoxes())
-            {
-                form.Show();
-                Field<CheckBox>(form, "cBUpdateProducts").Checked = true;
-                Field<RadioButton>(form, "rBUpdateFast").Checked = true;
-                Field<ComboBox>(form, "cBTimeUnit").Text = "lata";
-                Field<NumericUpDown>(form, "nUTimeValue").Value = 2;
-                Field<TextBox>(form, "tBTaskName").Text = taskName;
-                Field<TextBox>(form, "tBUserWindows").Text = "user";
-                Field<TextBox>(form, "tBUserPassword").Text = "haslo";
-                Field<Button>(form, "butZapisz").PerformClick();
-            }
+            Zapisz(taskName, "rBUpdateFast", "lata", 2);
 
             DailyTrigger trigger = Assert.IsType<DailyTrigger>(new TaskService().GetTask(@"\Welvavo\Sklep1\" + taskName).Definition.Triggers.Single());
             Assert.Equal(TimeSpan.FromDays(2 * 365), trigger.Repetition.Interval);
@@ -112,17 +114,7 @@ namespace Welvavo.Tests.Welvavo004
         [Fact]
         public void SaveWithoutATimeUnitKeepsThePasswordAsTyped()
         {
-            using (var form = new formatki.automat.TaskScheduler { NazwaUstawienia = "Sklep1" })
-            using (Timer timer = CloseMessageBoxes())
-            {
-                form.Show();
-                Field<CheckBox>(form, "cBUpdateProducts").Checked = true;
-                Field<TextBox>(form, "tBTaskName").Text = "test" + Guid.NewGuid().ToString("N").Substring(0, 8);
-                Field<TextBox>(form, "tBUserWindows").Text = "user";
-                Field<TextBox>(form, "tBUserPassword").Text = "haslo";
-                Field<Button>(form, "butZapisz").PerformClick();
-                Assert.Equal("haslo", Field<TextBox>(form, "tBUserPassword").Text);
-            }
+            Assert.Equal("haslo", Zapisz("test" + Guid.NewGuid().ToString("N").Substring(0, 8), "rBUpdateFast", "", 2));
         }
 
         [Fact]
@@ -134,18 +126,7 @@ namespace Welvavo.Tests.Welvavo004
             string taskName = "test" + Guid.NewGuid().ToString("N").Substring(0, 8);
             try
             {
-                using (var form = new formatki.automat.TaskScheduler { NazwaUstawienia = "Sklep1" })
-                using (Timer timer = CloseMessageBoxes())
-                {
-                    form.Show();
-                    Field<CheckBox>(form, "cBUpdateProducts").Checked = true;
-                    Field<RadioButton>(form, "rBUpdateFast").Checked = true;
-                    Field<ComboBox>(form, "cBTimeUnit").Text = "Godziny";
-                    Field<TextBox>(form, "tBTaskName").Text = taskName;
-                    Field<TextBox>(form, "tBUserWindows").Text = "user";
-                    Field<TextBox>(form, "tBUserPassword").Text = "haslo";
-                    Field<Button>(form, "butZapisz").PerformClick();
-                }
+                Zapisz(taskName, "rBUpdateFast", "Godziny", 2);
 
                 ExecAction action = Assert.IsType<ExecAction>(new TaskService().GetTask(@"\Welvavo\Sklep1\" + taskName).Definition.Actions.Single());
                 DbConfigParameters.cmdServer = DbConfigParameters.cmdDatabase = null;
