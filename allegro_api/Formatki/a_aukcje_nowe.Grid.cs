@@ -90,9 +90,13 @@ namespace allegro_api.Formatki
                                 int LimitDziennyInt = 0;
                                 // LimitDzienny.ToString() of a rounded decimal has no fractional
                                 // digits, so the parse succeeds. Outside the int range it fails
-                                // and the cell gets 0.
+                                // and the cell gets 0. Setting the cell raises this event again,
+                                // which saves this row's limit. With the bulk update checked that
+                                // pass would write this row's limit into every row, so the loop
+                                // below sets and saves each row's own limit instead.
                                 int.TryParse(LimitDzienny.ToString(), out LimitDziennyInt);
-                                dgv.Rows[e.RowIndex].Cells["LimitDzienny"].Value = LimitDziennyInt;
+                                if (!chkAktualizujKolumne.Checked)
+                                    dgv.Rows[e.RowIndex].Cells["LimitDzienny"].Value = LimitDziennyInt;
                             }
 
                             textSql = string.Empty;
@@ -141,8 +145,9 @@ namespace allegro_api.Formatki
                                                 // so the division by 100 is decimal and not integer
                                                 // or string arithmetic. The result is rounded to a
                                                 // whole number and stored in
-                                                // OgraniczenieDziennieStr.
-                                                textSql = string.Format("UPDATE #FRMPREFIX#_PRODUKTY SET {0} = @Wartosc, OgraniczenieDziennieStr = CAST(ROUND(OgraniczenieDziennie * CAST(@Wartosc AS DECIMAL(18,2)) / 100, 0) as int) WHERE IdAukcji = @IdAukcji AND IdProduktu = @IdProduktu", Kolumna);
+                                                // OgraniczenieDziennieStr. The row's own limit
+                                                // (@LimitDzienny) is stored in LimitDzienny.
+                                                textSql = string.Format("UPDATE #FRMPREFIX#_PRODUKTY SET {0} = @Wartosc, LimitDzienny = @LimitDzienny, OgraniczenieDziennieStr = CAST(ROUND(OgraniczenieDziennie * CAST(@Wartosc AS DECIMAL(18,2)) / 100, 0) as int) WHERE IdAukcji = @IdAukcji AND IdProduktu = @IdProduktu", Kolumna);
                                                 decimal Dostepne = 0, OgraniczenieProcent = 0;
                                                 decimal.TryParse(row.Cells["GointIlosc"].Value.ToString(), out Dostepne);
                                                 decimal.TryParse(Wartosc, out OgraniczenieProcent);
@@ -165,11 +170,13 @@ namespace allegro_api.Formatki
                                                 Comm.Parameters.Add("@ProgramId", SqlDbType.Int).Value = IdUstawienia;
                                                 Comm.Parameters.Add("@IdAukcji", SqlDbType.Int).Value = IdAukcji;
                                                 Comm.Parameters.Add("@IdProduktu", SqlDbType.Int).Value = IdProduktu;
-                                                // Every value is sent as NVarChar, whatever type the
-                                                // target column has. SQL Server converts it on
+                                                // The edited value is sent as NVarChar, whatever type
+                                                // the target column has. SQL Server converts it on
                                                 // assignment, so a value it cannot convert makes the
                                                 // statement fail.
                                                 Comm.Parameters.Add("@Wartosc", SqlDbType.NVarChar).Value = Wartosc;
+                                                if (col.Name == "OgraniczenieDziennie")
+                                                    Comm.Parameters.Add("@LimitDzienny", SqlDbType.Int).Value = row.Cells["LimitDzienny"].Value;
 
                                                 Comm.CommandType = System.Data.CommandType.Text;
                                                 Comm.ExecuteNonQuery();
