@@ -806,7 +806,8 @@ namespace allegro_api.Formatki
                             {
                                 // The first fill decides whether a download is needed. If nothing
                                 // is stored for the shop yet, the download happens even with both
-                                // flags off.
+                                // flags off. Rows of a previous load are cleared first, not added to.
+                                this.DSA.Tables["map"]?.Clear();
                                 int num = (int)sqlDataAdapter.Fill(this.DSA, "map");
                             }
                         }
