@@ -141,13 +141,11 @@ namespace allegro_api.Formatki
                                             // for each row from that row's own stock.
                                             if (col.Name == "OgraniczenieDziennie")
                                             {
-                                                // The @Wartosc percentage is cast to DECIMAL(18,2)
-                                                // so the division by 100 is decimal and not integer
-                                                // or string arithmetic. The result is rounded to a
-                                                // whole number and stored in
-                                                // OgraniczenieDziennieStr. The row's own limit
-                                                // (@LimitDzienny) is stored in LimitDzienny.
-                                                textSql = string.Format("UPDATE #FRMPREFIX#_PRODUKTY SET {0} = @Wartosc, LimitDzienny = @LimitDzienny, OgraniczenieDziennieStr = CAST(ROUND(OgraniczenieDziennie * CAST(@Wartosc AS DECIMAL(18,2)) / 100, 0) as int) WHERE IdAukcji = @IdAukcji AND IdProduktu = @IdProduktu", Kolumna);
+                                                // The row's own limit (@LimitDzienny: the row's stock
+                                                // times the percentage, rounded to a whole number, as
+                                                // computed below) is stored in LimitDzienny and in
+                                                // OgraniczenieDziennieStr.
+                                                textSql = string.Format("UPDATE #FRMPREFIX#_PRODUKTY SET {0} = @Wartosc, LimitDzienny = @LimitDzienny, OgraniczenieDziennieStr = @LimitDzienny WHERE IdAukcji = @IdAukcji AND IdProduktu = @IdProduktu", Kolumna);
                                                 decimal Dostepne = 0, OgraniczenieProcent = 0;
                                                 decimal.TryParse(row.Cells["GointIlosc"].Value.ToString(), out Dostepne);
                                                 decimal.TryParse(Wartosc, out OgraniczenieProcent);
