@@ -67,14 +67,18 @@ namespace allegro_api.Formatki
                             // The limit edited by hand may not exceed the available stock. A
                             // larger value is replaced by the stock rounded to a whole number.
                             // Setting the cell raises this event again; on that pass the value
-                            // fits, so nothing changes.
+                            // fits, so nothing changes. This pass then saves the new value, not
+                            // the one typed.
                             if (col.Name == "LimitDzienny")
                             {
                                 decimal LimitDzienny = 0, Dostepne = 0;
                                 decimal.TryParse(dgv.Rows[e.RowIndex].Cells["GointIlosc"].Value.ToString(), out Dostepne);
                                 decimal.TryParse(dgv.Rows[e.RowIndex].Cells["LimitDzienny"].Value.ToString(), out LimitDzienny);
                                 if (Dostepne < LimitDzienny)
+                                {
                                     dgv.Rows[e.RowIndex].Cells["LimitDzienny"].Value = Math.Round(Dostepne, 0);
+                                    Wartosc = cel.Value.ToString();
+                                }
                             }
                             else if (col.Name == "OgraniczenieDziennie")
                             {
