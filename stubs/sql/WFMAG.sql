@@ -92,7 +92,10 @@ CREATE TABLE ARTYKUL (
     RODZAJ varchar(20) NULL,
     STAN decimal(18,4) NOT NULL DEFAULT 0,
     CENA_ZAKUPU_NETTO decimal(18,4) NULL,
-    CENA_ZAKUPU_BRUTTO decimal(18,4) NULL
+    CENA_ZAKUPU_BRUTTO decimal(18,4) NULL,
+    PKWIU varchar(20) NULL,
+    KOD_CN varchar(20) NULL,
+    KOD_GTU varchar(20) NULL
 );
 GO
 -- The order tables that the WF-MAG order writer (003 Zamowienia.WFMAG) and erp_api.wapro name.

@@ -68,5 +68,20 @@ namespace Welvavo.Tests.TdsServer
                 Assert.False(read.s_Default.Value);
             }
         }
+
+        [Fact]
+        public void WfmagAdditionalCodesOfAnArticleKeepItsPkwiuCode()
+        {
+            string connStr = SqlStandIn.ConnStr("WFMAG");
+            int id = new Random().Next(100000, 999999);
+            SqlStandIn.Scalar(connStr, "INSERT INTO ARTYKUL (ID_ARTYKULU, ID_MAGAZYNU, NAZWA) VALUES (@p0, 1, 'Kubek')", id);
+            using (var conn = new System.Data.SqlClient.SqlConnection(connStr))
+            {
+                conn.Open();
+                var produkty = new erp_api.wapro.produkt.produkty(conn, null);
+                Assert.True(produkty.SeltatorGTSetDodatkoweKody(id, 1, "22.29.23.0", "GTU_06", "3924"), produkty.ErrMsg);
+            }
+            Assert.Equal("22.29.23.0", SqlStandIn.Scalar(connStr, "SELECT PKWIU FROM ARTYKUL WHERE ID_ARTYKULU = @p0", id));
+        }
     }
 }

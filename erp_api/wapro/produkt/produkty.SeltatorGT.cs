@@ -360,7 +360,7 @@ namespace erp_api.wapro.produkt
                 {
                     sql = string.Format(wapro.dataSource.SQL_SetDodatkoweKody, EscapeSqlLiteral(CNCode), EscapeSqlLiteral(GTUJPKCode), _IdProduktu, _magazynID);
 
-                    if (db.ExecuteCommand(sql) > 0)
+                    if (db.ExecuteCommand(sql, PKWiUCode) > 0)
                     {
                         ret = true;
                         this.ErrMsg = "Aktualizacja kodów produktu " + _IdProduktu.ToString() + " wykonana pomyślnie";
