@@ -1213,6 +1213,7 @@ namespace InsERT.Moria.Narzedzia.PolaWlasne2
     public interface IPolaWlasneAdv2Accessor
     {
         bool? PobierzWartoscTypuLogicznego(string nazwa);
+        string PobierzWartoscTypuTekst(string nazwa);
         int? PobierzWartoscTypuLiczbaCalkowita(string nazwa);
         void UstawWartoscTypuLiczbaCalkowita(string nazwa, long? wartosc);
         void UstawWartoscTypuLiczbaRzeczywista(string nazwa, decimal? wartosc);
@@ -1262,6 +1263,7 @@ namespace InsERT.Mox.DataAccess.EntityFramework
             }
 
             public bool? PobierzWartoscTypuLogicznego(string nazwa) { return Pobierz(nazwa) as bool?; }
+            public string PobierzWartoscTypuTekst(string nazwa) { return Pobierz(nazwa) as string; }
             public int? PobierzWartoscTypuLiczbaCalkowita(string nazwa) { object w = Pobierz(nazwa); return w == null ? (int?)null : Convert.ToInt32(w); }
             public void UstawWartoscTypuLiczbaCalkowita(string nazwa, long? wartosc) { Ustaw(nazwa, wartosc); }
             public void UstawWartoscTypuLiczbaRzeczywista(string nazwa, decimal? wartosc) { Ustaw(nazwa, wartosc); }

@@ -186,6 +186,25 @@ INSERT INTO uwagi (u_Sklep, u_Klucz, u_Kolejnosc, u_Widok, u_Tekst, u_BezPola) S
         }
 
         [Fact]
+        public void TheStatusTextThatUpdateProductWritesIsReportedAsSet()
+        {
+            // "Do poprawienia" is a text field: UpdateProduct writes the product's status there
+            sfera.polaWlasne.Add(new InsERT.Moria.PolaWlasne2.ZaawansowanePoleWlasne { TypObiektu = typeof(Asortyment), Nazwa = "Do poprawienia", Typ = InsERT.Moria.PolaWlasne2.TypSkalarnyZaawansowanegoPolaWlasnego.Tekst });
+            try
+            {
+                Assert.True(lormeVan.Set.Produkty.Nexo.UpdateProduct(sfera, new lormeVan.Set.Produkty.UpdProduct { ID = 1, Status = "popraw opis" }).Result);
+
+                var pole = lormeVan.Set.Produkty.Nexo.GetParametry(sfera, 1).Single();
+                Assert.Equal("Do poprawienia", pole.Message);
+                Assert.True(pole.Result);
+            }
+            finally
+            {
+                sfera.polaWlasne.Clear();
+            }
+        }
+
+        [Fact]
         public void TheInvoiceBatchToolGetsEachLoginValueAsOneArgument()
         {
             // the batch tool as a script that writes back, one message each, the arguments it got

@@ -99,8 +99,8 @@ namespace lormeVan.Set.Produkty
                 IEnumerable<InsERT.Moria.PolaWlasne2.IZaawansowanePoleWlasne> IZaawansowanePoleWlasne;
                 if (((Uchwyt)Conn).PodajObiektTypu<InsERT.Moria.PolaWlasne2.IZaawansowanePolaWlasne>().SprobujPobracZaawansowanePolaWlasne<InsERT.Moria.ModelDanych.Asortyment>(out IZaawansowanePoleWlasne))
                 {
-                    // Only these six yes/no fields are reported, in the order the field
-                    // definitions are returned. Fields that are not defined are left out.
+                    // Only these six fields are reported, in the order the field definitions
+                    // are returned. Fields that are not defined are left out.
                     var pwGlowne =
                         IZaawansowanePoleWlasne
                             .Where(x =>
@@ -132,8 +132,12 @@ namespace lormeVan.Set.Produkty
                         foreach (var pw in pwGlowne)
                         {
                             // An unset value comes back as null and is reported as false, so each
-                            // listed field always gives exactly one entry.
-                            bool? x = polewlasne.PobierzWartoscTypuLogicznego(pw.Nazwa);
+                            // listed field always gives exactly one entry. A text field, such as
+                            // "Do poprawienia" that UpdateProduct fills with the status, is read as
+                            // text and reported as true when it holds any.
+                            bool? x = pw.Typ == InsERT.Moria.PolaWlasne2.TypSkalarnyZaawansowanegoPolaWlasnego.Tekst
+                                ? !string.IsNullOrEmpty(polewlasne.PobierzWartoscTypuTekst(pw.Nazwa))
+                                : polewlasne.PobierzWartoscTypuLogicznego(pw.Nazwa);
                             result.Add(new State()
                             {
                                 Message = pw.Nazwa,
