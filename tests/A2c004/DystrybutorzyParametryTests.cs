@@ -196,6 +196,25 @@ namespace Welvavo.Tests.A2c004
         }
 
         [Fact]
+        public void AnOwnValueWhoseSaveFailsShowsTheError()
+        {
+            int produkt = Produkt("P-" + Guid.NewGuid().ToString("N"));
+            Parametr(produkt, 0, "Waga", "2 kg");
+            Parametry(produkt, f =>
+            {
+                // The database refuses the screen's login by the time the user edits the value.
+                f.ConnStr = connStr.Replace("Password=sa", "Password=zle");
+                var grid = Field<DataGridView>(f, "dGpar");
+                grid.CurrentCell = Wiersz(f, "Waga").Cells["varchar1"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "3 kg";
+                grid.EndEdit();
+            });
+            Assert.Single(messages);
+            Assert.Equal(new[] { "Waga=2 kg" }, Wlasne(produkt));
+        }
+
+        [Fact]
         public void ANewParameterIsAddedToTheOwnList()
         {
             int produkt = Produkt("P-" + Guid.NewGuid().ToString("N"));

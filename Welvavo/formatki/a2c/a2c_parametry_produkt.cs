@@ -385,6 +385,7 @@ namespace Welvavo.formatki.a2c
         catch (Exception exc)
         {
           this.errMsg = exc.Message;
+          MessageBox.Show(this, this.errMsg, global::_formatki.a2c.Properties.Resources.blad_tl, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         finally
         {
