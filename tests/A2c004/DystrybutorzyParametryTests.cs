@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
@@ -177,6 +178,29 @@ namespace Welvavo.Tests.A2c004
             });
             Assert.Equal(new[] { "Waga=2 kg" }, wlasne);
             Assert.Equal(new[] { "Kolor=czarny", "Waga=2 kg" }, Wlasne(produkt));
+        }
+
+        [Fact]
+        public void ACopyReturnsToTheOwnListWithoutReadingTheListBeingReloaded()
+        {
+            int dystrybutor = new Random().Next(100000, 900000);
+            Sql("INSERT INTO sl_dystrybutor (dyst_Id, dyst_Nazwa) VALUES (@p0, @p1)", dystrybutor, "Hurtownia " + dystrybutor);
+            int produkt = Produkt("P-" + dystrybutor);
+            Parametr(produkt, dystrybutor, "Kolor", "czarny");
+            Exception blad = null;
+            Parametry(produkt, f =>
+            {
+                var tabs = Field<TabControl>(f, "tabDystrybutorzy");
+                tabs.SelectedIndex = 1;
+                Wiersz(f, "Kolor").Selected = true;
+                // The reload's worker (its connection not pooled) gets to replace the list, if it has started, before the tab changes.
+                f.ConnStr = connStr + ";Pooling=false";
+                DataSet lista = Field<DataSet>(f, "ds");
+                tabs.Deselecting += (s, e) => System.Threading.SpinWait.SpinUntil(() => Field<DataSet>(f, "ds") != lista, 2000);
+                blad = Record.Exception(() => Field<ToolStripMenuItem>(f, "tSMISkopiuj").PerformClick());
+            });
+            Assert.Null(blad);
+            Assert.Equal(new[] { "Kolor=czarny" }, Wlasne(produkt));
         }
 
         [Fact]

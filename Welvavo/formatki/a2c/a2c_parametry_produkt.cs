@@ -278,10 +278,11 @@ namespace Welvavo.formatki.a2c
             c.Close();
           }
         }
-        // Reloading restores the grid from the database; selecting tab 0 afterwards shows the
-        // user's own list with the copied rows.
-        bWload.RunWorkerAsync();
+        // Tab 0 is selected before the reload starts, so its handler reads the loaded lists and not
+        // the ones the worker is replacing; the reload then shows the user's own list with the
+        // copied rows.
         tabDystrybutorzy.SelectedIndex = 0;
+        bWload.RunWorkerAsync();
       }
       else
       {
