@@ -123,6 +123,46 @@ INSERT INTO tw_Stan (st_TowId, st_MagId, st_Stan) VALUES (1, 1, 10)");
         }
 
         /// <summary>
+        /// A database of its own (made anew) with the tables that the GT database's maintenance
+        /// (Narzedzia.SubiektGT) works on, and a product with a note whose group describes the
+        /// rate E-23. The connection to it, open.
+        /// </summary>
+        private static SqlConnection NarzedziaGT()
+        {
+            using (var sql = new SqlConnection(SqlStandIn.ConnStr("SubiektGT")))
+            {
+                sql.Open();
+                Wartosc(sql, "DROP DATABASE IF EXISTS SubiektGT_Narzedzia");
+                Wartosc(sql, "CREATE DATABASE SubiektGT_Narzedzia");
+            }
+            var conn = new SqlConnection(SqlStandIn.ConnStr("SubiektGT_Narzedzia"));
+            conn.Open();
+            Wartosc(conn, @"CREATE TABLE tw__Towar (tw_Id int, tw_AKT int); CREATE TABLE sl__Towar (tw_Id int, tw_AKT int); CREATE TABLE tw_Towar (tw_Id int, vat_ostatniej_zmiany int, jedn_przel nvarchar(20));
+CREATE TABLE k2_gr_cen (tw_Id int, gr_Wartosc decimal(18,2), grgr_opis nvarchar(50), gc_Nazwa nvarchar(25), gc_PriceCurrencyWartosc decimal(18,2), gc_PriceCurrencyGrupa int, gc_PriceCurrencySymbol nvarchar(10), gc_PriceCurrencyInclusion int);
+CREATE TABLE k2_Uwagi (xxx_Id int, xxx_GIDType int, grt_Id int, grt_Opis nvarchar(50)); CREATE TABLE k2_grt (grt_Id int, grt_Opis nvarchar(50)); CREATE TABLE k2_Zalaczniki (xxx_Id int, xxx_GIDType int, xxx_AddOn nvarchar(50));
+CREATE TABLE kh__Kontrahent (kh_Id int, kh_KntNumer int, kh_OdbiorcaDomyslny int); CREATE TABLE bs__PodmiotPowiazany (ppm_PodmiotZewId int); CREATE TABLE _ArtMagazyn (idtw_Id int, kontrahent int);
+INSERT INTO tw__Towar VALUES (1, 1); INSERT INTO sl__Towar VALUES (1, 1); INSERT INTO tw_Towar VALUES (1, 0, 'szt.');
+INSERT INTO k2_Uwagi VALUES (1, 16, 1, 'E-23'); INSERT INTO k2_grt VALUES (1, 'E-23')");
+            return conn;
+        }
+
+        /// <summary>
+        /// The GT database's maintenance writes the rate that the group of a product's note
+        /// describes to the product, where both the notes and the groups hold a description. (The
+        /// stand-in can't take the notes' re-link after it, an UPDATE through its FROM's alias
+        /// with a LEFT JOIN, so the run's result is not looked at.)
+        /// </summary>
+        [Fact]
+        public void TheMaintenanceWritesTheRateOfTheNotesGroupToTheProduct()
+        {
+            using (var sql = NarzedziaGT())
+            {
+                new lormeVan.Set.Narzedzia.SubiektGT { Conn = sql }.Wykonaj(new lormeVan.Set.Narzedzia.Dane());
+                Assert.Equal(23, Convert.ToInt32(Wartosc(sql, "SELECT vat_ostatniej_zmiany FROM tw_Towar WHERE tw_Id = 1")));
+            }
+        }
+
+        /// <summary>
         /// The Navireo connection's Open on a database without the operators' table: the look-up
         /// of the operator throws an error that is no network error, and Open reports its text.
         /// </summary>
