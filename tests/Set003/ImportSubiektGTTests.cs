@@ -163,6 +163,22 @@ INSERT INTO k2_Uwagi VALUES (1, 16, 1, 'E-23'); INSERT INTO k2_grt VALUES (1, 'E
         }
 
         /// <summary>
+        /// The GT database's maintenance on two products with a note each: each product gets the
+        /// rate of its own note's group.
+        /// </summary>
+        [Fact]
+        public void TheMaintenanceGivesEachProductTheRateOfItsOwnNote()
+        {
+            using (var sql = NarzedziaGT())
+            {
+                Wartosc(sql, "INSERT INTO tw_Towar VALUES (2, 0, 'szt.'); INSERT INTO k2_Uwagi VALUES (2, 16, 2, 'E-8'); INSERT INTO k2_grt VALUES (2, 'E-8')");
+                new lormeVan.Set.Narzedzia.SubiektGT { Conn = sql }.Wykonaj(new lormeVan.Set.Narzedzia.Dane());
+                Assert.Equal(23, Convert.ToInt32(Wartosc(sql, "SELECT vat_ostatniej_zmiany FROM tw_Towar WHERE tw_Id = 1")));
+                Assert.Equal(8, Convert.ToInt32(Wartosc(sql, "SELECT vat_ostatniej_zmiany FROM tw_Towar WHERE tw_Id = 2")));
+            }
+        }
+
+        /// <summary>
         /// The Navireo connection's Open on a database without the operators' table: the look-up
         /// of the operator throws an error that is no network error, and Open reports its text.
         /// </summary>

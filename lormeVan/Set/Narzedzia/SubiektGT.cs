@@ -42,7 +42,7 @@ namespace lormeVan.Set.Narzedzia
                 // Removes 'E', spaces and hyphens from grt_Opis before casting it to int, so
                 // "E-23" gives 23. A result of 0 or less keeps the old value. Any text left that
                 // is not a number makes the cast fail and stops the run.
-                wykonanie.Add("update dbo.tw_Towar set vat_ostatniej_zmiany = case when cast(replace(replace(replace(gt.grt_Opis, 'E', ''), ' ', ''), '-', '') as int) > 0 then cast(replace(replace(replace(gt.grt_Opis, 'E', ''), ' ', ''), '-', '') as int) else vat_ostatniej_zmiany end from k2_Uwagi u left join dbo.k2_grt gt on gt.grt_Id = u.xxx_Id where xxx_GIDType = 16");
+                wykonanie.Add("update dbo.tw_Towar set vat_ostatniej_zmiany = case when cast(replace(replace(replace(gt.grt_Opis, 'E', ''), ' ', ''), '-', '') as int) > 0 then cast(replace(replace(replace(gt.grt_Opis, 'E', ''), ' ', ''), '-', '') as int) else vat_ostatniej_zmiany end from dbo.tw_Towar join k2_Uwagi u on u.xxx_Id = tw_Id left join dbo.k2_grt gt on gt.grt_Id = u.xxx_Id where xxx_GIDType = 16");
                 // Re-links notes to the k2_grt row whose description matches. Only rows whose
                 // current id differs are updated.
                 wykonanie.Add("update dbo.k2_Uwagi set grt_Id = gt.grt_Id from k2_Uwagi u left join dbo.k2_grt gt on gt.grt_Opis = u.grt_Opis where xxx_GIDType = 16 and u.grt_Id <> gt.grt_Id");
