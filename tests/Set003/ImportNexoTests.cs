@@ -185,6 +185,27 @@ INSERT INTO uwagi (u_Sklep, u_Klucz, u_Kolejnosc, u_Widok, u_Tekst, u_BezPola) S
             Assert.Empty(sfera.zamowienia);
         }
 
+        /// <summary>
+        /// An order of goods by weight (half a unit each) whose total after the shop's discount is
+        /// above its lines: no line can take the difference, the discount's recalculation fails,
+        /// and the import stops with its error instead of writing the order.
+        /// </summary>
+        [Fact]
+        public void AFailedDiscountRecalculationStopsTheImport()
+        {
+            var z = Zamowienie("WWW/5", "1234563218", "firma@test.pl");
+            foreach (dok_line l in z.Linie)
+                l.Ilosc = 0.5m;
+            z.Suma = 12.3m;
+            z.WartoscPoRabacieBrutto = 30m;
+            DaneOut wynik;
+            string err;
+
+            Assert.False(Importuj(z, Ustawienia(), out wynik, out err));
+            Assert.Contains("rabatu", err);
+            Assert.Empty(sfera.zamowienia);
+        }
+
         [Fact]
         public void TheStatusTextThatUpdateProductWritesIsReportedAsSet()
         {

@@ -167,8 +167,8 @@ namespace lormeVan.Set.Zamowienia
         /// <summary>
         /// Spreads the order discount as one percentage over non-service lines so that lines add up
         /// to WartoscPoRabacieBrutto, then closes any remaining rounding gap by adjusting one line
-        /// or adding a balancing line. Exceptions are swallowed, so the document may be left partly
-        /// changed.
+        /// or adding a balancing line. An exception goes on to the caller with the step named, so
+        /// Make reports it and writes no order from the partly changed document.
         /// </summary>
         private void PrzeliczRabatBezUslug(ref emo.Core.web.dok zDok, int program, bool kompensata, bool bezRabatu)
         {
@@ -441,7 +441,7 @@ namespace lormeVan.Set.Zamowienia
             }
             catch (Exception er)
             {
-                 
+                throw new Exception("Błąd przeliczania rabatu: " + er.Message, er);
             }
         }
 
