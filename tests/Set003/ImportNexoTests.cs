@@ -206,6 +206,35 @@ INSERT INTO uwagi (u_Sklep, u_Klucz, u_Kolejnosc, u_Widok, u_Tekst, u_BezPola) S
             Assert.Empty(sfera.zamowienia);
         }
 
+        /// <summary>
+        /// The shop files' copy (Narzedzia.Nexo) for a site whose folder is missing: the copy
+        /// stops, and the run reports a failure.
+        /// </summary>
+        [Fact]
+        public void TheShopFilesCopyReportsAMissingSiteFolder()
+        {
+            using (var sql = new SqlConnection(SqlStandIn.ConnStr("emoa2c")))
+            {
+                sql.Open();
+                using (var cmd = new SqlCommand("DROP DATABASE IF EXISTS Nexo_Narzedzia", sql))
+                    cmd.ExecuteNonQuery();
+                using (var cmd = new SqlCommand("CREATE DATABASE Nexo_Narzedzia", sql))
+                    cmd.ExecuteNonQuery();
+            }
+            using (var sql = new SqlConnection(SqlStandIn.ConnStr("Nexo_Narzedzia")))
+            {
+                sql.Open();
+                using (var cmd = new SqlCommand("CREATE TABLE WEB_Site (siteName nvarchar(255)); INSERT INTO WEB_Site VALUES (@p0)", sql))
+                {
+                    cmd.Parameters.AddWithValue("@p0", Path.DirectorySeparatorChar + "sklep_" + Guid.NewGuid().ToString("N"));
+                    cmd.ExecuteNonQuery();
+                }
+                var n = new lormeVan.Set.Narzedzia.Nexo { Conn = sql };
+
+                Assert.False(n.Wykonaj(new lormeVan.Set.Narzedzia.Dane()));
+            }
+        }
+
         [Fact]
         public void TheStatusTextThatUpdateProductWritesIsReportedAsSet()
         {

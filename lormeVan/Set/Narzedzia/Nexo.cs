@@ -84,8 +84,8 @@ namespace lormeVan.Set.Narzedzia
 
         /// <summary>
         /// Returns false when the site path cannot be read or promotion setup fails. A failed copy
-        /// of one root file only adds to ErrMsg, and an exception from the folder copy sets ErrMsg
-        /// but still returns true.
+        /// of one root file only adds to ErrMsg; an exception from the folder copy sets ErrMsg and
+        /// returns false, without the promotion setup.
         /// </summary>
         public bool Wykonaj(Dane d)
         {
@@ -209,6 +209,7 @@ namespace lormeVan.Set.Narzedzia
             catch (Exception ex)
             {
                 this.ErrMsg = "Error: " + ex.Message;
+                res = false;
             }
 
             return res;
