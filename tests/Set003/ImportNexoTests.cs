@@ -207,11 +207,10 @@ INSERT INTO uwagi (u_Sklep, u_Klucz, u_Kolejnosc, u_Widok, u_Tekst, u_BezPola) S
         }
 
         /// <summary>
-        /// The shop files' copy (Narzedzia.Nexo) for a site whose folder is missing: the copy
-        /// stops, and the run reports a failure.
+        /// A database of its own (made anew) for the shop files' copy (Narzedzia.Nexo): the site
+        /// named site, and empty tables of the clients and promotions. The connection to it, open.
         /// </summary>
-        [Fact]
-        public void TheShopFilesCopyReportsAMissingSiteFolder()
+        private static SqlConnection NarzedziaNexo(string site)
         {
             using (var sql = new SqlConnection(SqlStandIn.ConnStr("emoa2c")))
             {
@@ -221,17 +220,57 @@ INSERT INTO uwagi (u_Sklep, u_Klucz, u_Kolejnosc, u_Widok, u_Tekst, u_BezPola) S
                 using (var cmd = new SqlCommand("CREATE DATABASE Nexo_Narzedzia", sql))
                     cmd.ExecuteNonQuery();
             }
-            using (var sql = new SqlConnection(SqlStandIn.ConnStr("Nexo_Narzedzia")))
+            var conn = new SqlConnection(SqlStandIn.ConnStr("Nexo_Narzedzia"));
+            conn.Open();
+            using (var cmd = new SqlCommand(@"CREATE TABLE WEB_Site (siteName nvarchar(255)); INSERT INTO WEB_Site VALUES (@p0);
+CREATE TABLE Klienci (KlientID int); CREATE TABLE WLASNOSCI_OKRESU (WlasObiektuID int IDENTITY(1,1), SlwPodmiotyID int, NazwaOkresu varchar(4));
+CREATE TABLE Klasyfikacje (KlasyfikacjaID int, Nazwa nvarchar(50)); CREATE TABLE Klasyfikacja_Obiektow (KlasyfikacjaID int, ObiektID int);
+CREATE TABLE Elementy (DoMagazynu int, MinimalnaWartoscZamowienia decimal(18,2), Aktywna int)", conn))
             {
-                sql.Open();
-                using (var cmd = new SqlCommand("CREATE TABLE WEB_Site (siteName nvarchar(255)); INSERT INTO WEB_Site VALUES (@p0)", sql))
-                {
-                    cmd.Parameters.AddWithValue("@p0", Path.DirectorySeparatorChar + "sklep_" + Guid.NewGuid().ToString("N"));
-                    cmd.ExecuteNonQuery();
-                }
+                cmd.Parameters.AddWithValue("@p0", Path.DirectorySeparatorChar + site);
+                cmd.ExecuteNonQuery();
+            }
+            return conn;
+        }
+
+        /// <summary>
+        /// The shop files' copy for a site whose folder is missing: the copy stops, and the run
+        /// reports a failure.
+        /// </summary>
+        [Fact]
+        public void TheShopFilesCopyReportsAMissingSiteFolder()
+        {
+            using (var sql = NarzedziaNexo("sklep_" + Guid.NewGuid().ToString("N")))
+            {
                 var n = new lormeVan.Set.Narzedzia.Nexo { Conn = sql };
 
                 Assert.False(n.Wykonaj(new lormeVan.Set.Narzedzia.Dane()));
+            }
+        }
+
+        /// <summary>
+        /// The shop files' copy on a computer without the store software's install entry, for a
+        /// site whose folder (under the local application data) holds nothing to copy: the run
+        /// goes through to the promotions' setup and succeeds.
+        /// </summary>
+        [Fact]
+        public void TheShopFilesCopyRunsForASiteFolderWithNothingToCopy()
+        {
+            string site = "sklep_" + Guid.NewGuid().ToString("N");
+            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), site);
+            Directory.CreateDirectory(dir);
+            try
+            {
+                using (var sql = NarzedziaNexo(site))
+                {
+                    var n = new lormeVan.Set.Narzedzia.Nexo { Conn = sql };
+
+                    Assert.True(n.Wykonaj(new lormeVan.Set.Narzedzia.Dane()), n.ErrMsg);
+                }
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
             }
         }
 

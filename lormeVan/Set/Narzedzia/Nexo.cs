@@ -102,8 +102,8 @@ namespace lormeVan.Set.Narzedzia
                 if (GetNexoPath(out path))
                 {
                     string nexoPath = string.Empty;
-                    string key = @"SOFTWARE\Nexo POS Solutions Sp. z o.o.\NEXOCentrum";
-                    string w64Key = @"SOFTWARE\Wow6432Node\Nexo POS Solutions Sp. z o.o.\NEXOCentrum";
+                    string key = @"HKEY_LOCAL_MACHINE\SOFTWARE\Nexo POS Solutions Sp. z o.o.\NEXOCentrum";
+                    string w64Key = @"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Nexo POS Solutions Sp. z o.o.\NEXOCentrum";
                     string find = "InstallationPath";
                     string fault = string.Empty;
 
