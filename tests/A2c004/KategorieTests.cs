@@ -12,7 +12,7 @@ namespace Welvavo.Tests.A2c004
     /// <summary>
     /// The category screen (formatki/a2c/a2c_kategoria) on the program's database emoa2c through the
     /// SQL Server stand-in: the tree shows the shop's distributors with their categories, a click on
-    /// a category shows its margin ranges, unticking a distributor switches its categories off in this shop only. Opened from the menu (shop 0, the shop stand-in answering):
+    /// a category shows its margin ranges, unticking a distributor switches its categories off in this shop only, the margin for all cancelled leaves the margins. Opened from the menu (shop 0, the shop stand-in answering):
     /// the tree loads with the shop's categories; a margin range typed is saved when the user leaves its row; the shop
     /// category dialog closed without a choice leaves the mapping.
     /// </summary>
@@ -128,6 +128,32 @@ namespace Welvavo.Tests.A2c004
             Assert.Equal(2, messages.Count);
             Assert.False(Convert.ToBoolean(Sql("SELECT Eksport FROM a2c_HierarchiaKategoriiUstawKat WHERE ust_Id = @p0 AND kat_Id = @p1", sklep, tutaj)));
             Assert.True(Convert.ToBoolean(Sql("SELECT Eksport FROM a2c_HierarchiaKategoriiUstawKat WHERE ust_Id = @p0 AND kat_Id = @p1", inny, tam)));
+        }
+
+        [Fact]
+        public void CancellingTheMarginForAllLeavesTheMargins()
+        {
+            int sklep = new Random().Next(100000, 900000);
+            Sql("INSERT INTO sl_dystrybutor (dyst_Id, dyst_Nazwa) VALUES (@p0, @p1); INSERT INTO dystrybutor_sklep (dysts_Sklep, dysts_Dystrybutor) VALUES (@p0, @p0)", sklep, "D" + sklep);
+            int rtv = Kategoria(sklep, sklep, "RTV", 0, 1);
+
+            using (var form = new a2c_kategoria(connStr) { sklep = sklep })
+            using (var timer = new Timer { Interval = 100 })
+            {
+                form.Show();
+                Drzewo(form);
+                // The user chooses "Zmień marżę dla wszystkich" and cancels the dialog (a message shown is closed).
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && (f is a2c_input || f.GetType().Name.Contains("MessageBox"))).ToList())
+                        f.Close();
+                };
+                timer.Start();
+                Field<ToolStripMenuItem>(form, "zmieńMarżeDlaWszystkichToolStripMenuItem").PerformClick();
+                Drzewo(form);
+                form.Close();
+            }
+            Assert.Equal(10m, Convert.ToDecimal(Sql("SELECT kat_Marza FROM a2c_kategorie WHERE kat_Id = @p0", rtv)));
         }
 
         /// <summary>Shop 0, as the menu opens the screen, with two distributors and a category of each.</summary>

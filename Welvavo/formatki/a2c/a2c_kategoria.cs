@@ -142,9 +142,9 @@ namespace Welvavo.formatki.a2c
 
             decimal val;
             val = 0;
-            // Text that is empty or cannot be parsed leaves 0, and 0 is sent as the margin for
-            // every item.
-            decimal.TryParse(_marza.Nazwa, out val);
+            // A dialog cancelled, or text that is empty or cannot be parsed, changes nothing.
+            if (!decimal.TryParse(_marza.Nazwa, out val))
+                return;
 
             try
             {
@@ -189,8 +189,9 @@ namespace Welvavo.formatki.a2c
 
             decimal val;
             val = 0;
-            // Text that cannot be parsed sends a weight of 0 to every item.
-            decimal.TryParse(_waga.Nazwa, out val);
+            // A dialog cancelled, or text that is empty or cannot be parsed, changes nothing.
+            if (!decimal.TryParse(_waga.Nazwa, out val))
+                return;
 
             try
             {
