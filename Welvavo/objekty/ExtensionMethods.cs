@@ -451,12 +451,12 @@ namespace Welvavo.objekty
         }
 
         /// <summary>
-        /// Returns the first translated name joined to the attribute, or the input name when no
-        /// attribute or translation matches.
+        /// Returns the attribute's first translated name in the language lang, or the input name
+        /// when no attribute or translation in that language matches.
         /// </summary>
         public static string GetAtrybutNazwa(this string value, int lang, List<atrybuty_nazwa> xNazwa, List<atrybuty_nazwa_lang> xLang)
         {
-            var res = xNazwa.Where(a => a.atrn_Nazwa == value).Join(xLang,
+            var res = xNazwa.Where(a => a.atrn_Nazwa == value).Join(xLang.Where(t => t.atrnLang_Lang == lang),
                 s => s.atrn_Id,
                 t => t.atrnLang_Atrybut,
                 (s, t) =>
