@@ -366,7 +366,7 @@ namespace Welvavo.objekty
 
         /// <summary>
         /// Builds the path from the root down to the category. If the category has no named
-        /// parents, res is returned, which is then empty. Any exception yields an empty string.
+        /// parents, the path is its own name. Any exception yields an empty string.
         /// </summary>
         public static string GetCategoryPath(int idCategory, List<kategorie> xKat)
         {
@@ -383,7 +383,7 @@ namespace Welvavo.objekty
                     }
                     else
                     {
-                        path = res;
+                        path = resCat.kat_Nazwa;
                     }
                 }
                 return path;
