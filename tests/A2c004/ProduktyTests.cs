@@ -17,7 +17,7 @@ namespace Welvavo.Tests.A2c004
     /// The product list (formatki/a2c/a2c_produkty) on the program's database emoa2c through the
     /// SQL Server stand-in: it loads the shop's products with their prices, an edit in the list is
     /// saved to its product only, marking for export writes only the flags, "Usuń produkt" deletes a
-    /// product with its rows, and "Wgraj Html/opis" opens the product's description and saves the edit as its own.
+    /// product with its rows, "Wgraj Html/opis" opens the product's description and saves the edit as its own, and a variant shows its attribute's name in the shop's language.
     /// </summary>
     public class ProduktyTests
     {
@@ -87,6 +87,25 @@ namespace Welvavo.Tests.A2c004
             }
             Assert.True(Convert.ToBoolean(Sql("SELECT p_Eksport FROM produkty WHERE p_Id = @p0", a)));
             Assert.False(Convert.ToBoolean(Sql("SELECT p_Eksport FROM produkty WHERE p_Id = @p0", b)));
+        }
+
+        [Fact]
+        public void AVariantShowsItsAttributesNameInTheShopsLanguage()
+        {
+            int sklep = new Random().Next(100000, 900000);
+            int a = Produkt(sklep, "A-" + sklep, 10m);
+            string nazwa = "Kolor-" + sklep;
+            // the attribute's name in language 1 first, then in the shop's language 0
+            Sql("INSERT INTO atrybuty_nazwa (atrn_Nazwa) VALUES (@p0); INSERT INTO atrybuty_nazwa_lang (atrnLang_Atrybut, atrnLang_Lang, atrnLang_Nazwa)"
+                + " SELECT SCOPE_IDENTITY(), 1, 'Colour' UNION ALL SELECT SCOPE_IDENTITY(), 0, 'Barwa'", nazwa);
+            Sql("INSERT INTO produkty_Rozmiary (pr_Produkt, pr_Dystrybutor, pr_Nazwa, pr_Kolor, pr_Ilosc) VALUES (@p0, 1, @p1, 'RED', 3)", a, nazwa);
+
+            using (a2c_produkty form = Open(sklep))
+            {
+                Assert.Equal(string.Empty, Field<string>(form, "errMsg"));
+                Assert.Equal("Barwa", form.xProduky.Single(p => p.Id == a && !string.IsNullOrEmpty(p.Atrybut)).Atrybut);
+                form.Close();
+            }
         }
 
         /// <summary>The menu item's click, then waits for the worker it starts.</summary>

@@ -24,6 +24,8 @@ namespace emoToolKit.Data.A2C
         public virtual DbSet<kategorie_Marza> kategorie_Marza { get; set; }
         public virtual DbSet<kategorie_Sklepu> kategorie_Sklepu { get; set; }
         public virtual DbSet<produkty_Rozmiary> produkty_Rozmiary { get; set; }
+        public virtual DbSet<atrybuty_nazwa> atrybuty_nazwa { get; set; }
+        public virtual DbSet<atrybuty_nazwa_lang> atrybuty_nazwa_lang { get; set; }
         public virtual DbSet<produkty_Parametr> produkty_Parametr { get; set; }
         public virtual DbSet<parametry_Wartosci> parametry_Wartosci { get; set; }
         public virtual DbSet<parametry> parametries { get; set; }
