@@ -221,9 +221,13 @@ namespace allegro_api.obiekty.Interfejs.Kategorie
             {
                 url += string.Format("?parent.id={0}", parent_id);
             }
-            // A null response or missing categories list is treated as no children, which ends the
-            // recursion on that branch.
-            var lista = (client.DoRequest<emoToolKit.Eksport.Shops.Definitions.AllegroREST.Sale.Categories.Categories>(IdUstawienia, url, emoToolKit.Eksport.SendHelperREST.TypeREST.GET)?.categories ?? new List<emoToolKit.Eksport.Shops.Definitions.AllegroREST.Sale.Categories.Category>());
+            // A failed request (the client's ErrMsg says why) throws, so the whole download fails;
+            // an empty response or missing categories list is treated as no children, which ends
+            // the recursion on that branch.
+            var odp = client.DoRequest<emoToolKit.Eksport.Shops.Definitions.AllegroREST.Sale.Categories.Categories>(IdUstawienia, url, emoToolKit.Eksport.SendHelperREST.TypeREST.GET);
+            if (odp == null && !string.IsNullOrEmpty(client.ErrMsg))
+                throw new Exception(client.ErrMsg);
+            var lista = (odp?.categories ?? new List<emoToolKit.Eksport.Shops.Definitions.AllegroREST.Sale.Categories.Category>());
             foreach (var _category in lista)
             {
                 try
@@ -263,7 +267,7 @@ namespace allegro_api.obiekty.Interfejs.Kategorie
                         cat.AddRange(list);
                     }
                 }
-                catch (Exception) { }
+                catch (Exception) { throw; }
             }
 
             return cat;
