@@ -118,74 +118,79 @@ namespace allegro_api.Formatki
                                 {
                                     // Detached while the loop writes into other rows' cells, so
                                     // those writes do not re-enter this handler and issue their
-                                    // own UPDATEs; it is reattached after the loop. An exception
-                                    // inside the loop skips the reattach and leaves the grid
-                                    // without this handler.
+                                    // own UPDATEs; it is reattached after the loop, also when
+                                    // the loop throws.
                                     this.dGProdukty.CellValueChanged -= new System.Windows.Forms.DataGridViewCellEventHandler(this.dGProdukty_CellValueChanged);
-                                    foreach (DataGridViewRow row in this.dGProdukty.Rows)
+                                    try
                                     {
-                                        int.TryParse(row.Cells["IdAukcji"].Value.ToString(), out IdAukcji);
-                                        int.TryParse(row.Cells["IdProduktu"].Value.ToString(), out IdProduktu);
-
-                                        // Read-only cells are skipped, so a bulk update never
-                                        // overwrites them.
-                                        if (!row.Cells[col.Name].ReadOnly) // Kolumna Koloru Wata jest tylko do odczytu
+                                        foreach (DataGridViewRow row in this.dGProdukty.Rows)
                                         {
-                                            // The cell value is set to match its column type.
-                                            // Combo cells get the original value, because Wartosc
-                                            // may already be an id. Checkbox cells get "True" or
-                                            // "False" back from "1" or "0".
-                                            if (Typ == typPola.Combo)
-                                                row.Cells[col.Name].Value = WartoscCmb;
-                                            else if (Typ == typPola.CheckBox)
-                                                row.Cells[col.Name].Value = (Wartosc == "1" ? "True" : "False");
-                                            else
-                                                row.Cells[col.Name].Value = Wartosc;
-                                            // For the percentage column, the limit is recalculated
-                                            // for each row from that row's own stock.
-                                            if (col.Name == "OgraniczenieDziennie")
-                                            {
-                                                // The row's own limit (@LimitDzienny: the row's stock
-                                                // times the percentage, rounded to a whole number, as
-                                                // computed below) is stored in LimitDzienny and in
-                                                // OgraniczenieDziennieStr.
-                                                textSql = string.Format("UPDATE #FRMPREFIX#_PRODUKTY SET {0} = @Wartosc, LimitDzienny = @LimitDzienny, OgraniczenieDziennieStr = @LimitDzienny WHERE IdAukcji = @IdAukcji AND IdProduktu = @IdProduktu", Kolumna);
-                                                decimal Dostepne = 0, OgraniczenieProcent = 0;
-                                                decimal.TryParse(row.Cells["GointIlosc"].Value.ToString(), out Dostepne);
-                                                decimal.TryParse(Wartosc, out OgraniczenieProcent);
+                                            int.TryParse(row.Cells["IdAukcji"].Value.ToString(), out IdAukcji);
+                                            int.TryParse(row.Cells["IdProduktu"].Value.ToString(), out IdProduktu);
 
-                                                decimal LimitDzienny = Math.Round(Dostepne * OgraniczenieProcent / 100, 0);
-
-                                                int LimitDziennyInt = 0;
-                                                int.TryParse(LimitDzienny.ToString(), out LimitDziennyInt);
-                                                row.Cells["LimitDzienny"].Value = LimitDziennyInt;
-                                            }
-                                            else
+                                            // Read-only cells are skipped, so a bulk update never
+                                            // overwrites them.
+                                            if (!row.Cells[col.Name].ReadOnly) // Kolumna Koloru Wata jest tylko do odczytu
                                             {
-                                                textSql = string.Format("UPDATE #FRMPREFIX#_PRODUKTY SET {0} = @Wartosc WHERE IdAukcji = @IdAukcji AND IdProduktu = @IdProduktu", Kolumna);
-                                            }
-                                            
-                                            using (SqlCommand Comm = new SqlCommand(textSql, Conn))
-                                            {
-                                                // @ProgramId does not appear in the UPDATE text, so
-                                                // it has no effect on the statement.
-                                                Comm.Parameters.Add("@ProgramId", SqlDbType.Int).Value = IdUstawienia;
-                                                Comm.Parameters.Add("@IdAukcji", SqlDbType.Int).Value = IdAukcji;
-                                                Comm.Parameters.Add("@IdProduktu", SqlDbType.Int).Value = IdProduktu;
-                                                // The edited value is sent as NVarChar, whatever type
-                                                // the target column has. SQL Server converts it on
-                                                // assignment, so a value it cannot convert makes the
-                                                // statement fail.
-                                                Comm.Parameters.Add("@Wartosc", SqlDbType.NVarChar).Value = Wartosc;
+                                                // The cell value is set to match its column type.
+                                                // Combo cells get the original value, because Wartosc
+                                                // may already be an id. Checkbox cells get "True" or
+                                                // "False" back from "1" or "0".
+                                                if (Typ == typPola.Combo)
+                                                    row.Cells[col.Name].Value = WartoscCmb;
+                                                else if (Typ == typPola.CheckBox)
+                                                    row.Cells[col.Name].Value = (Wartosc == "1" ? "True" : "False");
+                                                else
+                                                    row.Cells[col.Name].Value = Wartosc;
+                                                // For the percentage column, the limit is recalculated
+                                                // for each row from that row's own stock.
                                                 if (col.Name == "OgraniczenieDziennie")
-                                                    Comm.Parameters.Add("@LimitDzienny", SqlDbType.Int).Value = row.Cells["LimitDzienny"].Value;
+                                                {
+                                                    // The row's own limit (@LimitDzienny: the row's stock
+                                                    // times the percentage, rounded to a whole number, as
+                                                    // computed below) is stored in LimitDzienny and in
+                                                    // OgraniczenieDziennieStr.
+                                                    textSql = string.Format("UPDATE #FRMPREFIX#_PRODUKTY SET {0} = @Wartosc, LimitDzienny = @LimitDzienny, OgraniczenieDziennieStr = @LimitDzienny WHERE IdAukcji = @IdAukcji AND IdProduktu = @IdProduktu", Kolumna);
+                                                    decimal Dostepne = 0, OgraniczenieProcent = 0;
+                                                    decimal.TryParse(row.Cells["GointIlosc"].Value.ToString(), out Dostepne);
+                                                    decimal.TryParse(Wartosc, out OgraniczenieProcent);
 
-                                                Comm.CommandType = System.Data.CommandType.Text;
-                                                Comm.ExecuteNonQuery();
+                                                    decimal LimitDzienny = Math.Round(Dostepne * OgraniczenieProcent / 100, 0);
+
+                                                    int LimitDziennyInt = 0;
+                                                    int.TryParse(LimitDzienny.ToString(), out LimitDziennyInt);
+                                                    row.Cells["LimitDzienny"].Value = LimitDziennyInt;
+                                                }
+                                                else
+                                                {
+                                                    textSql = string.Format("UPDATE #FRMPREFIX#_PRODUKTY SET {0} = @Wartosc WHERE IdAukcji = @IdAukcji AND IdProduktu = @IdProduktu", Kolumna);
+                                                }
+                                            
+                                                using (SqlCommand Comm = new SqlCommand(textSql, Conn))
+                                                {
+                                                    // @ProgramId does not appear in the UPDATE text, so
+                                                    // it has no effect on the statement.
+                                                    Comm.Parameters.Add("@ProgramId", SqlDbType.Int).Value = IdUstawienia;
+                                                    Comm.Parameters.Add("@IdAukcji", SqlDbType.Int).Value = IdAukcji;
+                                                    Comm.Parameters.Add("@IdProduktu", SqlDbType.Int).Value = IdProduktu;
+                                                    // The edited value is sent as NVarChar, whatever type
+                                                    // the target column has. SQL Server converts it on
+                                                    // assignment, so a value it cannot convert makes the
+                                                    // statement fail.
+                                                    Comm.Parameters.Add("@Wartosc", SqlDbType.NVarChar).Value = Wartosc;
+                                                    if (col.Name == "OgraniczenieDziennie")
+                                                        Comm.Parameters.Add("@LimitDzienny", SqlDbType.Int).Value = row.Cells["LimitDzienny"].Value;
+
+                                                    Comm.CommandType = System.Data.CommandType.Text;
+                                                    Comm.ExecuteNonQuery();
+                                                }
                                             }
                                         }
                                     }
-                                    this.dGProdukty.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dGProdukty_CellValueChanged);
+                                    finally
+                                    {
+                                        this.dGProdukty.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dGProdukty_CellValueChanged);
+                                    }
                                 }
                                 else
                                 {
