@@ -229,10 +229,11 @@ namespace Welvavo.formatki.a2c
 
             DataView dv = ds.Tables[SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1193833481 ^ -1193956363)].DefaultView;
 
-            // Empty search text rebinds the grid to the default view and returns without building
-            // a filter expression.
+            // Empty search text clears the filter, rebinds the grid to the default view and returns
+            // without building a filter expression.
             if (sendingBox.Text == string.Empty)
             {
+                dv.RowFilter = string.Empty;
                 this.dgvAtrybuty.DataSource = ds.Tables[SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(-1924772258 >> 1 ^ -962525395)].DefaultView;
                 return;
             }
