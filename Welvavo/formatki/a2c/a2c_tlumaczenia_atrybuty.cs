@@ -253,6 +253,7 @@ namespace Welvavo.formatki.a2c
 
             if (sendingBox.Text == string.Empty)
             {
+                dv.RowFilter = string.Empty;
                 this.dgvNazwy.DataSource = ds.Tables[SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(1886862547 ^ 1886723191)].DefaultView;
                 return;
             }
