@@ -148,6 +148,32 @@ namespace Welvavo.Tests.A2c004
             }
         }
 
+        [Fact]
+        public void AnAttributeTranslationWhoseSaveFailsShowsTheError()
+        {
+            using (var menu = new MenuScreen("Tłumaczenia atrybutów"))
+            {
+                menu.WaitFor(() => menu.Messages.Count > 0);
+                menu.Messages.Clear();
+                // the screen's SQL comes from hidden strings, so the attribute's translations are bound
+                // here as its load binds them: the translation is column 3
+                menu.Field<TabControl>("tabControl1").SelectedTab = menu.Field<TabPage>("tabPage2");
+                var grid = menu.Field<DataGridView>("dgvTlumaczenia");
+                var table = new System.Data.DataTable();
+                foreach (string column in new[] { "id", "atrybut", "jezyk", "tlumaczenie" })
+                    table.Columns.Add(column);
+                table.Rows.Add("1", "Kolor", "en", "Kolor");
+                grid.DataSource = table;
+                // The database refuses the screen's login by the time the user saves the translation.
+                ((formatki.a2c.a2c_tlumaczenia_atrybuty)menu.Screen).ConnStr = connStr.Replace("Password=sa", "Password=zle");
+                grid.CurrentCell = grid.Rows[0].Cells[3];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "Colour";
+                grid.CurrentCell = grid.Rows[0].Cells[2];
+                Assert.Single(menu.Messages);
+            }
+        }
+
         private static string[] Rows(string sql)
         {
             using (var table = new System.Data.DataTable())
