@@ -174,6 +174,30 @@ namespace Welvavo.Tests.A2c004
             }
         }
 
+        [Fact]
+        public void ANameTranslationWhoseSaveFailsShowsTheError()
+        {
+            using (var menu = new MenuScreen("Tłumaczenia atrybutów"))
+            {
+                menu.WaitFor(() => menu.Messages.Count > 0);
+                menu.Messages.Clear();
+                // the name's translations bound as the screen's load binds them: the translation is column 3
+                var grid = menu.Field<DataGridView>("dgvNazwyTlumacz");
+                var table = new System.Data.DataTable();
+                foreach (string column in new[] { "id", "nazwa", "jezyk", "tlumaczenie" })
+                    table.Columns.Add(column);
+                table.Rows.Add("1", "Rozmiar", "en", "Rozmiar");
+                grid.DataSource = table;
+                // The database refuses the screen's login by the time the user saves the translation.
+                ((formatki.a2c.a2c_tlumaczenia_atrybuty)menu.Screen).ConnStr = connStr.Replace("Password=sa", "Password=zle");
+                grid.CurrentCell = grid.Rows[0].Cells[3];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "Size";
+                grid.CurrentCell = grid.Rows[0].Cells[2];
+                Assert.Single(menu.Messages);
+            }
+        }
+
         private static string[] Rows(string sql)
         {
             using (var table = new System.Data.DataTable())

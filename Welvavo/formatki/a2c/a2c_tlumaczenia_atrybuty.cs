@@ -371,6 +371,7 @@ namespace Welvavo.formatki.a2c
                 catch (Exception ex)
                 {
                     this.errMsg = ex.Message;
+                    MessageBox.Show(this, this.errMsg, SG9KiyIbtdgGDf12qr.z2jc63fLkugS1X8Q9N.tE1kD1vbB(unchecked(-(866664422)) ^ -866692778), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
         }
