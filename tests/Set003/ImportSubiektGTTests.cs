@@ -207,5 +207,16 @@ INSERT INTO k2_Uwagi VALUES (1, 16, 1, 'E-23'); INSERT INTO k2_grt VALUES (1, 'E
             Assert.False(conn.Open(null));
             conn.Dispose();
         }
+
+        /// <summary>
+        /// The Navireo connection's error text for a network error whose message has no colon
+        /// after its provider: the message is reported as it is.
+        /// </summary>
+        [Fact]
+        public void ANetworkErrorWithoutAColonIsReportedAsItIs()
+        {
+            Assert.Equal("TCP Provider error 10061", lormeVan.Set.Connection.Navireo.GetError("TCP Provider error 10061"));
+            Assert.Equal("The TCP connection was closed", lormeVan.Set.Connection.Navireo.GetError("The TCP connection was closed"));
+        }
     }
 }

@@ -351,15 +351,20 @@ namespace lormeVan.Set.Connection
                 if (Regex.IsMatch(message, @"^TCP Provider(.*?)$", RegexOptions.IgnoreCase))
                 {
                     // Takes the text after "TCP Provider:" and then the part after the next colon;
-                    // for example "TCP Provider: A: B" passes "B" to Error.GetError.
-                    errMsg = Error.GetError(Regex.Match(message, @"(?<=^TCP Provider:)(.*?)$", RegexOptions.IgnoreCase).Groups[0].Value.Split(':')[1].Trim());
+                    // for example "TCP Provider: A: B" passes "B" to Error.GetError. Without that
+                    // colon the message is kept as it is.
+                    string[] czesci = Regex.Match(message, @"(?<=^TCP Provider:)(.*?)$", RegexOptions.IgnoreCase).Groups[0].Value.Split(':');
+                    if (czesci.Length > 1)
+                        errMsg = Error.GetError(czesci[1].Trim());
 
                 }
                 else
                 {
-                    // Uses the second colon-separated segment; a message without a colon throws
-                    // here.
-                    errMsg = Error.GetError(message.Split(':')[1].Trim());
+                    // Uses the second colon-separated segment; a message without a colon is kept
+                    // as it is.
+                    string[] czesci = message.Split(':');
+                    if (czesci.Length > 1)
+                        errMsg = Error.GetError(czesci[1].Trim());
                 }
             }
             return errMsg;
