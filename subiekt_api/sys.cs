@@ -59,6 +59,12 @@ namespace subiekt_api
             return Liczba(string.Format(NipGlowny, "MIN(k.kh_Id)") + " AND k.kh_EMail = @p1", conn, trans, nip, mail);
         }
 
+        /// <summary>The customer with this tax number whose main address bears this name (full or short).</summary>
+        public static int znajdzKontrahentaNIPNazwa(string nip, string nazwa, SqlConnection conn, SqlTransaction trans)
+        {
+            return Liczba(string.Format(NipGlowny, "MIN(k.kh_Id)") + " AND (a.adr_NazwaPelna = @p1 OR a.adr_Nazwa = @p1)", conn, trans, nip, nazwa);
+        }
+
         /// <summary>The customer that has this phone number on one of its addresses.</summary>
         public static int znajdzKontrahentaTelefon(string telefon, SqlConnection conn, SqlTransaction trans)
         {

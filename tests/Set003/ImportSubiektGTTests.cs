@@ -123,6 +123,28 @@ INSERT INTO tw_Stan (st_TowId, st_MagId, st_Stan) VALUES (1, 1, 10)");
         }
 
         /// <summary>
+        /// The customer search by tax number and name, where two customers share the tax number:
+        /// it finds the one whose main address bears the order's name.
+        /// </summary>
+        [Fact]
+        public void ASearchByTaxNumberAndNameFindsTheCustomerOfThatName()
+        {
+            using (var sql = new SqlConnection(SqlStandIn.ConnStr("SubiektGT")))
+            {
+                sql.Open();
+                Wartosc(sql, @"DELETE FROM kh__Kontrahent; DELETE FROM adr__Ewid;
+INSERT INTO kh__Kontrahent (kh_Id, kh_Symbol) VALUES (1, 'FIRMA-A'), (2, 'FIRMA-B');
+INSERT INTO adr__Ewid (adr_Id, adr_IdObiektu, adr_TypAdresu, adr_Nazwa, adr_NazwaPelna, adr_NIP) VALUES (1, 1, 1, 'Firma A', 'Firma A', '1234563218'), (2, 2, 1, 'Firma B', 'Firma B', '1234563218')");
+                var kon = new lormeVan.Set.Kontrahent.SubiektGT { Conn = sql };
+
+                var k = kon.GetKontrahent("1234563218", "b@test.pl", lormeVan.Set.Kontrahent.SearchType.czyNIPName, string.Empty, "600100200", "Firma B", false);
+
+                Assert.Equal(2, k.Id);
+                Assert.Equal("FIRMA-B", k.Symbol);
+            }
+        }
+
+        /// <summary>
         /// A database of its own (made anew) with the tables that the GT database's maintenance
         /// (Narzedzia.SubiektGT) works on, and a product with a note whose group describes the
         /// rate E-23. The connection to it, open.

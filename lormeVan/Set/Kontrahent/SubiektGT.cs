@@ -90,7 +90,16 @@ namespace lormeVan.Set.Kontrahent
                         kontrahent.Symbol = subiekt_api.sys.GetSymbolKontrahenta(kontrahent.Id, (SqlConnection)Conn, (SqlTransaction)Trans);
                     }
                 }
-                else if (szukaj != SearchType.czyNIPName || String.IsNullOrEmpty(nazwa) || count <= 1)
+                // Likewise the name narrows the match when the search is by tax number and name.
+                else if (szukaj == SearchType.czyNIPName && !String.IsNullOrEmpty(nazwa) && count > 1)
+                {
+                    kontrahent.Id = subiekt_api.sys.znajdzKontrahentaNIPNazwa(nip.Replace("-", String.Empty).Replace("PL", String.Empty).Trim(), nazwa, (SqlConnection)Conn, (SqlTransaction)Trans);
+                    if (kontrahent.Id > 0)
+                    {
+                        kontrahent.Symbol = subiekt_api.sys.GetSymbolKontrahenta(kontrahent.Id, (SqlConnection)Conn, (SqlTransaction)Trans);
+                    }
+                }
+                else
                 {
                     kontrahent.Id = subiekt_api.sys.znajdzKontrahenta(nip.Replace("-", String.Empty).Replace("PL", String.Empty).Trim(), (SqlConnection)Conn, (SqlTransaction)Trans);
                     if (kontrahent.Id > 0)
