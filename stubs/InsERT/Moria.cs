@@ -1466,7 +1466,8 @@ namespace InsERT.Moria.Urzadzenia
 
     /// <summary>
     /// The fiscal printer is a device and is not rebuilt: fiscalizing records the document and the
-    /// device (Uchwyt.fiskalizowane) and reports the end at once, with an error for an unknown document.
+    /// device (Uchwyt.fiskalizowane) and reports the end at once, with an error for an unknown document
+    /// or one fiscalized before.
     /// </summary>
     internal class FiskalizacjaDokumentu : IFiskalizacjaDokumentu
     {
@@ -1483,6 +1484,8 @@ namespace InsERT.Moria.Urzadzenia
             var bledy = new List<InsERT.Mox.Devices.DeviceError>();
             if (!u.dokumentySprzedazy.Any(d => d.Id == idDokumentu))
                 bledy.Add(new InsERT.Mox.Devices.DeviceError { GeneralComment = "Brak dokumentu.", DetailedComment = "Dokument " + idDokumentu + " nie istnieje." });
+            else if (u.fiskalizowane.Any(f => f.Key == idDokumentu))
+                bledy.Add(new InsERT.Mox.Devices.DeviceError { GeneralComment = "Dokument zafiskalizowany.", DetailedComment = "Dokument " + idDokumentu + " został już zafiskalizowany." });
             else
                 u.fiskalizowane.Add(new KeyValuePair<int, int>(idDokumentu, idUrzadzenia));
             ZakonczonoFiskalizacje?.Invoke(this, new FiskalizacjaZakonczonaEventArgs { IDDokumentu = idDokumentu, Wynik = new InsERT.Mox.Devices.DeviceResult { Errors = bledy } });

@@ -293,6 +293,25 @@ CREATE TABLE Elementy (DoMagazynu int, MinimalnaWartoscZamowienia decimal(18,2),
             }
         }
 
+        /// <summary>
+        /// A receipt sent to the fiscal printer once more, with its PDF asked for: the printer's
+        /// error (the receipt is fiscalized already) stays in the result beside the PDF.
+        /// </summary>
+        [Fact]
+        public void TheFiscalPrintersErrorsStayInTheResultWhenTheReceiptsPdfIsExported()
+        {
+            var u = new Uchwyt();
+            u.dokumentySprzedazy.Add(new DokumentDS { Id = 71 });
+            u.wzorce.Add(new WzorzecWydruku { Id = 1, Nazwa = "Paragon fiskalny", Wzorzec = (int)InsERT.Moria.Wydruki.Enums.TypWzorcaWydruku.ParagonFiskalny });
+            u.fiskalizowane.Add(new System.Collections.Generic.KeyValuePair<int, int>(71, 1));
+            var faktury = new lormeVan.Set.Faktury.Nexo { Conn = u };
+
+            var wynik = faktury.PrintReceipt(new lormeVan.Set.Faktury.ReceiptPrintInput { DokId = 71, Printer = 1, Time = 1, PrintName = "pdf" });
+
+            Assert.Contains("został już zafiskalizowany", wynik.Msg);
+            Assert.NotNull(wynik.ContentFile);
+        }
+
         [Fact]
         public void TheInvoiceBatchToolGetsEachLoginValueAsOneArgument()
         {

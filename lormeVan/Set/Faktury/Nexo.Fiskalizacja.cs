@@ -158,7 +158,10 @@ namespace lormeVan.Set.Faktury
                             if (errList.Count() == 0)
                             {
                                 msg.Result = true;
-                                msg.Msg = "OK";
+                                // A receipt fiscalized above keeps the fiscalization's message,
+                                // with the device's errors.
+                                if (input.Printer <= 0)
+                                    msg.Msg = "OK";
                                 // The file is read before it is deleted. If it is missing,
                                 // ReadAllBytes throws and the catch returns the exception message.
                                 msg.ContentFile = File.ReadAllBytes(pathToSave);
