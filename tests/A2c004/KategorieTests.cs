@@ -1,8 +1,12 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
+using emo.Core.Rejestry.Helpers;
 using Welvavo.formatki.a2c;
 using Welvavo.Tests.Settings;
 using Xunit;
@@ -12,7 +16,7 @@ namespace Welvavo.Tests.A2c004
     /// <summary>
     /// The category screen (formatki/a2c/a2c_kategoria) on the program's database emoa2c through the
     /// SQL Server stand-in: the tree shows the shop's distributors with their categories, a click on
-    /// a category shows its margin ranges, unticking a distributor switches its categories off in this shop only, the margin for all cancelled leaves the margins. Opened from the menu (shop 0, the shop stand-in answering):
+    /// a category shows its margin ranges, unticking a distributor switches its categories off in this shop only, the margin for all cancelled leaves the margins, a shop of web service type "sklep" (a second shop stand-in) gets its categories kept with their paths. Opened from the menu (shop 0, the shop stand-in answering):
     /// the tree loads with the shop's categories; a margin range typed is saved when the user leaves its row; the shop
     /// category dialog closed without a choice leaves the mapping.
     /// </summary>
@@ -154,6 +158,50 @@ namespace Welvavo.Tests.A2c004
                 form.Close();
             }
             Assert.Equal(10m, Convert.ToDecimal(Sql("SELECT kat_Marza FROM a2c_kategorie WHERE kat_Id = @p0", rtv)));
+        }
+
+        [Fact]
+        public void AShopOfTypeSklepGetsItsCategoriesWithTheirPathsOnLoad()
+        {
+            // a second shop stand-in whose web service type is "sklep", on its own port
+            string seed = Path.GetTempFileName();
+            File.WriteAllText(seed, File.ReadAllText(Path.Combine(Root(), "stubs/Shop/seed.json")).Replace("\"WebService\": \"rest\"", "\"WebService\": \"sklep\""));
+            var info = new ProcessStartInfo("dotnet", Path.Combine(Environment.GetEnvironmentVariable("SHOP_BIN") ?? "/tmp/shop_server", "Shop.dll")) { UseShellExecute = false };
+            info.EnvironmentVariables["SHOP_PORT"] = "18091";
+            info.EnvironmentVariables["SHOP_SEED"] = seed;
+            int sklep = new Random().Next(100000, 900000);
+            using (Process shop = Process.Start(info))
+            {
+                try
+                {
+                    for (DateTime end = DateTime.Now.AddSeconds(20); DateTime.Now < end; System.Threading.Thread.Sleep(200))
+                        try { using (new TcpClient("127.0.0.1", 18091)) break; } catch (SocketException) { }
+                    new Webserwis(connStr, appGlobal.programName, sklep) { Serwis = "http://127.0.0.1:18091/", Login = "sklep", Pwd = "sklep123" }.Save();
+                    Sql("INSERT INTO sl_dystrybutor (dyst_Id, dyst_Nazwa) VALUES (@p0, @p1); INSERT INTO dystrybutor_sklep (dysts_Sklep, dysts_Dystrybutor) VALUES (@p0, @p0)", sklep, "D" + sklep);
+                    Kategoria(sklep, sklep, "RTV", 0, 1);
+                    using (var form = new a2c_kategoria(connStr) { sklep = sklep })
+                    {
+                        form.Show();
+                        Drzewo(form);
+                        Assert.Equal(string.Empty, Field<string>(form, "errMsg"));
+                        form.Close();
+                    }
+                }
+                finally
+                {
+                    shop.Kill();
+                    File.Delete(seed);
+                }
+            }
+            // the shop's categories (stand-in seed: Dom, Kuchnia under Dom, Ogród) kept with their paths
+            Assert.Equal(new[] { "Dom Dom", "Kuchnia Dom/Kuchnia", "Ogród Ogród" }, new[] { 10, 11, 20 }.Select(id => Sql("SELECT CONCAT(Symbol, ' ', SymbolKategorii) FROM a2c_KategorieSklepu WHERE ust_Id = @p0 AND kat_Id = @p1", sklep, id)));
+        }
+
+        private static string Root([System.Runtime.CompilerServices.CallerFilePath] string source = null)
+        {
+            for (string dir = Path.GetDirectoryName(source); dir != null; dir = Path.GetDirectoryName(dir))
+                if (File.Exists(Path.Combine(dir, "stubs/Shop/run.sh"))) return dir;
+            return null;
         }
 
         /// <summary>Shop 0, as the menu opens the screen, with two distributors and a category of each.</summary>

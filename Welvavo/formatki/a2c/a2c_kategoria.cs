@@ -286,14 +286,14 @@ namespace Welvavo.formatki.a2c
 
                             string sciezka = string.Empty;
 
-                            foreach (DataRow r in dsk.Tables["tKat"].Rows)
+                            foreach (DataRow r in dsk.Tables[0].Rows)
                             {
                                 sciezka = r["Symbol"].ToString();
                                 // Only rows with a positive parent get the full path. A top-level
                                 // row sends just its own Symbol as @SymbolKategori.
                                 if ((int) r["rodzic"] > 0)
                                 {
-                                    rekurencja2(ref sciezka, (int) r["rodzic"], dsk.Tables["tKat"]);
+                                    rekurencja2(ref sciezka, (int) r["rodzic"], dsk.Tables[0]);
                                 }
 
                                 cmd.Parameters["@kat_id"].Value = (int) r["Kat_Id"];
@@ -397,7 +397,7 @@ namespace Welvavo.formatki.a2c
             // Walks up the parent chain and prepends each ancestor's Symbol. For example, row "C"
             // with parent id 7 ("B"), whose parent is id 3 ("A") with rodzic 0, ends up as
             // "A/B/C".
-            foreach (DataRow r in tKat.Select($"id = {rodzic}"))
+            foreach (DataRow r in tKat.Select($"Kat_Id = {rodzic}"))
             {
                 sciezka = $"{r["Symbol"].ToString()}/{sciezka}";
 
