@@ -924,6 +924,9 @@ namespace Welvavo.formatki.a2c
 
         private void bWeksport_DoWork(object sender, DoWorkEventArgs e)
         {
+            // errMsg is shared with the other workers, so a message left from an earlier run is
+            // cleared before the export.
+            errMsg = string.Empty;
             Export((BackgroundWorker) sender);
         }
 
@@ -934,8 +937,16 @@ namespace Welvavo.formatki.a2c
 
         private void bWeksport_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Export errors end up in errMsg, but this handler does not show them.
-            tSSLabel.Text = "gotowy";
+            // An error that stopped the export (errMsg) is shown.
+            if (errMsg != string.Empty)
+            {
+                MessageBox.Show(this, errMsg, "BŁĄD", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                tSSLabel.Text = "BŁĄD";
+            }
+            else
+            {
+                tSSLabel.Text = "gotowy";
+            }
             butEksport.Enabled = true;
 
             // The report is opened on the package key saved during this export.
