@@ -16,7 +16,7 @@ namespace Welvavo.Tests.A2c004
     /// <summary>
     /// The category screen (formatki/a2c/a2c_kategoria) on the program's database emoa2c through the
     /// SQL Server stand-in: the tree shows the shop's distributors with their categories, a click on
-    /// a category shows its margin ranges, unticking a distributor switches its categories off in this shop only, the margin for all cancelled leaves the margins, a shop of web service type "sklep" (a second shop stand-in) gets its categories kept with their paths, an export that loses the database says so. Opened from the menu (shop 0, the shop stand-in answering):
+    /// a category shows its margin ranges, unticking a distributor switches its categories off in this shop only, the margin for all cancelled leaves the margins, a shop of web service type "sklep" (a second shop stand-in) gets its categories kept with their paths, an export or a removal of products that loses the database says so. Opened from the menu (shop 0, the shop stand-in answering):
     /// the tree loads with the shop's categories; a margin range typed is saved when the user leaves its row; the shop
     /// category dialog closed without a choice leaves the mapping.
     /// </summary>
@@ -227,6 +227,41 @@ namespace Welvavo.Tests.A2c004
                     Application.DoEvents();
                 Assert.Single(messages);
                 Assert.Equal("BŁĄD", Field<ToolStripStatusLabel>(form, "tSSLabel").Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ARemovalOfProductsThatLosesTheDatabaseSaysSo()
+        {
+            int sklep = new Random().Next(100000, 900000);
+            Sql("INSERT INTO sl_dystrybutor (dyst_Id, dyst_Nazwa) VALUES (@p0, @p1); INSERT INTO dystrybutor_sklep (dysts_Sklep, dysts_Dystrybutor) VALUES (@p0, @p0)", sklep, "D" + sklep);
+            Kategoria(sklep, sklep, "RTV", 0, 1);
+
+            var messages = new System.Collections.Generic.List<string>();
+            using (var form = new a2c_kategoria(connStr) { sklep = sklep })
+            using (var timer = new Timer { Interval = 100 })
+            {
+                form.Show();
+                Drzewo(form);
+                // "Yes" to the question, any other message is closed
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox") && f.Visible).ToList())
+                    {
+                        messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                        Button yes = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                        if (yes != null) yes.PerformClick(); else f.Close();
+                    }
+                };
+                timer.Start();
+                // the database stops answering, then the user presses "Usuń produkty" and confirms
+                typeof(a2c_kategoria).GetField("ConnStr", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, "Data Source=127.0.0.1,1;Initial Catalog=emoa2c;User ID=sa;Password=sa;Connect Timeout=2");
+                Field<Button>(form, "butUsunProdukty").PerformClick();
+                var uniwersal = Field<BackgroundWorker>(form, "bWuniwersal");
+                for (DateTime end = DateTime.Now.AddSeconds(30); uniwersal.IsBusy && DateTime.Now < end; )
+                    Application.DoEvents();
+                Assert.Equal(2, messages.Count);
                 form.Close();
             }
         }

@@ -1919,8 +1919,8 @@ namespace Welvavo.formatki.a2c
                                     long prod = 0;
                                     long.TryParse(r["prod_id"].ToString(), out prod);
 
-                                    // A failure on one product is only logged, and the rest of the
-                                    // list is still processed.
+                                    // A failure on one product is logged and kept in errMsg, and the
+                                    // rest of the list is still processed.
                                     try
                                     {
                                         cmd.Parameters["@prod_id"].Value = prod;
@@ -1928,6 +1928,7 @@ namespace Welvavo.formatki.a2c
                                     }
                                     catch (Exception ex)
                                     {
+                                        errMsg = ex.Message;
                                         if (evLog != null)
                                             evLog.WriteEntry($"{ex.Message}", EventLogEntryType.Error);
                                     }
@@ -1944,6 +1945,7 @@ namespace Welvavo.formatki.a2c
             }
             catch (Exception ex)
             {
+                errMsg = ex.Message;
                 if (evLog != null)
                     evLog.WriteEntry($"{ex.Message}", EventLogEntryType.Error);
             }
@@ -1951,6 +1953,9 @@ namespace Welvavo.formatki.a2c
 
         private void bWuniwersal_DoWork(object sender, DoWorkEventArgs e)
         {
+            // errMsg is shared with the other workers, so a message left from an earlier run is
+            // cleared before the action.
+            errMsg = string.Empty;
             // The shared worker does only the action named in typAkcji. Any other value makes it
             // finish without doing anything.
             if ("ausun_produkty" == typAkcji)
