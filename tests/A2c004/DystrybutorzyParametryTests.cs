@@ -220,6 +220,27 @@ namespace Welvavo.Tests.A2c004
         }
 
         [Fact]
+        public void AnOwnParameterValueClickedAndEditedIsSaved()
+        {
+            int produkt = Produkt("P-" + Guid.NewGuid().ToString("N"));
+            Parametr(produkt, 0, "Waga", "2 kg");
+            Parametry(produkt, f =>
+            {
+                var grid = Field<DataGridView>(f, "dGpar");
+                DataGridViewCell cell = Wiersz(f, "Waga").Cells["varchar1"];
+                grid.CurrentCell = cell;
+                // The user clicks the value cell before typing in it.
+                typeof(DataGridView).GetMethod("OnCellClick", Flags).Invoke(grid, new object[] { new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex) });
+                if (grid.BeginEdit(true))
+                {
+                    grid.EditingControl.Text = "3 kg";
+                    grid.EndEdit();
+                }
+            });
+            Assert.Equal(new[] { "Waga=3 kg" }, Wlasne(produkt));
+        }
+
+        [Fact]
         public void AnOwnValueWhoseSaveFailsShowsTheError()
         {
             int produkt = Produkt("P-" + Guid.NewGuid().ToString("N"));

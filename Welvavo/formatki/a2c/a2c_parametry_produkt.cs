@@ -403,11 +403,11 @@ namespace Welvavo.formatki.a2c
         try
         {
           row = dGpar.Rows[e.RowIndex];
-          // Rows of the own list (sklep 0) get varchar1 locked on click; other rows get varchar4
+          // Rows of the own list (sklep 0) get varchar1 unlocked on click; other rows get varchar4
           // unlocked.
           if (row.Cells["sklep"].Value.ToString().ToLower() == "0")
           {
-            row.Cells["varchar1"].ReadOnly = true;
+            row.Cells["varchar1"].ReadOnly = false;
           }
           else
           {
