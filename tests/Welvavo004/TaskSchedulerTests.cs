@@ -35,8 +35,8 @@ namespace Welvavo.Tests.Welvavo004
 
         /// <summary>
         /// Fills in a product update (rBUpdate: the update's radio button; ukryj: hide the products not
-        /// updated and those out of stock) repeated every value unit, run as "user" with password
-        /// "haslo", and saves it. Returns the password box's text after the save.
+        /// updated and those out of stock) repeated every value unit (null: the unit the screen opens
+        /// with), run as "user" with password "haslo", and saves it. Returns the password box's text after the save.
         /// </summary>
         private static string Zapisz(string taskName, string rBUpdate, string unit, decimal value, bool ukryj = false)
         {
@@ -51,7 +51,7 @@ namespace Welvavo.Tests.Welvavo004
                     Field<CheckBox>(form, "cBHideNotUpdated").Checked = true;
                     Field<CheckBox>(form, "cBHideQuantityZero").Checked = true;
                 }
-                Field<ComboBox>(form, "cBTimeUnit").Text = unit;
+                if (unit != null) Field<ComboBox>(form, "cBTimeUnit").Text = unit;
                 Field<NumericUpDown>(form, "nUTimeValue").Value = value;
                 Field<TextBox>(form, "tBTaskName").Text = taskName;
                 Field<TextBox>(form, "tBUserWindows").Text = "user";
@@ -109,6 +109,17 @@ namespace Welvavo.Tests.Welvavo004
 
             DailyTrigger trigger = Assert.IsType<DailyTrigger>(new TaskService().GetTask(@"\Welvavo\Sklep1\" + taskName).Definition.Triggers.Single());
             Assert.Equal(TimeSpan.FromDays(2 * 365), trigger.Repetition.Interval);
+        }
+
+        [Fact]
+        public void SaveWithTheUnitTheScreenOpensWithRepeatsTheTaskInDays()
+        {
+            string taskName = "test" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Zapisz(taskName, "rBUpdateFast", null, 2);
+
+            Task task = new TaskService().GetTask(@"\Welvavo\Sklep1\" + taskName);
+            Assert.NotNull(task);
+            Assert.Equal(TimeSpan.FromDays(2), Assert.IsType<DailyTrigger>(task.Definition.Triggers.Single()).Repetition.Interval);
         }
 
         [Fact]

@@ -150,7 +150,7 @@ namespace Welvavo.formatki.automat
             Soft = Application.ProductName;
             this.TaskName = string.Empty;
             InitializeComponent();
-            cBTimeUnit.SelectedValue = "Dni";
+            cBTimeUnit.SelectedItem = "Dni";
 
             this.tBUserWindows.Text = WindowsIdentity.GetCurrent().Name;
         }           
