@@ -36,9 +36,11 @@ namespace Welvavo.Tests.Welvavo004
         /// <summary>
         /// Fills in a product update (rBUpdate: the update's radio button; ukryj: hide the products not
         /// updated and those out of stock) repeated every value unit (null: the unit the screen opens
-        /// with), run as "user" with password "haslo", and saves it. Returns the password box's text after the save.
+        /// with), run as "user" with password "haslo", starting on start's day at its time (picked in
+        /// the date and the time picker) when given, and saves it. Returns the password box's text
+        /// after the save.
         /// </summary>
-        private static string Zapisz(string taskName, string rBUpdate, string unit, decimal value, bool ukryj = false)
+        private static string Zapisz(string taskName, string rBUpdate, string unit, decimal value, bool ukryj = false, DateTime? start = null)
         {
             using (var form = new formatki.automat.TaskScheduler { NazwaUstawienia = "Sklep1" })
             using (Timer timer = CloseMessageBoxes())
@@ -52,6 +54,11 @@ namespace Welvavo.Tests.Welvavo004
                     Field<CheckBox>(form, "cBHideQuantityZero").Checked = true;
                 }
                 if (unit != null) Field<ComboBox>(form, "cBTimeUnit").Text = unit;
+                if (start != null)
+                {
+                    Field<DateTimePicker>(form, "dateTimePicker").Value = start.Value.Date;
+                    Field<DateTimePicker>(form, "dateTimePickerTimeOnly").Value = DateTime.Today + start.Value.TimeOfDay;
+                }
                 Field<NumericUpDown>(form, "nUTimeValue").Value = value;
                 Field<TextBox>(form, "tBTaskName").Text = taskName;
                 Field<TextBox>(form, "tBUserWindows").Text = "user";
@@ -120,6 +127,16 @@ namespace Welvavo.Tests.Welvavo004
             Task task = new TaskService().GetTask(@"\Welvavo\Sklep1\" + taskName);
             Assert.NotNull(task);
             Assert.Equal(TimeSpan.FromDays(2), Assert.IsType<DailyTrigger>(task.Definition.Triggers.Single()).Repetition.Interval);
+        }
+
+        [Fact]
+        public void SaveStartsTheTaskOnThePickedDayAtThePickedTime()
+        {
+            string taskName = "test" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Zapisz(taskName, "rBUpdateFast", "Godziny", 2, start: new DateTime(2030, 5, 17, 6, 30, 0));
+
+            DailyTrigger trigger = Assert.IsType<DailyTrigger>(new TaskService().GetTask(@"\Welvavo\Sklep1\" + taskName).Definition.Triggers.Single());
+            Assert.Equal(new DateTime(2030, 5, 17, 6, 30, 0), trigger.StartBoundary);
         }
 
         [Fact]

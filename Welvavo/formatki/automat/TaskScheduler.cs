@@ -521,9 +521,9 @@ namespace Welvavo.formatki.automat
                     // combo items exactly.
                     czasCo = cBTimeUnit.Text.ToString();
 
-                    // Only the time-only picker is read. Its Value still carries a full date, and
-                    // that date becomes the trigger's start boundary.
-                    DateTime.TryParse(dateTimePickerTimeOnly.Value.ToString(), out dtStart);
+                    // The day comes from the date picker and the time of day from the time-only
+                    // picker; together they become the trigger's start boundary.
+                    DateTime.TryParse((dateTimePicker.Value.Date + dateTimePickerTimeOnly.Value.TimeOfDay).ToString(), out dtStart);
 
                     switch (czasCo)
                     {
