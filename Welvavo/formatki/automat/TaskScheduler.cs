@@ -243,7 +243,8 @@ namespace Welvavo.formatki.automat
                     {
                         // The filter handler is detached while DataSource is set, so binding does
                         // not run the filter against a half-configured combo. It is reattached
-                        // afterwards.
+                        // afterwards and run once, so the distributor shown first is the tracked
+                        // selection.
                         this.cbDystrybutor.SelectedIndexChanged -= cbPliki_SelectedIndexChanged;
                         cbDystrybutor.DataSource = xDistributors;
                         cbDystrybutor.DisplayMember = "Dystrybutor";
@@ -253,6 +254,7 @@ namespace Welvavo.formatki.automat
                         cbPliki.DisplayMember = "PlikNazwa";
                         cbPliki.ValueMember = "PlikId";
                         this.cbDystrybutor.SelectedIndexChanged += cbPliki_SelectedIndexChanged;
+                        cbPliki_SelectedIndexChanged(cbDystrybutor, EventArgs.Empty);
                     }
                 }
             }
