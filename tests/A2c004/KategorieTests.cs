@@ -16,7 +16,7 @@ namespace Welvavo.Tests.A2c004
     /// <summary>
     /// The category screen (formatki/a2c/a2c_kategoria) on the program's database emoa2c through the
     /// SQL Server stand-in: the tree shows the shop's distributors with their categories, a click on
-    /// a category shows its margin ranges, unticking a distributor switches its categories off in this shop only, the margin for all cancelled leaves the margins, a shop of web service type "sklep" (a second shop stand-in) gets its categories kept with their paths, an export or a removal of products that loses the database says so. Opened from the menu (shop 0, the shop stand-in answering):
+    /// a category shows its margin ranges, unticking a distributor switches its categories off in this shop only, unticking a category for its children asks once and changes one level, the margin for all cancelled leaves the margins, a shop of web service type "sklep" (a second shop stand-in) gets its categories kept with their paths, an export or a removal of products that loses the database says so. Opened from the menu (shop 0, the shop stand-in answering):
     /// the tree loads with the shop's categories; a margin range typed is saved when the user leaves its row; the shop
     /// category dialog closed without a choice leaves the mapping.
     /// </summary>
@@ -132,6 +132,40 @@ namespace Welvavo.Tests.A2c004
             Assert.Equal(2, messages.Count);
             Assert.False(Convert.ToBoolean(Sql("SELECT Eksport FROM a2c_HierarchiaKategoriiUstawKat WHERE ust_Id = @p0 AND kat_Id = @p1", sklep, tutaj)));
             Assert.True(Convert.ToBoolean(Sql("SELECT Eksport FROM a2c_HierarchiaKategoriiUstawKat WHERE ust_Id = @p0 AND kat_Id = @p1", inny, tam)));
+        }
+
+        [Fact]
+        public void UntickingACategoryForItsChildrenAsksOnceAndChangesOneLevel()
+        {
+            int sklep = new Random().Next(100000, 900000);
+            Sql("INSERT INTO sl_dystrybutor (dyst_Id, dyst_Nazwa) VALUES (@p0, @p1); INSERT INTO dystrybutor_sklep (dysts_Sklep, dysts_Dystrybutor) VALUES (@p0, @p0)", sklep, "D" + sklep);
+            int rtv = Kategoria(sklep, sklep, "RTV", 0, 1);
+            int tv = Kategoria(sklep, sklep, "Telewizory", rtv, 2);
+            int oled = Kategoria(sklep, sklep, "OLED", tv, 3);
+
+            var questions = new System.Collections.Generic.HashSet<Form>();
+            using (var form = new a2c_kategoria(connStr) { sklep = sklep })
+            using (var timer = new Timer { Interval = 100 })
+            {
+                form.Show();
+                TreeView tree = Drzewo(form);
+                // The user unticks "RTV" and answers "Yes": the change applies to its subcategories.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox") && f.Visible).ToList())
+                    {
+                        questions.Add(f);
+                        f.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick();
+                    }
+                };
+                timer.Start();
+                tree.Nodes[0].Nodes[0].Nodes[0].Checked = false;
+                Assert.Equal(rtv.ToString(), Field<TextBox>(form, "txtID").Text);
+                form.Close();
+            }
+            Assert.Single(questions);
+            Assert.False(Convert.ToBoolean(Sql("SELECT Eksport FROM a2c_HierarchiaKategoriiUstawKat WHERE ust_Id = @p0 AND kat_Id = @p1", sklep, tv)));
+            Assert.True(Convert.ToBoolean(Sql("SELECT Eksport FROM a2c_HierarchiaKategoriiUstawKat WHERE ust_Id = @p0 AND kat_Id = @p1", sklep, oled)));
         }
 
         [Fact]

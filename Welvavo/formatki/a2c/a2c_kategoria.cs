@@ -1167,7 +1167,11 @@ namespace Welvavo.formatki.a2c
                 // unless they are changed separately.
                 int id = 0;
                 int.TryParse(_nod1.Tag.ToString(), out id);
+                // The check handler is detached while the child is ticked, so ticking it asks
+                // nothing and writes nothing beyond what this loop does.
+                tVKategorie.AfterCheck -= tVKategorie_AfterCheck;
                 _nod1.Checked = _zaznacz;
+                tVKategorie.AfterCheck += tVKategorie_AfterCheck;
 
                 foreach (DataRow r in ds.Tables["ust"].Select($"Kat_Id = {id}"))
                 {
